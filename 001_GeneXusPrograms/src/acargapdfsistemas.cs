@@ -1,11 +1,11 @@
 using System;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Data;
+using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
-using GeneXus.Wrapper;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.XML;
 using GeneXus.Mail;
 

@@ -4,8 +4,6 @@ using GeneXus.Utils;
 using GeneXus.Configuration;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Http;
-using GeneXus.Metadata;
 using GeneXus.Procedure;
 namespace GeneXus.Programs {
 	public class acargasmsgsistemas : GXProcedure

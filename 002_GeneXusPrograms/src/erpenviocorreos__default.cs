@@ -1,5 +1,6 @@
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using System;
 using System.Data;
 namespace GeneXus.Programs {

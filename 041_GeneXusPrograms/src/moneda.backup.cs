@@ -2,11 +2,9 @@ using System;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Xml.Serialization;
-using GeneXus.Encryption;
 namespace GeneXus.Programs {
 	public class moneda__appbravarex : GeneXus.Data.NTier.DataStoreHelperBase , GeneXus.Data.NTier.IDataStoreHelper
 	{

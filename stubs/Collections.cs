@@ -1,0 +1,78 @@
+// Stand-in for the runtime library that the generated code was built against: collections and the
+// base of the structured types (Sdt*), read from and written to XML with System.Xml.Serialization.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text;
+using System.Xml;
+using System.Xml.Serialization;
+using GeneXus.Application;
+
+namespace GeneXus.Utils
+{
+	public class GXBaseCollection<T> : List<T>
+	{
+		public GXBaseCollection() { }
+		public GXBaseCollection(IGxContext context, string type, string nameSpace) { }
+
+		// Adds at the 1-based position; 0 appends.
+		public void Add(T item, int index)
+		{
+			if (index <= 0 || index > Count) Add(item); else Insert(index - 1, item);
+		}
+
+		public T Item(int i) { return this[i - 1]; }
+		public void RemoveItem(int i) { RemoveAt(i - 1); }
+	}
+
+	public class GxSimpleCollection<T> : GXBaseCollection<T> { }
+
+	public class GxStringCollection : List<string>
+	{
+		public string Item(int i) { return this[i - 1]; }
+	}
+
+	public abstract class GxUserType
+	{
+		[XmlIgnore]
+		public IGxContext context;
+
+		// Reads the fields from the XML text; false when it doesn't parse.
+		public bool FromXml(string xml, object messages, string name, string nameSpace)
+		{
+			try
+			{
+				XmlRootAttribute root = string.IsNullOrEmpty(name) ? null : new XmlRootAttribute(name) { Namespace = nameSpace ?? "" };
+				XmlSerializer serializer = root == null ? new XmlSerializer(GetType()) : new XmlSerializer(GetType(), root);
+				object read;
+				using (StringReader reader = new StringReader(xml ?? ""))
+					read = serializer.Deserialize(reader);
+				foreach (var p in GetType().GetProperties())
+					if (p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0 && p.GetCustomAttributes(typeof(XmlIgnoreAttribute), true).Length == 0)
+						p.SetValue(this, p.GetValue(read));
+				return true;
+			}
+			catch (InvalidOperationException)
+			{
+				return false;
+			}
+		}
+
+		public bool FromXml(string xml) { return FromXml(xml, null, "", ""); }
+
+		public string ToXml(bool includeHeader, bool includeState, string name, string nameSpace)
+		{
+			XmlSerializer serializer = string.IsNullOrEmpty(name) ? new XmlSerializer(GetType()) : new XmlSerializer(GetType(), new XmlRootAttribute(name) { Namespace = nameSpace ?? "" });
+			StringBuilder sb = new StringBuilder();
+			using (XmlWriter w = XmlWriter.Create(sb, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader }))
+			{
+				XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+				ns.Add("", nameSpace ?? "");
+				serializer.Serialize(w, this, ns);
+			}
+			return sb.ToString();
+		}
+
+		public string ToXml() { return ToXml(false, true, "", ""); }
+	}
+}

@@ -1,0 +1,85 @@
+// Stand-in for the runtime library that the generated code was built against: adapts the generated
+// SQL (SQL Server, MySQL and ANSI forms) to PostgreSQL as a statement runs, and names its parameters.
+using System.Collections.Generic;
+using System.Text;
+using System.Text.RegularExpressions;
+using GeneXus.Data.ADO;
+
+namespace GeneXus.Data.NTier
+{
+	public static class SqlAdapter
+	{
+		static readonly Regex bracketed = new Regex(@"\[([A-Za-z_][A-Za-z0-9_ ]*)\]");
+		static readonly Regex hints = new Regex(@"\bWITH\s*\(\s*(NOLOCK|UPDLOCK|ROWLOCK|READPAST|HOLDLOCK)(\s*,\s*(NOLOCK|UPDLOCK|ROWLOCK|READPAST|HOLDLOCK))*\s*\)", RegexOptions.IgnoreCase);
+		static readonly Regex top = new Regex(@"^\s*SELECT\s+TOP\s+(\d+)\s+", RegexOptions.IgnoreCase);
+		// Another database's or owner's prefix: with every store in one database it is dropped.
+		static readonly Regex prefix = new Regex(@"\b[A-Za-z_][A-Za-z0-9_]*\.(dbo)?\.(?=[A-Za-z_])|\b(AppBravarex|Lanrabex|UserCore)\.(?=[A-Za-z_])", RegexOptions.IgnoreCase);
+		static readonly Regex convertDate = new Regex(@"convert\s*\(\s*DATETIME\s*,\s*'(\d{4})(\d\d)(\d\d)'\s*,\s*112\s*\)", RegexOptions.IgnoreCase);
+		static readonly Regex convertType = new Regex(@"convert\s*\(\s*((?:n?var)?char\s*\(\s*\d+\s*\)|int|bigint|smallint|decimal\s*\(\s*\d+\s*,\s*\d+\s*\))\s*,\s*([^(),]+)\)", RegexOptions.IgnoreCase);
+
+		public static string ToPostgres(string sql, IList<ParDef> pars, short[] skipped)
+		{
+			string s = sql.Replace("`", "");
+			s = bracketed.Replace(s, "$1");
+			s = hints.Replace(s, "");
+			s = prefix.Replace(s, "");
+			s = convertDate.Replace(s, "'$1-$2-$3'::timestamp");
+			s = convertType.Replace(s, "CAST($2 AS $1)");
+			s = Regex.Replace(s, @"\bGETDATE\s*\(\s*\)", "now()", RegexOptions.IgnoreCase);
+			s = Regex.Replace(s, @"\bSCOPE_IDENTITY\s*\(\s*\)", "lastval()", RegexOptions.IgnoreCase);
+			s = Regex.Replace(s, @"\bISNULL\s*\(", "COALESCE(", RegexOptions.IgnoreCase);
+			Match m = top.Match(s);
+			if (m.Success)
+			{
+				s = s.Substring(0, m.Index) + "SELECT " + s.Substring(m.Length);
+				Match lockClause = Regex.Match(s, @"\sFOR\s+UPDATE(\s+NOWAIT)?\s*$", RegexOptions.IgnoreCase);
+				s = lockClause.Success
+					? s.Substring(0, lockClause.Index) + " LIMIT " + m.Groups[1].Value + lockClause.Value
+					: s.TrimEnd() + " LIMIT " + m.Groups[1].Value;
+			}
+			return NameParameters(s, pars, skipped);
+		}
+
+		// Each parameter marker becomes @pN, N being the position of its definition: a named marker
+		// (@name or :name) by its name, a '?' by its order among the parameters that the statement uses.
+		static string NameParameters(string s, IList<ParDef> pars, short[] skipped)
+		{
+			Dictionary<string, int> byName = new Dictionary<string, int>(System.StringComparer.OrdinalIgnoreCase);
+			for (int i = 0; i < pars.Count; i++)
+			{
+				string n = pars[i].Name.TrimStart('@', ':');
+				if (!byName.ContainsKey(n)) byName[n] = i + 1;
+			}
+			int next = 0;
+			StringBuilder sb = new StringBuilder();
+			for (int i = 0; i < s.Length; i++)
+			{
+				char c = s[i];
+				if (c == '\'')
+				{
+					int j = i + 1;
+					while (j < s.Length && !(s[j] == '\'' && (j + 1 >= s.Length || s[j + 1] != '\''))) j += s[j] == '\'' ? 2 : 1;
+					sb.Append(s, i, System.Math.Min(j + 1, s.Length) - i);
+					i = j;
+				}
+				else if (c == '?')
+				{
+					while (skipped != null && next < skipped.Length && skipped[next] == 1) next++;
+					sb.Append("@p").Append(++next);
+				}
+				else if ((c == '@' || (c == ':' && (i == 0 || s[i - 1] != ':') && i + 1 < s.Length && s[i + 1] != ':')) && i + 1 < s.Length && (char.IsLetter(s[i + 1]) || s[i + 1] == '_'))
+				{
+					int j = i + 1;
+					while (j < s.Length && (char.IsLetterOrDigit(s[j]) || s[j] == '_')) j++;
+					string name = s.Substring(i + 1, j - i - 1);
+					int idx;
+					if (byName.TryGetValue(name, out idx)) { sb.Append("@p").Append(idx); i = j - 1; }
+					else sb.Append(c);
+				}
+				else
+					sb.Append(c);
+			}
+			return sb.ToString();
+		}
+	}
+}

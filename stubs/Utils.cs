@@ -1,0 +1,212 @@
+// Stand-in for the runtime library that the generated code was built against: string, number, date
+// and general utilities, with the language's own rules (1-based positions, trailing blanks ignored).
+using System;
+using System.Diagnostics;
+using System.Globalization;
+using System.IO;
+using System.Text;
+using GeneXus.Application;
+
+namespace GeneXus.Utils
+{
+	public static class StringUtil
+	{
+		public static string Trim(string s) { return s == null ? "" : s.Trim(' '); }
+		public static string RTrim(string s) { return s == null ? "" : s.TrimEnd(' '); }
+		public static string LTrim(string s) { return s == null ? "" : s.TrimStart(' '); }
+		public static string Upper(string s) { return (s ?? "").ToUpperInvariant(); }
+		public static string Lower(string s) { return (s ?? "").ToLowerInvariant(); }
+		public static int Len(string s) { return (s ?? "").Length; }
+		public static string NewLine() { return "\r\n"; }
+		public static string Chr(int code) { return ((char)code).ToString(); }
+
+		// Compares as the language does: trailing blanks don't count.
+		public static int StrCmp(string a, string b) { return string.CompareOrdinal(RTrim(a), RTrim(b)); }
+
+		// The number right-aligned in a field of the given length and decimals; '*' when it doesn't fit.
+		public static string Str(decimal value, int length, int decimals)
+		{
+			string s = Math.Round(value, decimals, MidpointRounding.AwayFromZero).ToString("F" + decimals, CultureInfo.InvariantCulture);
+			return s.Length > length ? new string('*', length) : s.PadLeft(length);
+		}
+		public static string Str(decimal value) { return Str(value, 10, 0); }
+		public static string LTrimStr(decimal value, int length, int decimals) { return LTrim(Str(value, length, decimals)); }
+		public static string LTrimStr(double value, int length, int decimals) { return LTrimStr((decimal)value, length, decimals); }
+
+		// The number with a thousands and a decimal separator, right-aligned in the given length.
+		public static string NToC(decimal value, int length, int decimals, string decimalPoint, string thousandSep)
+		{
+			NumberFormatInfo nf = new NumberFormatInfo { NumberDecimalSeparator = string.IsNullOrEmpty(decimalPoint) ? "." : decimalPoint, NumberGroupSeparator = thousandSep ?? "" };
+			string s = Math.Round(value, decimals, MidpointRounding.AwayFromZero).ToString("N" + decimals, nf);
+			return s.Length > length ? new string('*', length) : s.PadLeft(length);
+		}
+
+		public static string Substring(string s, int start, int length)
+		{
+			s = s ?? "";
+			int from = Math.Max(start, 1) - 1;
+			if (from >= s.Length) return "";
+			if (length < 0 || from + length > s.Length) length = s.Length - from;
+			return s.Substring(from, length);
+		}
+
+		public static int StringSearch(string s, string what, int start)
+		{
+			if (string.IsNullOrEmpty(s) || string.IsNullOrEmpty(what)) return 0;
+			int from = Math.Max(start, 1) - 1;
+			return from >= s.Length ? 0 : s.IndexOf(what, from, StringComparison.Ordinal) + 1;
+		}
+
+		public static string StringReplace(string s, string from, string to)
+		{
+			return string.IsNullOrEmpty(from) ? (s ?? "") : (s ?? "").Replace(from, to ?? "");
+		}
+
+		public static string PadL(string s, int length, string fill)
+		{
+			s = s ?? "";
+			return s.Length >= length ? s : s.PadLeft(length, string.IsNullOrEmpty(fill) ? ' ' : fill[0]);
+		}
+
+		public static string PadR(string s, int length, string fill)
+		{
+			s = s ?? "";
+			return s.Length >= length ? s : s.PadRight(length, string.IsNullOrEmpty(fill) ? ' ' : fill[0]);
+		}
+	}
+
+	public static class NumberUtil
+	{
+		static readonly Random random = new Random();
+
+		// The leading number in the text; 0 when there is none.
+		public static decimal Val(string s, string decimalPoint)
+		{
+			s = (s ?? "").Trim();
+			if (!string.IsNullOrEmpty(decimalPoint) && decimalPoint != ".") s = s.Replace(decimalPoint, ".");
+			int i = 0;
+			if (i < s.Length && (s[i] == '-' || s[i] == '+')) i++;
+			while (i < s.Length && (char.IsDigit(s[i]) || s[i] == '.')) i++;
+			decimal d;
+			return decimal.TryParse(s.Substring(0, i), NumberStyles.Number, CultureInfo.InvariantCulture, out d) ? d : 0;
+		}
+		public static decimal Val(string s) { return Val(s, "."); }
+		public static decimal Round(decimal value, int decimals) { return Math.Round(value, decimals, MidpointRounding.AwayFromZero); }
+		public static double Random() { lock (random) return random.NextDouble(); }
+	}
+
+	public static class DateTimeUtil
+	{
+		public static DateTime Today(IGxContext context) { return DateTime.Today; }
+		public static DateTime Now(IGxContext context) { return DateTime.Now; }
+		public static DateTime ResetTime(DateTime d) { return d.Date; }
+		public static short Year(DateTime d) { return d == DateTime.MinValue ? (short)0 : (short)d.Year; }
+		public static short Month(DateTime d) { return d == DateTime.MinValue ? (short)0 : (short)d.Month; }
+		public static short Day(DateTime d) { return d == DateTime.MinValue ? (short)0 : (short)d.Day; }
+		// 1 is Sunday.
+		public static short Dow(DateTime d) { return d == DateTime.MinValue ? (short)0 : (short)((int)d.DayOfWeek + 1); }
+		public static DateTime DAdd(DateTime d, int days) { return d == DateTime.MinValue ? d : d.AddDays(days); }
+		public static DateTime AddMth(DateTime d, int months) { return d == DateTime.MinValue ? d : d.AddMonths(months); }
+		public static int DDiff(DateTime a, DateTime b) { return (int)(a.Date - b.Date).TotalDays; }
+	}
+
+	public static class GXUtil
+	{
+		public static void SaveToEventLog(string source, Exception e) { Console.Error.WriteLine(source + ": " + e); }
+		public static void WriteLog(string message) { Console.Error.WriteLine(message); }
+		public static void WriteLogInfo(string message) { Console.Error.WriteLine(message); }
+		public static void WriteLogRaw(string message, object value) { Console.Error.WriteLine(message + value); }
+		public static void Sleep(int seconds) { System.Threading.Thread.Sleep(seconds * 1000); }
+
+		// Runs a command line and waits for it (mode 1) or not; returns its exit code.
+		public static int Shell(string commandLine, int modal)
+		{
+			string cmd = commandLine.Trim(), args = "";
+			if (cmd.StartsWith("\"")) { int q = cmd.IndexOf('"', 1); args = cmd.Substring(q + 1).Trim(); cmd = cmd.Substring(1, q - 1); }
+			else { int sp = cmd.IndexOf(' '); if (sp > 0) { args = cmd.Substring(sp + 1); cmd = cmd.Substring(0, sp); } }
+			ProcessStartInfo psi = new ProcessStartInfo(FileUtil.MapPath(cmd), args) { UseShellExecute = false };
+			Process p = Process.Start(psi);
+			if (modal == 0) return 0;
+			p.WaitForExit();
+			return p.ExitCode;
+		}
+		public static int Shell(string commandLine) { return Shell(commandLine, 1); }
+	}
+
+	// The time and date formats of the program's language settings (day, month, year).
+	public class LocalUtil
+	{
+		public string Time() { return DateTime.Now.ToString("HH:mm:ss", CultureInfo.InvariantCulture); }
+
+		public DateTime YMDToD(int year, int month, int day)
+		{
+			try { return new DateTime(year, month, day); } catch (ArgumentOutOfRangeException) { return DateTime.MinValue; }
+		}
+
+		// The date as text: format 2 is dd/mm/yy, 4 is dd/mm/yyyy, 0 and others as the default order.
+		public string DToC(DateTime d, int format, string sep)
+		{
+			if (d == DateTime.MinValue)
+				return format == 2 ? "  " + sep + "  " + sep + "  " : "  " + sep + "  " + sep + "    ";
+			string year = format == 2 ? (d.Year % 100).ToString("00") : d.Year.ToString("0000");
+			return d.Day.ToString("00") + sep + d.Month.ToString("00") + sep + year;
+		}
+
+		public decimal CToN(string s) { return NumberUtil.Val(s, "."); }
+		public decimal CToN(string s, string decimalPoint, string thousandSep)
+		{
+			return NumberUtil.Val((s ?? "").Replace(thousandSep ?? "", ""), decimalPoint);
+		}
+
+		// A date parameter in a URL: yyyymmdd or yyyy-mm-dd (an empty one is the empty date).
+		public DateTime ParseDateParm(string s)
+		{
+			s = (s ?? "").Trim().Replace("-", "").Replace("/", "");
+			DateTime d;
+			return s.Length >= 8 && DateTime.TryParseExact(s.Substring(0, 8), "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out d) ? d : DateTime.MinValue;
+		}
+
+		// A number in a picture such as "ZZZZZZZZZ9", "ZZ,ZZZ,ZZ9.99" or "99": Z blanks a leading zero,
+		// 9 keeps it; ',' and '.' are the thousand and decimal separators.
+		public string Format(decimal value, string picture)
+		{
+			int dot = picture.IndexOf('.');
+			int decimals = dot < 0 ? 0 : picture.Length - dot - 1;
+			bool group = picture.IndexOf(',') >= 0;
+			string digits = Math.Abs(Math.Round(value, decimals, MidpointRounding.AwayFromZero)).ToString((group ? "#,0." : "0.") + new string('0', decimals), CultureInfo.InvariantCulture).TrimEnd('.');
+			int intPositions = (dot < 0 ? picture : picture.Substring(0, dot)).Replace(",", "").Replace("-", "").Length;
+			int minDigits = (dot < 0 ? picture : picture.Substring(0, dot)).Replace(",", "").TrimStart('Z', 'z', '-').Length;
+			string intPart = decimals > 0 ? digits.Substring(0, digits.LastIndexOf('.')) : digits;
+			string plain = intPart.Replace(",", "");
+			if (plain.Length < minDigits) intPart = plain.PadLeft(minDigits, '0');
+			string s = (value < 0 ? "-" : "") + intPart + (decimals > 0 ? digits.Substring(digits.LastIndexOf('.')) : "");
+			return s.PadLeft(picture.Length);
+		}
+		public string Format(long value, string picture) { return Format((decimal)value, picture); }
+		public string Format(int value, string picture) { return Format((decimal)value, picture); }
+		public string Format(short value, string picture) { return Format((decimal)value, picture); }
+
+		// A date in a picture such as "99/99/99" or "99/99/9999".
+		public string Format(DateTime d, string picture)
+		{
+			return DToC(d, picture.Length > 8 ? 4 : 2, "/");
+		}
+	}
+
+	// Maps the code's Windows-style paths onto this machine: backslashes become '/', and a drive's
+	// root (c:\) becomes the folder <Drive-Root>/c, Drive-Root being a setting.
+	public static class FileUtil
+	{
+		public static string MapPath(string path)
+		{
+			if (string.IsNullOrEmpty(path)) return path;
+			string p = path.Trim();
+			if (p.Length >= 2 && char.IsLetter(p[0]) && p[1] == ':')
+			{
+				string root = Configuration.Config.GetValueOf("Drive-Root") ?? Path.Combine(Path.GetTempPath(), "drives");
+				p = Path.Combine(root, char.ToLowerInvariant(p[0]).ToString()) + "/" + p.Substring(2).TrimStart('\\', '/');
+			}
+			return p.Replace('\\', '/');
+		}
+	}
+}
