@@ -10,7 +10,7 @@ using GeneXus.Application;
 
 namespace GeneXus.Utils
 {
-	public class GXBaseCollection<T> : List<T>
+	public partial class GXBaseCollection<T> : List<T>
 	{
 		public GXBaseCollection() { }
 		public GXBaseCollection(IGxContext context, string type, string nameSpace) { }
@@ -32,7 +32,7 @@ namespace GeneXus.Utils
 		public string Item(int i) { return this[i - 1]; }
 	}
 
-	public abstract class GxUserType
+	public abstract partial class GxUserType
 	{
 		[XmlIgnore]
 		public IGxContext context;

@@ -4,7 +4,7 @@ using System.Configuration;
 
 namespace GeneXus.Configuration
 {
-	public static class Config
+	public static partial class Config
 	{
 		// A setting is read from the environment first (the key with '-' and '.' as '_', upper case),
 		// then from the application's configuration file (web.config or the exe's .config).

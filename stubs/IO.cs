@@ -6,7 +6,7 @@ using System.IO;
 
 namespace GeneXus.Utils
 {
-	public class GxFile
+	public partial class GxFile
 	{
 		readonly string basePath;
 		string source = "";
@@ -71,7 +71,7 @@ namespace GeneXus.Utils
 		public override string ToString() { return FullName; }
 	}
 
-	public class GxDirectory
+	public partial class GxDirectory
 	{
 		readonly string basePath;
 		string source = "";

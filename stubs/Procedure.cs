@@ -4,7 +4,7 @@ using GeneXus.Application;
 
 namespace GeneXus.Procedure
 {
-	public abstract class GXProcedure
+	public abstract partial class GXProcedure
 	{
 		protected IGxContext context;
 		protected bool IsMain;

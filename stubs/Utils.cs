@@ -9,7 +9,7 @@ using GeneXus.Application;
 
 namespace GeneXus.Utils
 {
-	public static class StringUtil
+	public static partial class StringUtil
 	{
 		public static string Trim(string s) { return s == null ? "" : s.Trim(' '); }
 		public static string RTrim(string s) { return s == null ? "" : s.TrimEnd(' '); }
@@ -75,7 +75,7 @@ namespace GeneXus.Utils
 		}
 	}
 
-	public static class NumberUtil
+	public static partial class NumberUtil
 	{
 		static readonly Random random = new Random();
 
@@ -95,7 +95,7 @@ namespace GeneXus.Utils
 		public static double Random() { lock (random) return random.NextDouble(); }
 	}
 
-	public static class DateTimeUtil
+	public static partial class DateTimeUtil
 	{
 		public static DateTime Today(IGxContext context) { return DateTime.Today; }
 		public static DateTime Now(IGxContext context) { return DateTime.Now; }
@@ -110,7 +110,7 @@ namespace GeneXus.Utils
 		public static int DDiff(DateTime a, DateTime b) { return (int)(a.Date - b.Date).TotalDays; }
 	}
 
-	public static class GXUtil
+	public static partial class GXUtil
 	{
 		public static void SaveToEventLog(string source, Exception e) { Console.Error.WriteLine(source + ": " + e); }
 		public static void WriteLog(string message) { Console.Error.WriteLine(message); }
@@ -134,7 +134,7 @@ namespace GeneXus.Utils
 	}
 
 	// The time and date formats of the program's language settings (day, month, year).
-	public class LocalUtil
+	public partial class LocalUtil
 	{
 		public string Time() { return DateTime.Now.ToString("HH:mm:ss", CultureInfo.InvariantCulture); }
 
