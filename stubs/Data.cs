@@ -283,6 +283,7 @@ namespace GeneXus.Data.NTier
 		public Cursor Cursor;
 		public NpgsqlCommand Command;
 		public Dictionary<int, object> Values = new Dictionary<int, object>();
+		internal static readonly DateTime EmptyDate = new DateTime(1753, 1, 1);
 
 		public void SetParameter(int id, object value)
 		{
@@ -291,8 +292,9 @@ namespace GeneXus.Data.NTier
 				value = s.TrimEnd(' ');
 			if (value is DateTime d && def != null && def.Type == GXType.Date)
 				value = d.Date;
+			// The empty date is stored as 1753-01-01, the constant the given SQL compares with.
 			if (value is DateTime dt && dt == DateTime.MinValue)
-				value = DBNull.Value;
+				value = EmptyDate;
 			Values[id] = value ?? DBNull.Value;
 		}
 
@@ -319,8 +321,13 @@ namespace GeneXus.Data.NTier
 			return Convert.ToString(v, CultureInfo.InvariantCulture);
 		}
 		public string getLongVarchar(int id) { return getVarchar(id); }
-		public DateTime getGXDate(int id) { object v = Get(id); return v == null ? DateTime.MinValue : Convert.ToDateTime(v, CultureInfo.InvariantCulture).Date; }
-		public DateTime getGXDateTime(int id) { object v = Get(id); return v == null ? DateTime.MinValue : Convert.ToDateTime(v, CultureInfo.InvariantCulture); }
+		public DateTime getGXDate(int id) { return getGXDateTime(id).Date; }
+		public DateTime getGXDateTime(int id)
+		{
+			object v = Get(id);
+			DateTime d = v == null ? DateTime.MinValue : Convert.ToDateTime(v, CultureInfo.InvariantCulture);
+			return d <= ParameterSetter.EmptyDate ? DateTime.MinValue : d;
+		}
 	}
 }
 
