@@ -25,6 +25,17 @@ namespace GeneXus.Data
 
 	public enum GxCacheFrequency { OFF = 0 }
 
+	public interface IGxDataStore
+	{
+		string Name { get; }
+		NpgsqlConnection Connection { get; }
+		NpgsqlTransaction Transaction { get; }
+		NTier.SmartCacheProvider SmartCacheProvider { get; }
+		void Commit();
+		void Rollback();
+		void Close();
+	}
+
 	public enum GXType { Int, Int16, Int32, Int64, Byte, Number, Decimal, Char, NChar, VarChar, NVarChar, LongVarChar, Date, DateTime, Boolean, Blob }
 
 }
@@ -118,17 +129,6 @@ namespace GeneXus.Data.NTier
 	public interface ICursor
 	{
 		int Status { get; }
-	}
-
-	public interface IGxDataStore
-	{
-		string Name { get; }
-		NpgsqlConnection Connection { get; }
-		NpgsqlTransaction Transaction { get; }
-		SmartCacheProvider SmartCacheProvider { get; }
-		void Commit();
-		void Rollback();
-		void Close();
 	}
 
 	// One connection for each connection string: stores that point at one database share it, so a
@@ -228,6 +228,7 @@ namespace GeneXus.Data.NTier
 	public interface IDataStoreProvider
 	{
 		void execute(int cursor, object[] parms);
+		void execute(int cursor);
 		void readNext(int cursor);
 		short getStatus(int cursor);
 		void close(int cursor);
@@ -267,6 +268,8 @@ namespace GeneXus.Data.NTier
 			if (At(cursor).Status == 0 && At(cursor) is ForEachCursor)
 				At(cursor).Fetch(helper, cursor);
 		}
+
+		public void execute(int cursor) { execute(cursor, null); }
 
 		public void readNext(int cursor)
 		{
