@@ -73,12 +73,14 @@ namespace GeneXus.Data.NTier
 		DateTime getGXDateTime(int id);
 		bool getBool(int id);
 		bool wasNull(int id);
+		bool wasNull();
 	}
 
 	public interface IFieldSetter
 	{
 		void SetParameter(int id, object value);
 		void setNull(int id, SqlDbType type);
+		void setNull(int id, GXType type);
 	}
 
 	public interface IDataStoreHelper
@@ -255,10 +257,12 @@ namespace GeneXus.Data.NTier
 		Cursor At(int i) { return (Cursor)cursors[i]; }
 
 		// Sets the statement of a dynamic cursor for its next execute: the helper builds it from
-		// the constraint values and says which of the declared parameters it leaves out.
+		// the constraint values (the code passes them with their types) and says which of the
+		// declared parameters it leaves out.
 		public void dynParam(int cursor, object[] dynConstraints)
 		{
-			object[] stmt = helper.getDynamicStatement(cursor, context, dynConstraints);
+			object[] values = dynConstraints != null && dynConstraints.Length > 0 && dynConstraints[0] is object[] inner ? inner : dynConstraints;
+			object[] stmt = helper.getDynamicStatement(cursor, context, values);
 			At(cursor).SetDynamic((string)stmt[0], stmt.Length > 1 ? stmt[1] as short[] : null);
 		}
 
@@ -291,7 +295,9 @@ namespace GeneXus.Data.NTier
 		public void SetParameter(int id, object value)
 		{
 			ParDef def = Cursor.Definition.ParDef(id);
-			if (value is string s && def != null && (def.Type == GXType.Char || def.Type == GXType.NChar))
+			// Trailing blanks don't count in the given SQL's comparisons (a padded 'CL ' is 'CL'): they
+			// are not sent.
+			if (value is string s)
 				value = s.TrimEnd(' ');
 			if (value is DateTime d && def != null && def.Type == GXType.Date)
 				value = d.Date;
@@ -302,13 +308,17 @@ namespace GeneXus.Data.NTier
 		}
 
 		public void setNull(int id, SqlDbType type) { Values[id] = DBNull.Value; }
+		public void setNull(int id, GXType type) { Values[id] = DBNull.Value; }
 	}
 
 	class FieldGetter : IFieldGetter
 	{
 		public object[] Row;
-		object Get(int id) { object v = Row[id - 1]; return v is DBNull ? null : v; }
+		int last;
+		object Get(int id) { last = id; object v = Row[id - 1]; return v is DBNull ? null : v; }
 		public bool wasNull(int id) { return Get(id) == null; }
+		// The null flag of the column read last.
+		public bool wasNull() { return last > 0 && Get(last) == null; }
 		public short getShort(int id) { object v = Get(id); return v == null ? (short)0 : Convert.ToInt16(v, CultureInfo.InvariantCulture); }
 		public int getInt(int id) { object v = Get(id); return v == null ? 0 : Convert.ToInt32(v, CultureInfo.InvariantCulture); }
 		public long getLong(int id) { object v = Get(id); return v == null ? 0 : Convert.ToInt64(v, CultureInfo.InvariantCulture); }
@@ -365,8 +375,8 @@ namespace GeneXus.Data.NTier.ADO
 				foreach (object o in arr)
 				{
 					if (o is ParDef p) list.Add(p);
-					// The older form: {name, DbType, length, decimals}.
-					else if (o is object[] a) list.Add(new ParDef((string)a[0], FromDbType((DbType)a[1]), Convert.ToInt32(a[2]), Convert.ToInt32(a[3])));
+					// The older form: {name, DbType or GXType, length, decimals}.
+					else if (o is object[] a) list.Add(new ParDef((string)a[0], a[1] is GXType g ? g : FromDbType((DbType)a[1]), Convert.ToInt32(a[2]), Convert.ToInt32(a[3])));
 				}
 			return list;
 		}

@@ -18,9 +18,9 @@ namespace GeneXus.Procedure
 		protected virtual void ExitApp() { }
 
 		// Runs the procedure in the background on the thread pool.
-		protected void Submit(WaitCallback callback, object state)
+		protected void Submit(System.Action<object> callback, object state)
 		{
-			ThreadPool.QueueUserWorkItem(callback, state);
+			ThreadPool.QueueUserWorkItem(new WaitCallback(callback), state);
 		}
 	}
 }

@@ -13,7 +13,7 @@ namespace GeneXus.Data.NTier
 		static readonly Regex hints = new Regex(@"\bWITH\s*\(\s*(NOLOCK|UPDLOCK|ROWLOCK|READPAST|HOLDLOCK)(\s*,\s*(NOLOCK|UPDLOCK|ROWLOCK|READPAST|HOLDLOCK))*\s*\)", RegexOptions.IgnoreCase);
 		static readonly Regex top = new Regex(@"^\s*SELECT\s+TOP\s+(\d+)\s+", RegexOptions.IgnoreCase);
 		// Another database's or owner's prefix: with every store in one database it is dropped.
-		static readonly Regex prefix = new Regex(@"\b[A-Za-z_][A-Za-z0-9_]*\.(dbo)?\.(?=[A-Za-z_])|\b(AppBravarex|Lanrabex|UserCore)\.(?=[A-Za-z_])", RegexOptions.IgnoreCase);
+		static readonly Regex prefix = new Regex(@"\b[A-Za-z_][A-Za-z0-9_]*\.(dbo)?\.(?=[A-Za-z_])|\b(AppBravarex|Lanrabex|UserCore|dbo)\.(?=[A-Za-z_])", RegexOptions.IgnoreCase);
 		static readonly Regex convertDate = new Regex(@"convert\s*\(\s*DATETIME\s*,\s*'(\d{4})(\d\d)(\d\d)'\s*,\s*112\s*\)", RegexOptions.IgnoreCase);
 		static readonly Regex convertType = new Regex(@"convert\s*\(\s*((?:n?var)?char\s*\(\s*\d+\s*\)|int|bigint|smallint|decimal\s*\(\s*\d+\s*,\s*\d+\s*\))\s*,\s*([^(),]+)\)", RegexOptions.IgnoreCase);
 

@@ -116,21 +116,43 @@ namespace GeneXus.Utils
 		public static void WriteLog(string message) { Console.Error.WriteLine(message); }
 		public static void WriteLogInfo(string message) { Console.Error.WriteLine(message); }
 		public static void WriteLogRaw(string message, object value) { Console.Error.WriteLine(message + value); }
-		public static void Sleep(int seconds) { System.Threading.Thread.Sleep(seconds * 1000); }
+		public static short Sleep(int seconds) { System.Threading.Thread.Sleep(seconds * 1000); return 0; }
 
-		// Runs a command line and waits for it (mode 1) or not; returns its exit code.
+		// Runs a command line and waits for it (mode 1) or not; returns its exit code. A batch file
+		// (.bat, .cmd; its name matched without regard to case, as on the drive it was written for)
+		// runs line by line, each line a command line. A program named without a folder is the one
+		// that the setting Program-<name> names, if any (Program-ftp); a .exe runs under Mono when
+		// this is Mono.
 		public static int Shell(string commandLine, int modal)
 		{
 			string cmd = commandLine.Trim(), args = "";
 			if (cmd.StartsWith("\"")) { int q = cmd.IndexOf('"', 1); args = cmd.Substring(q + 1).Trim(); cmd = cmd.Substring(1, q - 1); }
 			else { int sp = cmd.IndexOf(' '); if (sp > 0) { args = cmd.Substring(sp + 1); cmd = cmd.Substring(0, sp); } }
-			ProcessStartInfo psi = new ProcessStartInfo(FileUtil.MapPath(cmd), args) { UseShellExecute = false };
+			string path = FileUtil.MapPath(cmd);
+			string ext = Path.GetExtension(path).ToLowerInvariant();
+			if (ext == ".bat" || ext == ".cmd")
+			{
+				string dir = Path.GetDirectoryName(Path.GetFullPath(path));
+				string file = File.Exists(path) || !Directory.Exists(dir) ? path : Array.Find(Directory.GetFiles(dir), f => string.Equals(Path.GetFileName(f), Path.GetFileName(path), StringComparison.OrdinalIgnoreCase)) ?? path;
+				int rc = 0;
+				foreach (string line in File.ReadAllLines(file))
+					if (line.Trim().Length > 0) rc = Shell(line, 1);
+				return rc;
+			}
+			if (cmd.IndexOfAny(new[] { '\\', '/', ':' }) < 0)
+				path = Configuration.Config.GetValueOf("Program-" + cmd) ?? path;
+			// Mono on Unix splits the arguments as a shell does, where a backslash escapes: doubled, it stays.
+			if (Environment.OSVersion.Platform == PlatformID.Unix) args = args.Replace("\\", "\\\\");
+			ProcessStartInfo psi = Path.GetExtension(path).ToLowerInvariant() == ".exe" && Type.GetType("Mono.Runtime") != null
+				? new ProcessStartInfo("mono", "\"" + path + "\" " + args) : new ProcessStartInfo(path, args);
+			psi.UseShellExecute = false;
 			Process p = Process.Start(psi);
 			if (modal == 0) return 0;
 			p.WaitForExit();
 			return p.ExitCode;
 		}
 		public static int Shell(string commandLine) { return Shell(commandLine, 1); }
+		public static int Shell(string commandLine, int modal, int windowStyle) { return Shell(commandLine, modal); }
 	}
 
 	// The time and date formats of the program's language settings (day, month, year).

@@ -26,7 +26,7 @@ namespace GeneXus.XML
 		public short Open(string path)
 		{
 			Close();
-			ErrCode = 0; EOF = 0;
+			ErrCode = 0; EOF = 0; Name = ""; Value = ""; NodeType = 0;
 			try
 			{
 				reader = XmlReader.Create(GeneXus.Utils.FileUtil.MapPath(path), new XmlReaderSettings { IgnoreWhitespace = true, IgnoreComments = true, DtdProcessing = DtdProcessing.Ignore });
@@ -47,11 +47,13 @@ namespace GeneXus.XML
 		}
 
 		// Moves to the next element (start or end) or text; 0 at the end of the document or on
-		// an error in it.
+		// an error in it, where the reader stays on the node it read last.
 		public short Read()
 		{
+			if (pending) return ReadPending();
+			if (reader == null || EOF == 1) { EOF = 1; return 0; }
+			string name = Name, value = Value; short type = NodeType;
 			Name = ""; Value = ""; NodeType = 0;
-			if (reader == null) { EOF = 1; return 0; }
 			try
 			{
 				while (reader.Read())
@@ -90,6 +92,7 @@ namespace GeneXus.XML
 				ErrCode = 1; ErrDescription = e.Message;
 			}
 			EOF = 1;
+			Name = name; Value = value; NodeType = type;
 			return 0;
 		}
 

@@ -2,6 +2,7 @@ using GeneXus;
 using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// SQL and parameter binding for the procedure's four cursors. The cursor index is the array
