@@ -1,6 +1,7 @@
 // Stand-in for the runtime library that the generated code was built against: the execution context.
 using System;
 using System.Collections.Generic;
+using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
 

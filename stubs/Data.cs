@@ -27,6 +27,17 @@ namespace GeneXus.Data
 
 	public enum GXType { Int, Int16, Int32, Int64, Byte, Number, Decimal, Char, NChar, VarChar, NVarChar, LongVarChar, Date, DateTime, Boolean, Blob }
 
+	public interface IGxDataStore
+	{
+		string Name { get; }
+		NpgsqlConnection Connection { get; }
+		NpgsqlTransaction Transaction { get; }
+		NTier.SmartCacheProvider SmartCacheProvider { get; }
+		void Commit();
+		void Rollback();
+		void Close();
+	}
+
 }
 
 namespace GeneXus.Data.ADO
@@ -118,17 +129,6 @@ namespace GeneXus.Data.NTier
 	public interface ICursor
 	{
 		int Status { get; }
-	}
-
-	public interface IGxDataStore
-	{
-		string Name { get; }
-		NpgsqlConnection Connection { get; }
-		NpgsqlTransaction Transaction { get; }
-		SmartCacheProvider SmartCacheProvider { get; }
-		void Commit();
-		void Rollback();
-		void Close();
 	}
 
 	// One connection for each connection string: stores that point at one database share it, so a
@@ -356,9 +356,23 @@ namespace GeneXus.Data.NTier.ADO
 				{
 					if (o is ParDef p) list.Add(p);
 					// The older form: {name, DbType, length, decimals}.
-					else if (o is object[] a) list.Add(new ParDef((string)a[0], FromDbType((DbType)a[1]), Convert.ToInt32(a[2]), Convert.ToInt32(a[3])));
+					else if (o is object[] a) list.Add(new ParDef((string)a[0], a[1] is SqlDbType st ? FromSqlDbType(st) : FromDbType((DbType)a[1]), Convert.ToInt32(a[2]), Convert.ToInt32(a[3])));
 				}
 			return list;
+		}
+
+		static GXType FromSqlDbType(SqlDbType t)
+		{
+			switch (t)
+			{
+				case SqlDbType.Char: case SqlDbType.NChar: return GXType.Char;
+				case SqlDbType.SmallInt: case SqlDbType.Int: case SqlDbType.BigInt: case SqlDbType.TinyInt: return GXType.Int;
+				case SqlDbType.Decimal: case SqlDbType.Float: case SqlDbType.Money: return GXType.Decimal;
+				case SqlDbType.Date: return GXType.Date;
+				case SqlDbType.DateTime: case SqlDbType.SmallDateTime: case SqlDbType.DateTime2: return GXType.DateTime;
+				case SqlDbType.Bit: return GXType.Boolean;
+				default: return GXType.VarChar;
+			}
 		}
 
 		static GXType FromDbType(DbType t)
