@@ -91,6 +91,15 @@ namespace GeneXus.Application
 			{"GXM_waschg", "Record was changed by another user"},
 			{"GXM_noinsert", "Could not insert the record"},
 			{"GXM_nodelete", "Could not delete the record"},
+			{"GXM_sucadded", "Data has been successfully added"},
+			{"GXM_recdeleted", "Record was deleted by another user"},
+			{"GXM_getbeforeupd", "Get the record before updating it"},
+			{"GXM_getbeforedlt", "Get the record before deleting it"},
+			{"GXM_del", "Can't delete: %1 refers to this record"},
+			{"GXM_unexp", "Unexpected error"},
+			{"GXM_badnum", "Invalid number"},
+			{"GXM_confdelete", "Confirm the deletion"},
+			{"GXM_mustconfirm", "Confirm the data"},
 		};
 
 		public string GetMessage(string id, string lang)

@@ -160,15 +160,16 @@ namespace GeneXus.Application
 			List<string> stack = HttpContext.Session[UrlStack] as List<string> ?? new List<string>();
 			string url = Request.RawUrl;
 			if (stack.Count == 0 || stack[stack.Count - 1] != url) stack.Add(url);
+			if (stack.Count > 20) stack.RemoveAt(0);
 			HttpContext.Session[UrlStack] = stack;
 		}
 
-		// The caller of the current page, else the current page itself.
+		// Leaves the current page: the page that called it, "" when there is none.
 		public string PopReturnUrl()
 		{
 			List<string> stack = HttpContext?.Session?[UrlStack] as List<string>;
 			if (stack != null && stack.Count > 0) stack.RemoveAt(stack.Count - 1);
-			return stack != null && stack.Count > 0 ? stack[stack.Count - 1] : Request?.RawUrl;
+			return stack != null && stack.Count > 0 ? stack[stack.Count - 1] : "";
 		}
 
 		public string getJSONResponse() { return ajaxContext.getJSONResponse(); }

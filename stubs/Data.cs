@@ -227,7 +227,7 @@ namespace GeneXus.Data.NTier
 
 	public interface IDataStoreProvider
 	{
-		void execute(int cursor, object[] parms);
+		void execute(int cursor, object[] parms = null);
 		void readNext(int cursor);
 		short getStatus(int cursor);
 		void close(int cursor);
@@ -261,7 +261,7 @@ namespace GeneXus.Data.NTier
 			At(cursor).SetDynamic((string)stmt[0], stmt.Length > 1 ? stmt[1] as short[] : null);
 		}
 
-		public void execute(int cursor, object[] parms)
+		public void execute(int cursor, object[] parms = null)
 		{
 			At(cursor).Execute(store, helper, cursor, parms, cursor < buffers.Length ? buffers[cursor] : null);
 			if (At(cursor).Status == 0 && At(cursor) is ForEachCursor)

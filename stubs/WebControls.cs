@@ -4,7 +4,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text;
+using System.Web;
 using GeneXus.Application;
+using GeneXus.Http;
 using GeneXus.Utils;
 
 namespace GeneXus.WebControls
@@ -23,6 +26,9 @@ namespace GeneXus.WebControls
 		public void AddColumnProperties(GXWebColumn column) { Columns.Add(column); }
 		public void AddRow(GXWebRow row) { Rows.Add(row); }
 		public void Clear() { Rows.Clear(); Columns.Clear(); }
+
+		// The rows as table rows of form controls, for a view to put in its table.
+		public string ToHtmlRows() { return string.Concat(Rows.Select(r => r.ToHtml())); }
 
 		public string ToJSonString()
 		{
@@ -49,9 +55,151 @@ namespace GeneXus.WebControls
 			Cells.Add(new KeyValuePair<string, object[]>(kind, props));
 		}
 
+		// An "edit" cell: {name, value, formatted value, tags, ..., [17] enabled, ..., [25] length}.
+		public string ToHtml()
+		{
+			StringBuilder sb = new StringBuilder("<tr>");
+			foreach (KeyValuePair<string, object[]> c in Cells)
+			{
+				object[] p = c.Value;
+				sb.Append("<td>");
+				if (c.Key == "edit")
+					sb.Append(GxWebStd.EditHtml((string)p[0], Convert.ToString(p[1]), Convert.ToInt32(p[17]), Convert.ToInt32(p[25]), "Attribute"));
+				else
+					sb.Append(HttpUtility.HtmlEncode(Convert.ToString(p.Length > 1 ? p[1] : "")));
+				sb.Append("</td>");
+			}
+			return sb.Append("</tr>\n").ToString();
+		}
+
 		public string ToJSonString()
 		{
 			return "[" + string.Join(",", Cells.Select(c => "\"" + GXUtil.EncodeJSConstant(Convert.ToString(c.Value.Length > 1 ? c.Value[1] : "")) + "\"")) + "]";
+		}
+	}
+}
+
+namespace GeneXus.WebControls
+{
+	// A combo box: its items (value and description) and the value chosen.
+	public class GXCombobox
+	{
+		public readonly List<KeyValuePair<string, string>> Items = new List<KeyValuePair<string, string>>();
+		public string Name = "", WebTags = "", CurrentValue = "";
+		public int Enabled = 1, Visible = 1;
+
+		public int ItemCount => Items.Count;
+		public void addItem(string value, string description, int index) { Items.Add(new KeyValuePair<string, string>(value, description)); }
+		public void removeAllItems() { Items.Clear(); }
+
+		// The value when it is one of the items, else the first item's.
+		public string getValidValue(string value)
+		{
+			if (Items.Count == 0 || Items.Any(i => StringUtil.StrCmp(i.Key, value) == 0)) return value;
+			return Items[0].Key;
+		}
+
+		public string getItemText(int index) { return Items[index - 1].Value; }
+
+		public string ToJavascriptSource()
+		{
+			return "[" + string.Join(",", Items.Select(i => "[\"" + GXUtil.EncodeJSConstant(i.Key) + "\",\"" + GXUtil.EncodeJSConstant(i.Value) + "\"]")) + "]";
+		}
+	}
+
+	// A check box: the value it posts when checked and the one it stands for when not.
+	public class GXCheckbox
+	{
+		public string Name = "", WebTags = "", Caption = "", CheckedValue = "1", UncheckedValue = "0";
+		public int Enabled = 1, Visible = 1;
+	}
+}
+
+namespace GeneXus.Utils
+{
+	using GeneXus.WebControls;
+
+	// The HTML of the form's controls. Each control posts its value under its name; a disabled one
+	// is shown read-only and still posts it, as the page reads every field back.
+	public static class GxWebStd
+	{
+		static string Attr(string s) { return HttpUtility.HtmlAttributeEncode(s ?? ""); }
+
+		public static void gx_hidden_field(IGxContext context, string name, string value)
+		{
+			context.WriteHtmlTextNl("<input type=\"hidden\" name=\"" + Attr(name) + "\" id=\"" + Attr(name) + "\" value=\"" + Attr(value) + "\"/>");
+		}
+
+		public static void gx_html_headers(IGxContext context, int opt, string favicon, string title, GxMetaCollection meta, GxMetaCollection metaequiv, bool b)
+		{
+			set_html_headers(context, opt, "", "");
+			context.WriteHtmlTextNl("<!DOCTYPE html>");
+			context.WriteHtmlTextNl("<html>");
+			context.WriteHtmlTextNl("<head>");
+			context.WriteHtmlTextNl("<meta charset=\"utf-8\"/>");
+			foreach (KeyValuePair<string, string> m in meta)
+				context.WriteHtmlTextNl("<meta name=\"" + Attr(m.Key) + "\" content=\"" + Attr(m.Value) + "\"/>");
+			foreach (KeyValuePair<string, string> m in metaequiv)
+				context.WriteHtmlTextNl("<meta http-equiv=\"" + Attr(m.Key) + "\" content=\"" + Attr(m.Value) + "\"/>");
+		}
+
+		public static void set_html_headers(IGxContext context, int opt, string contentType, string charset)
+		{
+			if (context.HttpContext != null)
+				context.HttpContext.Response.ContentType = string.IsNullOrEmpty(contentType) ? "text/html" : contentType;
+		}
+
+		// A redirect is pending: the page is not drawn.
+		public static bool gx_redirect(IGxContext context) { return context.WillRedirect(); }
+
+		public static void ClassAttribute(IGxContext context, string cls) { context.WriteHtmlText(" class=\"" + Attr(cls) + "\""); }
+
+		// The page's messages; errors (type 1) apart from the others.
+		public static void gx_msg_list(IGxContext context, string name, int displayMode, string style, string cls, string cmpContext, string isMasterPage)
+		{
+			gx_msg_list(context, context.GX_msglist, cls);
+		}
+
+		public static void gx_msg_list(IGxContext context, msglist messages, string cls)
+		{
+			context.WriteHtmlText("<div class=\"" + Attr(cls) + "\">");
+			foreach (msglist.Item m in messages.Items)
+				context.WriteHtmlText("<span class=\"" + (m.Type == 1 ? "gx-error-message" : "gx-warning-message") + "\">" + HttpUtility.HtmlEncode(m.Text) + "</span><br/>");
+			context.WriteHtmlTextNl("</div>");
+		}
+
+		public static void gx_label_ctrl(IGxContext context, string name, string caption, int visible, string cls)
+		{
+			if (visible != 0)
+				context.WriteHtmlText("<span id=\"" + Attr(name) + "\" class=\"" + Attr(cls) + "\">" + HttpUtility.HtmlEncode(caption ?? "") + "</span>");
+		}
+
+		public static string EditHtml(string name, string value, int enabled, int length, string cls)
+		{
+			return "<input type=\"text\" name=\"" + Attr(name) + "\" id=\"" + Attr(name) + "\" value=\"" + Attr(value) + "\"" + (length > 0 ? " maxlength=\"" + length + "\"" : "") + (enabled == 0 ? " readonly" : "") + " class=\"" + Attr(cls) + "\"/>";
+		}
+
+		public static void gx_single_line_edit(IGxContext context, string name, string value, int enabled, int length, string cls)
+		{
+			context.WriteHtmlText(EditHtml(name, value, enabled, length, cls));
+		}
+
+		public static void gx_combobox_ctrl1(IGxContext context, GXCombobox combo, string value, string cls)
+		{
+			StringBuilder sb = new StringBuilder("<select id=\"" + Attr(combo.Name) + "\"" + (combo.Enabled == 0 ? " disabled" : " name=\"" + Attr(combo.Name) + "\"") + " class=\"" + Attr(cls) + "\">");
+			foreach (KeyValuePair<string, string> i in combo.Items)
+				sb.Append("<option value=\"" + Attr(i.Key) + "\"" + (StringUtil.StrCmp(i.Key, value) == 0 ? " selected" : "") + ">" + HttpUtility.HtmlEncode(i.Value) + "</option>");
+			sb.Append("</select>");
+			if (combo.Enabled == 0)
+				sb.Append("<input type=\"hidden\" name=\"" + Attr(combo.Name) + "\" value=\"" + Attr(value) + "\"/>");
+			context.WriteHtmlText(sb.ToString());
+		}
+
+		// A button posts the form with its event: type "E", the event's name and "." for a standard event.
+		public static void gx_button_ctrl(IGxContext context, string name, string caption, string eventName, int visible, int enabled, string cls)
+		{
+			if (visible != 0)
+				context.WriteHtmlText("<button type=\"submit\" name=\"_EventName\" value=\"" + Attr(eventName) + "\" id=\"" + Attr(name) + "\"" + (enabled == 0 ? " disabled" : "") + " class=\"" + Attr(cls) + "\">" + HttpUtility.HtmlEncode(caption ?? "") + "</button>");
 		}
 	}
 }

@@ -78,12 +78,14 @@ namespace GeneXus.Http
 			return parmIndex < Parms.Length ? Parms[parmIndex++] : "";
 		}
 
-		// A posted form field (as the page changed it, if it did).
+		// A posted form field (as the page changed it, if it did). A field posted twice, as the
+		// hidden _EventName and the button pressed, gives the last value set.
 		protected string cgiGet(string name)
 		{
 			string v;
 			if (postValues.TryGetValue(name, out v)) return v;
-			return Request?.Form[name] ?? "";
+			string[] values = Request?.Form.GetValues(name);
+			return values == null ? "" : values.LastOrDefault(x => !string.IsNullOrEmpty(x)) ?? "";
 		}
 
 		protected void ChangePostValue(string name, string value) { postValues[name] = value ?? ""; }
@@ -280,6 +282,21 @@ namespace GeneXus.Utils
 		}
 	}
 
+	public static partial class StringUtil
+	{
+		public static string Left(string s, int length) { return Substring(s, 1, Math.Max(length, 0)); }
+		public static string Right(string s, int length) { s = s ?? ""; return length >= s.Length ? s : s.Substring(s.Length - Math.Max(length, 0)); }
+	}
+
+	public partial class LocalUtil
+	{
+		// A text in a picture: "@!" is upper case; other pictures leave it as it is.
+		public string Format(string value, string picture)
+		{
+			return picture != null && picture.Contains("!") ? (value ?? "").ToUpperInvariant() : value ?? "";
+		}
+	}
+
 	// The messages a page gives the user; the master page shows them.
 	public class msglist
 	{
@@ -297,6 +314,7 @@ namespace GeneXus.Utils
 		public void addItem(string text, int type, string att) { addItem(text, "", type, att); }
 		public void addItem(string text, string code, int type, string att) { Items.Add(new Item { Text = text, Code = code, Type = type, Att = att }); }
 		public void addItem(string text, string code, int type, string att, bool show) { addItem(text, code, type, att); }
+		public void addItem(string text, int type, string att, bool show) { addItem(text, "", type, att); }
 		public string getItemText(int i) { return Items[i - 1].Text; }
 	}
 

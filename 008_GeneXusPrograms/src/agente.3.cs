@@ -5,31 +5,18 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Web.SessionState;
 using System.Xml.Serialization;
-using System.Web.Services;
 using System.Security;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Server;
-using GeneXus.Http.Client;
-using GeneXus.Json;
 using GeneXus.Mail;
 using GeneXus.Metadata;
-using GeneXus.Notification;
-using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Search;
-using GeneXus.Security;
-using GeneXus.Services;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.WebControls;
-using GeneXus.Xml;
 namespace GeneXus.Programs {
    public partial class agente : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
@@ -705,6 +692,379 @@ namespace GeneXus.Programs {
             AfterTrn( ) ;
             GX_FocusControl = edtCODIGOAGENTE_Internalname;
             AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+         }
+      }
+
+   
+
+      protected void standaloneStartup( )
+      {
+         standaloneStartupServer( ) ;
+         disable_std_buttons( ) ;
+         enableDisable( ) ;
+         Process( ) ;
+      }
+
+      /// <summary>
+      /// Runs the start event, then reads the posted form: the saved (Z) values, the hidden values and
+      /// the fields, checks the hidden fields' hashes and runs the rules that need no mode. A plain
+      /// request instead loads the agent that the URL names, outside insert mode.
+      /// </summary>
+      protected void standaloneStartupServer( )
+      {
+         context.wbGlbDoneStart = 0;
+         /* Execute user event: Start */
+         E110U2 ();
+         context.wbGlbDoneStart = 1;
+         assign_properties_default( ) ;
+         if ( AnyError == 0 )
+         {
+            if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
+            {
+               /* Read saved values. */
+               Z1tbCountry = cgiGet( "Z1tbCountry");
+               Z478CODIGOAGENTE = (int)(context.localUtil.CToN( cgiGet( "Z478CODIGOAGENTE"), ",", "."));
+               Z486RZAGENTE = cgiGet( "Z486RZAGENTE");
+               Z484RUTAGENTE = (long)(context.localUtil.CToN( cgiGet( "Z484RUTAGENTE"), ",", "."));
+               Z480ForumAgente = (short)(context.localUtil.CToN( cgiGet( "Z480ForumAgente"), ",", "."));
+               Z485RutAgenteRecep = cgiGet( "Z485RutAgenteRecep");
+               Z479DMRAgente = (short)(context.localUtil.CToN( cgiGet( "Z479DMRAgente"), ",", "."));
+               Z481GDAgente = (short)(context.localUtil.CToN( cgiGet( "Z481GDAgente"), ",", "."));
+               Z476AgenteTelefono = cgiGet( "Z476AgenteTelefono");
+               Z468AgenteCiudad = cgiGet( "Z468AgenteCiudad");
+               Z471AgenteComuna = cgiGet( "Z471AgenteComuna");
+               Z473AgenteDireccion = cgiGet( "Z473AgenteDireccion");
+               Z482GiroCodigo = (short)(context.localUtil.CToN( cgiGet( "Z482GiroCodigo"), ",", "."));
+               IsConfirmed = (short)(context.localUtil.CToN( cgiGet( "IsConfirmed"), ",", "."));
+               IsModified = (short)(context.localUtil.CToN( cgiGet( "IsModified"), ",", "."));
+               Gx_mode = cgiGet( "Mode");
+               nRC_GXsfl_103 = (int)(context.localUtil.CToN( cgiGet( "nRC_GXsfl_103"), ",", "."));
+               AV7CODIGOAGENTE = (int)(context.localUtil.CToN( cgiGet( "vCODIGOAGENTE"), ",", "."));
+               A484RUTAGENTE = (long)(context.localUtil.CToN( cgiGet( "RUTAGENTE"), ",", "."));
+               n484RUTAGENTE = ((0==A484RUTAGENTE) ? true : false);
+               A480ForumAgente = (short)(context.localUtil.CToN( cgiGet( "FORUMAGENTE"), ",", "."));
+               n480ForumAgente = ((0==A480ForumAgente) ? true : false);
+               A479DMRAgente = (short)(context.localUtil.CToN( cgiGet( "DMRAGENTE"), ",", "."));
+               n479DMRAgente = ((0==A479DMRAgente) ? true : false);
+               /* Read variables values. */
+               A1tbCountry = cgiGet( edttbCountry_Internalname);
+               AssignAttri("", false, "A1tbCountry", A1tbCountry);
+               if ( ( ( context.localUtil.CToN( cgiGet( edtCODIGOAGENTE_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtCODIGOAGENTE_Internalname), ",", ".") > Convert.ToDecimal( 999999999 )) ) )
+               {
+                  GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "CODIGOAGENTE");
+                  AnyError = 1;
+                  GX_FocusControl = edtCODIGOAGENTE_Internalname;
+                  AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+                  wbErr = true;
+                  A478CODIGOAGENTE = 0;
+                  n478CODIGOAGENTE = false;
+                  AssignAttri("", false, "A478CODIGOAGENTE", StringUtil.LTrimStr( (decimal)(A478CODIGOAGENTE), 9, 0));
+               }
+               else
+               {
+                  A478CODIGOAGENTE = (int)(context.localUtil.CToN( cgiGet( edtCODIGOAGENTE_Internalname), ",", "."));
+                  n478CODIGOAGENTE = false;
+                  AssignAttri("", false, "A478CODIGOAGENTE", StringUtil.LTrimStr( (decimal)(A478CODIGOAGENTE), 9, 0));
+               }
+               A486RZAGENTE = cgiGet( edtRZAGENTE_Internalname);
+               n486RZAGENTE = false;
+               AssignAttri("", false, "A486RZAGENTE", A486RZAGENTE);
+               n486RZAGENTE = (String.IsNullOrEmpty(StringUtil.RTrim( A486RZAGENTE)) ? true : false);
+               A485RutAgenteRecep = cgiGet( edtRutAgenteRecep_Internalname);
+               n485RutAgenteRecep = false;
+               AssignAttri("", false, "A485RutAgenteRecep", A485RutAgenteRecep);
+               n485RutAgenteRecep = (String.IsNullOrEmpty(StringUtil.RTrim( A485RutAgenteRecep)) ? true : false);
+               cmbGDAgente.Name = cmbGDAgente_Internalname;
+               cmbGDAgente.CurrentValue = cgiGet( cmbGDAgente_Internalname);
+               A481GDAgente = (short)(NumberUtil.Val( cgiGet( cmbGDAgente_Internalname), "."));
+               n481GDAgente = false;
+               AssignAttri("", false, "A481GDAgente", StringUtil.LTrimStr( (decimal)(A481GDAgente), 4, 0));
+               n481GDAgente = ((0==A481GDAgente) ? true : false);
+               A476AgenteTelefono = cgiGet( edtAgenteTelefono_Internalname);
+               n476AgenteTelefono = false;
+               AssignAttri("", false, "A476AgenteTelefono", A476AgenteTelefono);
+               n476AgenteTelefono = (String.IsNullOrEmpty(StringUtil.RTrim( A476AgenteTelefono)) ? true : false);
+               A468AgenteCiudad = cgiGet( edtAgenteCiudad_Internalname);
+               n468AgenteCiudad = false;
+               AssignAttri("", false, "A468AgenteCiudad", A468AgenteCiudad);
+               n468AgenteCiudad = (String.IsNullOrEmpty(StringUtil.RTrim( A468AgenteCiudad)) ? true : false);
+               A471AgenteComuna = cgiGet( edtAgenteComuna_Internalname);
+               n471AgenteComuna = false;
+               AssignAttri("", false, "A471AgenteComuna", A471AgenteComuna);
+               n471AgenteComuna = (String.IsNullOrEmpty(StringUtil.RTrim( A471AgenteComuna)) ? true : false);
+               A473AgenteDireccion = cgiGet( edtAgenteDireccion_Internalname);
+               n473AgenteDireccion = false;
+               AssignAttri("", false, "A473AgenteDireccion", A473AgenteDireccion);
+               n473AgenteDireccion = (String.IsNullOrEmpty(StringUtil.RTrim( A473AgenteDireccion)) ? true : false);
+               dynGiroCodigo.Name = dynGiroCodigo_Internalname;
+               dynGiroCodigo.CurrentValue = cgiGet( dynGiroCodigo_Internalname);
+               A482GiroCodigo = (short)(NumberUtil.Val( cgiGet( dynGiroCodigo_Internalname), "."));
+               n482GiroCodigo = false;
+               AssignAttri("", false, "A482GiroCodigo", StringUtil.LTrimStr( (decimal)(A482GiroCodigo), 4, 0));
+               n482GiroCodigo = ((0==A482GiroCodigo) ? true : false);
+               /* Check the hidden fields: the same names and pictures as send_integrity_footer_hashes. */
+               GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), GeneXus.Encryption.Crypto.GetServerKey( ));
+               forbiddenHiddens = new GXProperties();
+               forbiddenHiddens.Add("hshsalt", "hshAGENTE");
+               forbiddenHiddens.Add("Gx_mode", StringUtil.RTrim( context.localUtil.Format( Gx_mode, "@!")));
+               forbiddenHiddens.Add("RUTAGENTE", context.localUtil.Format( (decimal)(A484RUTAGENTE), "ZZZZZZZZZ9"));
+               forbiddenHiddens.Add("ForumAgente", context.localUtil.Format( (decimal)(A480ForumAgente), "ZZZ9"));
+               forbiddenHiddens.Add("DMRAgente", context.localUtil.Format( (decimal)(A479DMRAgente), "ZZZ9"));
+               hsh = cgiGet( "hsh");
+               if ( ( ! ( ( A478CODIGOAGENTE != Z478CODIGOAGENTE ) ) || ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) ) && ! GXUtil.CheckEncryptedHash( forbiddenHiddens.ToString(), hsh, GXKey) )
+               {
+                  GXUtil.WriteLogError("agente:[ SecurityCheckFailed (403 Forbidden) value for]"+forbiddenHiddens.ToJSonString());
+                  GxWebError = 1 ;
+                  context.HttpContext.Response.StatusDescription = 403.ToString();
+                  context.HttpContext.Response.StatusCode = 403;
+                  context.WriteHtmlText( "<title>403 Forbidden</title>") ;
+                  context.WriteHtmlText( "<h1>403 Forbidden</h1>") ;
+                  context.WriteHtmlText( "<p /><hr />") ;
+                  GXUtil.WriteLog("send_http_error_code " + 403.ToString());
+                  AnyError = 1;
+                  return  ;
+               }
+               forbiddenHiddens2 = new GXProperties();
+               if ( IsUpd( ) || IsDlt( ) )
+               {
+                  forbiddenHiddens2.Add("CODIGOAGENTE", context.localUtil.Format( (decimal)(A478CODIGOAGENTE), "ZZZZZZZZ9"));
+               }
+               hsh2 = cgiGet( "hsh2");
+               if ( ( ! ( ( A478CODIGOAGENTE != Z478CODIGOAGENTE ) ) || ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) ) && ! GXUtil.CheckEncryptedHash( forbiddenHiddens2.ToString(), hsh2, GXKey) )
+               {
+                  GXUtil.WriteLogError("agente:[ CondSecurityCheckFailed (403 Forbidden) value for]"+forbiddenHiddens2.ToJSonString());
+                  GxWebError = 1 ;
+                  context.HttpContext.Response.StatusDescription = 403.ToString();
+                  context.HttpContext.Response.StatusCode = 403;
+                  context.WriteHtmlText( "<title>403 Forbidden</title>") ;
+                  context.WriteHtmlText( "<h1>403 Forbidden</h1>") ;
+                  context.WriteHtmlText( "<p /><hr />") ;
+                  GXUtil.WriteLog("send_http_error_code " + 403.ToString());
+                  AnyError = 1;
+                  return  ;
+               }
+               standaloneNotModal( ) ;
+            }
+            else
+            {
+               standaloneNotModal( ) ;
+               if ( StringUtil.StrCmp(gxfirstwebparm, "viewer") == 0 )
+               {
+                  Gx_mode = "DSP";
+                  AssignAttri("", false, "Gx_mode", Gx_mode);
+                  A1tbCountry = GetPar( "tbCountry");
+                  AssignAttri("", false, "A1tbCountry", A1tbCountry);
+                  A478CODIGOAGENTE = (int)(NumberUtil.Val( GetPar( "CODIGOAGENTE"), "."));
+                  n478CODIGOAGENTE = false;
+                  AssignAttri("", false, "A478CODIGOAGENTE", StringUtil.LTrimStr( (decimal)(A478CODIGOAGENTE), 9, 0));
+                  getEqualNoModal( ) ;
+                  Gx_mode = "DSP";
+                  AssignAttri("", false, "Gx_mode", Gx_mode);
+                  disable_std_buttons( ) ;
+                  standaloneModal( ) ;
+               }
+               else
+               {
+                  // Display mode takes the key from the page's parameter as update mode does.
+                  if ( IsDsp( ) )
+                  {
+                     sMode42 = Gx_mode;
+                     Gx_mode = "UPD";
+                     AssignAttri("", false, "Gx_mode", Gx_mode);
+                     standaloneModal( ) ;
+                     Gx_mode = sMode42;
+                     AssignAttri("", false, "Gx_mode", Gx_mode);
+                  }
+                  standaloneModal( ) ;
+                  if ( ! IsIns( ) )
+                  {
+                     getByPrimaryKey( ) ;
+                     if ( RcdFound42 != 1 )
+                     {
+                        GX_msglist.addItem(context.GetMessage( "GXM_noinsert", ""), 1, "TBCOUNTRY");
+                        AnyError = 1;
+                        GX_FocusControl = edttbCountry_Internalname;
+                        AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+                     }
+                  }
+               }
+            }
+         }
+      }
+
+      /// <summary>
+      /// Runs the event the form was posted with (_EventName: "E", the event's name and "." for a
+      /// standard event). Enter and delete do nothing in display mode; cancel returns to the caller.
+      /// </summary>
+      protected void Process( )
+      {
+         if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
+         {
+            /* Read Subfile selected row values. */
+            /* Read hidden variables. */
+            sEvt = cgiGet( "_EventName");
+            EvtGridId = cgiGet( "_EventGridId");
+            EvtRowId = cgiGet( "_EventRowId");
+            if ( StringUtil.Len( sEvt) > 0 )
+            {
+               sEvtType = StringUtil.Left( sEvt, 1);
+               sEvt = StringUtil.Right( sEvt, (short)(StringUtil.Len( sEvt)-1));
+               if ( StringUtil.StrCmp(sEvtType, "M") != 0 )
+               {
+                  if ( StringUtil.StrCmp(sEvtType, "E") == 0 )
+                  {
+                     sEvtType = StringUtil.Right( sEvt, 1);
+                     if ( StringUtil.StrCmp(sEvtType, ".") == 0 )
+                     {
+                        sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-1));
+                        if ( StringUtil.StrCmp(sEvt, "START") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           dynload_actions( ) ;
+                           /* Execute user event: Start */
+                           E110U2 ();
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "ENTER") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           if ( ! IsDsp( ) )
+                           {
+                              /* Enter Routine */
+                              btn_enter( ) ;
+                           }
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "FIRST") == 0 )
+                        {
+                           context.wbHandled = 1;
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "PREVIOUS") == 0 )
+                        {
+                           context.wbHandled = 1;
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "NEXT") == 0 )
+                        {
+                           context.wbHandled = 1;
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "LAST") == 0 )
+                        {
+                           context.wbHandled = 1;
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "SELECT") == 0 )
+                        {
+                           context.wbHandled = 1;
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "DELETE") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           if ( ! IsDsp( ) )
+                           {
+                              /* Delete Routine */
+                              btn_delete( ) ;
+                           }
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "CANCEL") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           context.nUserReturn = 1;
+                        }
+                     }
+                     else
+                     {
+                        sEvtType = StringUtil.Right( sEvt, 4);
+                        sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-4));
+                     }
+                  }
+                  context.wbHandled = 1;
+               }
+            }
+         }
+      }
+
+      /// <summary>
+      /// Once the transaction ended, its message is shown; in insert mode the form is cleared for the
+      /// next agent.
+      /// </summary>
+      protected void AfterTrn( )
+      {
+         if ( trnEnded == 1 )
+         {
+            if ( StringUtil.Len( StringUtil.RTrim( endTrnMsgTxt)) > 0 )
+            {
+               GX_msglist.addItem(endTrnMsgTxt, endTrnMsgCod, 0, "", true);
+            }
+            trnEnded = 0;
+            standaloneNotModal( ) ;
+            standaloneModal( ) ;
+            if ( IsIns( ) )
+            {
+               /* Clear variables for new insertion. */
+               InitAll0U42( ) ;
+               standaloneNotModal( ) ;
+               standaloneModal( ) ;
+            }
+         }
+         endTrnMsgTxt = "";
+      }
+
+      /// <summary>
+      /// The navigation and delete buttons are hidden in every mode. Display and delete modes show the
+      /// agent read-only, and display mode has no confirm button either.
+      /// </summary>
+      protected void disable_std_buttons( )
+      {
+         imgBtn_delete2_Visible = 0;
+         AssignProp("", false, imgBtn_delete2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_delete2_Visible), 5, 0), true);
+         imgBtn_delete2_separator_Visible = 0;
+         AssignProp("", false, imgBtn_delete2_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_delete2_separator_Visible), 5, 0), true);
+         bttBtn_delete_Visible = 0;
+         AssignProp("", false, bttBtn_delete_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_delete_Visible), 5, 0), true);
+         imgBtn_first_Visible = 0;
+         AssignProp("", false, imgBtn_first_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_first_Visible), 5, 0), true);
+         imgBtn_first_separator_Visible = 0;
+         AssignProp("", false, imgBtn_first_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_first_separator_Visible), 5, 0), true);
+         imgBtn_previous_Visible = 0;
+         AssignProp("", false, imgBtn_previous_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_previous_Visible), 5, 0), true);
+         imgBtn_previous_separator_Visible = 0;
+         AssignProp("", false, imgBtn_previous_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_previous_separator_Visible), 5, 0), true);
+         imgBtn_next_Visible = 0;
+         AssignProp("", false, imgBtn_next_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_next_Visible), 5, 0), true);
+         imgBtn_next_separator_Visible = 0;
+         AssignProp("", false, imgBtn_next_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_next_separator_Visible), 5, 0), true);
+         imgBtn_last_Visible = 0;
+         AssignProp("", false, imgBtn_last_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_last_Visible), 5, 0), true);
+         imgBtn_last_separator_Visible = 0;
+         AssignProp("", false, imgBtn_last_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_last_separator_Visible), 5, 0), true);
+         imgBtn_select_Visible = 0;
+         AssignProp("", false, imgBtn_select_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_select_Visible), 5, 0), true);
+         imgBtn_select_separator_Visible = 0;
+         AssignProp("", false, imgBtn_select_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_select_separator_Visible), 5, 0), true);
+         if ( IsDsp( ) || IsDlt( ) )
+         {
+            if ( IsDsp( ) )
+            {
+               imgBtn_enter2_Visible = 0;
+               AssignProp("", false, imgBtn_enter2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_enter2_Visible), 5, 0), true);
+               imgBtn_enter2_separator_Visible = 0;
+               AssignProp("", false, imgBtn_enter2_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_enter2_separator_Visible), 5, 0), true);
+               bttBtn_enter_Visible = 0;
+               AssignProp("", false, bttBtn_enter_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_enter_Visible), 5, 0), true);
+            }
+            DisableAttributes0U42( ) ;
+         }
+      }
+
+      protected void set_caption( )
+      {
+         if ( ( IsConfirmed == 1 ) && ( AnyError == 0 ) )
+         {
+            if ( IsDlt( ) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_confdelete", ""), 0, "", true);
+            }
+            else
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_mustconfirm", ""), 0, "", true);
+            }
          }
       }
 

@@ -11,8 +11,6 @@ using System.Web.Security;
 using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
-using GeneXus.Search;
-using GeneXus.Db;
 using GeneXus.WebControls;
 using GeneXus.Application;
 using GeneXus.Utils;

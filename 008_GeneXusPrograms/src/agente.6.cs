@@ -14,12 +14,9 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Http.Server;
 using GeneXus.Utils;
 using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.Graphics;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.WebControls;
-using GeneXus.Search;
 namespace GeneXus.Programs {
    public partial class agente : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

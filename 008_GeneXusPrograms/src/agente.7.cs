@@ -92,6 +92,86 @@ namespace GeneXus.Programs {
          dynload_actions( ) ;
       }
 
+      /// <summary>
+      /// The client script's request for a dynamic list: GIROCODIGO answers the lines of business.
+      /// </summary>
+      protected void dyncall( string MethodName )
+      {
+         if ( StringUtil.StrCmp(MethodName, "GIROCODIGO") == 0 )
+         {
+            GXDLAGIROCODIGO0U1( ) ;
+            return  ;
+         }
+      }
+
+      /// <summary>
+      /// The validations of the key fields and of the branch's phone: as their event metadata says,
+      /// each takes the line of business from its list and gives it back as one of the list's values.
+      /// </summary>
+      public void Valid_Tbcountry( )
+      {
+         A482GiroCodigo = (short)(NumberUtil.Val( dynGiroCodigo.CurrentValue, "."));
+         n482GiroCodigo = false;
+         dynload_actions( ) ;
+         if ( dynGiroCodigo.ItemCount > 0 )
+         {
+            A482GiroCodigo = (short)(NumberUtil.Val( dynGiroCodigo.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A482GiroCodigo), 4, 0))), "."));
+            n482GiroCodigo = false;
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "A482GiroCodigo", StringUtil.LTrim( StringUtil.NToC( (decimal)(A482GiroCodigo), 4, 0, ".", "")));
+         dynGiroCodigo.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A482GiroCodigo), 4, 0));
+         AssignProp("", false, dynGiroCodigo_Internalname, "Values", dynGiroCodigo.ToJavascriptSource(), true);
+      }
+
+      public void Valid_Codigoagente( )
+      {
+         A482GiroCodigo = (short)(NumberUtil.Val( dynGiroCodigo.CurrentValue, "."));
+         n482GiroCodigo = false;
+         dynload_actions( ) ;
+         if ( dynGiroCodigo.ItemCount > 0 )
+         {
+            A482GiroCodigo = (short)(NumberUtil.Val( dynGiroCodigo.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A482GiroCodigo), 4, 0))), "."));
+            n482GiroCodigo = false;
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "A482GiroCodigo", StringUtil.LTrim( StringUtil.NToC( (decimal)(A482GiroCodigo), 4, 0, ".", "")));
+         dynGiroCodigo.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A482GiroCodigo), 4, 0));
+         AssignProp("", false, dynGiroCodigo_Internalname, "Values", dynGiroCodigo.ToJavascriptSource(), true);
+      }
+
+      public void Valid_Agentelocalid( )
+      {
+         A482GiroCodigo = (short)(NumberUtil.Val( dynGiroCodigo.CurrentValue, "."));
+         n482GiroCodigo = false;
+         dynload_actions( ) ;
+         if ( dynGiroCodigo.ItemCount > 0 )
+         {
+            A482GiroCodigo = (short)(NumberUtil.Val( dynGiroCodigo.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A482GiroCodigo), 4, 0))), "."));
+            n482GiroCodigo = false;
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "A482GiroCodigo", StringUtil.LTrim( StringUtil.NToC( (decimal)(A482GiroCodigo), 4, 0, ".", "")));
+         dynGiroCodigo.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A482GiroCodigo), 4, 0));
+         AssignProp("", false, dynGiroCodigo_Internalname, "Values", dynGiroCodigo.ToJavascriptSource(), true);
+      }
+
+      public void Valid_Agentetelefonodest( )
+      {
+         A482GiroCodigo = (short)(NumberUtil.Val( dynGiroCodigo.CurrentValue, "."));
+         n482GiroCodigo = false;
+         dynload_actions( ) ;
+         if ( dynGiroCodigo.ItemCount > 0 )
+         {
+            A482GiroCodigo = (short)(NumberUtil.Val( dynGiroCodigo.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A482GiroCodigo), 4, 0))), "."));
+            n482GiroCodigo = false;
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "A482GiroCodigo", StringUtil.LTrim( StringUtil.NToC( (decimal)(A482GiroCodigo), 4, 0, ".", "")));
+         dynGiroCodigo.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A482GiroCodigo), 4, 0));
+         AssignProp("", false, dynGiroCodigo_Internalname, "Values", dynGiroCodigo.ToJavascriptSource(), true);
+      }
+
       public override string AjaxOnSessionTimeout( )
       {
          return "Warn" ;

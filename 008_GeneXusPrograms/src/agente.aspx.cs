@@ -7,11 +7,9 @@ using System.Web.UI.WebControls;
 using GeneXus.Application;
 using GeneXus.Encryption;
 using GeneXus.Procedure;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Mime;
 namespace GeneXus.Programs
 {
    public partial class agente : GXDataArea, IRequiresSessionState

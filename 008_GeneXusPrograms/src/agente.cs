@@ -10,7 +10,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Http.Server;
-using GeneXus.Http.Client;
 using GeneXus.Configuration;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
@@ -20,10 +19,7 @@ using GeneXus.WebControls;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using GxClasses.Web;
 using GeneXus.Programs;
-using GeneXus.Payloads;
 namespace GeneXus.Programs
     {
     public partial class agente : GXDataArea, System.Web.SessionState.IRequiresSessionState

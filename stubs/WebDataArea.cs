@@ -1,0 +1,100 @@
+// Stand-in for the runtime library that the generated code was built against: the page base (the
+// data area that a master page writes around), the master page base and the page's form.
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using GeneXus.Application;
+using GeneXus.Metadata;
+using GeneXus.Utils;
+
+namespace GeneXus.Http
+{
+	public abstract class GXDataArea : GXHttpHandler
+	{
+		protected GXMasterPage MasterPageObj;
+		protected bool isStatic;
+		readonly Dictionary<string, string> eventMetadata = new Dictionary<string, string>();
+
+		public virtual void RenderHtmlHeaders() { }
+		public virtual void RenderHtmlOpenForm() { }
+		public virtual void RenderHtmlContent() { }
+		public virtual void RenderHtmlCloseForm() { }
+		public virtual void DispatchEvents() { }
+		public virtual short ExecuteStartEvent() { return 0; }
+		public virtual bool HasEnterEvent() { return false; }
+		public virtual GXWebForm GetForm() { return null; }
+		public virtual string GetSelfLink() { return ""; }
+		public virtual string GetPgmname() { return ""; }
+		public virtual string GetPgmdesc() { return ""; }
+		public virtual void initialize_properties() { }
+		public virtual void InitializeDynEvents() { }
+		public virtual string AjaxOnSessionTimeout() { return "Ignore"; }
+		protected virtual bool IsSpaSupported() { return true; }
+		protected void ValidateSpaRequest() { }
+
+		protected GXMasterPage getMasterPage(IGxContext context, string className, object[] args)
+		{
+			return (GXMasterPage)ClassLoader.GetInstance("", className, args);
+		}
+
+		protected void setEventMetadata(string eventName, string metadata)
+		{
+			string m;
+			eventMetadata[eventName] = eventMetadata.TryGetValue(eventName, out m) ? m + metadata : metadata;
+		}
+
+		// An ajax event of the client script, its name posted in _EventName, runs the handler that
+		// the page's event metadata names for it (e.g. VALID_GIROCODIGO -> Valid_Girocodigo).
+		public void DispatchAjaxEvent()
+		{
+			if (!context.isAjaxRequest()) return;
+			InitializeDynEvents();
+			string meta;
+			if (!eventMetadata.TryGetValue(cgiGet("_EventName"), out meta)) return;
+			MethodInfo handler = GetType().GetMethod(Regex.Match(meta, @"handler:'(\w+)'").Groups[1].Value, BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null);
+			if (handler == null) return;
+			handler.Invoke(this, null);
+			context.wbHandled = 1;
+		}
+
+		protected string GetCacheInvalidationToken() { return context.GetBuildNumber(0); }
+
+		protected void AddThemeStyleSheetFile(string prefix, string file, string query)
+		{
+			context.WriteHtmlTextNl("<link rel=\"stylesheet\" type=\"text/css\" href=\"" + prefix + file + query + "\"/>");
+		}
+
+		// What the client script needs (its key, token, components, commands and state) has no
+		// reader without the script; the form's own hidden fields carry the page's state.
+		protected void SendAjaxEncryptionKey() { }
+		protected void SendSecurityToken(string prefix) { }
+		protected void SendComponentObjects() { }
+		protected void SendServerCommands() { }
+		protected void SendState() { }
+	}
+
+	// A master page: writes the page around its data area.
+	public abstract class GXMasterPage : GXDataArea
+	{
+		protected GXDataArea DataAreaObj;
+
+		public void setDataArea(GXDataArea dataArea, bool isSpa) { DataAreaObj = dataArea; }
+		public virtual void master_styles() { }
+	}
+
+	public class GXWebForm
+	{
+		public GxMetaCollection Meta = new GxMetaCollection();
+		public GxMetaCollection Metaequiv = new GxMetaCollection();
+		public GxStringCollection Jscriptsrc = new GxStringCollection();
+		public string Caption = "", Headerrawhtml = "", Background = "", Class = "", Internalname = "";
+		public int Textcolor, Backcolor;
+	}
+
+	// The page's meta tags: name and content.
+	public class GxMetaCollection : List<KeyValuePair<string, string>>
+	{
+		public void addItem(string name, string content, int type) { Add(new KeyValuePair<string, string>(name, content)); }
+	}
+}
