@@ -172,7 +172,7 @@ namespace GeneXus.Application
 			return stack != null && stack.Count > 0 ? stack[stack.Count - 1] : "";
 		}
 
-		public string getJSONResponse() { return ajaxContext.getJSONResponse(); }
+		public string getJSONResponse() { return ajaxContext.getJSONResponse(messageList); }
 		public void DispatchAjaxCommands() { }
 
 		// A message with its %1, %2, ... filled from the arguments.
@@ -226,7 +226,12 @@ namespace GeneXus.Http
 		}
 
 		public void ajax_sending_grid_row(GXWebRow row) { sendingRow = row; }
-		public string getJSONResponse() { return "{" + string.Join(",", items) + "}"; }
+		// The values and properties assigned, and the page's messages.
+		public string getJSONResponse(msglist messages)
+		{
+			string gxMessages = "\"gx_msglist\":[" + string.Join(",", messages.Items.Select(m => "\"" + GXUtil.EncodeJSConstant(m.Text) + "\"")) + "]";
+			return "{" + string.Join(",", items.Concat(new[] { gxMessages })) + "}";
+		}
 		public string getJSONContainerResponse(GXWebGrid grid) { return grid.ToJSonString(); }
 	}
 }

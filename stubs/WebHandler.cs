@@ -22,6 +22,7 @@ namespace GeneXus.Http
 		protected bool IsMain;
 		string[] parms;
 		int parmIndex;
+		bool firstParRead;
 		bool jsOutput = true;
 		short ajaxCallMode;
 		readonly Dictionary<string, string> postValues = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
@@ -67,9 +68,11 @@ namespace GeneXus.Http
 			return GetNextPar();
 		}
 
+		// Read again in an ajax event, the first parameter is the one after the event's marker.
 		protected string GetFirstPar(string name)
 		{
-			parmIndex = 0;
+			parmIndex = firstParRead && Parms.Length > 0 && (Parms[0] == "gxajaxEvt" || Parms[0] == "gxfullajaxEvt") ? 1 : 0;
+			firstParRead = true;
 			return GetPar(name);
 		}
 

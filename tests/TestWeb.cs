@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Web;
 using System.Web.Hosting;
 using System.Web.SessionState;
@@ -44,6 +45,22 @@ namespace GeneXus.Programs.Tests
 		public Response Post(string url, IDictionary<string, string> form)
 		{
 			return Run("POST", url, string.Join("&", form.Select(f => HttpUtility.UrlEncode(f.Key) + "=" + HttpUtility.UrlEncode(f.Value ?? ""))));
+		}
+
+		// The fields a page's form posts, as a browser would: its hidden and text inputs, and each
+		// combo box's selected option (else its first).
+		public static Dictionary<string, string> Fields(string html)
+		{
+			Dictionary<string, string> d = new Dictionary<string, string>();
+			foreach (Match m in Regex.Matches(html, "<input type=\"(?:hidden|text)\" name=\"([^\"]*)\"[^>]*? value=\"([^\"]*)\""))
+				d[HttpUtility.HtmlDecode(m.Groups[1].Value)] = HttpUtility.HtmlDecode(m.Groups[2].Value);
+			foreach (Match m in Regex.Matches(html, "<select id=\"[^\"]*\" name=\"([^\"]*)\"[^>]*>(.*?)</select>"))
+			{
+				Match o = Regex.Match(m.Groups[2].Value, "<option value=\"([^\"]*)\" selected>");
+				if (!o.Success) o = Regex.Match(m.Groups[2].Value, "<option value=\"([^\"]*)\"");
+				d[m.Groups[1].Value] = HttpUtility.HtmlDecode(o.Groups[1].Value);
+			}
+			return d;
 		}
 
 		// The class web.config maps to the page (path="name.aspx").
