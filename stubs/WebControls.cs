@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Web;
 using GeneXus.Application;
 using GeneXus.Http;
@@ -64,12 +65,20 @@ namespace GeneXus.WebControls
 				object[] p = c.Value;
 				sb.Append("<td>");
 				if (c.Key == "edit")
-					sb.Append(GxWebStd.EditHtml((string)p[0], Convert.ToString(p[1]), Convert.ToInt32(p[17]), Convert.ToInt32(p[25]), "Attribute"));
+					sb.Append(GxWebStd.EditHtml((string)p[0], Convert.ToString(p[1]), Convert.ToInt32(p[17]), Convert.ToInt32(p[25]), "Attribute", OnChange(Convert.ToString(p[3]))));
 				else
 					sb.Append(HttpUtility.HtmlEncode(Convert.ToString(p.Length > 1 ? p[1] : "")));
 				sb.Append("</td>");
 			}
 			return sb.Append("</tr>\n").ToString();
+		}
+
+		// The one client call a cell's tags make when it changes, marking its row changed
+		// (gx.fn.setControlValue('nIsMod_43_0001',1)), done by the browser itself.
+		static string OnChange(string tags)
+		{
+			Match m = Regex.Match(tags ?? "", @"gx\.fn\.setControlValue\('([^']+)',(\d+)\)");
+			return m.Success ? " onchange=\"this.form.elements['" + m.Groups[1].Value + "'].value='" + m.Groups[2].Value + "'\"" : "";
 		}
 
 		public string ToJSonString()
@@ -174,9 +183,9 @@ namespace GeneXus.Utils
 				context.WriteHtmlText("<span id=\"" + Attr(name) + "\" class=\"" + Attr(cls) + "\">" + HttpUtility.HtmlEncode(caption ?? "") + "</span>");
 		}
 
-		public static string EditHtml(string name, string value, int enabled, int length, string cls)
+		public static string EditHtml(string name, string value, int enabled, int length, string cls, string events = "")
 		{
-			return "<input type=\"text\" name=\"" + Attr(name) + "\" id=\"" + Attr(name) + "\" value=\"" + Attr(value) + "\"" + (length > 0 ? " maxlength=\"" + length + "\"" : "") + (enabled == 0 ? " readonly" : "") + " class=\"" + Attr(cls) + "\"/>";
+			return "<input type=\"text\" name=\"" + Attr(name) + "\" id=\"" + Attr(name) + "\" value=\"" + Attr(value) + "\"" + (length > 0 ? " maxlength=\"" + length + "\"" : "") + (enabled == 0 ? " readonly" : "") + " class=\"" + Attr(cls) + "\"" + events + "/>";
 		}
 
 		public static void gx_single_line_edit(IGxContext context, string name, string value, int enabled, int length, string cls)
