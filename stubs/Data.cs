@@ -229,8 +229,7 @@ namespace GeneXus.Data.NTier
 
 	public interface IDataStoreProvider
 	{
-		void execute(int cursor, object[] parms);
-		void execute(int cursor);
+		void execute(int cursor, object[] parms = null);
 		void readNext(int cursor);
 		short getStatus(int cursor);
 		void close(int cursor);
@@ -266,14 +265,13 @@ namespace GeneXus.Data.NTier
 			At(cursor).SetDynamic((string)stmt[0], stmt.Length > 1 ? stmt[1] as short[] : null);
 		}
 
-		public void execute(int cursor, object[] parms)
+		public void execute(int cursor, object[] parms = null)
 		{
 			At(cursor).Execute(store, helper, cursor, parms, cursor < buffers.Length ? buffers[cursor] : null);
 			if (At(cursor).Status == 0 && At(cursor) is ForEachCursor)
 				At(cursor).Fetch(helper, cursor);
 		}
 
-		public void execute(int cursor) { execute(cursor, null); }
 
 		public void readNext(int cursor)
 		{
@@ -375,10 +373,24 @@ namespace GeneXus.Data.NTier.ADO
 				foreach (object o in arr)
 				{
 					if (o is ParDef p) list.Add(p);
-					// The older form: {name, DbType or GXType, length, decimals}.
-					else if (o is object[] a) list.Add(new ParDef((string)a[0], a[1] is GXType g ? g : FromDbType((DbType)a[1]), Convert.ToInt32(a[2]), Convert.ToInt32(a[3])));
+					// The older form: {name, DbType, SqlDbType or GXType, length, decimals}.
+					else if (o is object[] a) list.Add(new ParDef((string)a[0], a[1] is GXType g ? g : a[1] is SqlDbType st ? FromSqlDbType(st) : FromDbType((DbType)a[1]), Convert.ToInt32(a[2]), Convert.ToInt32(a[3])));
 				}
 			return list;
+		}
+
+		static GXType FromSqlDbType(SqlDbType t)
+		{
+			switch (t)
+			{
+				case SqlDbType.Char: case SqlDbType.NChar: return GXType.Char;
+				case SqlDbType.SmallInt: case SqlDbType.Int: case SqlDbType.BigInt: case SqlDbType.TinyInt: return GXType.Int;
+				case SqlDbType.Decimal: case SqlDbType.Float: case SqlDbType.Money: return GXType.Decimal;
+				case SqlDbType.Date: return GXType.Date;
+				case SqlDbType.DateTime: case SqlDbType.SmallDateTime: case SqlDbType.DateTime2: return GXType.DateTime;
+				case SqlDbType.Bit: return GXType.Boolean;
+				default: return GXType.VarChar;
+			}
 		}
 
 		static GXType FromDbType(DbType t)
