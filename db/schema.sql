@@ -10,6 +10,11 @@
 -- The four data stores (Default, AppBravarex, Lanrabex, UserCore) all point at one database;
 -- the groups below only record which store's SQL names each table.
 
+-- SQL Server joins strings with '+' (004 acsvarchivocompras: tbCountry + convert(char(5), Cuenta);
+-- 005 aexceldoctos: '%' + RTRIM(...) + '%'): the same operator for text.
+CREATE FUNCTION gx_textcat(text, text) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT $1 || $2';
+CREATE OPERATOR + (LEFTARG = text, RIGHTARG = text, FUNCTION = gx_textcat);
+
 -- ===========================================================================================
 -- Store Default
 -- ===========================================================================================

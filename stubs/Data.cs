@@ -254,9 +254,12 @@ namespace GeneXus.Data.NTier
 		Cursor At(int i) { return (Cursor)cursors[i]; }
 
 		// Sets the statement of a dynamic cursor for its next execute: the helper builds it from
-		// the constraint values and says which of the declared parameters it leaves out.
+		// the constraint values and says which of the declared parameters it leaves out. The
+		// callers pass the values and their types as {values, int[] types}; the helper takes the values.
 		public void dynParam(int cursor, object[] dynConstraints)
 		{
+			if (dynConstraints.Length == 2 && dynConstraints[0] is object[] values && dynConstraints[1] is int[])
+				dynConstraints = values;
 			object[] stmt = helper.getDynamicStatement(cursor, context, dynConstraints);
 			At(cursor).SetDynamic((string)stmt[0], stmt.Length > 1 ? stmt[1] as short[] : null);
 		}

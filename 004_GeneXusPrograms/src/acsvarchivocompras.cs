@@ -1,5 +1,6 @@
 using System;
 using GeneXus.Data;
+using GeneXus.Data.ADO;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
@@ -692,9 +693,21 @@ namespace GeneXus.Programs
 		{
 			if ( def == null )
 			{
+				Object[] prmP002S2 ;
+				prmP002S2 = new Object[] {
+				new ParDef("AV54tbcountry",GXType.Char,10,0) ,
+				new ParDef("AV61TipoDTE",GXType.Int16,3,0) ,
+				new ParDef("AV42Folio",GXType.Int64,10,0)
+				};
+				Object[] prmP002S3 ;
+				prmP002S3 = new Object[] {
+				new ParDef("tbCountry",GXType.Char,10,0) ,
+				new ParDef("TipoDTE",GXType.Int16,3,0) ,
+				new ParDef("Folio",GXType.Int64,10,0)
+				};
 				 def = new CursorDef[] {
-				 new CursorDef("P002S2", "SELECT T1.Folio, T1.TipoDTE, T1.tbCountry, T1.RutEmisor, T1.MntTotal, T1.ClienteAcreedor, T2.CuentaCecos, T2.CuentaCodigo, T3.CuentaMovND, T3.CuentaMovNC, T3.CuentaMovFAC, T3.CuentaClaseCMP, T3.CuentaClaseND, T3.CuentaClaseNC, T3.CuentaClaseFAC, T3.CuentaMovCMP, T4.ClienteClaseCMP, T4.ClienteClaseFAC, T4.ClienteClaseNC, T4.ClienteClaseND, T4.ClienteMovFac, T4.ClienteMovNC, T4.ClienteMovND, T1.FchEmis, T4.ClienteMovCMP FROM (((Cw_DTCab T1 INNER JOIN Cw_CC T2 ON T2.tb_Id = (T1.tbCountry + convert(char(5), T1.Cuenta))) INNER JOIN Cw_BNC T3 ON T3.tbCountry = T1.tbCountry AND T3.NmbForeignKey = 'ADM_BancoCuenta' AND T3.BncCuenta = T1.Cuenta) INNER JOIN Lanrabex1.dbo.acreedores T4 ON T4.ClienteAcreedor = T1.ClienteAcreedor) WHERE T1.tbCountry = ( ?) and T1.TipoDTE = ( ?) and T1.Folio = ( ?) ORDER BY T1.Folio ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,0, GxCacheFrequency.OFF ,true,false )
-				,new CursorDef("P002S3", "SELECT TOP 1 tbCountry, TipoDTE, Folio, PrcItem, DscItem, NmbOrden, NmbItem FROM Cw_DTItems1 WHERE tbCountry = ( ?) and TipoDTE = ( ?) and Folio = ( ?) ORDER BY tbCountry, TipoDTE, Folio ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,0, GxCacheFrequency.OFF ,true,false )
+				 new CursorDef("P002S2", "SELECT T1.Folio, T1.TipoDTE, T1.tbCountry, T1.RutEmisor, T1.MntTotal, T1.ClienteAcreedor, T2.CuentaCecos, T2.CuentaCodigo, T3.CuentaMovND, T3.CuentaMovNC, T3.CuentaMovFAC, T3.CuentaClaseCMP, T3.CuentaClaseND, T3.CuentaClaseNC, T3.CuentaClaseFAC, T3.CuentaMovCMP, T4.ClienteClaseCMP, T4.ClienteClaseFAC, T4.ClienteClaseNC, T4.ClienteClaseND, T4.ClienteMovFac, T4.ClienteMovNC, T4.ClienteMovND, T1.FchEmis, T4.ClienteMovCMP FROM (((Cw_DTCab T1 INNER JOIN Cw_CC T2 ON T2.tb_Id = (T1.tbCountry + convert(char(5), T1.Cuenta))) INNER JOIN Cw_BNC T3 ON T3.tbCountry = T1.tbCountry AND T3.NmbForeignKey = 'ADM_BancoCuenta' AND T3.BncCuenta = T1.Cuenta) INNER JOIN Lanrabex1.dbo.acreedores T4 ON T4.ClienteAcreedor = T1.ClienteAcreedor) WHERE T1.tbCountry = ( ?) and T1.TipoDTE = ( ?) and T1.Folio = ( ?) ORDER BY T1.Folio ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002S2, GxCacheFrequency.OFF ,true,false )
+				,new CursorDef("P002S3", "SELECT TOP 1 tbCountry, TipoDTE, Folio, PrcItem, DscItem, NmbOrden, NmbItem FROM Cw_DTItems1 WHERE tbCountry = ( ?) and TipoDTE = ( ?) and Folio = ( ?) ORDER BY tbCountry, TipoDTE, Folio ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002S3, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}
@@ -764,6 +777,25 @@ namespace GeneXus.Programs
 					((bool[]) buf[6])[0] = rslt.wasNull(5);
 					((short[]) buf[7])[0] = rslt.getShort(6);
 					((string[]) buf[8])[0] = rslt.getString(7, 80);
+					return;
+			}
+		}
+
+		public void setParameters( int cursor ,
+								   IFieldSetter stmt ,
+								   Object[] parms )
+		{
+			switch ( cursor )
+			{
+					case 0 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (long)parms[2]);
+					return;
+					case 1 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (long)parms[2]);
 					return;
 			}
 		}

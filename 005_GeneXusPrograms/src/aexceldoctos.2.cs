@@ -8,7 +8,6 @@ using GeneXus.Utils;
 using GeneXus.Programs;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.XMLSerialize;
 namespace GeneXus.Programs {
    /// <summary>
    /// Supplies the three cursors used by the document export: the filtered document list, each
