@@ -92,7 +92,7 @@ namespace GeneXus.Utils
 		}
 		public static decimal Val(string s) { return Val(s, "."); }
 		public static decimal Round(decimal value, int decimals) { return Math.Round(value, decimals, MidpointRounding.AwayFromZero); }
-		public static double Random() { lock (random) return random.NextDouble(); }
+		public static decimal Random() { lock (random) return (decimal)random.NextDouble(); }
 	}
 
 	public static partial class DateTimeUtil
