@@ -1,14 +1,7 @@
 using System;
-using GeneXus.Controls.GXButtons;
-using GeneXus.Controls;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.XML;
-using GeneXus.Web.Security;
-using GeneXus.HttpHandlerFactory;
 using GeneXus.Application;
-using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
