@@ -121,7 +121,7 @@ namespace GeneXus.Programs {
 			}
 			// Ranges are loaded once before any file is read. All counts and alert checks work on
 			// this in-memory list, and the list is written back at the end.
-			new GeneXus.Programs.dpfolios(context ).execute(  AV47tbcountry, out  AV41sdtFolios) ;
+			new GeneXus.Programs.dpfoliosall(context ).execute(  AV47tbcountry, out  AV41sdtFolios) ;
 			// ParCodigo 2 selects the parameter row both for the read folder and for the filename
 			// rules in S111.
 			AV9ParCodigo = 2;
@@ -299,7 +299,7 @@ namespace GeneXus.Programs {
 										}
 									}
 									// FolioEmitidos counts the files seen in this run for the
-									// range, starting from the value dpfolios returned. The
+									// range, starting from the value dpfoliosall returned. The
 									// database update writes this figure over the stored one.
 									AV52itemFolios.gxTpr_Folioemitidos = AV52itemFolios.gxTpr_Folioemitidos + 1;
 								}
@@ -472,7 +472,7 @@ namespace GeneXus.Programs {
 							n99FolioUsado = false;
 						}
 						// FolioEmitidos is overwritten rather than added to, so it is correct only
-						// if dpfolios loaded the current stored count.
+						// if dpfoliosall loaded the current stored count.
 						A207FolioEmitidos = AV52itemFolios.gxTpr_Folioemitidos;
 						n207FolioEmitidos = false;
 						context.StatusMessage( AV52itemFolios.gxTpr_Sistemaid + " " + StringUtil.Str( (decimal)(AV52itemFolios.gxTpr_Invoicesiglasii), 3, 0) + " Actualizado");

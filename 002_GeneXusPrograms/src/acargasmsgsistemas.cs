@@ -118,7 +118,7 @@ namespace GeneXus.Programs {
 			}
 			// All ranges for the country are loaded once; counters are updated in memory and saved
 			// at the end.
-			new dpfolios(context ).execute(  AV45tbcountry, out  AV40sdtFolios) ;
+			new dpfoliosall(context ).execute(  AV45tbcountry, out  AV40sdtFolios) ;
 			// Parameter row 2 holds the read folder and the file patterns checked by the
 			// subroutine.
 			AV32ParCodigo = 2;

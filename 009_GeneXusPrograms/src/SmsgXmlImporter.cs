@@ -141,7 +141,7 @@ namespace GeneXus.Programs {
          {
             AV100tbcountry = "CL";
          }
-         new dpfolios(context ).execute(  AV100tbcountry, out  AV90SdtFolios) ;
+         new dpfoliosall(context ).execute(  AV100tbcountry, out  AV90SdtFolios) ;
          AV41fecha = Gx_date;
          if ( StringUtil.StrCmp(AV127Op, "S") == 0 )
          {
