@@ -50,42 +50,13 @@ namespace GeneXus.XML
 		// an error in it, where the reader stays on the node it read last.
 		public short Read()
 		{
-			if (pending) return ReadPending();
 			if (reader == null || EOF == 1) { EOF = 1; return 0; }
 			string name = Name, value = Value; short type = NodeType;
-			Name = ""; Value = ""; NodeType = 0;
 			try
 			{
+				if (pending) { pending = false; if (Take()) return 1; }
 				while (reader.Read())
-				{
-					switch (reader.NodeType)
-					{
-						case XmlNodeType.Element:
-							Name = reader.LocalName;
-							NodeType = ElementType;
-							if (reader.IsEmptyElement) return 1;
-							if (!reader.Read()) return 1;
-							if ((reader.NodeType == XmlNodeType.Text || reader.NodeType == XmlNodeType.CDATA))
-							{
-								string text = reader.Value;
-								reader.Read();
-								if (reader.NodeType == XmlNodeType.EndElement) { Value = text; return 1; }
-							}
-							else if (reader.NodeType == XmlNodeType.EndElement)
-								return 1;
-							// Not a simple element: its first child is read on the next call.
-							return Pending();
-						case XmlNodeType.EndElement:
-							Name = reader.LocalName;
-							NodeType = EndTagType;
-							return 1;
-						case XmlNodeType.Text:
-						case XmlNodeType.CDATA:
-							Value = reader.Value;
-							NodeType = TextType;
-							return 1;
-					}
-				}
+					if (Take()) return 1;
 			}
 			catch (XmlException e)
 			{
@@ -97,47 +68,39 @@ namespace GeneXus.XML
 		}
 
 		bool pending;
-		short Pending() { pending = true; return 1; }
 
-		// Reads on until a node of the type (1 start, 2 end) and name; 0 when there is none.
-		public short ReadType(int type, string name)
-		{
-			while (true)
-			{
-				short r = pending ? ReadPending() : Read();
-				if (r == 0) return 0;
-				if ((type == 0 || NodeType == type) && (string.IsNullOrEmpty(name) || Name == name)) return 1;
-			}
-		}
-
-		short ReadPending()
-		{
-			pending = false;
-			return Current();
-		}
-
-		// Takes the node that the reader already stands on (the first child of a complex element).
-		short Current()
+		// Takes the node the reader stands on: a simple element with its text as Value, a complex
+		// one (whose first child the next Read takes), an end tag or text; false for other nodes.
+		bool Take()
 		{
 			Name = ""; Value = ""; NodeType = 0;
 			switch (reader.NodeType)
 			{
 				case XmlNodeType.Element:
 					Name = reader.LocalName; NodeType = ElementType;
-					if (reader.IsEmptyElement) return 1;
-					if (!reader.Read()) return 1;
+					if (reader.IsEmptyElement || !reader.Read()) return true;
 					if (reader.NodeType == XmlNodeType.Text || reader.NodeType == XmlNodeType.CDATA)
 					{
 						string text = reader.Value; reader.Read();
-						if (reader.NodeType == XmlNodeType.EndElement) { Value = text; return 1; }
+						if (reader.NodeType == XmlNodeType.EndElement) { Value = text; return true; }
 					}
-					else if (reader.NodeType == XmlNodeType.EndElement) return 1;
-					pending = true; return 1;
+					else if (reader.NodeType == XmlNodeType.EndElement) return true;
+					pending = true; return true;
 				case XmlNodeType.EndElement:
-					Name = reader.LocalName; NodeType = EndTagType; return 1;
-				default:
-					return Read();
+					Name = reader.LocalName; NodeType = EndTagType; return true;
+				case XmlNodeType.Text:
+				case XmlNodeType.CDATA:
+					Value = reader.Value; NodeType = TextType; return true;
 			}
+			return false;
+		}
+
+		// Reads on until a node of the type (1 start, 2 end) and name; 0 when there is none.
+		public short ReadType(int type, string name)
+		{
+			while (Read() != 0)
+				if ((type == 0 || NodeType == type) && (string.IsNullOrEmpty(name) || Name == name)) return 1;
+			return 0;
 		}
 
 		public void Close()
