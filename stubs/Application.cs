@@ -89,7 +89,7 @@ namespace GeneXus.Application
 			{"GXM_noupdate", "Could not update the record"},
 			{"GXM_lock", "Record is locked by another user"},
 			{"GXM_waschg", "Record was changed by another user"},
-			{"GXM_noinsert", "Could not insert the record"},
+			{"GXM_noinsert", "No such record"},
 			{"GXM_nodelete", "Could not delete the record"},
 			{"GXM_sucadded", "Data has been successfully added"},
 			{"GXM_recdeleted", "Record was deleted by another user"},
