@@ -86,7 +86,7 @@ namespace GeneXus.Application
 
 		static readonly Dictionary<string, string> messages = new Dictionary<string, string>
 		{
-			{"GXM_noupdate", "Could not update the record"},
+			{"GXM_noupdate", "The record already exists"},
 			{"GXM_lock", "Record is locked by another user"},
 			{"GXM_waschg", "Record was changed by another user"},
 			{"GXM_noinsert", "No such record"},
