@@ -280,6 +280,41 @@ CREATE TABLE DTESIIEventos (
     PRIMARY KEY (tbCountry, TipoDTE, Folio, DTEEventoID)
 );
 
+-- The users that a DTE names (SiiUsrCross), with their alias, by country: "Usr DTE", which
+-- 020 dtenotacredito checks and reads on DTESii (T000O8, T000O12).
+CREATE TABLE UsrDTE (
+    tbCountry            varchar(3)   NOT NULL,
+    SiiUsrCross          varchar(40)  NOT NULL,
+    SiiUsrALias          varchar(80),
+    PRIMARY KEY (tbCountry, SiiUsrCross)
+);
+
+-- Errors found in a DTE's fields: 015 PEXPCReadTESII (insert); 020 dtenotacredito refuses to
+-- delete a document that has any.
+CREATE TABLE DTESIIError (
+    tbCountry            varchar(3)   NOT NULL,
+    TipoDTE              smallint     NOT NULL,
+    Folio                bigint       NOT NULL,
+    DTEName              varchar(60)  NOT NULL,
+    DTESIIEstado         smallint,
+    PRIMARY KEY (tbCountry, TipoDTE, Folio, DTEName)
+);
+
+-- Receivers by RUT: 020 ptraereceptor (048 ptraereceptor__default) reads a receiver's data and
+-- keeps what was typed.
+CREATE TABLE Receptor (
+    tbCountry            varchar(3)   NOT NULL,
+    rRutRecep            varchar(10)  NOT NULL,
+    rRznSocRecep         varchar(100),
+    rGiroRecep           varchar(40),
+    rDirRecep            varchar(70),
+    rCmnaRecep           varchar(20),
+    rCiudadRecep         varchar(20),
+    rContacto            varchar(80),
+    rCorreoRecep         varchar(80),
+    PRIMARY KEY (tbCountry, rRutRecep)
+);
+
 -- Pending alerts about DTEs: 009 SmsgXmlImporter (insert), 011 anotificasmsg (join with DTESii,
 -- delete, update DTEAvisoCantidad). DTEAvisoRazon holds several lines of text.
 CREATE TABLE DTEAvisos (

@@ -6,8 +6,6 @@ using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs {
    public partial class dtenotacredito : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

@@ -7,12 +7,8 @@ using GeneXus.Data.NTier;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Transactions;
 using GeneXus.Utils;
-using GeneXus.SecurityApi;
-using GeneXus.Reorg;
 using System.Runtime.Remoting;
 using System.Web;
 using System.Web.SessionState;
@@ -471,6 +467,14 @@ namespace GeneXus.Programs
       protected bool IsDsp( )
       {
          return (StringUtil.StrCmp(Gx_mode, "DSP")==0) ;
+      }
+
+      /// <summary>
+      /// The client script's request for a dynamic list: the page's lists are fixed, so there is
+      /// none to answer.
+      /// </summary>
+      protected void dyncall( string MethodName )
+      {
       }
 
       public void Valid_Tipodte( )

@@ -505,6 +505,206 @@ namespace GeneXus.Programs
             }
          }
       }
+
+      protected void standaloneStartup( )
+      {
+         standaloneStartupServer( ) ;
+         disable_std_buttons( ) ;
+         enableDisable( ) ;
+         Process( ) ;
+      }
+
+      /// <summary>
+      /// Runs the event the form was posted with (_EventName: "E", the event's name and "."). Enter
+      /// and delete do nothing in display mode; cancel returns to the caller. The user events
+      /// 'TRAERRECEPTOR' and 'GRABARRECEPTOR' fill the receiver from its RUT and keep the receiver
+      /// as typed.
+      /// </summary>
+      protected void Process( )
+      {
+         if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
+         {
+            /* Read Subfile selected row values. */
+            /* Read hidden variables. */
+            sEvt = cgiGet( "_EventName");
+            EvtGridId = cgiGet( "_EventGridId");
+            EvtRowId = cgiGet( "_EventRowId");
+            if ( StringUtil.Len( sEvt) > 0 )
+            {
+               sEvtType = StringUtil.Left( sEvt, 1);
+               sEvt = StringUtil.Right( sEvt, (short)(StringUtil.Len( sEvt)-1));
+               if ( StringUtil.StrCmp(sEvtType, "M") != 0 )
+               {
+                  if ( StringUtil.StrCmp(sEvtType, "E") == 0 )
+                  {
+                     sEvtType = StringUtil.Right( sEvt, 1);
+                     if ( StringUtil.StrCmp(sEvtType, ".") == 0 )
+                     {
+                        sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-1));
+                        if ( StringUtil.StrCmp(sEvt, "START") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           dynload_actions( ) ;
+                           /* Execute user event: Start */
+                           E110O2 ();
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "'TRAERRECEPTOR'") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           dynload_actions( ) ;
+                           /* Execute user event: 'TraerReceptor' */
+                           E120O2 ();
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "'GRABARRECEPTOR'") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           dynload_actions( ) ;
+                           /* Execute user event: 'GrabarReceptor' */
+                           E130O2 ();
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "ENTER") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           if ( ! IsDsp( ) )
+                           {
+                              /* Enter Routine */
+                              btn_enter( ) ;
+                           }
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "FIRST") == 0 )
+                        {
+                           context.wbHandled = 1;
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "PREVIOUS") == 0 )
+                        {
+                           context.wbHandled = 1;
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "NEXT") == 0 )
+                        {
+                           context.wbHandled = 1;
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "LAST") == 0 )
+                        {
+                           context.wbHandled = 1;
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "SELECT") == 0 )
+                        {
+                           context.wbHandled = 1;
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "DELETE") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           if ( ! IsDsp( ) )
+                           {
+                              /* Delete Routine */
+                              btn_delete( ) ;
+                           }
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "CANCEL") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           context.nUserReturn = 1;
+                        }
+                     }
+                     else
+                     {
+                        sEvtType = StringUtil.Right( sEvt, 4);
+                        sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-4));
+                     }
+                  }
+                  context.wbHandled = 1;
+               }
+            }
+         }
+      }
+
+      /// <summary>
+      /// Once the transaction ended, its message is shown; in insert mode the form is cleared for the
+      /// next document.
+      /// </summary>
+      protected void AfterTrn( )
+      {
+         if ( trnEnded == 1 )
+         {
+            if ( ! String.IsNullOrEmpty(StringUtil.RTrim( endTrnMsgTxt)) )
+            {
+               GX_msglist.addItem(endTrnMsgTxt, endTrnMsgCod, 0, "", true);
+            }
+            trnEnded = 0;
+            standaloneNotModal( ) ;
+            standaloneModal( ) ;
+            if ( IsIns( ) )
+            {
+               /* Clear variables for new insertion. */
+               InitAll0O5( ) ;
+               standaloneNotModal( ) ;
+               standaloneModal( ) ;
+            }
+         }
+         endTrnMsgTxt = "";
+      }
+
+      /// <summary>
+      /// The navigation, select and delete buttons are hidden in every mode. Display and delete modes
+      /// show the document read-only, and display mode has no confirm button either.
+      /// </summary>
+      protected void disable_std_buttons( )
+      {
+         imgBtn_delete2_Visible = 0;
+         AssignProp("", false, imgBtn_delete2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_delete2_Visible), 5, 0), true);
+         imgBtn_delete2_separator_Visible = 0;
+         AssignProp("", false, imgBtn_delete2_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_delete2_separator_Visible), 5, 0), true);
+         bttBtn_delete_Visible = 0;
+         AssignProp("", false, bttBtn_delete_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_delete_Visible), 5, 0), true);
+         imgBtn_first_Visible = 0;
+         AssignProp("", false, imgBtn_first_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_first_Visible), 5, 0), true);
+         imgBtn_first_separator_Visible = 0;
+         AssignProp("", false, imgBtn_first_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_first_separator_Visible), 5, 0), true);
+         imgBtn_previous_Visible = 0;
+         AssignProp("", false, imgBtn_previous_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_previous_Visible), 5, 0), true);
+         imgBtn_previous_separator_Visible = 0;
+         AssignProp("", false, imgBtn_previous_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_previous_separator_Visible), 5, 0), true);
+         imgBtn_next_Visible = 0;
+         AssignProp("", false, imgBtn_next_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_next_Visible), 5, 0), true);
+         imgBtn_next_separator_Visible = 0;
+         AssignProp("", false, imgBtn_next_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_next_separator_Visible), 5, 0), true);
+         imgBtn_last_Visible = 0;
+         AssignProp("", false, imgBtn_last_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_last_Visible), 5, 0), true);
+         imgBtn_last_separator_Visible = 0;
+         AssignProp("", false, imgBtn_last_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_last_separator_Visible), 5, 0), true);
+         imgBtn_select_Visible = 0;
+         AssignProp("", false, imgBtn_select_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_select_Visible), 5, 0), true);
+         imgBtn_select_separator_Visible = 0;
+         AssignProp("", false, imgBtn_select_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_select_separator_Visible), 5, 0), true);
+         if ( IsDsp( ) || IsDlt( ) )
+         {
+            if ( IsDsp( ) )
+            {
+               imgBtn_enter2_Visible = 0;
+               AssignProp("", false, imgBtn_enter2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_enter2_Visible), 5, 0), true);
+               imgBtn_enter2_separator_Visible = 0;
+               AssignProp("", false, imgBtn_enter2_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_enter2_separator_Visible), 5, 0), true);
+               bttBtn_enter_Visible = 0;
+               AssignProp("", false, bttBtn_enter_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_enter_Visible), 5, 0), true);
+            }
+            DisableAttributes0O5( ) ;
+         }
+      }
+
+      protected void set_caption( )
+      {
+         if ( ( IsConfirmed == 1 ) && ( AnyError == 0 ) )
+         {
+            if ( IsDlt( ) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_confdelete", ""), 0, "", true);
+            }
+            else
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_mustconfirm", ""), 0, "", true);
+            }
+         }
+      }
    }
 
 }

@@ -12,8 +12,6 @@ using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.WebControls;
 using GeneXus.Data.NTier;
-using System.Web.Services.Protocols;
-using GeneXus.WebServices;
 namespace GeneXus.Programs
 {
    public partial class dtenotacredito : GXDataArea , System.Web.SessionState.IRequiresSessionState
@@ -216,6 +214,157 @@ namespace GeneXus.Programs
          O47MntTotal = s47MntTotal;
          n47MntTotal = false;
          AssignAttri("", false, "A47MntTotal", StringUtil.LTrimStr( (decimal)(A47MntTotal), 18, 0));
+      }
+
+      /// <summary>
+      /// Confirms the document before it is deleted: the delete checks on the header (or, outside
+      /// delete mode, its rules), then every line and reference of the grids.
+      /// </summary>
+      protected void CONFIRM_0O0( )
+      {
+         BeforeValidate0O5( ) ;
+         if ( AnyError == 0 )
+         {
+            if ( IsDlt( ) )
+            {
+               OnDeleteControls0O5( ) ;
+            }
+            else
+            {
+               CheckExtendedTable0O5( ) ;
+               CloseExtendedTableCursors0O5( ) ;
+            }
+         }
+         if ( AnyError == 0 )
+         {
+            /* Save parent mode. */
+            sMode5 = Gx_mode;
+            CONFIRM_0O68( ) ;
+            if ( AnyError == 0 )
+            {
+               CONFIRM_0O25( ) ;
+               if ( AnyError == 0 )
+               {
+                  /* Restore parent mode. */
+                  Gx_mode = sMode5;
+                  AssignAttri("", false, "Gx_mode", Gx_mode);
+                  IsConfirmed = 1;
+                  AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+               }
+            }
+            /* Restore parent mode. */
+            Gx_mode = sMode5;
+            AssignAttri("", false, "Gx_mode", Gx_mode);
+         }
+      }
+
+      protected void CONFIRM_0O25( )
+      {
+         nGXsfl_269_idx = 0;
+         while ( nGXsfl_269_idx < nRC_GXsfl_269 )
+         {
+            ReadRow0O25( ) ;
+            if ( ( nRcdExists_25 != 0 ) || ( nIsMod_25 != 0 ) )
+            {
+               GetKey0O25( ) ;
+               if ( ( nRcdExists_25 == 0 ) && ( nRcdDeleted_25 == 0 ) )
+               {
+                  if ( RcdFound25 == 0 )
+                  {
+                     Gx_mode = "INS";
+                     AssignAttri("", false, "Gx_mode", Gx_mode);
+                     BeforeValidate0O25( ) ;
+                     if ( AnyError == 0 )
+                     {
+                        CheckExtendedTable0O25( ) ;
+                        CloseExtendedTableCursors0O25( ) ;
+                        if ( AnyError == 0 )
+                        {
+                           IsConfirmed = 1;
+                           AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+                        }
+                     }
+                  }
+                  else
+                  {
+                     GXCCtl = "TPODOCREF_" + sGXsfl_269_idx;
+                     GX_msglist.addItem(context.GetMessage( "GXM_noupdate", ""), "DuplicatePrimaryKey", 1, GXCCtl);
+                     AnyError = 1;
+                     GX_FocusControl = cmbTpoDocRef_Internalname;
+                     AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+                  }
+               }
+               else
+               {
+                  if ( RcdFound25 != 0 )
+                  {
+                     if ( nRcdDeleted_25 != 0 )
+                     {
+                        Gx_mode = "DLT";
+                        AssignAttri("", false, "Gx_mode", Gx_mode);
+                        getByPrimaryKey0O25( ) ;
+                        Load0O25( ) ;
+                        BeforeValidate0O25( ) ;
+                        if ( AnyError == 0 )
+                        {
+                           OnDeleteControls0O25( ) ;
+                        }
+                     }
+                     else
+                     {
+                        if ( nIsMod_25 != 0 )
+                        {
+                           Gx_mode = "UPD";
+                           AssignAttri("", false, "Gx_mode", Gx_mode);
+                           BeforeValidate0O25( ) ;
+                           if ( AnyError == 0 )
+                           {
+                              CheckExtendedTable0O25( ) ;
+                              CloseExtendedTableCursors0O25( ) ;
+                              if ( AnyError == 0 )
+                              {
+                                 IsConfirmed = 1;
+                                 AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+                              }
+                           }
+                        }
+                     }
+                  }
+                  else
+                  {
+                     if ( nRcdDeleted_25 == 0 )
+                     {
+                        GXCCtl = "TPODOCREF_" + sGXsfl_269_idx;
+                        GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, GXCCtl);
+                        AnyError = 1;
+                        GX_FocusControl = cmbTpoDocRef_Internalname;
+                        AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+                     }
+                  }
+               }
+            }
+            ChangePostValue( cmbTpoDocRef_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A61TpoDocRef), 3, 0, ".", ""))) ;
+            ChangePostValue( edtFolioRef_Internalname, StringUtil.RTrim( A62FolioRef)) ;
+            ChangePostValue( edtFchRef_Internalname, context.localUtil.Format(A63FchRef, "99/99/9999")) ;
+            ChangePostValue( cmbCodRef_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A64CodRef), 1, 0, ".", ""))) ;
+            ChangePostValue( edtRazonRef_Internalname, StringUtil.RTrim( A65RazonRef)) ;
+            ChangePostValue( "ZT_Z61TpoDocRef_"+sGXsfl_269_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z61TpoDocRef), 3, 0, ",", ""))) ;
+            ChangePostValue( "ZT_Z62FolioRef_"+sGXsfl_269_idx, StringUtil.RTrim( Z62FolioRef)) ;
+            ChangePostValue( "ZT_Z63FchRef_"+sGXsfl_269_idx, context.localUtil.DToC( Z63FchRef, 0, "/")) ;
+            ChangePostValue( "ZT_Z64CodRef_"+sGXsfl_269_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z64CodRef), 1, 0, ",", ""))) ;
+            ChangePostValue( "ZT_Z65RazonRef_"+sGXsfl_269_idx, StringUtil.RTrim( Z65RazonRef)) ;
+            ChangePostValue( "nRcdDeleted_25_"+sGXsfl_269_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_25), 4, 0, ",", ""))) ;
+            ChangePostValue( "nRcdExists_25_"+sGXsfl_269_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdExists_25), 4, 0, ",", ""))) ;
+            ChangePostValue( "nIsMod_25_"+sGXsfl_269_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nIsMod_25), 4, 0, ",", ""))) ;
+            if ( nIsMod_25 != 0 )
+            {
+               ChangePostValue( "TPODOCREF_"+sGXsfl_269_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(cmbTpoDocRef.Enabled), 5, 0, ".", ""))) ;
+               ChangePostValue( "FOLIOREF_"+sGXsfl_269_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtFolioRef_Enabled), 5, 0, ".", ""))) ;
+               ChangePostValue( "FCHREF_"+sGXsfl_269_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtFchRef_Enabled), 5, 0, ".", ""))) ;
+               ChangePostValue( "CODREF_"+sGXsfl_269_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(cmbCodRef.Enabled), 5, 0, ".", ""))) ;
+               ChangePostValue( "RAZONREF_"+sGXsfl_269_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtRazonRef_Enabled), 5, 0, ".", ""))) ;
+            }
+         }
       }
 
       protected void ResetCaption0O0( )

@@ -1,12 +1,10 @@
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Procedure;
 using System;
 using System.Web;
 using System.Web.SessionState;
 using System.Data.SqlTypes;
-using GeneXus.Http.Client;
 using GeneXus.Http;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

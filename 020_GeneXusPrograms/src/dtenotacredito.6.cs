@@ -14,10 +14,8 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Configuration;
 using GeneXus.Mail;
-using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebContext;
 using GeneXus.XML;
 
 namespace GeneXus.Programs

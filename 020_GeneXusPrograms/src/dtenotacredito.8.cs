@@ -183,25 +183,25 @@ namespace GeneXus.Programs
 					// the edit. Insert adds the new amount; update adds the difference; delete
 					// removes the old amount. For example, with a total of 1000 and an item
 					// changed from 200 to 250, update gives 1000 + 250 - 200 = 1050.
-					A139TotalDetalle = (decimal)(O139TotalDetalle+A56MontoItem);
+					A139TotalDetalle = (long)(O139TotalDetalle+A56MontoItem);
 					n139TotalDetalle = false;
-					AssignAttri("", false, "A139TotalDetalle", StringUtil.LTrimStr( A139TotalDetalle, 18, 0));
+					AssignAttri("", false, "A139TotalDetalle", StringUtil.LTrimStr( (decimal)(A139TotalDetalle), 18, 0));
 				}
 				else
 				{
 					if ( ( IsUpd( ) ) )
 					{
-						A139TotalDetalle = (decimal)(O139TotalDetalle+A56MontoItem-O56MontoItem);
+						A139TotalDetalle = (long)(O139TotalDetalle+A56MontoItem-O56MontoItem);
 						n139TotalDetalle = false;
-						AssignAttri("", false, "A139TotalDetalle", StringUtil.LTrimStr( A139TotalDetalle, 18, 0));
+						AssignAttri("", false, "A139TotalDetalle", StringUtil.LTrimStr( (decimal)(A139TotalDetalle), 18, 0));
 					}
 					else
 					{
 						if ( IsDlt( ) )
 						{
-							A139TotalDetalle = (decimal)(O139TotalDetalle-O56MontoItem);
+							A139TotalDetalle = (long)(O139TotalDetalle-O56MontoItem);
 							n139TotalDetalle = false;
-							AssignAttri("", false, "A139TotalDetalle", StringUtil.LTrimStr( A139TotalDetalle, 18, 0));
+							AssignAttri("", false, "A139TotalDetalle", StringUtil.LTrimStr( (decimal)(A139TotalDetalle), 18, 0));
 						}
 					}
 				}
@@ -210,7 +210,7 @@ namespace GeneXus.Programs
 					// MntNeto is set equal to the detail total only on insert and update.
 					A43MntNeto = A139TotalDetalle;
 					n43MntNeto = false;
-					AssignAttri("", false, "A43MntNeto", StringUtil.LTrimStr( A43MntNeto, 18, 0));
+					AssignAttri("", false, "A43MntNeto", StringUtil.LTrimStr( (decimal)(A43MntNeto), 18, 0));
 				}
 			}
 		}

@@ -7,24 +7,13 @@ using System.Web.Security;
 using System.Xml.Serialization;
 using System.Xml.XPath;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
-using GeneXus.Definitions;
 using GeneXus.Http;
 using GeneXus.Http.Server;
-using GeneXus.Images;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Search;
-using GeneXus.Security;
-using GeneXus.Services;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WP;
 using GeneXus.XML;
-using GeneXus.XSLT;
-using System.ServiceModel;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
    public partial class dtenotacredito : GXDataArea, IRequiresSessionState

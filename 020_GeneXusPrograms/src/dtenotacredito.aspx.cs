@@ -1,9 +1,7 @@
 using System.Web;
 using GeneXus.Utils;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Application;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
 namespace GeneXus.Programs

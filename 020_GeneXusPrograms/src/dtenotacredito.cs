@@ -21,13 +21,10 @@ namespace GeneXus.Programs {
       /// is "0001". Both forms must stay in step.
       /// </summary>
       private int nGXsfl_213_idx=1 ;
-      private int nGXsfl_269_idx=1 ;
       private string sGXsfl_213_idx="0001" ;
-      private string sGXsfl_269_idx="0001" ;
       private string sGXsfl_213_fel_idx="0001" ;
       private string sGXsfl_269_fel_idx="0001" ;
       private bool bGXsfl_213_Refreshing=false ;
-      private bool bGXsfl_269_Refreshing=false ;
 
       protected void INITENV( )
       {
@@ -402,6 +399,267 @@ namespace GeneXus.Programs {
             // checked against them.
             fix_multi_value_controls( ) ;
          }
+      }
+
+      /// <summary>
+      /// The view: the caption and the standard buttons; the issuer, the document (type, folio, dates)
+      /// and the receiver with the buttons of its two events; the grid of lines, the totals, the grid
+      /// of references and the confirm, cancel and delete buttons. A grid shows the posted rows again
+      /// unless a confirm has just been saved, else the stored ones, then blank rows to add more
+      /// outside display and delete modes.
+      /// </summary>
+      protected void DrawControls( )
+      {
+         GxWebStd.gx_label_ctrl( context, lblTxtsoporte_Internalname, lblTxtsoporte_Caption, 1, "TextBlockTitle");
+         context.WriteHtmlText( "<div id=\""+tblTabletoolbar_Internalname+"\">") ;
+         GxWebStd.gx_button_ctrl( context, imgBtn_first_Internalname, "|<", "EFIRST.", imgBtn_first_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_previous_Internalname, "<", "EPREVIOUS.", imgBtn_previous_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_next_Internalname, ">", "ENEXT.", imgBtn_next_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_last_Internalname, ">|", "ELAST.", imgBtn_last_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_select_Internalname, "Seleccionar", "ESELECT.", imgBtn_select_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_enter2_Internalname, "Confirmar", "EENTER.", imgBtn_enter2_Visible, imgBtn_enter2_Enabled, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_cancel2_Internalname, "Cancelar", "ECANCEL.", imgBtn_cancel2_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_delete2_Internalname, "Eliminar", "EDELETE.", imgBtn_delete2_Visible, imgBtn_delete2_Enabled, "ImageHandCenter");
+         context.WriteHtmlText( "</div>") ;
+         /* The country is out of sight while the start event hides it; it still posts its value. */
+         if ( edttbCountry_Visible != 0 )
+         {
+            GxWebStd.gx_single_line_edit( context, edttbCountry_Internalname, StringUtil.RTrim( A1tbCountry), edttbCountry_Enabled, 3, "Attribute");
+         }
+         else
+         {
+            GxWebStd.gx_hidden_field( context, edttbCountry_Internalname, StringUtil.RTrim( A1tbCountry));
+         }
+         context.WriteHtmlText( "<table id=\""+tblTable11_Internalname+"\" class=\"Table\"><tbody>") ;
+         context.WriteHtmlText( "<tr><td>Emisor</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtRznSocEmis_Internalname, StringUtil.RTrim( A22RznSocEmis), edtRznSocEmis_Enabled, 100, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>Giro</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtGiroEmis_Internalname, StringUtil.RTrim( A23GiroEmis), edtGiroEmis_Enabled, 80, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>Dirección</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtDirOrigen_Internalname, StringUtil.RTrim( A25DirOrigen), edtDirOrigen_Enabled, 60, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>Comuna</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtCmnaOrigen_Internalname, StringUtil.RTrim( A26CmnaOrigen), edtCmnaOrigen_Enabled, 20, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>Ciudad</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtCiudadOrigen_Internalname, StringUtil.RTrim( A27CiudadOrigen), edtCiudadOrigen_Enabled, 20, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockrutemisor_Internalname, "RUT emisor", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtRutEmisor_Internalname, StringUtil.RTrim( A21RutEmisor), edtRutEmisor_Enabled, 12, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "</tbody></table>") ;
+         context.WriteHtmlText( "<table id=\""+tblTable10_Internalname+"\" class=\"Table\"><tbody>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockrutemisor2_Internalname, "Tipo documento", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_combobox_ctrl1( context, cmbTipoDTE, StringUtil.Trim( StringUtil.Str( (decimal)(A14TipoDTE), 3, 0)), "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockfolio_Internalname, "Folio", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtFolio_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A15Folio), 10, 0, ",", "")), edtFolio_Enabled, 10, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>Fecha emisión</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtFchEmis_Internalname, context.localUtil.Format(A16FchEmis, "99/99/9999"), edtFchEmis_Enabled, 10, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>Folio interno</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtFolioInterno_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A28FolioInterno), 10, 0, ",", "")), edtFolioInterno_Enabled, 10, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "</tbody></table>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockfmapago5_Internalname, "Receptor", 1, "TextBlockTitle");
+         context.WriteHtmlText( "<table id=\""+tblTable16_Internalname+"\" class=\"Table\"><tbody>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockfmapago4_Internalname, "RUT", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtRutRecep_Internalname, StringUtil.RTrim( A31RutRecep), edtRutRecep_Enabled, 12, "Attribute");
+         /* The receiver's events: its data from the RUT, and the receiver kept as typed. */
+         GxWebStd.gx_button_ctrl( context, "BTNTRAERRECEPTOR", "Traer receptor", "E'TRAERRECEPTOR'.", edtRutRecep_Enabled, 1, "BtnTraer");
+         GxWebStd.gx_button_ctrl( context, "BTNGRABARRECEPTOR", "Grabar receptor", "E'GRABARRECEPTOR'.", edtRutRecep_Enabled, 1, "BtnGrabar");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockvendedor2_Internalname, "Razón social", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtRznSocRecep_Internalname, StringUtil.RTrim( A32RznSocRecep), edtRznSocRecep_Enabled, 100, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockfmapago2_Internalname, "Giro", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtGiroRecep_Internalname, StringUtil.RTrim( A33GiroRecep), edtGiroRecep_Enabled, 40, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockvendedor3_Internalname, "Dirección", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtDirRecep_Internalname, StringUtil.RTrim( A36DirRecep), edtDirRecep_Enabled, 70, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockvendedor4_Internalname, "Comuna", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtCmnaRecep_Internalname, StringUtil.RTrim( A37CmnaRecep), edtCmnaRecep_Enabled, 20, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockvendedor5_Internalname, "Ciudad", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtCiudadRecep_Internalname, StringUtil.RTrim( A38CiudadRecep), edtCiudadRecep_Enabled, 20, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockfmapago3_Internalname, "Contacto", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtContacto_Internalname, StringUtil.RTrim( A34Contacto), edtContacto_Enabled, 80, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockvendedor_Internalname, "Vendedor", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtVendedor_Internalname, StringUtil.RTrim( A30Vendedor), edtVendedor_Enabled, 60, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockfmapago_Internalname, "Forma de pago", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_combobox_ctrl1( context, cmbFmaPago, StringUtil.Trim( StringUtil.Str( (decimal)(A20FmaPago), 1, 0)), "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "</tbody></table>") ;
+         GxWebStd.gx_label_ctrl( context, lblTitledetalle_Internalname, "Detalle", 1, "TextBlockTitle");
+         /* Grid of lines */
+         StartGridControl213( ) ;
+         nGXsfl_213_idx = 0;
+         if ( ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 ) && ! ( ( nKeyPressed == 1 ) && ( AnyError == 0 ) ) )
+         {
+            /* The posted rows, as the user left them. */
+            sMode68 = Gx_mode;
+            while ( nGXsfl_213_idx < nRC_GXsfl_213 )
+            {
+               ReadRow0O68( ) ;
+               Gx_mode = ( ( nRcdExists_68 == 0 ) ? "INS" : sMode68);
+               standaloneModal0O68( ) ;
+               SendRow0O68( ) ;
+            }
+            Gx_mode = sMode68;
+         }
+         else
+         {
+            /* The stored lines of the document. */
+            ScanStart0O68( ) ;
+            while ( RcdFound68 != 0 )
+            {
+               init_level_properties68( ) ;
+               standaloneModal0O68( ) ;
+               getByPrimaryKey0O68( ) ;
+               nRcdExists_68 = 1;
+               nIsMod_68 = 0;
+               nRcdDeleted_68 = 0;
+               AddRow0O68( ) ;
+               ScanNext0O68( ) ;
+            }
+            ScanEnd0O68( ) ;
+            nBlankRcdCount68 = 5;
+         }
+         if ( ! IsDsp( ) && ! IsDlt( ) )
+         {
+            /* Blank rows to add lines. */
+            sMode68 = Gx_mode;
+            Gx_mode = "INS";
+            InitAll0O68( ) ;
+            init_level_properties68( ) ;
+            nRcdExists_68 = 0;
+            nIsMod_68 = 0;
+            nRcdDeleted_68 = 0;
+            while ( nBlankRcdCount68 > 0 )
+            {
+               standaloneNotModal0O68( ) ;
+               standaloneModal0O68( ) ;
+               AddRow0O68( ) ;
+               nBlankRcdCount68 = (short)(nBlankRcdCount68-1);
+            }
+            Gx_mode = sMode68;
+         }
+         context.WriteHtmlText( "<table id=\""+subGriddtesii_detalle_Internalname+"\" class=\""+subGriddtesii_detalle_Class+"\"><thead><tr><th>Línea</th><th>Código</th><th>Descripción</th><th>Descripción adicional</th><th>Cantidad</th><th>Precio</th><th>Dcto. %</th><th>Dcto. $</th><th>Monto</th></tr></thead><tbody>") ;
+         context.WriteHtmlText( Griddtesii_detalleContainer.ToHtmlRows()) ;
+         context.WriteHtmlText( "</tbody></table>") ;
+         context.WriteHtmlText( "<table id=\""+tblTable6_Internalname+"\" class=\"Table\"><tbody>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockmntneto_Internalname, "Neto", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtMntNeto_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A43MntNeto), 18, 0, ",", "")), edtMntNeto_Enabled, 18, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockmntexe_Internalname, "Exento", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtMntExe_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A44MntExe), 18, 0, ",", "")), edtMntExe_Enabled, 18, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockiva_Internalname, "IVA", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_combobox_ctrl1( context, cmbTasaIVA, StringUtil.Trim( StringUtil.Str( (decimal)(A45TasaIVA), 5, 0)), "Attribute");
+         GxWebStd.gx_single_line_edit( context, edtIVA_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A46IVA), 18, 0, ",", "")), edtIVA_Enabled, 18, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockmnttotal_Internalname, "Total", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtMntTotal_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A47MntTotal), 18, 0, ",", "")), edtMntTotal_Enabled, 18, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "</tbody></table>") ;
+         GxWebStd.gx_label_ctrl( context, lblTitlereferencia_Internalname, "Referencias", 1, "TextBlockTitle");
+         /* Grid of references */
+         StartGridControl269( ) ;
+         nGXsfl_269_idx = 0;
+         if ( ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 ) && ! ( ( nKeyPressed == 1 ) && ( AnyError == 0 ) ) )
+         {
+            sMode25 = Gx_mode;
+            while ( nGXsfl_269_idx < nRC_GXsfl_269 )
+            {
+               ReadRow0O25( ) ;
+               Gx_mode = ( ( nRcdExists_25 == 0 ) ? "INS" : sMode25);
+               standaloneModal0O25( ) ;
+               SendRow0O25( ) ;
+            }
+            Gx_mode = sMode25;
+         }
+         else
+         {
+            ScanStart0O25( ) ;
+            while ( RcdFound25 != 0 )
+            {
+               init_level_properties25( ) ;
+               standaloneModal0O25( ) ;
+               getByPrimaryKey0O25( ) ;
+               nRcdExists_25 = 1;
+               nIsMod_25 = 0;
+               nRcdDeleted_25 = 0;
+               AddRow0O25( ) ;
+               ScanNext0O25( ) ;
+            }
+            ScanEnd0O25( ) ;
+            nBlankRcdCount25 = 5;
+         }
+         if ( ! IsDsp( ) && ! IsDlt( ) )
+         {
+            sMode25 = Gx_mode;
+            Gx_mode = "INS";
+            InitAll0O25( ) ;
+            init_level_properties25( ) ;
+            nRcdExists_25 = 0;
+            nIsMod_25 = 0;
+            nRcdDeleted_25 = 0;
+            while ( nBlankRcdCount25 > 0 )
+            {
+               standaloneNotModal0O25( ) ;
+               standaloneModal0O25( ) ;
+               AddRow0O25( ) ;
+               nBlankRcdCount25 = (short)(nBlankRcdCount25-1);
+            }
+            Gx_mode = sMode25;
+         }
+         context.WriteHtmlText( "<table id=\""+subGriddtesii_referencia_Internalname+"\" class=\""+subGriddtesii_referencia_Class+"\"><thead><tr><th>Tipo</th><th>Folio</th><th>Fecha</th><th>Código</th><th>Razón</th></tr></thead><tbody>") ;
+         context.WriteHtmlText( Griddtesii_referenciaContainer.ToHtmlRows()) ;
+         context.WriteHtmlText( "</tbody></table>") ;
+         context.WriteHtmlText( "<div id=\""+tblTable5_Internalname+"\">") ;
+         GxWebStd.gx_button_ctrl( context, bttBtn_enter_Internalname, "Confirmar", "EENTER.", bttBtn_enter_Visible, 1, "BtnEnter");
+         GxWebStd.gx_button_ctrl( context, bttBtn_cancel_Internalname, "Cancelar", "ECANCEL.", bttBtn_cancel_Visible, 1, "BtnCancel");
+         GxWebStd.gx_button_ctrl( context, bttBtn_delete_Internalname, "Eliminar", "EDELETE.", bttBtn_delete_Visible, 1, "BtnDelete");
+         context.WriteHtmlText( "</div>") ;
       }
    }
 
