@@ -100,6 +100,7 @@ namespace GeneXus.Application
 			{"GXM_badnum", "Invalid number"},
 			{"GXM_confdelete", "Confirm the deletion"},
 			{"GXM_mustconfirm", "Confirm the data"},
+			{"GXM_faildate", "Invalid date in %1"},
 		};
 
 		public string GetMessage(string id, string lang)

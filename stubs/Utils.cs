@@ -191,7 +191,7 @@ namespace GeneXus.Utils
 		static bool TryDate(string s, out DateTime d)
 		{
 			d = DateTime.MinValue;
-			string[] parts = System.Text.RegularExpressions.Regex.Split((s ?? "").Trim(), "[^0-9]+");
+			string[] parts = System.Text.RegularExpressions.Regex.Split((s ?? "").Trim(' ', '/', '-', '.'), "[^0-9]+");
 			if (parts.Length == 1 && parts[0].Length == 0) return true;
 			int day, month, year;
 			if (parts.Length != 3 || !int.TryParse(parts[0], out day) || !int.TryParse(parts[1], out month) || !int.TryParse(parts[2], out year)) return false;

@@ -376,6 +376,9 @@ namespace GeneXus.Programs
             }
          }
          /* Start of After( level) rules */
+         /* The header's VAT and total rules once more, on the total of all the lines. */
+         standaloneNotModal0O68( ) ;
+         /* End of After( level) rules */
          InitAll0O68( ) ;
          // If any item row failed, the stored totals go back to their values from before the loop,
          // so a retry starts from the same base.
