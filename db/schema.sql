@@ -474,6 +474,30 @@ CREATE TABLE Cw_DTItems1 (
     PRIMARY KEY (tbCountry, TipoDTE, Folio, NmbOrden, NmbItem)
 );
 
+-- Customers and creditors with their accounting codes (movement and class by document kind):
+-- 012 clientes; also read by 015, 017, 029, 031 and, as acreedores, by 004.
+CREATE TABLE Clientes (
+    ClienteAcreedor      varchar(13)  NOT NULL,
+    ClienteNombre        varchar(100),
+    ClienteDireccion     varchar(100),
+    ClientePais          varchar(3),
+    ClienteEstado        smallint,
+    ClienteMovFac        varchar(12),
+    ClienteMovND         varchar(12),
+    ClienteMovNC         varchar(12),
+    ClienteClaseFAC      varchar(12),
+    ClienteClaseND       varchar(12),
+    ClienteClaseNC       varchar(12),
+    ClienteMovCMP        varchar(16),
+    ClienteClaseCMP      varchar(12),
+    ClienteRut           varchar(20),
+    ClienteGiro          varchar(100),
+    ClienteCmna          varchar(40),
+    ClienteCiudad        varchar(40),
+    ClienteTelefono      varchar(20),
+    PRIMARY KEY (ClienteAcreedor)
+);
+
 -- ===========================================================================================
 -- Store AppBravarex
 -- ===========================================================================================
@@ -524,19 +548,12 @@ CREATE TABLE Tags (
     PRIMARY KEY (tbCountry, TagCHASIS)
 );
 
--- Creditors' accounting codes: 004 acsvarchivocompras (as Lanrabex1.dbo.acreedores).
-CREATE TABLE acreedores (
-    ClienteAcreedor      varchar(13)  NOT NULL,
-    ClienteClaseCMP      varchar(12),
-    ClienteClaseFAC      varchar(12),
-    ClienteClaseNC       varchar(12),
-    ClienteClaseND       varchar(12),
-    ClienteMovCMP        varchar(16),
-    ClienteMovFac        varchar(12),
-    ClienteMovNC         varchar(12),
-    ClienteMovND         varchar(12),
-    PRIMARY KEY (ClienteAcreedor)
-);
+-- Creditors' accounting codes: 004 acsvarchivocompras reads the customers (Clientes) as
+-- Lanrabex1.dbo.acreedores.
+CREATE VIEW acreedores AS
+    SELECT ClienteAcreedor, ClienteClaseCMP, ClienteClaseFAC, ClienteClaseNC, ClienteClaseND,
+           ClienteMovCMP, ClienteMovFac, ClienteMovNC, ClienteMovND
+    FROM Clientes;
 
 -- Dealer agents: 008 agente, 009 SmsgXmlImporter (by RutAgenteRecep, by key);
 -- also 034 norrerex, 048 ptraedestino.
