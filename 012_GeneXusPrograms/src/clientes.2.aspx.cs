@@ -5,20 +5,10 @@ using GeneXus.Application;
 using GeneXus.Configuration;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Grids;
 using GeneXus.Http;
 using GeneXus.Mail;
-using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Search;
-using GeneXus.Security;
-using GeneXus.Services;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web.Grids;
-using GeneXus.Web.Security;
 using GeneXus.WebControls;
 using GeneXus.XML;
 using System.Web;
@@ -510,6 +500,530 @@ namespace GeneXus.Programs {
          if ( AnyError == 0 )
          {
          }
+      }
+
+      protected void standaloneStartup( )
+      {
+         standaloneStartupServer( ) ;
+         disable_std_buttons( ) ;
+         enableDisable( ) ;
+         Process( ) ;
+      }
+
+      /// <summary>
+      /// Runs the start event, then reads the posted form: the saved (Z) values, the hidden values and
+      /// the fields, checks the hidden fields' hashes and runs the rules that need no mode. A plain
+      /// request instead loads the customer that the URL names, outside insert mode.
+      /// </summary>
+      protected void standaloneStartupServer( )
+      {
+         context.wbGlbDoneStart = 0;
+         /* Execute user event: Start */
+         E11172 ();
+         context.wbGlbDoneStart = 1;
+         assign_properties_default( ) ;
+         if ( AnyError == 0 )
+         {
+            if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
+            {
+               /* Read saved values. */
+               Z698ClienteAcreedor = cgiGet( "Z698ClienteAcreedor");
+               Z701ClienteNombre = cgiGet( "Z701ClienteNombre");
+               Z699ClienteDireccion = cgiGet( "Z699ClienteDireccion");
+               Z744ClientePais = cgiGet( "Z744ClientePais");
+               Z760ClienteMovFac = cgiGet( "Z760ClienteMovFac");
+               Z761ClienteMovND = cgiGet( "Z761ClienteMovND");
+               Z762ClienteMovNC = cgiGet( "Z762ClienteMovNC");
+               Z763ClienteClaseFAC = cgiGet( "Z763ClienteClaseFAC");
+               Z764ClienteClaseND = cgiGet( "Z764ClienteClaseND");
+               Z765ClienteClaseNC = cgiGet( "Z765ClienteClaseNC");
+               Z808ClienteMovCMP = cgiGet( "Z808ClienteMovCMP");
+               Z809ClienteClaseCMP = cgiGet( "Z809ClienteClaseCMP");
+               Z814ClienteRut = cgiGet( "Z814ClienteRut");
+               Z815ClienteGiro = cgiGet( "Z815ClienteGiro");
+               Z818ClienteCmna = cgiGet( "Z818ClienteCmna");
+               Z819ClienteCiudad = cgiGet( "Z819ClienteCiudad");
+               Z820ClienteTelefono = cgiGet( "Z820ClienteTelefono");
+               Z700ClienteEstado = (short)(context.localUtil.CToN( cgiGet( "Z700ClienteEstado"), ",", "."));
+               IsConfirmed = (short)(context.localUtil.CToN( cgiGet( "IsConfirmed"), ",", "."));
+               IsModified = (short)(context.localUtil.CToN( cgiGet( "IsModified"), ",", "."));
+               Gx_mode = cgiGet( "Mode");
+               AV7ClienteAcreedor = cgiGet( "vCLIENTEACREEDOR");
+               /* Read variables values. */
+               A698ClienteAcreedor = cgiGet( edtClienteAcreedor_Internalname);
+               n698ClienteAcreedor = false;
+               AssignAttri("", false, "A698ClienteAcreedor", A698ClienteAcreedor);
+               A701ClienteNombre = cgiGet( edtClienteNombre_Internalname);
+               n701ClienteNombre = false;
+               AssignAttri("", false, "A701ClienteNombre", A701ClienteNombre);
+               n701ClienteNombre = (String.IsNullOrEmpty(StringUtil.RTrim( A701ClienteNombre)) ? true : false);
+               A814ClienteRut = cgiGet( edtClienteRut_Internalname);
+               n814ClienteRut = false;
+               AssignAttri("", false, "A814ClienteRut", A814ClienteRut);
+               n814ClienteRut = (String.IsNullOrEmpty(StringUtil.RTrim( A814ClienteRut)) ? true : false);
+               A699ClienteDireccion = cgiGet( edtClienteDireccion_Internalname);
+               n699ClienteDireccion = false;
+               AssignAttri("", false, "A699ClienteDireccion", A699ClienteDireccion);
+               n699ClienteDireccion = (String.IsNullOrEmpty(StringUtil.RTrim( A699ClienteDireccion)) ? true : false);
+               A815ClienteGiro = cgiGet( edtClienteGiro_Internalname);
+               n815ClienteGiro = false;
+               AssignAttri("", false, "A815ClienteGiro", A815ClienteGiro);
+               n815ClienteGiro = (String.IsNullOrEmpty(StringUtil.RTrim( A815ClienteGiro)) ? true : false);
+               dynClientePais.Name = dynClientePais_Internalname;
+               dynClientePais.CurrentValue = cgiGet( dynClientePais_Internalname);
+               A744ClientePais = StringUtil.Upper( cgiGet( dynClientePais_Internalname));
+               n744ClientePais = false;
+               AssignAttri("", false, "A744ClientePais", A744ClientePais);
+               n744ClientePais = (String.IsNullOrEmpty(StringUtil.RTrim( A744ClientePais)) ? true : false);
+               A818ClienteCmna = cgiGet( edtClienteCmna_Internalname);
+               n818ClienteCmna = false;
+               AssignAttri("", false, "A818ClienteCmna", A818ClienteCmna);
+               n818ClienteCmna = (String.IsNullOrEmpty(StringUtil.RTrim( A818ClienteCmna)) ? true : false);
+               cmbClienteEstado.Name = cmbClienteEstado_Internalname;
+               cmbClienteEstado.CurrentValue = cgiGet( cmbClienteEstado_Internalname);
+               A700ClienteEstado = (short)(NumberUtil.Val( cgiGet( cmbClienteEstado_Internalname), "."));
+               n700ClienteEstado = false;
+               AssignAttri("", false, "A700ClienteEstado", StringUtil.Str( (decimal)(A700ClienteEstado), 1, 0));
+               A819ClienteCiudad = cgiGet( edtClienteCiudad_Internalname);
+               n819ClienteCiudad = false;
+               AssignAttri("", false, "A819ClienteCiudad", A819ClienteCiudad);
+               n819ClienteCiudad = (String.IsNullOrEmpty(StringUtil.RTrim( A819ClienteCiudad)) ? true : false);
+               A820ClienteTelefono = cgiGet( edtClienteTelefono_Internalname);
+               n820ClienteTelefono = false;
+               AssignAttri("", false, "A820ClienteTelefono", A820ClienteTelefono);
+               n820ClienteTelefono = (String.IsNullOrEmpty(StringUtil.RTrim( A820ClienteTelefono)) ? true : false);
+               A760ClienteMovFac = cgiGet( edtClienteMovFac_Internalname);
+               n760ClienteMovFac = false;
+               AssignAttri("", false, "A760ClienteMovFac", A760ClienteMovFac);
+               n760ClienteMovFac = (String.IsNullOrEmpty(StringUtil.RTrim( A760ClienteMovFac)) ? true : false);
+               A763ClienteClaseFAC = cgiGet( edtClienteClaseFAC_Internalname);
+               n763ClienteClaseFAC = false;
+               AssignAttri("", false, "A763ClienteClaseFAC", A763ClienteClaseFAC);
+               n763ClienteClaseFAC = (String.IsNullOrEmpty(StringUtil.RTrim( A763ClienteClaseFAC)) ? true : false);
+               A761ClienteMovND = cgiGet( edtClienteMovND_Internalname);
+               n761ClienteMovND = false;
+               AssignAttri("", false, "A761ClienteMovND", A761ClienteMovND);
+               n761ClienteMovND = (String.IsNullOrEmpty(StringUtil.RTrim( A761ClienteMovND)) ? true : false);
+               A764ClienteClaseND = cgiGet( edtClienteClaseND_Internalname);
+               n764ClienteClaseND = false;
+               AssignAttri("", false, "A764ClienteClaseND", A764ClienteClaseND);
+               n764ClienteClaseND = (String.IsNullOrEmpty(StringUtil.RTrim( A764ClienteClaseND)) ? true : false);
+               A762ClienteMovNC = cgiGet( edtClienteMovNC_Internalname);
+               n762ClienteMovNC = false;
+               AssignAttri("", false, "A762ClienteMovNC", A762ClienteMovNC);
+               n762ClienteMovNC = (String.IsNullOrEmpty(StringUtil.RTrim( A762ClienteMovNC)) ? true : false);
+               A765ClienteClaseNC = cgiGet( edtClienteClaseNC_Internalname);
+               n765ClienteClaseNC = false;
+               AssignAttri("", false, "A765ClienteClaseNC", A765ClienteClaseNC);
+               n765ClienteClaseNC = (String.IsNullOrEmpty(StringUtil.RTrim( A765ClienteClaseNC)) ? true : false);
+               A808ClienteMovCMP = cgiGet( edtClienteMovCMP_Internalname);
+               n808ClienteMovCMP = false;
+               AssignAttri("", false, "A808ClienteMovCMP", A808ClienteMovCMP);
+               n808ClienteMovCMP = (String.IsNullOrEmpty(StringUtil.RTrim( A808ClienteMovCMP)) ? true : false);
+               A809ClienteClaseCMP = cgiGet( edtClienteClaseCMP_Internalname);
+               n809ClienteClaseCMP = false;
+               AssignAttri("", false, "A809ClienteClaseCMP", A809ClienteClaseCMP);
+               n809ClienteClaseCMP = (String.IsNullOrEmpty(StringUtil.RTrim( A809ClienteClaseCMP)) ? true : false);
+               /* Check the hidden fields: the same names and pictures as send_integrity_footer_hashes. */
+               GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), GeneXus.Encryption.Crypto.GetServerKey( ));
+               forbiddenHiddens = new GXProperties();
+               forbiddenHiddens.Add("hshsalt", "hshClientes");
+               forbiddenHiddens.Add("Gx_mode", StringUtil.RTrim( context.localUtil.Format( Gx_mode, "@!")));
+               hsh = cgiGet( "hsh");
+               if ( ( ! ( StringUtil.StrCmp(A698ClienteAcreedor, Z698ClienteAcreedor) != 0 ) || ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) ) && ! GXUtil.CheckEncryptedHash( forbiddenHiddens.ToString(), hsh, GXKey) )
+               {
+                  GXUtil.WriteLogError("clientes:[ SecurityCheckFailed (403 Forbidden) value for]"+forbiddenHiddens.ToJSonString());
+                  GxWebError = 1 ;
+                  context.HttpContext.Response.StatusDescription = 403.ToString();
+                  context.HttpContext.Response.StatusCode = 403;
+                  context.WriteHtmlText( "<title>403 Forbidden</title>") ;
+                  context.WriteHtmlText( "<h1>403 Forbidden</h1>") ;
+                  context.WriteHtmlText( "<p /><hr />") ;
+                  GXUtil.WriteLog("send_http_error_code " + 403.ToString());
+                  AnyError = 1;
+                  return  ;
+               }
+               forbiddenHiddens2 = new GXProperties();
+               if ( IsUpd( ) || IsDlt( ) )
+               {
+                  forbiddenHiddens2.Add("ClienteAcreedor", StringUtil.RTrim( context.localUtil.Format( A698ClienteAcreedor, "")));
+               }
+               hsh2 = cgiGet( "hsh2");
+               if ( ( ! ( StringUtil.StrCmp(A698ClienteAcreedor, Z698ClienteAcreedor) != 0 ) || ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) ) && ! GXUtil.CheckEncryptedHash( forbiddenHiddens2.ToString(), hsh2, GXKey) )
+               {
+                  GXUtil.WriteLogError("clientes:[ CondSecurityCheckFailed (403 Forbidden) value for]"+forbiddenHiddens2.ToJSonString());
+                  GxWebError = 1 ;
+                  context.HttpContext.Response.StatusDescription = 403.ToString();
+                  context.HttpContext.Response.StatusCode = 403;
+                  context.WriteHtmlText( "<title>403 Forbidden</title>") ;
+                  context.WriteHtmlText( "<h1>403 Forbidden</h1>") ;
+                  context.WriteHtmlText( "<p /><hr />") ;
+                  GXUtil.WriteLog("send_http_error_code " + 403.ToString());
+                  AnyError = 1;
+                  return  ;
+               }
+               standaloneNotModal( ) ;
+            }
+            else
+            {
+               standaloneNotModal( ) ;
+               if ( StringUtil.StrCmp(gxfirstwebparm, "viewer") == 0 )
+               {
+                  Gx_mode = "DSP";
+                  AssignAttri("", false, "Gx_mode", Gx_mode);
+                  A698ClienteAcreedor = GetPar( "ClienteAcreedor");
+                  n698ClienteAcreedor = false;
+                  AssignAttri("", false, "A698ClienteAcreedor", A698ClienteAcreedor);
+                  getEqualNoModal( ) ;
+                  Gx_mode = "DSP";
+                  AssignAttri("", false, "Gx_mode", Gx_mode);
+                  disable_std_buttons( ) ;
+                  standaloneModal( ) ;
+               }
+               else
+               {
+                  // Display mode takes the key from the page's parameter as update mode does.
+                  if ( IsDsp( ) )
+                  {
+                     sMode52 = Gx_mode;
+                     Gx_mode = "UPD";
+                     AssignAttri("", false, "Gx_mode", Gx_mode);
+                     standaloneModal( ) ;
+                     Gx_mode = sMode52;
+                     AssignAttri("", false, "Gx_mode", Gx_mode);
+                  }
+                  standaloneModal( ) ;
+                  if ( ! IsIns( ) )
+                  {
+                     getByPrimaryKey( ) ;
+                     if ( RcdFound52 != 1 )
+                     {
+                        GX_msglist.addItem(context.GetMessage( "GXM_noinsert", ""), 1, "CLIENTEACREEDOR");
+                        AnyError = 1;
+                        GX_FocusControl = edtClienteAcreedor_Internalname;
+                        AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+                     }
+                  }
+               }
+            }
+         }
+      }
+
+      /// <summary>
+      /// Runs the event the form was posted with (_EventName: "E", the event's name and "." for a
+      /// standard event). Enter and delete do nothing in display mode; cancel returns to the caller.
+      /// </summary>
+      protected void Process( )
+      {
+         if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
+         {
+            /* Read hidden variables. */
+            sEvt = cgiGet( "_EventName");
+            EvtGridId = cgiGet( "_EventGridId");
+            EvtRowId = cgiGet( "_EventRowId");
+            if ( StringUtil.Len( sEvt) > 0 )
+            {
+               sEvtType = StringUtil.Left( sEvt, 1);
+               sEvt = StringUtil.Right( sEvt, (short)(StringUtil.Len( sEvt)-1));
+               if ( StringUtil.StrCmp(sEvtType, "M") != 0 )
+               {
+                  if ( StringUtil.StrCmp(sEvtType, "E") == 0 )
+                  {
+                     sEvtType = StringUtil.Right( sEvt, 1);
+                     if ( StringUtil.StrCmp(sEvtType, ".") == 0 )
+                     {
+                        sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-1));
+                        if ( StringUtil.StrCmp(sEvt, "START") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           /* Execute user event: Start */
+                           E11172 ();
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "ENTER") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           if ( ! IsDsp( ) )
+                           {
+                              /* Enter Routine */
+                              btn_enter( ) ;
+                           }
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "FIRST") == 0 )
+                        {
+                           context.wbHandled = 1;
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "PREVIOUS") == 0 )
+                        {
+                           context.wbHandled = 1;
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "NEXT") == 0 )
+                        {
+                           context.wbHandled = 1;
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "LAST") == 0 )
+                        {
+                           context.wbHandled = 1;
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "SELECT") == 0 )
+                        {
+                           context.wbHandled = 1;
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "DELETE") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           if ( ! IsDsp( ) )
+                           {
+                              /* Delete Routine */
+                              btn_delete( ) ;
+                           }
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "CANCEL") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           context.nUserReturn = 1;
+                        }
+                     }
+                  }
+                  context.wbHandled = 1;
+               }
+            }
+         }
+      }
+
+      /// <summary>
+      /// Once the transaction ended, its message is shown; in insert mode the form is cleared for the
+      /// next customer.
+      /// </summary>
+      protected void AfterTrn( )
+      {
+         if ( trnEnded == 1 )
+         {
+            if ( StringUtil.Len( StringUtil.RTrim( endTrnMsgTxt)) > 0 )
+            {
+               GX_msglist.addItem(endTrnMsgTxt, endTrnMsgCod, 0, "", true);
+            }
+            trnEnded = 0;
+            standaloneNotModal( ) ;
+            standaloneModal( ) ;
+            if ( IsIns( ) )
+            {
+               /* Clear variables for new insertion. */
+               InitAll1752( ) ;
+               standaloneNotModal( ) ;
+               standaloneModal( ) ;
+            }
+         }
+         endTrnMsgTxt = "";
+      }
+
+      /// <summary>
+      /// The navigation and delete buttons are hidden in every mode. Display and delete modes show the
+      /// customer read-only, and display mode has no confirm button either.
+      /// </summary>
+      protected void disable_std_buttons( )
+      {
+         imgBtn_delete2_Visible = 0;
+         AssignProp("", false, imgBtn_delete2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_delete2_Visible), 5, 0), true);
+         imgBtn_delete2_separator_Visible = 0;
+         AssignProp("", false, imgBtn_delete2_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_delete2_separator_Visible), 5, 0), true);
+         bttBtn_delete_Visible = 0;
+         AssignProp("", false, bttBtn_delete_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_delete_Visible), 5, 0), true);
+         imgBtn_first_Visible = 0;
+         AssignProp("", false, imgBtn_first_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_first_Visible), 5, 0), true);
+         imgBtn_first_separator_Visible = 0;
+         AssignProp("", false, imgBtn_first_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_first_separator_Visible), 5, 0), true);
+         imgBtn_previous_Visible = 0;
+         AssignProp("", false, imgBtn_previous_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_previous_Visible), 5, 0), true);
+         imgBtn_previous_separator_Visible = 0;
+         AssignProp("", false, imgBtn_previous_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_previous_separator_Visible), 5, 0), true);
+         imgBtn_next_Visible = 0;
+         AssignProp("", false, imgBtn_next_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_next_Visible), 5, 0), true);
+         imgBtn_next_separator_Visible = 0;
+         AssignProp("", false, imgBtn_next_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_next_separator_Visible), 5, 0), true);
+         imgBtn_last_Visible = 0;
+         AssignProp("", false, imgBtn_last_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_last_Visible), 5, 0), true);
+         imgBtn_last_separator_Visible = 0;
+         AssignProp("", false, imgBtn_last_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_last_separator_Visible), 5, 0), true);
+         imgBtn_select_Visible = 0;
+         AssignProp("", false, imgBtn_select_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_select_Visible), 5, 0), true);
+         imgBtn_select_separator_Visible = 0;
+         AssignProp("", false, imgBtn_select_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_select_separator_Visible), 5, 0), true);
+         if ( IsDsp( ) || IsDlt( ) )
+         {
+            if ( IsDsp( ) )
+            {
+               imgBtn_enter2_Visible = 0;
+               AssignProp("", false, imgBtn_enter2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_enter2_Visible), 5, 0), true);
+               imgBtn_enter2_separator_Visible = 0;
+               AssignProp("", false, imgBtn_enter2_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_enter2_separator_Visible), 5, 0), true);
+               bttBtn_enter_Visible = 0;
+               AssignProp("", false, bttBtn_enter_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_enter_Visible), 5, 0), true);
+            }
+            DisableAttributes1752( ) ;
+         }
+      }
+
+      protected void set_caption( )
+      {
+         if ( ( IsConfirmed == 1 ) && ( AnyError == 0 ) )
+         {
+            if ( IsDlt( ) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_confdelete", ""), 0, "", true);
+            }
+            else
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_mustconfirm", ""), 0, "", true);
+            }
+         }
+      }
+
+      protected void ResetCaption170( )
+      {
+      }
+
+      /// <summary>
+      /// Sets the title caption to the session TITULO value plus a label for the current mode. For
+      /// an unknown mode, Gx_msg keeps its previous value.
+      /// </summary>
+      protected void E11172( )
+      {
+         /* 'DoLoadMode' Routine */
+         returnInSub = false;
+         if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+         {
+            Gx_msg = "Ingreso";
+            AssignAttri("", false, "Gx_msg", Gx_msg);
+         }
+         else
+         {
+            if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+            {
+               Gx_msg = "Actualización";
+               AssignAttri("", false, "Gx_msg", Gx_msg);
+            }
+            else
+            {
+               if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
+               {
+                  Gx_msg = "Eliminar";
+                  AssignAttri("", false, "Gx_msg", Gx_msg);
+               }
+               else
+               {
+                  if ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 )
+                  {
+                     Gx_msg = "Visualizar";
+                     AssignAttri("", false, "Gx_msg", Gx_msg);
+                  }
+               }
+            }
+         }
+         lblTxtsoporte_Caption = AV8WebSession.Get("TITULO")+" > "+Gx_msg;
+         AssignProp("", false, lblTxtsoporte_Internalname, "Caption", lblTxtsoporte_Caption, true);
+      }
+
+      /// <summary>
+      /// Clears every non-key field together with its original (Z) copy. An empty string marks the
+      /// field as null.
+      /// </summary>
+      protected void InitializeNonKey1752( )
+      {
+         A701ClienteNombre = "";
+         n701ClienteNombre = false;
+         AssignAttri("", false, "A701ClienteNombre", A701ClienteNombre);
+         n701ClienteNombre = (String.IsNullOrEmpty(StringUtil.RTrim( A701ClienteNombre)) ? true : false);
+         A699ClienteDireccion = "";
+         n699ClienteDireccion = false;
+         AssignAttri("", false, "A699ClienteDireccion", A699ClienteDireccion);
+         n699ClienteDireccion = (String.IsNullOrEmpty(StringUtil.RTrim( A699ClienteDireccion)) ? true : false);
+         A744ClientePais = "";
+         n744ClientePais = false;
+         AssignAttri("", false, "A744ClientePais", A744ClientePais);
+         n744ClientePais = (String.IsNullOrEmpty(StringUtil.RTrim( A744ClientePais)) ? true : false);
+         A700ClienteEstado = 0;
+         n700ClienteEstado = false;
+         AssignAttri("", false, "A700ClienteEstado", StringUtil.Str( (decimal)(A700ClienteEstado), 1, 0));
+         A760ClienteMovFac = "";
+         n760ClienteMovFac = false;
+         AssignAttri("", false, "A760ClienteMovFac", A760ClienteMovFac);
+         n760ClienteMovFac = (String.IsNullOrEmpty(StringUtil.RTrim( A760ClienteMovFac)) ? true : false);
+         A761ClienteMovND = "";
+         n761ClienteMovND = false;
+         AssignAttri("", false, "A761ClienteMovND", A761ClienteMovND);
+         n761ClienteMovND = (String.IsNullOrEmpty(StringUtil.RTrim( A761ClienteMovND)) ? true : false);
+         A762ClienteMovNC = "";
+         n762ClienteMovNC = false;
+         AssignAttri("", false, "A762ClienteMovNC", A762ClienteMovNC);
+         n762ClienteMovNC = (String.IsNullOrEmpty(StringUtil.RTrim( A762ClienteMovNC)) ? true : false);
+         A763ClienteClaseFAC = "";
+         n763ClienteClaseFAC = false;
+         AssignAttri("", false, "A763ClienteClaseFAC", A763ClienteClaseFAC);
+         n763ClienteClaseFAC = (String.IsNullOrEmpty(StringUtil.RTrim( A763ClienteClaseFAC)) ? true : false);
+         A764ClienteClaseND = "";
+         n764ClienteClaseND = false;
+         AssignAttri("", false, "A764ClienteClaseND", A764ClienteClaseND);
+         n764ClienteClaseND = (String.IsNullOrEmpty(StringUtil.RTrim( A764ClienteClaseND)) ? true : false);
+         A765ClienteClaseNC = "";
+         n765ClienteClaseNC = false;
+         AssignAttri("", false, "A765ClienteClaseNC", A765ClienteClaseNC);
+         n765ClienteClaseNC = (String.IsNullOrEmpty(StringUtil.RTrim( A765ClienteClaseNC)) ? true : false);
+         A808ClienteMovCMP = "";
+         n808ClienteMovCMP = false;
+         AssignAttri("", false, "A808ClienteMovCMP", A808ClienteMovCMP);
+         n808ClienteMovCMP = (String.IsNullOrEmpty(StringUtil.RTrim( A808ClienteMovCMP)) ? true : false);
+         A809ClienteClaseCMP = "";
+         n809ClienteClaseCMP = false;
+         AssignAttri("", false, "A809ClienteClaseCMP", A809ClienteClaseCMP);
+         n809ClienteClaseCMP = (String.IsNullOrEmpty(StringUtil.RTrim( A809ClienteClaseCMP)) ? true : false);
+         A814ClienteRut = "";
+         n814ClienteRut = false;
+         AssignAttri("", false, "A814ClienteRut", A814ClienteRut);
+         n814ClienteRut = (String.IsNullOrEmpty(StringUtil.RTrim( A814ClienteRut)) ? true : false);
+         A815ClienteGiro = "";
+         n815ClienteGiro = false;
+         AssignAttri("", false, "A815ClienteGiro", A815ClienteGiro);
+         n815ClienteGiro = (String.IsNullOrEmpty(StringUtil.RTrim( A815ClienteGiro)) ? true : false);
+         A818ClienteCmna = "";
+         n818ClienteCmna = false;
+         AssignAttri("", false, "A818ClienteCmna", A818ClienteCmna);
+         n818ClienteCmna = (String.IsNullOrEmpty(StringUtil.RTrim( A818ClienteCmna)) ? true : false);
+         A819ClienteCiudad = "";
+         n819ClienteCiudad = false;
+         AssignAttri("", false, "A819ClienteCiudad", A819ClienteCiudad);
+         n819ClienteCiudad = (String.IsNullOrEmpty(StringUtil.RTrim( A819ClienteCiudad)) ? true : false);
+         A820ClienteTelefono = "";
+         n820ClienteTelefono = false;
+         AssignAttri("", false, "A820ClienteTelefono", A820ClienteTelefono);
+         n820ClienteTelefono = (String.IsNullOrEmpty(StringUtil.RTrim( A820ClienteTelefono)) ? true : false);
+         Z701ClienteNombre = "";
+         Z699ClienteDireccion = "";
+         Z744ClientePais = "";
+         Z700ClienteEstado = 0;
+         Z760ClienteMovFac = "";
+         Z761ClienteMovND = "";
+         Z762ClienteMovNC = "";
+         Z763ClienteClaseFAC = "";
+         Z764ClienteClaseND = "";
+         Z765ClienteClaseNC = "";
+         Z808ClienteMovCMP = "";
+         Z809ClienteClaseCMP = "";
+         Z814ClienteRut = "";
+         Z815ClienteGiro = "";
+         Z818ClienteCmna = "";
+         Z819ClienteCiudad = "";
+         Z820ClienteTelefono = "";
+      }
+
+      /// <summary>
+      /// The key is reset before the other fields, so a new record starts from an empty code.
+      /// </summary>
+      protected void InitAll1752( )
+      {
+         A698ClienteAcreedor = "";
+         n698ClienteAcreedor = false;
+         AssignAttri("", false, "A698ClienteAcreedor", A698ClienteAcreedor);
+         InitializeNonKey1752( ) ;
       }
 
    }

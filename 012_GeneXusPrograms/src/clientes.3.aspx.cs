@@ -46,6 +46,302 @@ namespace GeneXus.Programs {
          }
       }
 
+      protected void init_web_controls( )
+      {
+         dynClientePais.Name = "CLIENTEPAIS";
+         dynClientePais.WebTags = "";
+         cmbClienteEstado.Name = "CLIENTEESTADO";
+         cmbClienteEstado.WebTags = "";
+         cmbClienteEstado.addItem("0", "Activo", 0);
+         cmbClienteEstado.addItem("1", "Bloqueado", 0);
+         if ( cmbClienteEstado.ItemCount > 0 )
+         {
+            A700ClienteEstado = (short)(NumberUtil.Val( cmbClienteEstado.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A700ClienteEstado), 1, 0))), "."));
+            n700ClienteEstado = false;
+            AssignAttri("", false, "A700ClienteEstado", StringUtil.Str( (decimal)(A700ClienteEstado), 1, 0));
+         }
+      }
+
+      protected bool IsIns( )
+      {
+         return (StringUtil.StrCmp(Gx_mode, "INS")==0) ;
+      }
+
+      protected bool IsDlt( )
+      {
+         return (StringUtil.StrCmp(Gx_mode, "DLT")==0) ;
+      }
+
+      protected bool IsUpd( )
+      {
+         return (StringUtil.StrCmp(Gx_mode, "UPD")==0) ;
+      }
+
+      protected bool IsDsp( )
+      {
+         return (StringUtil.StrCmp(Gx_mode, "DSP")==0) ;
+      }
+
+      /// <summary>
+      /// The client script's request for a dynamic list: CLIENTEPAIS answers the countries.
+      /// </summary>
+      protected void dyncall( string MethodName )
+      {
+         if ( StringUtil.StrCmp(MethodName, "CLIENTEPAIS") == 0 )
+         {
+            GXDLACLIENTEPAIS1752( ) ;
+            return  ;
+         }
+      }
+
+      /// <summary>
+      /// The validations of the code, the name and the RUT: as their event metadata says, each takes
+      /// the country from its list and gives it back as one of the list's values.
+      /// </summary>
+      public void Valid_Clienteacreedor( )
+      {
+         A744ClientePais = StringUtil.Upper( dynClientePais.CurrentValue);
+         n744ClientePais = false;
+         if ( dynClientePais.ItemCount > 0 )
+         {
+            A744ClientePais = dynClientePais.getValidValue(A744ClientePais);
+            n744ClientePais = false;
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "A744ClientePais", A744ClientePais);
+         dynClientePais.CurrentValue = A744ClientePais;
+         AssignProp("", false, dynClientePais_Internalname, "Values", dynClientePais.ToJavascriptSource(), true);
+      }
+
+      public void Valid_Clientenombre( )
+      {
+         A744ClientePais = StringUtil.Upper( dynClientePais.CurrentValue);
+         n744ClientePais = false;
+         if ( dynClientePais.ItemCount > 0 )
+         {
+            A744ClientePais = dynClientePais.getValidValue(A744ClientePais);
+            n744ClientePais = false;
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "A744ClientePais", A744ClientePais);
+         dynClientePais.CurrentValue = A744ClientePais;
+         AssignProp("", false, dynClientePais_Internalname, "Values", dynClientePais.ToJavascriptSource(), true);
+      }
+
+      public void Valid_Clienterut( )
+      {
+         A744ClientePais = StringUtil.Upper( dynClientePais.CurrentValue);
+         n744ClientePais = false;
+         if ( dynClientePais.ItemCount > 0 )
+         {
+            A744ClientePais = dynClientePais.getValidValue(A744ClientePais);
+            n744ClientePais = false;
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "A744ClientePais", A744ClientePais);
+         dynClientePais.CurrentValue = A744ClientePais;
+         AssignProp("", false, dynClientePais_Internalname, "Values", dynClientePais.ToJavascriptSource(), true);
+      }
+
+      /// <summary>
+      /// Answers the country list refresh as JSON shaped like [[{"c":code,"d":name},...]]; an empty
+      /// list is followed by ",101", the end-of-data status.
+      /// </summary>
+      protected void GXDLACLIENTEPAIS1752( )
+      {
+         if ( ! context.isAjaxRequest( ) )
+         {
+            context.GX_webresponse.AppendHeader("Cache-Control", "no-store");
+         }
+         AddString( "[[") ;
+         GXDLACLIENTEPAIS_data1752( ) ;
+         gxdynajaxindex = 1;
+         while ( ( gxdynajaxindex <= gxdynajaxctrlcodr.Count ) )
+         {
+            AddString(gxwrpcisep + "{" + "\"c\":\"" + GXUtil.EncodeJSConstant( ((String)gxdynajaxctrlcodr.Item(gxdynajaxindex))) + "\",\"d\":\"" + GXUtil.EncodeJSConstant( ((String)gxdynajaxctrldescr.Item(gxdynajaxindex))) + "\"" + "}");
+            gxdynajaxindex = (int)(gxdynajaxindex+1);
+            gxwrpcisep = ",";
+         }
+         AddString("]");
+         if ( gxdynajaxctrlcodr.Count == 0 )
+         {
+            AddString(",101");
+         }
+         AddString("]");
+      }
+
+      /// <summary>
+      /// Fills the country list itself. Existing items are removed first, except during an AJAX
+      /// control refresh, where the list is kept.
+      /// </summary>
+      protected void GXACLIENTEPAIS_html1752( )
+      {
+         GXDLACLIENTEPAIS_data1752( ) ;
+         gxdynajaxindex = 1;
+         if ( ! ( gxdyncontrolsrefreshing && context.isAjaxRequest( ) ) )
+         {
+            dynClientePais.removeAllItems();
+         }
+         while ( ( gxdynajaxindex <= gxdynajaxctrlcodr.Count ) )
+         {
+            dynClientePais.addItem(((String)gxdynajaxctrlcodr.Item(gxdynajaxindex)), ((String)gxdynajaxctrldescr.Item(gxdynajaxindex)), 0);
+            gxdynajaxindex = (int)(gxdynajaxindex+1);
+         }
+      }
+
+      protected void GXDLACLIENTEPAIS_data1752( )
+      {
+         /* Using cursor T001714 */
+         pr_default.execute(12);
+         gxdynajaxctrlcodr.Clear();
+         gxdynajaxctrldescr.Clear();
+         while ( (pr_default.getStatus(12) != 101) )
+         {
+            gxdynajaxctrlcodr.Add(StringUtil.RTrim( T001714_A1tbCountry[0]));
+            gxdynajaxctrldescr.Add(StringUtil.RTrim( T001714_A140tbCountryName[0]));
+            pr_default.readNext(12);
+         }
+         pr_default.close(12);
+      }
+
+      protected void init_default_properties( )
+      {
+         lblTxtsoporte_Internalname = "TXTSOPORTE";
+         tblTable2_Internalname = "TABLE2";
+         imgBtn_first_Internalname = "BTN_FIRST";
+         imgBtn_first_separator_Internalname = "BTN_FIRST_SEPARATOR";
+         imgBtn_previous_Internalname = "BTN_PREVIOUS";
+         imgBtn_previous_separator_Internalname = "BTN_PREVIOUS_SEPARATOR";
+         imgBtn_next_Internalname = "BTN_NEXT";
+         imgBtn_next_separator_Internalname = "BTN_NEXT_SEPARATOR";
+         imgBtn_last_Internalname = "BTN_LAST";
+         imgBtn_last_separator_Internalname = "BTN_LAST_SEPARATOR";
+         imgBtn_select_Internalname = "BTN_SELECT";
+         imgBtn_select_separator_Internalname = "BTN_SELECT_SEPARATOR";
+         imgBtn_enter2_Internalname = "BTN_ENTER2";
+         imgBtn_enter2_separator_Internalname = "BTN_ENTER2_SEPARATOR";
+         imgBtn_cancel2_Internalname = "BTN_CANCEL2";
+         imgBtn_cancel2_separator_Internalname = "BTN_CANCEL2_SEPARATOR";
+         imgBtn_delete2_Internalname = "BTN_DELETE2";
+         imgBtn_delete2_separator_Internalname = "BTN_DELETE2_SEPARATOR";
+         divSection1_Internalname = "SECTION1";
+         tblTabletoolbar_Internalname = "TABLETOOLBAR";
+         lblTextblockclienteacreedor_Internalname = "TEXTBLOCKCLIENTEACREEDOR";
+         edtClienteAcreedor_Internalname = "CLIENTEACREEDOR";
+         lblTextblockclientenombre_Internalname = "TEXTBLOCKCLIENTENOMBRE";
+         edtClienteNombre_Internalname = "CLIENTENOMBRE";
+         lblTextblockrut_Internalname = "TEXTBLOCKRUT";
+         edtClienteRut_Internalname = "CLIENTERUT";
+         lblTextblockclientedireccion_Internalname = "TEXTBLOCKCLIENTEDIRECCION";
+         edtClienteDireccion_Internalname = "CLIENTEDIRECCION";
+         lblTextblockgiro_Internalname = "TEXTBLOCKGIRO";
+         edtClienteGiro_Internalname = "CLIENTEGIRO";
+         lblTextblockclientepais_Internalname = "TEXTBLOCKCLIENTEPAIS";
+         dynClientePais_Internalname = "CLIENTEPAIS";
+         lblTextblockcomuna_Internalname = "TEXTBLOCKCOMUNA";
+         edtClienteCmna_Internalname = "CLIENTECMNA";
+         lblTextblockclienteestado_Internalname = "TEXTBLOCKCLIENTEESTADO";
+         cmbClienteEstado_Internalname = "CLIENTEESTADO";
+         lblTextblockciudad_Internalname = "TEXTBLOCKCIUDAD";
+         edtClienteCiudad_Internalname = "CLIENTECIUDAD";
+         lblTextblocktelefono_Internalname = "TEXTBLOCKTELEFONO";
+         edtClienteTelefono_Internalname = "CLIENTETELEFONO";
+         tblTable4_Internalname = "TABLE4";
+         lblTextblock1_Internalname = "TEXTBLOCK1";
+         lblTextblock2_Internalname = "TEXTBLOCK2";
+         lblTextblockclienteclasefac_Internalname = "TEXTBLOCKCLIENTECLASEFAC";
+         edtClienteMovFac_Internalname = "CLIENTEMOVFAC";
+         edtClienteClaseFAC_Internalname = "CLIENTECLASEFAC";
+         lblTextblockclienteclasend_Internalname = "TEXTBLOCKCLIENTECLASEND";
+         edtClienteMovND_Internalname = "CLIENTEMOVND";
+         edtClienteClaseND_Internalname = "CLIENTECLASEND";
+         lblTextblockclienteclasenc_Internalname = "TEXTBLOCKCLIENTECLASENC";
+         edtClienteMovNC_Internalname = "CLIENTEMOVNC";
+         edtClienteClaseNC_Internalname = "CLIENTECLASENC";
+         lblTextblockclienteclasefac2_Internalname = "TEXTBLOCKCLIENTECLASEFAC2";
+         edtClienteMovCMP_Internalname = "CLIENTEMOVCMP";
+         edtClienteClaseCMP_Internalname = "CLIENTECLASECMP";
+         tblTable3_Internalname = "TABLE3";
+         bttBtn_enter_Internalname = "BTN_ENTER";
+         bttBtn_cancel_Internalname = "BTN_CANCEL";
+         bttBtn_delete_Internalname = "BTN_DELETE";
+         tblTable5_Internalname = "TABLE5";
+         grpGroupdata_Internalname = "GROUPDATA";
+         tblTablemain_Internalname = "TABLEMAIN";
+         tblTable1_Internalname = "TABLE1";
+         Form.Internalname = "FORM";
+      }
+
+      public override void initialize_properties( )
+      {
+         context.SetDefaultTheme("Bravarex");
+         init_default_properties( ) ;
+         Form.Headerrawhtml = "";
+         Form.Background = "";
+         Form.Textcolor = 0;
+         Form.Backcolor = (int)(0xFFFFFF);
+         Form.Caption = "Clientes";
+         bttBtn_delete_Visible = 1;
+         bttBtn_cancel_Visible = 1;
+         bttBtn_enter_Visible = 1;
+         edtClienteClaseCMP_Jsonclick = "";
+         edtClienteClaseCMP_Enabled = 1;
+         edtClienteMovCMP_Jsonclick = "";
+         edtClienteMovCMP_Enabled = 1;
+         edtClienteClaseNC_Jsonclick = "";
+         edtClienteClaseNC_Enabled = 1;
+         edtClienteMovNC_Jsonclick = "";
+         edtClienteMovNC_Enabled = 1;
+         edtClienteClaseND_Jsonclick = "";
+         edtClienteClaseND_Enabled = 1;
+         edtClienteMovND_Jsonclick = "";
+         edtClienteMovND_Enabled = 1;
+         edtClienteClaseFAC_Jsonclick = "";
+         edtClienteClaseFAC_Enabled = 1;
+         edtClienteMovFac_Jsonclick = "";
+         edtClienteMovFac_Enabled = 1;
+         edtClienteTelefono_Jsonclick = "";
+         edtClienteTelefono_Enabled = 1;
+         edtClienteCiudad_Jsonclick = "";
+         edtClienteCiudad_Enabled = 1;
+         cmbClienteEstado_Jsonclick = "";
+         cmbClienteEstado.Enabled = 1;
+         edtClienteCmna_Jsonclick = "";
+         edtClienteCmna_Enabled = 1;
+         dynClientePais_Jsonclick = "";
+         dynClientePais.Enabled = 1;
+         edtClienteGiro_Jsonclick = "";
+         edtClienteGiro_Enabled = 1;
+         edtClienteDireccion_Jsonclick = "";
+         edtClienteDireccion_Enabled = 1;
+         edtClienteRut_Jsonclick = "";
+         edtClienteRut_Enabled = 1;
+         edtClienteNombre_Jsonclick = "";
+         edtClienteNombre_Enabled = 1;
+         edtClienteAcreedor_Jsonclick = "";
+         edtClienteAcreedor_Enabled = 1;
+         imgBtn_delete2_separator_Visible = 1;
+         imgBtn_delete2_Enabled = 1;
+         imgBtn_delete2_Visible = 1;
+         imgBtn_cancel2_separator_Visible = 1;
+         imgBtn_cancel2_Visible = 1;
+         imgBtn_enter2_separator_Visible = 1;
+         imgBtn_enter2_Enabled = 1;
+         imgBtn_enter2_Visible = 1;
+         imgBtn_select_separator_Visible = 1;
+         imgBtn_select_Visible = 1;
+         imgBtn_last_separator_Visible = 1;
+         imgBtn_last_Visible = 1;
+         imgBtn_next_separator_Visible = 1;
+         imgBtn_next_Visible = 1;
+         imgBtn_previous_separator_Visible = 1;
+         imgBtn_previous_Visible = 1;
+         imgBtn_first_separator_Visible = 1;
+         imgBtn_first_Visible = 1;
+         lblTxtsoporte_Caption = "Clientes";
+         context.GX_msglist.DisplayMode = 1;
+      }
+
       protected void CloseOpenCursors( )
       {
          // Index 1 is the second buffer set registered in initialize, the T00173 columns. If the

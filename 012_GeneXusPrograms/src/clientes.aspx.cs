@@ -1,4 +1,3 @@
-using GxClasses.Helpers;
 using System;
 using System.Web;
 using System.Web.SessionState;
@@ -8,19 +7,14 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Search;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.WebControls;
 using System.Runtime.CompilerServices;
 namespace GeneXus.Programs {
@@ -327,6 +321,104 @@ namespace GeneXus.Programs {
             // AssignAttri.
             fix_multi_value_controls();
          }
+      }
+
+      /// <summary>
+      /// The view: the caption, the standard buttons, the customer's fields with their labels, the
+      /// table of its accounting codes (movement and class for invoices, debit and credit notes and
+      /// purchases) and the confirm, cancel and delete buttons.
+      /// </summary>
+      protected void DrawControls( )
+      {
+         GxWebStd.gx_label_ctrl( context, lblTxtsoporte_Internalname, lblTxtsoporte_Caption, 1, "TextBlockTitle");
+         context.WriteHtmlText( "<div id=\""+tblTabletoolbar_Internalname+"\">") ;
+         GxWebStd.gx_button_ctrl( context, imgBtn_first_Internalname, "|<", "EFIRST.", imgBtn_first_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_previous_Internalname, "<", "EPREVIOUS.", imgBtn_previous_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_next_Internalname, ">", "ENEXT.", imgBtn_next_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_last_Internalname, ">|", "ELAST.", imgBtn_last_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_select_Internalname, "Seleccionar", "ESELECT.", imgBtn_select_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_enter2_Internalname, "Confirmar", "EENTER.", imgBtn_enter2_Visible, imgBtn_enter2_Enabled, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_cancel2_Internalname, "Cancelar", "ECANCEL.", imgBtn_cancel2_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_delete2_Internalname, "Eliminar", "EDELETE.", imgBtn_delete2_Visible, imgBtn_delete2_Enabled, "ImageHandCenter");
+         context.WriteHtmlText( "</div>") ;
+         context.WriteHtmlText( "<table id=\""+tblTablemain_Internalname+"\" class=\"Table\"><tbody>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockclienteacreedor_Internalname, "Código", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtClienteAcreedor_Internalname, StringUtil.RTrim( A698ClienteAcreedor), edtClienteAcreedor_Enabled, 13, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockclientenombre_Internalname, "Nombre", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtClienteNombre_Internalname, StringUtil.RTrim( A701ClienteNombre), edtClienteNombre_Enabled, 100, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockrut_Internalname, "RUT", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtClienteRut_Internalname, StringUtil.RTrim( A814ClienteRut), edtClienteRut_Enabled, 20, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockclientedireccion_Internalname, "Dirección", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtClienteDireccion_Internalname, StringUtil.RTrim( A699ClienteDireccion), edtClienteDireccion_Enabled, 100, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockgiro_Internalname, "Giro", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtClienteGiro_Internalname, StringUtil.RTrim( A815ClienteGiro), edtClienteGiro_Enabled, 100, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockclientepais_Internalname, "País", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_combobox_ctrl1( context, dynClientePais, StringUtil.RTrim( A744ClientePais), "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockcomuna_Internalname, "Comuna", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtClienteCmna_Internalname, StringUtil.RTrim( A818ClienteCmna), edtClienteCmna_Enabled, 40, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockclienteestado_Internalname, "Estado", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_combobox_ctrl1( context, cmbClienteEstado, StringUtil.Trim( StringUtil.Str( (decimal)(A700ClienteEstado), 1, 0)), "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockciudad_Internalname, "Ciudad", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtClienteCiudad_Internalname, StringUtil.RTrim( A819ClienteCiudad), edtClienteCiudad_Enabled, 40, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblocktelefono_Internalname, "Teléfono", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtClienteTelefono_Internalname, StringUtil.RTrim( A820ClienteTelefono), edtClienteTelefono_Enabled, 20, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "</tbody></table>") ;
+         /* Accounting codes */
+         context.WriteHtmlText( "<table id=\""+tblTable3_Internalname+"\" class=\"Table\"><tbody><tr><td></td><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock1_Internalname, "Movimiento", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock2_Internalname, "Clase", 1, "TextBlock");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockclienteclasefac_Internalname, "Factura", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtClienteMovFac_Internalname, StringUtil.RTrim( A760ClienteMovFac), edtClienteMovFac_Enabled, 12, "Attribute");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtClienteClaseFAC_Internalname, StringUtil.RTrim( A763ClienteClaseFAC), edtClienteClaseFAC_Enabled, 12, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockclienteclasend_Internalname, "Nota de débito", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtClienteMovND_Internalname, StringUtil.RTrim( A761ClienteMovND), edtClienteMovND_Enabled, 12, "Attribute");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtClienteClaseND_Internalname, StringUtil.RTrim( A764ClienteClaseND), edtClienteClaseND_Enabled, 12, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockclienteclasenc_Internalname, "Nota de crédito", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtClienteMovNC_Internalname, StringUtil.RTrim( A762ClienteMovNC), edtClienteMovNC_Enabled, 12, "Attribute");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtClienteClaseNC_Internalname, StringUtil.RTrim( A765ClienteClaseNC), edtClienteClaseNC_Enabled, 12, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockclienteclasefac2_Internalname, "Compras", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtClienteMovCMP_Internalname, StringUtil.RTrim( A808ClienteMovCMP), edtClienteMovCMP_Enabled, 16, "Attribute");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtClienteClaseCMP_Internalname, StringUtil.RTrim( A809ClienteClaseCMP), edtClienteClaseCMP_Enabled, 12, "Attribute");
+         context.WriteHtmlText( "</td></tr></tbody></table>") ;
+         context.WriteHtmlText( "<div id=\""+tblTable5_Internalname+"\">") ;
+         GxWebStd.gx_button_ctrl( context, bttBtn_enter_Internalname, "Confirmar", "EENTER.", bttBtn_enter_Visible, 1, "BtnEnter");
+         GxWebStd.gx_button_ctrl( context, bttBtn_cancel_Internalname, "Cancelar", "ECANCEL.", bttBtn_cancel_Visible, 1, "BtnCancel");
+         GxWebStd.gx_button_ctrl( context, bttBtn_delete_Internalname, "Eliminar", "EDELETE.", bttBtn_delete_Visible, 1, "BtnDelete");
+         context.WriteHtmlText( "</div>") ;
       }
 
       private short Z700ClienteEstado ;

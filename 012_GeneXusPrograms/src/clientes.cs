@@ -2,24 +2,12 @@ using GeneXus;
 using System;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Controller;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Db;
-using GeneXus.Xml;
 using GeneXus.Http;
 using GeneXus.Http.Server;
-using GeneXus.Http.Client;
-using GeneXus.Mock.Web;
-using GeneXus.Security;
 using GeneXus.Utils;
-using GeneXus.SOAP;
-using GeneXus.SOAP.Operations;
-using GeneXus.Services;
-using GeneXus.Management;
 using GeneXus.Data.ADO;
-using GeneXus.Search;
-using GeneXus.Cryptography;
 namespace GeneXus.Programs {
    public partial class clientes : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
@@ -568,6 +556,170 @@ namespace GeneXus.Programs {
 
       protected void ConfirmValues170( )
       {
+      }
+
+      /// <summary>
+      /// Posts the values read from the database (Z*) alongside the current ones, so the next
+      /// request can tell which fields the user changed, with the mode and the key from the URL.
+      /// </summary>
+      protected void SendCloseFormHiddens( )
+      {
+         /* Send hidden variables. */
+         send_integrity_footer_hashes( ) ;
+         GxWebStd.gx_hidden_field( context, "Z698ClienteAcreedor", StringUtil.RTrim( Z698ClienteAcreedor));
+         GxWebStd.gx_hidden_field( context, "Z701ClienteNombre", StringUtil.RTrim( Z701ClienteNombre));
+         GxWebStd.gx_hidden_field( context, "Z699ClienteDireccion", StringUtil.RTrim( Z699ClienteDireccion));
+         GxWebStd.gx_hidden_field( context, "Z744ClientePais", StringUtil.RTrim( Z744ClientePais));
+         GxWebStd.gx_hidden_field( context, "Z700ClienteEstado", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z700ClienteEstado), 1, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "Z760ClienteMovFac", StringUtil.RTrim( Z760ClienteMovFac));
+         GxWebStd.gx_hidden_field( context, "Z761ClienteMovND", StringUtil.RTrim( Z761ClienteMovND));
+         GxWebStd.gx_hidden_field( context, "Z762ClienteMovNC", StringUtil.RTrim( Z762ClienteMovNC));
+         GxWebStd.gx_hidden_field( context, "Z763ClienteClaseFAC", StringUtil.RTrim( Z763ClienteClaseFAC));
+         GxWebStd.gx_hidden_field( context, "Z764ClienteClaseND", StringUtil.RTrim( Z764ClienteClaseND));
+         GxWebStd.gx_hidden_field( context, "Z765ClienteClaseNC", StringUtil.RTrim( Z765ClienteClaseNC));
+         GxWebStd.gx_hidden_field( context, "Z808ClienteMovCMP", StringUtil.RTrim( Z808ClienteMovCMP));
+         GxWebStd.gx_hidden_field( context, "Z809ClienteClaseCMP", StringUtil.RTrim( Z809ClienteClaseCMP));
+         GxWebStd.gx_hidden_field( context, "Z814ClienteRut", StringUtil.RTrim( Z814ClienteRut));
+         GxWebStd.gx_hidden_field( context, "Z815ClienteGiro", StringUtil.RTrim( Z815ClienteGiro));
+         GxWebStd.gx_hidden_field( context, "Z818ClienteCmna", StringUtil.RTrim( Z818ClienteCmna));
+         GxWebStd.gx_hidden_field( context, "Z819ClienteCiudad", StringUtil.RTrim( Z819ClienteCiudad));
+         GxWebStd.gx_hidden_field( context, "Z820ClienteTelefono", StringUtil.RTrim( Z820ClienteTelefono));
+         GxWebStd.gx_hidden_field( context, "IsConfirmed", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsConfirmed), 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "IsModified", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsModified), 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "Mode", StringUtil.RTrim( Gx_mode));
+         GxWebStd.gx_hidden_field( context, "vMODE", StringUtil.RTrim( Gx_mode));
+         GxWebStd.gx_hidden_field( context, "vCLIENTEACREEDOR", StringUtil.RTrim( AV7ClienteAcreedor));
+      }
+
+      protected void send_integrity_footer_hashes( )
+      {
+         GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), GeneXus.Encryption.Crypto.GetServerKey( ));
+         forbiddenHiddens = new GXProperties();
+         forbiddenHiddens.Add("hshsalt", "hshClientes");
+         forbiddenHiddens.Add("Gx_mode", StringUtil.RTrim( context.localUtil.Format( Gx_mode, "@!")));
+         GxWebStd.gx_hidden_field( context, "hsh", GetEncryptedHash( forbiddenHiddens.ToString(), GXKey));
+         GXUtil.WriteLogInfo("clientes:[ SendSecurityCheck value for]"+forbiddenHiddens.ToJSonString());
+         forbiddenHiddens2 = new GXProperties();
+         if ( IsUpd() || IsDlt() )
+         {
+            forbiddenHiddens2.Add("ClienteAcreedor", StringUtil.RTrim( context.localUtil.Format( A698ClienteAcreedor, "")));
+         }
+         GxWebStd.gx_hidden_field( context, "hsh2", GetEncryptedHash( forbiddenHiddens2.ToString(), GXKey));
+         GXUtil.WriteLogInfo("clientes:[ SendCondSecurityCheck value for]"+forbiddenHiddens2.ToJSonString());
+      }
+
+      /// <summary>
+      /// The hidden fields, token and state are written before "&lt;/form&gt;" so that they are
+      /// posted; the scripts are included after the form closes.
+      /// </summary>
+      public override void RenderHtmlCloseForm( )
+      {
+         SendCloseFormHiddens( ) ;
+         GxWebStd.gx_hidden_field( context, "GX_FocusControl", GX_FocusControl);
+         SendAjaxEncryptionKey();
+         SendSecurityToken(sPrefix);
+         SendComponentObjects();
+         SendServerCommands();
+         SendState();
+         context.WriteHtmlTextNl( "</form>") ;
+         include_jscripts( ) ;
+      }
+
+      public override short ExecuteStartEvent( )
+      {
+         standaloneStartup( ) ;
+         gxajaxcallmode = (short)((isAjaxCallMode( ) ? 1 : 0));
+         return gxajaxcallmode ;
+      }
+
+      public override void RenderHtmlContent( )
+      {
+         context.WriteHtmlText( "<div") ;
+         GxWebStd.ClassAttribute( context, "gx-ct-body"+" "+(String.IsNullOrEmpty(StringUtil.RTrim( Form.Class)) ? "Form" : Form.Class)+"-fx");
+         context.WriteHtmlText( ">") ;
+         Draw( ) ;
+         context.WriteHtmlText( "</div>") ;
+      }
+
+      public override void DispatchEvents( )
+      {
+         Process( ) ;
+      }
+
+      public override bool HasEnterEvent( )
+      {
+         return true ;
+      }
+
+      public override GXWebForm GetForm( )
+      {
+         return Form ;
+      }
+
+      public override String GetSelfLink( )
+      {
+         return formatLink("clientes.aspx", new object[] {UrlEncode(StringUtil.RTrim(AV7ClienteAcreedor)),UrlEncode(StringUtil.RTrim(Gx_mode))}, new string[] {"ClienteAcreedor","Gx_mode"}) ;
+      }
+
+      public override String GetPgmname( )
+      {
+         return "Clientes" ;
+      }
+
+      public override String GetPgmdesc( )
+      {
+         return "Clientes" ;
+      }
+
+      protected void define_styles( )
+      {
+         AddThemeStyleSheetFile("", context.GetTheme( )+".css", "?"+GetCacheInvalidationToken( ));
+         for ( idxLst = 1 ;  idxLst <= Form.Jscriptsrc.Count ;  idxLst++ )
+         {
+            context.AddJavascriptSource(StringUtil.RTrim( Form.Jscriptsrc.Item(idxLst)), "?"+GetCacheInvalidationToken( ), true, true);
+         }
+      }
+
+      protected void include_jscripts( )
+      {
+         context.AddJavascriptSource("messages.spa.js", "?" + GetCacheInvalidationToken( ), false, true);
+         context.AddJavascriptSource("clientes.js", "?" + GetCacheInvalidationToken( ), false, true);
+      }
+
+      public override void RenderHtmlOpenForm( )
+      {
+         context.WriteHtmlText( "<title>") ;
+         context.SendWebValue( Form.Caption) ;
+         context.WriteHtmlTextNl( "</title>") ;
+         if ( StringUtil.Len( sDynURL) > 0 )
+         {
+            context.WriteHtmlText( "<BASE href=\""+sDynURL+"\" />") ;
+         }
+         define_styles();
+         MasterPageObj.master_styles();
+         context.AddJavascriptSource("jquery.js", "?"+context.GetBuildNumber( 2048160), false, true);
+         context.AddJavascriptSource("gxgral.js", "?"+context.GetBuildNumber( 2048160), false, true);
+         context.AddJavascriptSource("gxcfg.js", "?"+GetCacheInvalidationToken( ), false, true);
+         context.WriteHtmlText( Form.Headerrawhtml);
+         context.CloseHtmlHeader();
+         FormProcess = " data-HasEnter=\"true\" data-Skiponenter=\"false\"";
+         context.WriteHtmlText( "<body ");
+         bodyStyle = "background-color:" + context.BuildHTMLColor( Form.Backcolor) + ";color:" + context.BuildHTMLColor( Form.Textcolor) + ";";
+         bodyStyle = bodyStyle + "-moz-opacity:0;opacity:0;";
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( Form.Background)) )
+         {
+            bodyStyle = bodyStyle + " background-image:url(" + context.convertURL( Form.Background) + ")";
+         }
+         context.WriteHtmlText( " class=\"Form\" style='"+bodyStyle+"'");
+         context.WriteHtmlText( FormProcess+">") ;
+         context.skipLines(1);
+         context.WriteHtmlTextNl( "<form id=\"MAINFORM\" autocomplete=\"off\" name=\"MAINFORM\" method=\"post\" tabindex=-1  class=\"Form\" data-gx-class=\"Form\" novalidate action=\"" + formatLink("clientes.aspx") +"\">") ;
+         GxWebStd.gx_hidden_field( context, "_EventName", "");
+         GxWebStd.gx_hidden_field( context, "_EventGridId", "");
+         GxWebStd.gx_hidden_field( context, "_EventRowId", "");
+         context.WriteHtmlText( "<input type=\"submit\" title=\"submit\" style=\"display:block;height:0;border:0;padding:0\" disabled>");
+         AssignProp("", false, "FORM", "Class", "Form", true);
+         toggleJsOutput = isJsOutputEnabled( );
       }
 
       public override void RenderHtmlHeaders( )
