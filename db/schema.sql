@@ -280,6 +280,16 @@ CREATE TABLE DTESIIEventos (
     PRIMARY KEY (tbCountry, TipoDTE, Folio, DTEEventoID)
 );
 
+-- Errors found in a DTE's fields, one row a field (DTEName): 018 dteemitidos refuses to delete a
+-- document while it has any.
+CREATE TABLE DTESIIError (
+    tbCountry            varchar(3)   NOT NULL,
+    TipoDTE              smallint     NOT NULL,
+    Folio                bigint       NOT NULL,
+    DTEName              varchar(40)  NOT NULL,
+    PRIMARY KEY (tbCountry, TipoDTE, Folio, DTEName)
+);
+
 -- Pending alerts about DTEs: 009 SmsgXmlImporter (insert), 011 anotificasmsg (join with DTESii,
 -- delete, update DTEAvisoCantidad). DTEAvisoRazon holds several lines of text.
 CREATE TABLE DTEAvisos (
@@ -296,7 +306,8 @@ CREATE TABLE DTEAvisos (
 
 -- Application users: the pages (028 erpusuario) and 007 aexcelguias (P000A4, UsrName);
 -- also 015 documentosexportacion.6, 040, 047 creacabeceradte__default. 028's UserCore check
--- reads the same table as ErpUsuario.
+-- reads the same table as ErpUsuario. 018 dteemitidos's 'Usr DTE' (SiiUsrCross, SiiUsrALias) is
+-- this table's UsrCod and UsrName.
 CREATE TABLE ERPUsuario (
     tbCountry            varchar(3)   NOT NULL,
     UsrCod               varchar(30)  NOT NULL,

@@ -14,6 +14,7 @@ namespace GeneXus.Application
 		IGxDataStore GetDataStore(string name);
 		List<IGxDataStore> DataStores { get; }
 		void SetDefaultTheme(string theme);
+		void SetDefaultTheme(string theme, bool isDefault);
 		void SetSubmitInitialConfig(IGxContext context);
 		void CommitDataStores(string callerName, params IDataStoreProvider[] providers);
 		void RollbackDataStores(string callerName, params IDataStoreProvider[] providers);
@@ -53,6 +54,7 @@ namespace GeneXus.Application
 		}
 
 		public void SetDefaultTheme(string theme) { this.theme = theme; }
+		public void SetDefaultTheme(string theme, bool isDefault) { this.theme = theme; }
 		public string GetTheme() { return theme; }
 
 		// A background run gets its own context, and so its own connections.

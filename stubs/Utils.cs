@@ -98,6 +98,8 @@ namespace GeneXus.Utils
 	public static partial class DateTimeUtil
 	{
 		public static DateTime Today(IGxContext context) { return DateTime.Today; }
+		// The date of the server, which the data store's server shares here.
+		public static DateTime ServerDate(IGxContext context, GeneXus.Data.NTier.IDataStoreProvider provider) { return DateTime.Today; }
 		public static DateTime Now(IGxContext context) { return DateTime.Now; }
 		public static DateTime ResetTime(DateTime d) { return d.Date; }
 		public static short Year(DateTime d) { return d == DateTime.MinValue ? (short)0 : (short)d.Year; }
@@ -172,6 +174,32 @@ namespace GeneXus.Utils
 				return format == 2 ? "  " + sep + "  " + sep + "  " : "  " + sep + "  " + sep + "    ";
 			string year = format == 2 ? (d.Year % 100).ToString("00") : d.Year.ToString("0000");
 			return d.Day.ToString("00") + sep + d.Month.ToString("00") + sep + year;
+		}
+
+		// A date typed or written as day/month/year (the year of two or four digits, as DToC writes
+		// it); a blank one is the empty date, one that is no date too.
+		public DateTime CToD(string s, int format)
+		{
+			DateTime d;
+			return TryCToD(s, out d) ? d : DateTime.MinValue;
+		}
+
+		// 1 when the text is a date or blank, else 0.
+		public int VCDate(string s, int format)
+		{
+			DateTime d;
+			return TryCToD(s, out d) ? 1 : 0;
+		}
+
+		static bool TryCToD(string s, out DateTime d)
+		{
+			d = DateTime.MinValue;
+			if ((s ?? "").Replace("/", "").Replace("-", "").Trim() == "") return true;
+			string[] p = s.Trim().Split('/', '-');
+			int day, month, year;
+			if (p.Length != 3 || !int.TryParse(p[0], out day) || !int.TryParse(p[1], out month) || !int.TryParse(p[2], out year)) return false;
+			if (p[2].Trim().Length <= 2) year += year < 50 ? 2000 : 1900;
+			try { d = new DateTime(year, month, day); return true; } catch (ArgumentOutOfRangeException) { return false; }
 		}
 
 		public decimal CToN(string s) { return NumberUtil.Val(s, "."); }

@@ -7,6 +7,7 @@ using System.Text.RegularExpressions;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 
 namespace GeneXus.Http
 {
@@ -60,6 +61,11 @@ namespace GeneXus.Http
 
 		protected string GetCacheInvalidationToken() { return context.GetBuildNumber(0); }
 
+		protected void AddStyleSheetFile(string file, string query, bool isGxFile)
+		{
+			context.WriteHtmlTextNl("<link rel=\"stylesheet\" type=\"text/css\" href=\"" + file + query + "\"/>");
+		}
+
 		protected void AddThemeStyleSheetFile(string prefix, string file, string query)
 		{
 			context.WriteHtmlTextNl("<link rel=\"stylesheet\" type=\"text/css\" href=\"" + prefix + file + query + "\"/>");
@@ -83,8 +89,16 @@ namespace GeneXus.Http
 		public virtual void master_styles() { }
 	}
 
+	// What a page tells about its content; the pages answer none.
+	public class GxContentInfo { }
+
 	public class GXWebForm
 	{
+		// A page may run its master page through the form's type.
+		GXMasterPage masterPage;
+		public static explicit operator GXWebForm(GXMasterPage masterPage) { return new GXWebForm { masterPage = masterPage }; }
+		public void webExecute() { masterPage.webExecute(); }
+
 		public GxMetaCollection Meta = new GxMetaCollection();
 		public GxMetaCollection Metaequiv = new GxMetaCollection();
 		public GxStringCollection Jscriptsrc = new GxStringCollection();
@@ -93,8 +107,5 @@ namespace GeneXus.Http
 	}
 
 	// The page's meta tags: name and content.
-	public class GxMetaCollection : List<KeyValuePair<string, string>>
-	{
-		public void addItem(string name, string content, int type) { Add(new KeyValuePair<string, string>(name, content)); }
-	}
+	public class GxMetaCollection : GXWebListControl { }
 }

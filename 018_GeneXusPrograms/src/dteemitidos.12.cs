@@ -1,14 +1,10 @@
-using GeneXus.Html;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
-using GeneXus.WebComponents;
 using GeneXus.WebControls;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 using GeneXus.XML;
-using GeneXus.XMLSerialize;
-using GeneXus.Localization;
 using System;
 using System.Data.Common;
 using System.Web;

@@ -307,6 +307,20 @@ namespace GeneXus.Programs{
 	   }
 
 	   /// <summary>
+	   /// The client script's request for a dynamic list: TPODOCREF answers the document types of
+	   /// the country that follows it.
+	   /// </summary>
+	   protected void dyncall( string MethodName )
+	   {
+		   if ( StringUtil.StrCmp(MethodName, "TPODOCREF") == 0 )
+		   {
+			   AV21tbCountry = GetNextPar( );
+			   GXDLATPODOCREF1325( AV21tbCountry) ;
+			   return  ;
+		   }
+	   }
+
+	   /// <summary>
 	   /// Answers the dynamic-list request for the reference type combo as a JSON array of {"c":
 	   /// code, "d": description} objects, wrapped in an outer array.
 	   /// </summary>

@@ -1,30 +1,34 @@
 using System;
 using System.Xml.Serialization;
-using System.Web.Services;
 using System.Web.SessionState;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.Security;
 using System.Web;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Graphics;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Security;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Printer;
 namespace GeneXus.Programs {
    public partial class dteemitidos : GXDataArea, IRequiresSessionState
    {
+      /// <summary>
+      /// The request's start: the server side reads the form, then the buttons and the fields'
+      /// enabled state are set, and only then the posted event runs.
+      /// </summary>
+      protected void standaloneStartup( )
+      {
+         standaloneStartupServer( ) ;
+         disable_std_buttons( ) ;
+         enableDisable( ) ;
+         Process( ) ;
+      }
+
       /// <summary>
       /// This method handles the server side of a request before the form events run. A POST
       /// rebuilds the original (Z) and current (A) values from hidden and visible fields,

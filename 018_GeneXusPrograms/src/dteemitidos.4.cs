@@ -1,14 +1,10 @@
 using System;
 using System.Drawing.Imaging;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Http;
-using GeneXus.Messages;
-using GeneXus.Storage;
 using GeneXus.Data.NTier;
 
 namespace GeneXus.Programs {

@@ -4,13 +4,11 @@ using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Application;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.WebControls;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using com.genexus;
 using GeneXus.XML;
 namespace GeneXus.Programs {
    public partial class dteemitidos : GXDataArea, System.Web.SessionState.IRequiresSessionState

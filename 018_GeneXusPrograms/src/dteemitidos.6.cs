@@ -1,7 +1,6 @@
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Mail;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using System;
 namespace GeneXus.Programs {

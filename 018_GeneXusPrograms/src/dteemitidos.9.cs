@@ -3,27 +3,18 @@ using System.Drawing.Imaging;
 using System.Web;
 using System.Web.SessionState;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Http;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Mail;
-using GeneXus.Messaging;
-using GeneXus.Printer;
 using System.Web.UI;
 using GeneXus.Encryption;
 using GeneXus.XML;
 using GeneXus.WebControls;
-using GeneXus.Xml;
 using System.Xml.Serialization;
-using GeneXus.XMLSerializer;
-using GeneXus.Management;
-using GeneXus.Deploy.AzureCloudStorage;
-using GeneXus.Deploy.AmazonS3;
 namespace GeneXus.Programs {
    public partial class dteemitidos : GXDataArea, IRequiresSessionState
    {

@@ -1,27 +1,17 @@
 using System;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Services;
 using GeneXus.Utils;
-using GeneXus.Gx;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Search;
-using GeneXus.Storage;
 using GeneXus.Mail;
 using GeneXus.WebControls;
-using GeneXus.WebView;
 using System.Web;
 using System.Web.SessionState;
 using System.Xml.XPath;
 using GeneXus.Configuration;
-using GeneXus.WebServices;
 namespace GeneXus.Programs
 {
    public partial class dteemitidos : GXDataArea, System.Web.SessionState.IRequiresSessionState
