@@ -280,23 +280,13 @@ CREATE TABLE DTESIIEventos (
     PRIMARY KEY (tbCountry, TipoDTE, Folio, DTEEventoID)
 );
 
--- The users that a DTE names (SiiUsrCross), with their alias, by country: "Usr DTE", which
--- 020 dtenotacredito checks and reads on DTESii (T000O8, T000O12).
-CREATE TABLE UsrDTE (
-    tbCountry            varchar(3)   NOT NULL,
-    SiiUsrCross          varchar(40)  NOT NULL,
-    SiiUsrALias          varchar(80),
-    PRIMARY KEY (tbCountry, SiiUsrCross)
-);
-
--- Errors found in a DTE's fields: 015 PEXPCReadTESII (insert); 020 dtenotacredito refuses to
--- delete a document that has any.
+-- Errors found in a DTE's fields, one row a field (DTEName): 018 dteemitidos and 020
+-- dtenotacredito refuse to delete a document while it has any.
 CREATE TABLE DTESIIError (
     tbCountry            varchar(3)   NOT NULL,
     TipoDTE              smallint     NOT NULL,
     Folio                bigint       NOT NULL,
-    DTEName              varchar(60)  NOT NULL,
-    DTESIIEstado         smallint,
+    DTEName              varchar(40)  NOT NULL,
     PRIMARY KEY (tbCountry, TipoDTE, Folio, DTEName)
 );
 
@@ -331,7 +321,8 @@ CREATE TABLE DTEAvisos (
 
 -- Application users: the pages (028 erpusuario) and 007 aexcelguias (P000A4, UsrName);
 -- also 015 documentosexportacion.6, 040, 047 creacabeceradte__default. 028's UserCore check
--- reads the same table as ErpUsuario.
+-- reads the same table as ErpUsuario. 018 dteemitidos's and 020 dtenotacredito's 'Usr DTE'
+-- (SiiUsrCross, SiiUsrALias) is this table's UsrCod and UsrName.
 CREATE TABLE ERPUsuario (
     tbCountry            varchar(3)   NOT NULL,
     UsrCod               varchar(30)  NOT NULL,

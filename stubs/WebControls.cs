@@ -56,7 +56,8 @@ namespace GeneXus.WebControls
 			Cells.Add(new KeyValuePair<string, object[]>(kind, props));
 		}
 
-		// An "edit" cell: {name, value, formatted value, tags, ..., [17] enabled, ..., [25] length}.
+		// An "edit" cell: {name, value, formatted value, tags, ..., [17] enabled, ..., [25] length}; a
+		// "combobox" cell: {combo box, name, value, ..., [10] enabled, ..., [21] tags}.
 		public string ToHtml()
 		{
 			StringBuilder sb = new StringBuilder("<tr>");
@@ -66,7 +67,6 @@ namespace GeneXus.WebControls
 				sb.Append("<td>");
 				if (c.Key == "edit")
 					sb.Append(GxWebStd.EditHtml((string)p[0], Convert.ToString(p[1]), Convert.ToInt32(p[17]), Convert.ToInt32(p[25]), "Attribute", OnChange(Convert.ToString(p[3]))));
-				// A "combobox" cell: {combo, name, value, ..., [10] enabled, ..., [21] tags, ...}.
 				else if (c.Key == "combobox")
 					sb.Append(GxWebStd.ComboHtml((GXCombobox)p[0], (string)p[1], Convert.ToString(p[2]), Convert.ToInt32(p[10]), "Attribute", OnChange(Convert.ToString(p[21]))));
 				else
@@ -93,6 +93,12 @@ namespace GeneXus.WebControls
 
 namespace GeneXus.WebControls
 {
+	// A list of items, each a value and its description.
+	public class GXWebListControl : List<KeyValuePair<string, string>>
+	{
+		public void addItem(string value, string description, int index) { Add(new KeyValuePair<string, string>(value, description)); }
+	}
+
 	// A combo box: its items (value and description) and the value chosen.
 	public class GXCombobox
 	{

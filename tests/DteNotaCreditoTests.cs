@@ -11,9 +11,8 @@ namespace GeneXus.Programs.Tests
 		// A signed-in user and a local credit note as 047 creacabeceradte leaves it: issuer only.
 		static TestWeb SignedIn()
 		{
-			TestDb.Clear("DTESiiDetalle", "DTESiiReferencia", "DTESii", "Receptor", "UsrDTE", "ERPUsuario");
-			TestDb.Exec("INSERT INTO ERPUsuario (tbCountry, UsrCod, UsrXPss, UsrPerfil, UsrTipoNC) VALUES ('CL', 'nc', 'clave', 2, 1)");
-			TestDb.Exec("INSERT INTO UsrDTE VALUES ('CL', 'nc', 'Notas')");
+			TestDb.Clear("DTESiiDetalle", "DTESiiReferencia", "DTESii", "Receptor", "ERPUsuario");
+			TestDb.Exec("INSERT INTO ERPUsuario (tbCountry, UsrCod, UsrName, UsrXPss, UsrPerfil, UsrTipoNC) VALUES ('CL', 'nc', 'Notas', 'clave', 2, 1)");
 			TestDb.Exec("INSERT INTO DTESii (tbCountry, TipoDTE, Folio, FchEmis, RutEmisor, RznSocEmis, SiiEstado, TasaIVA, MntExe, SiiCodeSignature, SiiUsrCross) VALUES ('CL', 61, 5001, '2026-03-10', '96000000-1', 'Automotora', 'DI', 19, 500, 4, 'nc')");
 			TestWeb web = new TestWeb();
 			web.Post("login.aspx", new Dictionary<string, string> { {"vUSRCOD", "nc"}, {"vPASSWORD", "clave"}, {"_EventName", "EENTER."} });
