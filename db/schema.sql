@@ -280,14 +280,29 @@ CREATE TABLE DTESIIEventos (
     PRIMARY KEY (tbCountry, TipoDTE, Folio, DTEEventoID)
 );
 
--- Errors found in a DTE's fields, one row a field (DTEName): 018 dteemitidos refuses to delete a
--- document while it has any.
+-- Errors found in a DTE's fields, one row a field (DTEName): 018 dteemitidos and 020
+-- dtenotacredito refuse to delete a document while it has any.
 CREATE TABLE DTESIIError (
     tbCountry            varchar(3)   NOT NULL,
     TipoDTE              smallint     NOT NULL,
     Folio                bigint       NOT NULL,
     DTEName              varchar(40)  NOT NULL,
     PRIMARY KEY (tbCountry, TipoDTE, Folio, DTEName)
+);
+
+-- Receivers by RUT: 020 ptraereceptor (048 ptraereceptor__default) reads a receiver's data and
+-- keeps what was typed.
+CREATE TABLE Receptor (
+    tbCountry            varchar(3)   NOT NULL,
+    rRutRecep            varchar(10)  NOT NULL,
+    rRznSocRecep         varchar(100),
+    rGiroRecep           varchar(40),
+    rDirRecep            varchar(70),
+    rCmnaRecep           varchar(20),
+    rCiudadRecep         varchar(20),
+    rContacto            varchar(80),
+    rCorreoRecep         varchar(80),
+    PRIMARY KEY (tbCountry, rRutRecep)
 );
 
 -- Pending alerts about DTEs: 009 SmsgXmlImporter (insert), 011 anotificasmsg (join with DTESii,
@@ -306,8 +321,8 @@ CREATE TABLE DTEAvisos (
 
 -- Application users: the pages (028 erpusuario) and 007 aexcelguias (P000A4, UsrName);
 -- also 015 documentosexportacion.6, 040, 047 creacabeceradte__default. 028's UserCore check
--- reads the same table as ErpUsuario. 018 dteemitidos's 'Usr DTE' (SiiUsrCross, SiiUsrALias) is
--- this table's UsrCod and UsrName.
+-- reads the same table as ErpUsuario. 018 dteemitidos's and 020 dtenotacredito's 'Usr DTE'
+-- (SiiUsrCross, SiiUsrALias) is this table's UsrCod and UsrName.
 CREATE TABLE ERPUsuario (
     tbCountry            varchar(3)   NOT NULL,
     UsrCod               varchar(30)  NOT NULL,

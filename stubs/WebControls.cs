@@ -107,7 +107,11 @@ namespace GeneXus.WebControls
 		public int Enabled = 1, Visible = 1;
 
 		public int ItemCount => Items.Count;
-		public void addItem(string value, string description, int index) { Items.Add(new KeyValuePair<string, string>(value, description)); }
+		// A value already in the list is not added again.
+		public void addItem(string value, string description, int index)
+		{
+			if (!Items.Any(i => StringUtil.StrCmp(i.Key, value) == 0)) Items.Add(new KeyValuePair<string, string>(value, description));
+		}
 		public void removeAllItems() { Items.Clear(); }
 
 		// The value when it is one of the items, else the first item's.
