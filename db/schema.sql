@@ -294,6 +294,51 @@ CREATE TABLE DTEAvisos (
     PRIMARY KEY (tbCountry, TipoDTE, Folio, DTEAvisoID)
 );
 
+-- The rules of the DTE XML's fields, kept by 021 dtesignatureestructura (a two-level page): a field
+-- (DTEName) of a country with its general rule, and the field's rule for each document type
+-- (InvoiceSiglaSII, the page's grid).
+CREATE TABLE DTESignatureEstructura (
+    tbCountry            varchar(3)   NOT NULL,
+    DTEName              varchar(40)  NOT NULL,
+    DTECabecera          varchar(1),
+    DTERepite            smallint,
+    DTEDescripcion       varchar(80),
+    DTEObservacion       text,
+    DTELargo             smallint,
+    DTELinea             smallint,
+    DTEMandatorio        varchar(1),
+    DTEAceptaVacio       smallint,
+    PRIMARY KEY (tbCountry, DTEName)
+);
+
+CREATE TABLE DTESignatureEstructuraInvoice (
+    tbCountry            varchar(3)   NOT NULL,
+    DTEName              varchar(40)  NOT NULL,
+    InvoiceSiglaSII      smallint     NOT NULL,
+    DTESiglaEstado       smallint,
+    DTEObligatorio       varchar(1),
+    PRIMARY KEY (tbCountry, DTEName, InvoiceSiglaSII)
+);
+
+-- The rules as the XML builders read them, one row a field and document type with the field's
+-- general rule: 035 creadtesiigd ([AppBravarex].[SdtTipoDTEDefinicion]) and 015 pexpcreadtesii.
+CREATE VIEW SdtTipoDTEDefinicion AS
+    SELECT i.DTEName, i.DTESiglaEstado, i.InvoiceSiglaSII, i.tbCountry, e.DTEMandatorio,
+           e.DTEAceptaVacio, i.DTEObligatorio
+    FROM DTESignatureEstructuraInvoice i
+    JOIN DTESignatureEstructura e ON e.tbCountry = i.tbCountry AND e.DTEName = i.DTEName;
+
+-- The fields found missing when a DTE's XML was built: 015 pexpcreadtesii inserts, 035
+-- creadtesiigd updates; a field rule that a row names is not deleted (021).
+CREATE TABLE DTESIIError (
+    tbCountry            varchar(3)   NOT NULL,
+    TipoDTE              smallint     NOT NULL,
+    Folio                bigint       NOT NULL,
+    DTEName              varchar(40)  NOT NULL,
+    DTESIIEstado         smallint,
+    PRIMARY KEY (tbCountry, TipoDTE, Folio, DTEName)
+);
+
 -- Application users: the pages (028 erpusuario) and 007 aexcelguias (P000A4, UsrName);
 -- also 015 documentosexportacion.6, 040, 047 creacabeceradte__default. 028's UserCore check
 -- reads the same table as ErpUsuario.
