@@ -57,7 +57,7 @@ namespace GeneXus.WebControls
 		}
 
 		// An "edit" cell: {name, value, formatted value, tags, ..., [17] enabled, ..., [25] length}; a
-		// "combobox" cell: {combo, name, value, ..., [10] enabled, ..., [21] tags}.
+		// "combobox" cell: {combo box, name, value, ..., [10] enabled, ..., [21] tags}.
 		public string ToHtml()
 		{
 			StringBuilder sb = new StringBuilder("<tr>");
@@ -93,6 +93,12 @@ namespace GeneXus.WebControls
 
 namespace GeneXus.WebControls
 {
+	// A list of items, each a value and its description.
+	public class GXWebListControl : List<KeyValuePair<string, string>>
+	{
+		public void addItem(string value, string description, int index) { Add(new KeyValuePair<string, string>(value, description)); }
+	}
+
 	// A combo box: its items (value and description) and the value chosen.
 	public class GXCombobox
 	{
