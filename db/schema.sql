@@ -281,12 +281,14 @@ CREATE TABLE DTESIIEventos (
 );
 
 -- Errors found in a DTE's fields, one row a field (DTEName): 018 dteemitidos refuses to delete a
--- document while it has any.
+-- document while it has any; 015 pexpcreadtesii inserts, 035 creadtesiigd updates; 021 does not
+-- delete a field rule that a row names.
 CREATE TABLE DTESIIError (
     tbCountry            varchar(3)   NOT NULL,
     TipoDTE              smallint     NOT NULL,
     Folio                bigint       NOT NULL,
     DTEName              varchar(40)  NOT NULL,
+    DTESIIEstado         smallint,
     PRIMARY KEY (tbCountry, TipoDTE, Folio, DTEName)
 );
 
@@ -337,17 +339,6 @@ CREATE VIEW SdtTipoDTEDefinicion AS
            e.DTEAceptaVacio, i.DTEObligatorio
     FROM DTESignatureEstructuraInvoice i
     JOIN DTESignatureEstructura e ON e.tbCountry = i.tbCountry AND e.DTEName = i.DTEName;
-
--- The fields found missing when a DTE's XML was built: 015 pexpcreadtesii inserts, 035
--- creadtesiigd updates; a field rule that a row names is not deleted (021).
-CREATE TABLE DTESIIError (
-    tbCountry            varchar(3)   NOT NULL,
-    TipoDTE              smallint     NOT NULL,
-    Folio                bigint       NOT NULL,
-    DTEName              varchar(40)  NOT NULL,
-    DTESIIEstado         smallint,
-    PRIMARY KEY (tbCountry, TipoDTE, Folio, DTEName)
-);
 
 -- Application users: the pages (028 erpusuario) and 007 aexcelguias (P000A4, UsrName);
 -- also 015 documentosexportacion.6, 040, 047 creacabeceradte__default. 028's UserCore check
