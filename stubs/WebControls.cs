@@ -222,6 +222,16 @@ namespace GeneXus.Utils
 			return sb.ToString();
 		}
 
+		// A check box posts its checked value when ticked and nothing when not; a disabled one posts
+		// the value it shows.
+		public static void gx_checkbox_ctrl(IGxContext context, string name, string value, int enabled, string checkedValue, string cls)
+		{
+			bool ticked = StringUtil.StrCmp(StringUtil.Trim(value), checkedValue) == 0;
+			context.WriteHtmlText("<input type=\"checkbox\" id=\"" + Attr(name) + "\"" + (enabled == 0 ? " disabled" : " name=\"" + Attr(name) + "\"") + " value=\"" + Attr(checkedValue) + "\"" + (ticked ? " checked" : "") + " class=\"" + Attr(cls) + "\"/>");
+			if (enabled == 0 && ticked)
+				context.WriteHtmlText("<input type=\"hidden\" name=\"" + Attr(name) + "\" value=\"" + Attr(checkedValue) + "\"/>");
+		}
+
 		// A button posts the form with its event: type "E", the event's name and "." for a standard event.
 		public static void gx_button_ctrl(IGxContext context, string name, string caption, string eventName, int visible, int enabled, string cls)
 		{
