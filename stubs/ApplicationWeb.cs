@@ -54,6 +54,8 @@ namespace GeneXus.Application
 		string getJSONResponse();
 		void DispatchAjaxCommands();
 		string GetMessage(string id, object[] args);
+		string PathToRelativeUrl(string path);
+		string GetContentType(string typeOrPath);
 	}
 
 	public partial class GxContext
@@ -170,6 +172,16 @@ namespace GeneXus.Application
 			List<string> stack = HttpContext?.Session?[UrlStack] as List<string>;
 			if (stack != null && stack.Count > 0) stack.RemoveAt(stack.Count - 1);
 			return stack != null && stack.Count > 0 ? stack[stack.Count - 1] : "";
+		}
+
+		// A blob's URL, relative to the web root that serves it.
+		public string PathToRelativeUrl(string path) { return GxFile.RelativeUrl(path); }
+
+		// The content type of a file type (an extension) or of a file's name.
+		public string GetContentType(string typeOrPath)
+		{
+			string s = (typeOrPath ?? "").Trim();
+			return MimeMapping.GetMimeMapping(s.Contains(".") ? s : "x." + s);
 		}
 
 		public string getJSONResponse() { return ajaxContext.getJSONResponse(messageList); }

@@ -8,6 +8,7 @@ using GeneXus.Application;
 using GeneXus.Configuration;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier.ADO;
+using GeneXus.Utils;
 using Npgsql;
 
 namespace GeneXus.Data
@@ -74,6 +75,7 @@ namespace GeneXus.Data.NTier
 		bool getBool(int id);
 		bool wasNull(int id);
 		bool wasNull();
+		string getBLOBFile(int id, string type, string name);
 	}
 
 	public interface IFieldSetter
@@ -297,6 +299,9 @@ namespace GeneXus.Data.NTier
 			// are not sent.
 			if (value is string s)
 				value = s.TrimEnd(' ');
+			// A blob is given as its file (path or URL): its bytes are stored.
+			if (def != null && def.Type == GXType.Blob)
+				value = string.IsNullOrEmpty((string)value) ? null : System.IO.File.ReadAllBytes(GxFile.BlobPath((string)value));
 			if (value is DateTime d && def != null && def.Type == GXType.Date)
 				value = d.Date;
 			// The empty date is stored as 1753-01-01, the constant the given SQL compares with.
@@ -332,6 +337,15 @@ namespace GeneXus.Data.NTier
 			return Convert.ToString(v, CultureInfo.InvariantCulture);
 		}
 		public string getLongVarchar(int id) { return getVarchar(id); }
+		// A blob column: its bytes in a new blob file of the given type; its path ("" for none).
+		public string getBLOBFile(int id, string type, string name)
+		{
+			byte[] v = Get(id) as byte[];
+			if (v == null) return "";
+			string path = GxFile.NewBlob(StringUtil.Trim(type));
+			System.IO.File.WriteAllBytes(path, v);
+			return path;
+		}
 		public DateTime getGXDate(int id) { return getGXDateTime(id).Date; }
 		public DateTime getGXDateTime(int id)
 		{

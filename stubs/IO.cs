@@ -69,6 +69,42 @@ namespace GeneXus.Utils
 		}
 
 		public override string ToString() { return FullName; }
+
+		// A blob (an image a page stores and shows) is a file in the folder blobs/ of the program's
+		// base folder (the web root, for the web program), which the web server serves: its URL is
+		// its path relative to that folder.
+		static string BaseFolder => AppDomain.CurrentDomain.BaseDirectory;
+
+		internal static string NewBlob(string extension)
+		{
+			string folder = Path.Combine(BaseFolder, "blobs");
+			Directory.CreateDirectory(folder);
+			return Path.Combine(folder, Guid.NewGuid().ToString("N") + (string.IsNullOrEmpty(extension) ? "" : "." + extension));
+		}
+
+		// A blob's file, from its path or its URL.
+		internal static string BlobPath(string value)
+		{
+			return Path.IsPathRooted(value) ? value : Path.Combine(BaseFolder, value);
+		}
+
+		internal static string RelativeUrl(string path)
+		{
+			string b = BaseFolder.TrimEnd('/') + "/";
+			return !string.IsNullOrEmpty(path) && path.StartsWith(b, StringComparison.Ordinal) ? path.Substring(b.Length) : path ?? "";
+		}
+
+		public bool HasExtension() { return Path.HasExtension(source); }
+		public string GetExtension() { return Path.GetExtension(source).TrimStart('.'); }
+		public string GetURI() { return RelativeUrl(source); }
+
+		// Gives the file the extension (renamed, when it stands on disk with another one).
+		public void SetExtension(string extension)
+		{
+			if (StringUtil.StrCmp(GetExtension(), extension) == 0) return;
+			string target = Path.ChangeExtension(source, extension);
+			Run(() => { if (File.Exists(FullName)) File.Move(FullName, Path.ChangeExtension(FullName, extension)); source = target; });
+		}
 	}
 
 	public partial class GxDirectory

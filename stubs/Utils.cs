@@ -19,6 +19,9 @@ namespace GeneXus.Utils
 		public static int Len(string s) { return (s ?? "").Length; }
 		public static string NewLine() { return "\r\n"; }
 		public static string Chr(int code) { return ((char)code).ToString(); }
+		// A control's true/false property as it travels in a hidden field.
+		public static string BoolToStr(bool value) { return value ? "true" : "false"; }
+		public static bool StrToBool(string s) { return string.Equals(Trim(s), "true", StringComparison.OrdinalIgnoreCase); }
 
 		// Compares as the language does: trailing blanks don't count.
 		public static int StrCmp(string a, string b) { return string.CompareOrdinal(RTrim(a), RTrim(b)); }

@@ -57,7 +57,8 @@ namespace GeneXus.WebControls
 		}
 
 		// An "edit" cell: {name, value, formatted value, tags, ..., [17] enabled, ..., [25] length}; a
-		// "combobox" cell: {combo box, name, value, ..., [10] enabled, ..., [21] tags}.
+		// "combobox" cell: {combo box, name, value, ..., [10] enabled, ..., [21] tags}; a "blob" cell:
+		// {name, value, URL, content type, ..., [8] enabled, ...}.
 		public string ToHtml()
 		{
 			StringBuilder sb = new StringBuilder("<tr>");
@@ -69,6 +70,8 @@ namespace GeneXus.WebControls
 					sb.Append(GxWebStd.EditHtml((string)p[0], Convert.ToString(p[1]), Convert.ToInt32(p[17]), Convert.ToInt32(p[25]), "Attribute", OnChange(Convert.ToString(p[3]))));
 				else if (c.Key == "combobox")
 					sb.Append(GxWebStd.ComboHtml((GXCombobox)p[0], (string)p[1], Convert.ToString(p[2]), Convert.ToInt32(p[10]), "Attribute", OnChange(Convert.ToString(p[21]))));
+				else if (c.Key == "blob")
+					sb.Append(GxWebStd.BlobHtml((string)p[0], Convert.ToString(p[2]), Convert.ToInt32(p[8]), "Image", OnChange(Convert.ToString(p[27]))));
 				else
 					sb.Append(HttpUtility.HtmlEncode(Convert.ToString(p.Length > 1 ? p[1] : "")));
 				sb.Append("</td>");
@@ -204,6 +207,23 @@ namespace GeneXus.Utils
 		public static void gx_single_line_edit(IGxContext context, string name, string value, int enabled, int length, string cls)
 		{
 			context.WriteHtmlText(EditHtml(name, value, enabled, length, cls));
+		}
+
+		// A blob (an image): shown from its URL, with a file control to post another when enabled.
+		public static string BlobHtml(string name, string url, int enabled, string cls, string events = "")
+		{
+			return (string.IsNullOrEmpty(url) ? "" : "<img src=\"" + Attr(url) + "\" class=\"" + Attr(cls) + "\"/>")
+				+ (enabled == 0 ? "" : "<input type=\"file\" name=\"" + Attr(name) + "\" id=\"" + Attr(name) + "\"" + events + "/>");
+		}
+
+		public static void gx_blob_field(IGxContext context, string name, string url, int enabled, string cls)
+		{
+			context.WriteHtmlText(BlobHtml(name, url, enabled, cls));
+		}
+
+		public static void gx_html_textarea(IGxContext context, string name, string value, int enabled, string cls)
+		{
+			context.WriteHtmlText("<textarea name=\"" + Attr(name) + "\" id=\"" + Attr(name) + "\"" + (enabled == 0 ? " readonly" : "") + " class=\"" + Attr(cls) + "\">" + HttpUtility.HtmlEncode(value ?? "") + "</textarea>");
 		}
 
 		public static void gx_combobox_ctrl1(IGxContext context, GXCombobox combo, string value, string cls)

@@ -4,6 +4,7 @@
 // System.Web and System.Security.Cryptography.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Security.Cryptography;
@@ -87,9 +88,28 @@ namespace GeneXus.Http
 		{
 			string v;
 			if (postValues.TryGetValue(name, out v)) return v;
-			string[] values = Request?.Form.GetValues(name);
+			// A file posted by a file control: kept as a blob, the value is its path.
+			HttpPostedFile file = PostedFile(name);
+			if (file != null)
+			{
+				v = GxFile.NewBlob(Path.GetExtension(file.FileName).TrimStart('.'));
+				file.SaveAs(v);
+				return postValues[name] = v;
+			}
+			// Read as posted: the page checks and encodes what it takes (an HTML field posts markup).
+			string[] values = Request?.Unvalidated.Form.GetValues(name);
 			return values == null ? "" : values.LastOrDefault(x => !string.IsNullOrEmpty(x)) ?? "";
 		}
+
+		HttpPostedFile PostedFile(string name)
+		{
+			HttpPostedFile file = Request?.Files[name];
+			return file != null && file.ContentLength > 0 ? file : null;
+		}
+
+		// The name (without extension) and the type (extension) of the file a file control posted.
+		protected string CGIGetFileName(string name) { HttpPostedFile f = PostedFile(name); return f == null ? "" : Path.GetFileNameWithoutExtension(f.FileName); }
+		protected string CGIGetFileType(string name) { HttpPostedFile f = PostedFile(name); return f == null ? "" : Path.GetExtension(f.FileName).TrimStart('.'); }
 
 		protected void ChangePostValue(string name, string value) { postValues[name] = value ?? ""; }
 		protected void DeletePostValue(string name) { postValues[name] = ""; }

@@ -40,11 +40,29 @@ namespace GeneXus.Programs.Tests
 			public string Header(string name) => Headers.FirstOrDefault(h => string.Equals(h.Key, name, StringComparison.OrdinalIgnoreCase)).Value;
 		}
 
-		public Response Get(string url) { return Run("GET", url, null); }
+		public Response Get(string url) { return Run("GET", url, null, null); }
 
 		public Response Post(string url, IDictionary<string, string> form)
 		{
-			return Run("POST", url, string.Join("&", form.Select(f => HttpUtility.UrlEncode(f.Key) + "=" + HttpUtility.UrlEncode(f.Value ?? ""))));
+			return Run("POST", url, Encoding.UTF8.GetBytes(string.Join("&", form.Select(f => HttpUtility.UrlEncode(f.Key) + "=" + HttpUtility.UrlEncode(f.Value ?? "")))), "application/x-www-form-urlencoded");
+		}
+
+		// A post with files (field name -> file name and content), as a form with file controls sends it.
+		public Response Post(string url, IDictionary<string, string> form, IDictionary<string, KeyValuePair<string, byte[]>> files)
+		{
+			string boundary = "gx" + Guid.NewGuid().ToString("N");
+			MemoryStream body = new MemoryStream();
+			Action<string> write = s => { byte[] b = Encoding.UTF8.GetBytes(s); body.Write(b, 0, b.Length); };
+			foreach (KeyValuePair<string, string> f in form)
+				write("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + f.Key + "\"\r\n\r\n" + f.Value + "\r\n");
+			foreach (KeyValuePair<string, KeyValuePair<string, byte[]>> f in files)
+			{
+				write("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + f.Key + "\"; filename=\"" + f.Value.Key + "\"\r\nContent-Type: application/octet-stream\r\n\r\n");
+				body.Write(f.Value.Value, 0, f.Value.Value.Length);
+				write("\r\n");
+			}
+			write("--" + boundary + "--\r\n");
+			return Run("POST", url, body.ToArray(), "multipart/form-data; boundary=" + boundary);
 		}
 
 		// The fields a page's form posts, as a browser would: its hidden and text inputs, and each
@@ -71,11 +89,11 @@ namespace GeneXus.Programs.Tests
 			return (IHttpHandler)Activator.CreateInstance(Type.GetType((string)add.Attribute("type"), true));
 		}
 
-		Response Run(string method, string url, string body)
+		Response Run(string method, string url, byte[] body, string contentType)
 		{
 			int q = url.IndexOf('?');
 			string page = (q < 0 ? url : url.Substring(0, q)).TrimStart('/');
-			Worker w = new Worker(page, q < 0 ? "" : url.Substring(q + 1), method, Encoding.UTF8.GetBytes(body ?? ""),
+			Worker w = new Worker(page, q < 0 ? "" : url.Substring(q + 1), method, body ?? new byte[0], contentType,
 				cookies.Count == 0 ? null : string.Join("; ", cookies.Select(c => c.Key + "=" + c.Value)));
 			HttpContext ctx = new HttpContext(w);
 			SessionStateUtility.AddHttpSessionStateToContext(ctx, session);
@@ -93,15 +111,15 @@ namespace GeneXus.Programs.Tests
 
 		class Worker : SimpleWorkerRequest
 		{
-			readonly string method, cookie;
+			readonly string method, contentType, cookie;
 			readonly byte[] body;
 			public readonly Response Result = new Response { Status = 200 };
 			public readonly MemoryStream Output = new MemoryStream();
 
-			public Worker(string page, string query, string method, byte[] body, string cookie)
+			public Worker(string page, string query, string method, byte[] body, string contentType, string cookie)
 				: base("/", Path.Combine(TestDb.RepoRoot, "web") + "/", page, query, TextWriter.Null)
 			{
-				this.method = method; this.body = body; this.cookie = cookie;
+				this.method = method; this.body = body; this.contentType = contentType; this.cookie = cookie;
 			}
 
 			public override string GetHttpVerbName() => method;
@@ -114,7 +132,7 @@ namespace GeneXus.Programs.Tests
 			{
 				switch (index)
 				{
-					case HeaderContentType: return method == "POST" ? "application/x-www-form-urlencoded" : null;
+					case HeaderContentType: return contentType;
 					case HeaderContentLength: return body.Length.ToString();
 					case HeaderCookie: return cookie;
 					default: return null;
