@@ -4,7 +4,6 @@ using System.Web;
 using System.Web.SessionState;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Http;
 using GeneXus.Encryption;
 using GeneXus.WebControls;

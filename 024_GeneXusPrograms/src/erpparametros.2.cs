@@ -6,24 +6,16 @@ using System.Web.UI.HtmlControls;
 using System.Web.SessionState;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Configuration;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Mail;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Security;
-using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebServices;
 using GeneXus.XML;
-using GeneXus.XMLSerializer;
-using Artech.Security;
 namespace GeneXus.Programs
 {
    public partial class erpparametros : GXDataArea , System.Web.SessionState.IRequiresSessionState

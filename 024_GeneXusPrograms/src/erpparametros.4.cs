@@ -5,7 +5,6 @@ using GeneXus.Http;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using System.Xml.Serialization;
 using GeneXus.Encryption;
 namespace GeneXus.Programs {

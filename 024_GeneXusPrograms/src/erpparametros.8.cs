@@ -10,15 +10,9 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.XML;
-using GeneXus.Http.Client;
-using GeneXus.Http.Client.Channel;
-using GeneXus.Html;
-using GeneXus.Storage;
 namespace GeneXus.Programs
 {
    public partial class erpparametros : GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -5,7 +5,6 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.WebControls;
 
 namespace GeneXus.Programs {

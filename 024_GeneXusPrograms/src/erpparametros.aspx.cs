@@ -11,8 +11,6 @@ using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Encryption;
-using GeneXus.Http.Client;
-using GxClasses.Web;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
    public partial class erpparametros : GXDataArea, IRequiresSessionState
