@@ -280,6 +280,17 @@ CREATE TABLE DTESIIEventos (
     PRIMARY KEY (tbCountry, TipoDTE, Folio, DTEEventoID)
 );
 
+-- Errors found in a DTE's fields: 015 PEXPCReadTESII (insert); 020 dtenotacredito refuses to
+-- delete a document that has any.
+CREATE TABLE DTESIIError (
+    tbCountry            varchar(3)   NOT NULL,
+    TipoDTE              smallint     NOT NULL,
+    Folio                bigint       NOT NULL,
+    DTEName              varchar(60)  NOT NULL,
+    DTESIIEstado         smallint,
+    PRIMARY KEY (tbCountry, TipoDTE, Folio, DTEName)
+);
+
 -- Pending alerts about DTEs: 009 SmsgXmlImporter (insert), 011 anotificasmsg (join with DTESii,
 -- delete, update DTEAvisoCantidad). DTEAvisoRazon holds several lines of text.
 CREATE TABLE DTEAvisos (
@@ -472,6 +483,50 @@ CREATE TABLE Cw_DTItems1 (
     DscItem              varchar(80),
     PrcItem              bigint,
     PRIMARY KEY (tbCountry, TipoDTE, Folio, NmbOrden, NmbItem)
+);
+
+-- Customers and creditors with their accounting codes (movement and class by document kind):
+-- 012 clientes; also read by 015, 017, 029, 031 and, as acreedores, by 004.
+CREATE TABLE Clientes (
+    ClienteAcreedor      varchar(13)  NOT NULL,
+    ClienteNombre        varchar(100),
+    ClienteDireccion     varchar(100),
+    ClientePais          varchar(3),
+    ClienteEstado        smallint,
+    ClienteMovFac        varchar(12),
+    ClienteMovND         varchar(12),
+    ClienteMovNC         varchar(12),
+    ClienteClaseFAC      varchar(12),
+    ClienteClaseND       varchar(12),
+    ClienteClaseNC       varchar(12),
+    ClienteMovCMP        varchar(16),
+    ClienteClaseCMP      varchar(12),
+    ClienteRut           varchar(20),
+    ClienteGiro          varchar(100),
+    ClienteCmna          varchar(40),
+    ClienteCiudad        varchar(40),
+    ClienteTelefono      varchar(20),
+    PRIMARY KEY (ClienteAcreedor)
+);
+
+-- Accounts with their cost centre, accounting codes by document kind and make (tbFabrikat):
+-- 014 cuentas; 017 dtecompras reads CuentaNombre and tbFabrikat by (CuentaCodigo, CuentaCecos).
+CREATE TABLE Cuentas (
+    CuentaCodigo         varchar(30)  NOT NULL,
+    CuentaCecos          varchar(10)  NOT NULL,
+    CuentaTipo           varchar(10),
+    CuentaNombre         varchar(80),
+    CuentaMovFAC         varchar(12),
+    CuentaMovND          varchar(12),
+    CuentaMovNC          varchar(12),
+    CuentaClaseFAC       varchar(12),
+    CuentaClaseND        varchar(12),
+    CuentaClaseNC        varchar(12),
+    CuentaEstado         smallint,
+    CuentaMovCMP         varchar(16),
+    CuentaClaseCMP       varchar(12),
+    tbFabrikat           varchar(6),
+    PRIMARY KEY (CuentaCodigo, CuentaCecos)
 );
 
 -- ===========================================================================================

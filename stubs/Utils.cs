@@ -174,6 +174,33 @@ namespace GeneXus.Utils
 			return d.Day.ToString("00") + sep + d.Month.ToString("00") + sep + year;
 		}
 
+		// A typed date, day, month and year in that order (dd/mm/yy or dd/mm/yyyy); a blank one is the
+		// empty date, as is text that is no date (VCDate tells which: 1 a date or blank, 0 not).
+		public DateTime CToD(string s, int format)
+		{
+			DateTime d;
+			return TryDate(s, out d) ? d : DateTime.MinValue;
+		}
+
+		public int VCDate(string s, int format)
+		{
+			DateTime d;
+			return TryDate(s, out d) ? 1 : 0;
+		}
+
+		static bool TryDate(string s, out DateTime d)
+		{
+			d = DateTime.MinValue;
+			string[] parts = System.Text.RegularExpressions.Regex.Split((s ?? "").Trim(), "[^0-9]+");
+			if (parts.Length == 1 && parts[0].Length == 0) return true;
+			int day, month, year;
+			if (parts.Length != 3 || !int.TryParse(parts[0], out day) || !int.TryParse(parts[1], out month) || !int.TryParse(parts[2], out year)) return false;
+			if (parts[2].Length <= 2) year += 2000;
+			if (year < 1 || year > 9999 || month < 1 || month > 12 || day < 1 || day > DateTime.DaysInMonth(year, month)) return false;
+			d = new DateTime(year, month, day);
+			return true;
+		}
+
 		public decimal CToN(string s) { return NumberUtil.Val(s, "."); }
 		public decimal CToN(string s, string decimalPoint, string thousandSep)
 		{
@@ -230,5 +257,10 @@ namespace GeneXus.Utils
 			}
 			return p.Replace('\\', '/');
 		}
+	}
+
+	// What a page says of its content (a page answers null: nothing to say).
+	public partial class GxContentInfo
+	{
 	}
 }

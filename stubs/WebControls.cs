@@ -66,6 +66,9 @@ namespace GeneXus.WebControls
 				sb.Append("<td>");
 				if (c.Key == "edit")
 					sb.Append(GxWebStd.EditHtml((string)p[0], Convert.ToString(p[1]), Convert.ToInt32(p[17]), Convert.ToInt32(p[25]), "Attribute", OnChange(Convert.ToString(p[3]))));
+				// A "combobox" cell: {combo, name, value, ..., [10] enabled, ..., [21] tags, ...}.
+				else if (c.Key == "combobox")
+					sb.Append(GxWebStd.ComboHtml((GXCombobox)p[0], (string)p[1], Convert.ToString(p[2]), Convert.ToInt32(p[10]), "Attribute", OnChange(Convert.ToString(p[21]))));
 				else
 					sb.Append(HttpUtility.HtmlEncode(Convert.ToString(p.Length > 1 ? p[1] : "")));
 				sb.Append("</td>");
@@ -95,10 +98,15 @@ namespace GeneXus.WebControls
 	{
 		public readonly List<KeyValuePair<string, string>> Items = new List<KeyValuePair<string, string>>();
 		public string Name = "", WebTags = "", CurrentValue = "";
-		public int Enabled = 1, Visible = 1;
+		public GxEnabled Enabled = 1;
+		public int Visible = 1;
 
 		public int ItemCount => Items.Count;
-		public void addItem(string value, string description, int index) { Items.Add(new KeyValuePair<string, string>(value, description)); }
+		// A value already in the list is not added again.
+		public void addItem(string value, string description, int index)
+		{
+			if (!Items.Any(i => StringUtil.StrCmp(i.Key, value) == 0)) Items.Add(new KeyValuePair<string, string>(value, description));
+		}
 		public void removeAllItems() { Items.Clear(); }
 
 		// The value when it is one of the items, else the first item's.
@@ -114,6 +122,18 @@ namespace GeneXus.WebControls
 		{
 			return "[" + string.Join(",", Items.Select(i => "[\"" + GXUtil.EncodeJSConstant(i.Key) + "\",\"" + GXUtil.EncodeJSConstant(i.Value) + "\"]")) + "]";
 		}
+	}
+
+	// A combo box's Enabled: set and read as a number (1 on, 0 off), and taken as a truth value
+	// too (a grid cell's properties cast it to bool).
+	public struct GxEnabled
+	{
+		readonly int value;
+		GxEnabled(int value) { this.value = value; }
+		public static implicit operator GxEnabled(int value) { return new GxEnabled(value); }
+		public static implicit operator int(GxEnabled e) { return e.value; }
+		public static explicit operator bool(GxEnabled e) { return e.value != 0; }
+		public override string ToString() { return value.ToString(); }
 	}
 
 	// A check box: the value it posts when checked and the one it stands for when not.
@@ -195,13 +215,18 @@ namespace GeneXus.Utils
 
 		public static void gx_combobox_ctrl1(IGxContext context, GXCombobox combo, string value, string cls)
 		{
-			StringBuilder sb = new StringBuilder("<select id=\"" + Attr(combo.Name) + "\"" + (combo.Enabled == 0 ? " disabled" : " name=\"" + Attr(combo.Name) + "\"") + " class=\"" + Attr(cls) + "\">");
+			context.WriteHtmlText(ComboHtml(combo, combo.Name, value, combo.Enabled, cls));
+		}
+
+		public static string ComboHtml(GXCombobox combo, string name, string value, int enabled, string cls, string events = "")
+		{
+			StringBuilder sb = new StringBuilder("<select id=\"" + Attr(name) + "\"" + (enabled == 0 ? " disabled" : " name=\"" + Attr(name) + "\"") + " class=\"" + Attr(cls) + "\"" + events + ">");
 			foreach (KeyValuePair<string, string> i in combo.Items)
 				sb.Append("<option value=\"" + Attr(i.Key) + "\"" + (StringUtil.StrCmp(i.Key, value) == 0 ? " selected" : "") + ">" + HttpUtility.HtmlEncode(i.Value) + "</option>");
 			sb.Append("</select>");
-			if (combo.Enabled == 0)
-				sb.Append("<input type=\"hidden\" name=\"" + Attr(combo.Name) + "\" value=\"" + Attr(value) + "\"/>");
-			context.WriteHtmlText(sb.ToString());
+			if (enabled == 0)
+				sb.Append("<input type=\"hidden\" name=\"" + Attr(name) + "\" value=\"" + Attr(value) + "\"/>");
+			return sb.ToString();
 		}
 
 		// A button posts the form with its event: type "E", the event's name and "." for a standard event.

@@ -60,6 +60,11 @@ namespace GeneXus.Http
 
 		protected string GetCacheInvalidationToken() { return context.GetBuildNumber(0); }
 
+		protected void AddStyleSheetFile(string file, string query, bool isGxThemeHidden)
+		{
+			context.WriteHtmlTextNl("<link rel=\"stylesheet\" type=\"text/css\" href=\"" + file + query + "\"/>");
+		}
+
 		protected void AddThemeStyleSheetFile(string prefix, string file, string query)
 		{
 			context.WriteHtmlTextNl("<link rel=\"stylesheet\" type=\"text/css\" href=\"" + prefix + file + query + "\"/>");

@@ -5,14 +5,10 @@ using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Storage;
 using GeneXus.Data;
-using GeneXus.Data.Ado;
 using System.Xml.Serialization;
 using System.Web.UI.WebControls;
 using GeneXus.WebControls;
-using GeneXus.Http.Client;
 namespace GeneXus.Programs {
    public partial class dtecompras : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

@@ -5,13 +5,10 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Reorg;
 using GeneXus.Configuration;
 namespace GeneXus.Programs {
    public partial class dtecompras : GXDataArea , System.Web.SessionState.IRequiresSessionState

@@ -5,18 +5,23 @@ using System.Web.SessionState;
 using System.Web.UI;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.Http;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Encryption;
-using GeneXus.Reorg;
-using GeneXus.Web.Controls;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    public partial class dtecompras : GXDataArea, IRequiresSessionState
    {
+      protected void standaloneStartup( )
+      {
+         standaloneStartupServer( ) ;
+         disable_std_buttons( ) ;
+         enableDisable( ) ;
+         Process( ) ;
+      }
+
       /// <summary>
       /// Runs once per request before the page renders. On POST it rebuilds the record from the
       /// form and checks the tamper hashes. On GET it loads the record to show, or rejects a

@@ -3,17 +3,14 @@ using System.Drawing.Drawing2D;
 using System.Web;
 using System.Web.SessionState;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebPanel;
 namespace GeneXus.Programs
 {
    public partial class dtecompras : GXDataArea, System.Web.SessionState.IRequiresSessionState

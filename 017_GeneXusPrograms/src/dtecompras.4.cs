@@ -1,21 +1,12 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Db;
 using GeneXus.Http.Server;
-using GeneXus.Http.Services;
-using GeneXus.Mime;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Search;
-using GeneXus.Security;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebServices;
 namespace GeneXus.Programs {
    public partial class dtecompras : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

@@ -1,15 +1,11 @@
 using System.Xml.Serialization;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Security;
 namespace GeneXus.Programs
 {
 	public partial class dtecompras : GXDataArea , System.Web.SessionState.IRequiresSessionState

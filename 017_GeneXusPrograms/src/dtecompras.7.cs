@@ -8,8 +8,6 @@ using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Data.NTier;
-using GeneXus.DataAccess;
-using GeneXus.Reorg;
 namespace GeneXus.Programs {
    public partial class dtecompras : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

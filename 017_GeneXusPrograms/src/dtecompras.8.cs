@@ -11,12 +11,8 @@ using System;
 using System.Web;
 using GeneXus.Data.NTier;
 using GeneXus.Http.Server;
-using GeneXus.Http.Client;
-using System.Web.Services.Protocols;
 using GeneXus.Metadata;
-using GeneXus.Db;
 using GeneXus.Procedure;
-using GeneXus.Storage;
 namespace GeneXus.Programs {
 	public partial class dtecompras : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{

@@ -5,19 +5,15 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using GeneXus.Application;
-using GeneXus.Controller;
 using GeneXus.Data;
-using GeneXus.Db;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Encryption;
-using GeneXus.Http.Client;
 using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.XML;
-using GeneXus.Xml;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {
 	public partial class dtecompras : GXDataArea, System.Web.SessionState.IRequiresSessionState

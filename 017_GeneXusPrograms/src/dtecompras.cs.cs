@@ -2,14 +2,10 @@ using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
-using GeneXus.Search;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.Programs;
@@ -299,6 +295,396 @@ namespace GeneXus.Programs {
          }
          AssignAttri("", false, "A778CuentaNombre", StringUtil.RTrim( A778CuentaNombre));
          AssignAttri("", false, "A736tbFabrikat", StringUtil.RTrim( A736tbFabrikat));
+      }
+
+      /// <summary>
+      /// The client script's request for a dynamic list: CLIENTEACREEDOR answers the suppliers.
+      /// </summary>
+      protected void dyncall( string MethodName )
+      {
+         if ( StringUtil.StrCmp(MethodName, "CLIENTEACREEDOR") == 0 )
+         {
+            GXDLACLIENTEACREEDOR1K5( ) ;
+            return  ;
+         }
+      }
+
+      /// <summary>
+      /// The validations of the other fields: as their event metadata says, each takes the supplier
+      /// from its list and gives it back as one of the list's values.
+      /// </summary>
+      public void Valid_Tbcountry( )
+      {
+         n698ClienteAcreedor = false;
+         A698ClienteAcreedor = dynClienteAcreedor.CurrentValue;
+         n698ClienteAcreedor = false;
+         dynload_actions( ) ;
+         if ( dynClienteAcreedor.ItemCount > 0 )
+         {
+            A698ClienteAcreedor = dynClienteAcreedor.getValidValue(A698ClienteAcreedor);
+            n698ClienteAcreedor = false;
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "A698ClienteAcreedor", StringUtil.RTrim( A698ClienteAcreedor));
+         dynClienteAcreedor.CurrentValue = StringUtil.RTrim( A698ClienteAcreedor);
+         AssignProp("", false, dynClienteAcreedor_Internalname, "Values", dynClienteAcreedor.ToJavascriptSource(), true);
+      }
+
+      public void Valid_Tipodte( )
+      {
+         n698ClienteAcreedor = false;
+         A698ClienteAcreedor = dynClienteAcreedor.CurrentValue;
+         n698ClienteAcreedor = false;
+         dynload_actions( ) ;
+         if ( dynClienteAcreedor.ItemCount > 0 )
+         {
+            A698ClienteAcreedor = dynClienteAcreedor.getValidValue(A698ClienteAcreedor);
+            n698ClienteAcreedor = false;
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "A698ClienteAcreedor", StringUtil.RTrim( A698ClienteAcreedor));
+         dynClienteAcreedor.CurrentValue = StringUtil.RTrim( A698ClienteAcreedor);
+         AssignProp("", false, dynClienteAcreedor_Internalname, "Values", dynClienteAcreedor.ToJavascriptSource(), true);
+      }
+
+      public void Valid_Fchemis( )
+      {
+         n698ClienteAcreedor = false;
+         A698ClienteAcreedor = dynClienteAcreedor.CurrentValue;
+         n698ClienteAcreedor = false;
+         dynload_actions( ) ;
+         if ( dynClienteAcreedor.ItemCount > 0 )
+         {
+            A698ClienteAcreedor = dynClienteAcreedor.getValidValue(A698ClienteAcreedor);
+            n698ClienteAcreedor = false;
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "A698ClienteAcreedor", StringUtil.RTrim( A698ClienteAcreedor));
+         dynClienteAcreedor.CurrentValue = StringUtil.RTrim( A698ClienteAcreedor);
+         AssignProp("", false, dynClienteAcreedor_Internalname, "Values", dynClienteAcreedor.ToJavascriptSource(), true);
+      }
+
+      public void Valid_Dirrecep( )
+      {
+         n698ClienteAcreedor = false;
+         A698ClienteAcreedor = dynClienteAcreedor.CurrentValue;
+         n698ClienteAcreedor = false;
+         dynload_actions( ) ;
+         if ( dynClienteAcreedor.ItemCount > 0 )
+         {
+            A698ClienteAcreedor = dynClienteAcreedor.getValidValue(A698ClienteAcreedor);
+            n698ClienteAcreedor = false;
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "A698ClienteAcreedor", StringUtil.RTrim( A698ClienteAcreedor));
+         dynClienteAcreedor.CurrentValue = StringUtil.RTrim( A698ClienteAcreedor);
+         AssignProp("", false, dynClienteAcreedor_Internalname, "Values", dynClienteAcreedor.ToJavascriptSource(), true);
+      }
+
+      public void Valid_Girorecep( )
+      {
+         n698ClienteAcreedor = false;
+         A698ClienteAcreedor = dynClienteAcreedor.CurrentValue;
+         n698ClienteAcreedor = false;
+         dynload_actions( ) ;
+         if ( dynClienteAcreedor.ItemCount > 0 )
+         {
+            A698ClienteAcreedor = dynClienteAcreedor.getValidValue(A698ClienteAcreedor);
+            n698ClienteAcreedor = false;
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "A698ClienteAcreedor", StringUtil.RTrim( A698ClienteAcreedor));
+         dynClienteAcreedor.CurrentValue = StringUtil.RTrim( A698ClienteAcreedor);
+         AssignProp("", false, dynClienteAcreedor_Internalname, "Values", dynClienteAcreedor.ToJavascriptSource(), true);
+      }
+
+      public void Valid_Cmnarecep( )
+      {
+         n698ClienteAcreedor = false;
+         A698ClienteAcreedor = dynClienteAcreedor.CurrentValue;
+         n698ClienteAcreedor = false;
+         dynload_actions( ) ;
+         if ( dynClienteAcreedor.ItemCount > 0 )
+         {
+            A698ClienteAcreedor = dynClienteAcreedor.getValidValue(A698ClienteAcreedor);
+            n698ClienteAcreedor = false;
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "A698ClienteAcreedor", StringUtil.RTrim( A698ClienteAcreedor));
+         dynClienteAcreedor.CurrentValue = StringUtil.RTrim( A698ClienteAcreedor);
+         AssignProp("", false, dynClienteAcreedor_Internalname, "Values", dynClienteAcreedor.ToJavascriptSource(), true);
+      }
+
+      public void Valid_Ciudadrecep( )
+      {
+         n698ClienteAcreedor = false;
+         A698ClienteAcreedor = dynClienteAcreedor.CurrentValue;
+         n698ClienteAcreedor = false;
+         dynload_actions( ) ;
+         if ( dynClienteAcreedor.ItemCount > 0 )
+         {
+            A698ClienteAcreedor = dynClienteAcreedor.getValidValue(A698ClienteAcreedor);
+            n698ClienteAcreedor = false;
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "A698ClienteAcreedor", StringUtil.RTrim( A698ClienteAcreedor));
+         dynClienteAcreedor.CurrentValue = StringUtil.RTrim( A698ClienteAcreedor);
+         AssignProp("", false, dynClienteAcreedor_Internalname, "Values", dynClienteAcreedor.ToJavascriptSource(), true);
+      }
+
+      public void Valid_Cuentacodigo( )
+      {
+         n698ClienteAcreedor = false;
+         A698ClienteAcreedor = dynClienteAcreedor.CurrentValue;
+         n698ClienteAcreedor = false;
+         dynload_actions( ) ;
+         if ( dynClienteAcreedor.ItemCount > 0 )
+         {
+            A698ClienteAcreedor = dynClienteAcreedor.getValidValue(A698ClienteAcreedor);
+            n698ClienteAcreedor = false;
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "A698ClienteAcreedor", StringUtil.RTrim( A698ClienteAcreedor));
+         dynClienteAcreedor.CurrentValue = StringUtil.RTrim( A698ClienteAcreedor);
+         AssignProp("", false, dynClienteAcreedor_Internalname, "Values", dynClienteAcreedor.ToJavascriptSource(), true);
+      }
+
+      public void Valid_Mntneto( )
+      {
+         n698ClienteAcreedor = false;
+         A698ClienteAcreedor = dynClienteAcreedor.CurrentValue;
+         n698ClienteAcreedor = false;
+         dynload_actions( ) ;
+         if ( dynClienteAcreedor.ItemCount > 0 )
+         {
+            A698ClienteAcreedor = dynClienteAcreedor.getValidValue(A698ClienteAcreedor);
+            n698ClienteAcreedor = false;
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "A698ClienteAcreedor", StringUtil.RTrim( A698ClienteAcreedor));
+         dynClienteAcreedor.CurrentValue = StringUtil.RTrim( A698ClienteAcreedor);
+         AssignProp("", false, dynClienteAcreedor_Internalname, "Values", dynClienteAcreedor.ToJavascriptSource(), true);
+      }
+
+      public void Valid_Mntexe( )
+      {
+         n698ClienteAcreedor = false;
+         A698ClienteAcreedor = dynClienteAcreedor.CurrentValue;
+         n698ClienteAcreedor = false;
+         dynload_actions( ) ;
+         if ( dynClienteAcreedor.ItemCount > 0 )
+         {
+            A698ClienteAcreedor = dynClienteAcreedor.getValidValue(A698ClienteAcreedor);
+            n698ClienteAcreedor = false;
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "A698ClienteAcreedor", StringUtil.RTrim( A698ClienteAcreedor));
+         dynClienteAcreedor.CurrentValue = StringUtil.RTrim( A698ClienteAcreedor);
+         AssignProp("", false, dynClienteAcreedor_Internalname, "Values", dynClienteAcreedor.ToJavascriptSource(), true);
+      }
+
+      public void Valid_Tasaiva( )
+      {
+         n698ClienteAcreedor = false;
+         A698ClienteAcreedor = dynClienteAcreedor.CurrentValue;
+         n698ClienteAcreedor = false;
+         dynload_actions( ) ;
+         if ( dynClienteAcreedor.ItemCount > 0 )
+         {
+            A698ClienteAcreedor = dynClienteAcreedor.getValidValue(A698ClienteAcreedor);
+            n698ClienteAcreedor = false;
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "A698ClienteAcreedor", StringUtil.RTrim( A698ClienteAcreedor));
+         dynClienteAcreedor.CurrentValue = StringUtil.RTrim( A698ClienteAcreedor);
+         AssignProp("", false, dynClienteAcreedor_Internalname, "Values", dynClienteAcreedor.ToJavascriptSource(), true);
+      }
+
+      public void Valid_Iva( )
+      {
+         n698ClienteAcreedor = false;
+         A698ClienteAcreedor = dynClienteAcreedor.CurrentValue;
+         n698ClienteAcreedor = false;
+         dynload_actions( ) ;
+         if ( dynClienteAcreedor.ItemCount > 0 )
+         {
+            A698ClienteAcreedor = dynClienteAcreedor.getValidValue(A698ClienteAcreedor);
+            n698ClienteAcreedor = false;
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "A698ClienteAcreedor", StringUtil.RTrim( A698ClienteAcreedor));
+         dynClienteAcreedor.CurrentValue = StringUtil.RTrim( A698ClienteAcreedor);
+         AssignProp("", false, dynClienteAcreedor_Internalname, "Values", dynClienteAcreedor.ToJavascriptSource(), true);
+      }
+
+      public void Valid_Retporc( )
+      {
+         n698ClienteAcreedor = false;
+         A698ClienteAcreedor = dynClienteAcreedor.CurrentValue;
+         n698ClienteAcreedor = false;
+         dynload_actions( ) ;
+         if ( dynClienteAcreedor.ItemCount > 0 )
+         {
+            A698ClienteAcreedor = dynClienteAcreedor.getValidValue(A698ClienteAcreedor);
+            n698ClienteAcreedor = false;
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "A698ClienteAcreedor", StringUtil.RTrim( A698ClienteAcreedor));
+         dynClienteAcreedor.CurrentValue = StringUtil.RTrim( A698ClienteAcreedor);
+         AssignProp("", false, dynClienteAcreedor_Internalname, "Values", dynClienteAcreedor.ToJavascriptSource(), true);
+      }
+
+      public void Valid_Retmonto( )
+      {
+         n698ClienteAcreedor = false;
+         A698ClienteAcreedor = dynClienteAcreedor.CurrentValue;
+         n698ClienteAcreedor = false;
+         dynload_actions( ) ;
+         if ( dynClienteAcreedor.ItemCount > 0 )
+         {
+            A698ClienteAcreedor = dynClienteAcreedor.getValidValue(A698ClienteAcreedor);
+            n698ClienteAcreedor = false;
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "A698ClienteAcreedor", StringUtil.RTrim( A698ClienteAcreedor));
+         dynClienteAcreedor.CurrentValue = StringUtil.RTrim( A698ClienteAcreedor);
+         AssignProp("", false, dynClienteAcreedor_Internalname, "Values", dynClienteAcreedor.ToJavascriptSource(), true);
+      }
+
+      public void Valid_Mnttotal( )
+      {
+         n698ClienteAcreedor = false;
+         A698ClienteAcreedor = dynClienteAcreedor.CurrentValue;
+         n698ClienteAcreedor = false;
+         dynload_actions( ) ;
+         if ( dynClienteAcreedor.ItemCount > 0 )
+         {
+            A698ClienteAcreedor = dynClienteAcreedor.getValidValue(A698ClienteAcreedor);
+            n698ClienteAcreedor = false;
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "A698ClienteAcreedor", StringUtil.RTrim( A698ClienteAcreedor));
+         dynClienteAcreedor.CurrentValue = StringUtil.RTrim( A698ClienteAcreedor);
+         AssignProp("", false, dynClienteAcreedor_Internalname, "Values", dynClienteAcreedor.ToJavascriptSource(), true);
+      }
+
+      public void Valid_Nmborden( )
+      {
+         n698ClienteAcreedor = false;
+         A698ClienteAcreedor = dynClienteAcreedor.CurrentValue;
+         n698ClienteAcreedor = false;
+         dynload_actions( ) ;
+         if ( dynClienteAcreedor.ItemCount > 0 )
+         {
+            A698ClienteAcreedor = dynClienteAcreedor.getValidValue(A698ClienteAcreedor);
+            n698ClienteAcreedor = false;
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "A698ClienteAcreedor", StringUtil.RTrim( A698ClienteAcreedor));
+         dynClienteAcreedor.CurrentValue = StringUtil.RTrim( A698ClienteAcreedor);
+         AssignProp("", false, dynClienteAcreedor_Internalname, "Values", dynClienteAcreedor.ToJavascriptSource(), true);
+      }
+
+      public void Valid_Nmbitem( )
+      {
+         n698ClienteAcreedor = false;
+         A698ClienteAcreedor = dynClienteAcreedor.CurrentValue;
+         n698ClienteAcreedor = false;
+         dynload_actions( ) ;
+         if ( dynClienteAcreedor.ItemCount > 0 )
+         {
+            A698ClienteAcreedor = dynClienteAcreedor.getValidValue(A698ClienteAcreedor);
+            n698ClienteAcreedor = false;
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "A698ClienteAcreedor", StringUtil.RTrim( A698ClienteAcreedor));
+         dynClienteAcreedor.CurrentValue = StringUtil.RTrim( A698ClienteAcreedor);
+         AssignProp("", false, dynClienteAcreedor_Internalname, "Values", dynClienteAcreedor.ToJavascriptSource(), true);
+      }
+
+      public void Valid_Dscitem( )
+      {
+         n698ClienteAcreedor = false;
+         A698ClienteAcreedor = dynClienteAcreedor.CurrentValue;
+         n698ClienteAcreedor = false;
+         dynload_actions( ) ;
+         if ( dynClienteAcreedor.ItemCount > 0 )
+         {
+            A698ClienteAcreedor = dynClienteAcreedor.getValidValue(A698ClienteAcreedor);
+            n698ClienteAcreedor = false;
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "A698ClienteAcreedor", StringUtil.RTrim( A698ClienteAcreedor));
+         dynClienteAcreedor.CurrentValue = StringUtil.RTrim( A698ClienteAcreedor);
+         AssignProp("", false, dynClienteAcreedor_Internalname, "Values", dynClienteAcreedor.ToJavascriptSource(), true);
+      }
+
+      public void Valid_Qtyitem( )
+      {
+         n698ClienteAcreedor = false;
+         A698ClienteAcreedor = dynClienteAcreedor.CurrentValue;
+         n698ClienteAcreedor = false;
+         dynload_actions( ) ;
+         if ( dynClienteAcreedor.ItemCount > 0 )
+         {
+            A698ClienteAcreedor = dynClienteAcreedor.getValidValue(A698ClienteAcreedor);
+            n698ClienteAcreedor = false;
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "A698ClienteAcreedor", StringUtil.RTrim( A698ClienteAcreedor));
+         dynClienteAcreedor.CurrentValue = StringUtil.RTrim( A698ClienteAcreedor);
+         AssignProp("", false, dynClienteAcreedor_Internalname, "Values", dynClienteAcreedor.ToJavascriptSource(), true);
+      }
+
+      public void Valid_Prcitem( )
+      {
+         n698ClienteAcreedor = false;
+         A698ClienteAcreedor = dynClienteAcreedor.CurrentValue;
+         n698ClienteAcreedor = false;
+         dynload_actions( ) ;
+         if ( dynClienteAcreedor.ItemCount > 0 )
+         {
+            A698ClienteAcreedor = dynClienteAcreedor.getValidValue(A698ClienteAcreedor);
+            n698ClienteAcreedor = false;
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "A698ClienteAcreedor", StringUtil.RTrim( A698ClienteAcreedor));
+         dynClienteAcreedor.CurrentValue = StringUtil.RTrim( A698ClienteAcreedor);
+         AssignProp("", false, dynClienteAcreedor_Internalname, "Values", dynClienteAcreedor.ToJavascriptSource(), true);
+      }
+
+      public void Valid_Descuentomonto( )
+      {
+         n698ClienteAcreedor = false;
+         A698ClienteAcreedor = dynClienteAcreedor.CurrentValue;
+         n698ClienteAcreedor = false;
+         dynload_actions( ) ;
+         if ( dynClienteAcreedor.ItemCount > 0 )
+         {
+            A698ClienteAcreedor = dynClienteAcreedor.getValidValue(A698ClienteAcreedor);
+            n698ClienteAcreedor = false;
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "A698ClienteAcreedor", StringUtil.RTrim( A698ClienteAcreedor));
+         dynClienteAcreedor.CurrentValue = StringUtil.RTrim( A698ClienteAcreedor);
+         AssignProp("", false, dynClienteAcreedor_Internalname, "Values", dynClienteAcreedor.ToJavascriptSource(), true);
+      }
+
+      public void Valid_Montoitem( )
+      {
+         n698ClienteAcreedor = false;
+         A698ClienteAcreedor = dynClienteAcreedor.CurrentValue;
+         n698ClienteAcreedor = false;
+         dynload_actions( ) ;
+         if ( dynClienteAcreedor.ItemCount > 0 )
+         {
+            A698ClienteAcreedor = dynClienteAcreedor.getValidValue(A698ClienteAcreedor);
+            n698ClienteAcreedor = false;
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "A698ClienteAcreedor", StringUtil.RTrim( A698ClienteAcreedor));
+         dynClienteAcreedor.CurrentValue = StringUtil.RTrim( A698ClienteAcreedor);
+         AssignProp("", false, dynClienteAcreedor_Internalname, "Values", dynClienteAcreedor.ToJavascriptSource(), true);
       }
 
       /// <summary>

@@ -3,7 +3,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Data;
-using GeneXus.Web;
 using GeneXus.Http;
 using GeneXus.Data.NTier.ADO;
 using System.Data.SqlClient;
