@@ -174,8 +174,9 @@ namespace GeneXus.Utils
 			return d.Day.ToString("00") + sep + d.Month.ToString("00") + sep + year;
 		}
 
-		// A typed date, day, month and year in that order (dd/mm/yy or dd/mm/yyyy); a blank one is the
-		// empty date, as is text that is no date (VCDate tells which: 1 a date or blank, 0 not).
+		// A typed date, day, month and year in that order (dd/mm/yy or dd/mm/yyyy); a blank one, or
+		// one with no digits ("  /  /    ", as DToC writes the empty date), is the empty date, as is
+		// text that is no date (VCDate tells which: 1 a date or blank, 0 not).
 		public DateTime CToD(string s, int format)
 		{
 			DateTime d;
@@ -192,7 +193,7 @@ namespace GeneXus.Utils
 		{
 			d = DateTime.MinValue;
 			string[] parts = System.Text.RegularExpressions.Regex.Split((s ?? "").Trim(), "[^0-9]+");
-			if (parts.Length == 1 && parts[0].Length == 0) return true;
+			if (string.Concat(parts).Length == 0) return true;
 			int day, month, year;
 			if (parts.Length != 3 || !int.TryParse(parts[0], out day) || !int.TryParse(parts[1], out month) || !int.TryParse(parts[2], out year)) return false;
 			if (parts[2].Length <= 2) year += 2000;

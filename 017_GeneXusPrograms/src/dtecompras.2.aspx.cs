@@ -240,29 +240,32 @@ namespace GeneXus.Programs {
             pr_default.close(20);
             pr_default.close(21);
             pr_default.close(19);
-            // Commit only once every cursor used in this save has been closed.
-            context.CommitDataStores("dtecompras", pr_default);
-            if ( AnyError == 0 )
-            {
-               ConfirmValues1K0( ) ;
-            }
-            // These checks run after the commit above. A zero total or a missing account sets
-            // AnyError and returns before trnEnded is set. The return also skips the IsModified
-            // reset and the redirect clearing at the end.
-            if ( 0 == A47MntTotal )
+            // These checks run before the commit of an insert or update (a delete leaves the total
+            // at 0): a zero total or a missing account sets AnyError, undoes the save and returns
+            // before trnEnded is set. The return also skips the IsModified reset and the redirect
+            // clearing at the end.
+            if ( ! IsDlt( ) && ( 0 == A47MntTotal ) )
             {
                GX_msglist.addItem("ERROR: Monto Total no puede ser cero", 1, "");
                AnyError = 1;
+               context.RollbackDataStores("dtecompras", pr_default);
                return  ;
             }
             // RTrim makes an account code made only of blanks count as empty.
-            if ( String.IsNullOrEmpty(StringUtil.RTrim( A776CuentaCodigo)) )
+            if ( ! IsDlt( ) && String.IsNullOrEmpty(StringUtil.RTrim( A776CuentaCodigo)) )
             {
                GX_msglist.addItem("ERROR: Debe Cuenta y Cecos, si corresponde", 1, "CUENTACODIGO");
                AnyError = 1;
                GX_FocusControl = edtCuentaCodigo_Internalname;
                AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+               context.RollbackDataStores("dtecompras", pr_default);
                return  ;
+            }
+            // Commit only once every cursor used in this save has been closed.
+            context.CommitDataStores("dtecompras", pr_default);
+            if ( AnyError == 0 )
+            {
+               ConfirmValues1K0( ) ;
             }
             trnEnded = 1;
          }

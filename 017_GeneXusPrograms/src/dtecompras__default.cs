@@ -346,7 +346,7 @@ namespace GeneXus.Programs {
           new ParDef("@NmbItem",GXType.Char,80,0) ,
           new ParDef("@MontoItem",GXType.Decimal,18,0){Nullable=true} ,
           new ParDef("@DscItem",GXType.Char,250,0){Nullable=true} ,
-          new ParDef("@DscItemAdic",GXType.Char,1000,0){Nullable=true} ,
+          new ParDef("@DscItemAdic",GXType.VarChar,1000,0){Nullable=true} ,
           new ParDef("@IndExe",GXType.Int16,4,0){Nullable=true} ,
           new ParDef("@QtyItem",GXType.Decimal,18,0){Nullable=true} ,
           new ParDef("@UnmdItem",GXType.Char,4,0){Nullable=true} ,
@@ -359,7 +359,7 @@ namespace GeneXus.Programs {
           prmT001K37 = new Object[] {
           new ParDef("@MontoItem",GXType.Decimal,18,0){Nullable=true} ,
           new ParDef("@DscItem",GXType.Char,250,0){Nullable=true} ,
-          new ParDef("@DscItemAdic",GXType.Char,1000,0){Nullable=true} ,
+          new ParDef("@DscItemAdic",GXType.VarChar,1000,0){Nullable=true} ,
           new ParDef("@IndExe",GXType.Int16,4,0){Nullable=true} ,
           new ParDef("@QtyItem",GXType.Decimal,18,0){Nullable=true} ,
           new ParDef("@UnmdItem",GXType.Char,4,0){Nullable=true} ,
@@ -464,7 +464,7 @@ namespace GeneXus.Programs {
                   ((bool[]) buf[5])[0] = rslt.wasNull(5);
                   ((string[]) buf[6])[0] = rslt.getString(6, 250);
                   ((bool[]) buf[7])[0] = rslt.wasNull(6);
-                  ((string[]) buf[8])[0] = rslt.getString(7, 1000);
+                  ((string[]) buf[8])[0] = rslt.getVarchar(7);
                   ((bool[]) buf[9])[0] = rslt.wasNull(7);
                   ((short[]) buf[10])[0] = rslt.getShort(8);
                   ((bool[]) buf[11])[0] = rslt.wasNull(8);
