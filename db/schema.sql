@@ -280,15 +280,31 @@ CREATE TABLE DTESIIEventos (
     PRIMARY KEY (tbCountry, TipoDTE, Folio, DTEEventoID)
 );
 
--- Errors found in a DTE's fields: 015 PEXPCReadTESII (insert); 020 dtenotacredito refuses to
--- delete a document that has any.
+-- Errors found in a DTE's fields, one row a field (DTEName): 018 dteemitidos and 020
+-- dtenotacredito refuse to delete a document while it has any; 015 pexpcreadtesii inserts, 035
+-- creadtesiigd updates; 021 does not delete a field rule that a row names.
 CREATE TABLE DTESIIError (
     tbCountry            varchar(3)   NOT NULL,
     TipoDTE              smallint     NOT NULL,
     Folio                bigint       NOT NULL,
-    DTEName              varchar(60)  NOT NULL,
+    DTEName              varchar(40)  NOT NULL,
     DTESIIEstado         smallint,
     PRIMARY KEY (tbCountry, TipoDTE, Folio, DTEName)
+);
+
+-- Receivers by RUT: 020 ptraereceptor (048 ptraereceptor__default) reads a receiver's data and
+-- keeps what was typed.
+CREATE TABLE Receptor (
+    tbCountry            varchar(3)   NOT NULL,
+    rRutRecep            varchar(10)  NOT NULL,
+    rRznSocRecep         varchar(100),
+    rGiroRecep           varchar(40),
+    rDirRecep            varchar(70),
+    rCmnaRecep           varchar(20),
+    rCiudadRecep         varchar(20),
+    rContacto            varchar(80),
+    rCorreoRecep         varchar(80),
+    PRIMARY KEY (tbCountry, rRutRecep)
 );
 
 -- Pending alerts about DTEs: 009 SmsgXmlImporter (insert), 011 anotificasmsg (join with DTESii,
@@ -305,9 +321,44 @@ CREATE TABLE DTEAvisos (
     PRIMARY KEY (tbCountry, TipoDTE, Folio, DTEAvisoID)
 );
 
+-- The rules of the DTE XML's fields, kept by 021 dtesignatureestructura (a two-level page): a field
+-- (DTEName) of a country with its general rule, and the field's rule for each document type
+-- (InvoiceSiglaSII, the page's grid).
+CREATE TABLE DTESignatureEstructura (
+    tbCountry            varchar(3)   NOT NULL,
+    DTEName              varchar(40)  NOT NULL,
+    DTECabecera          varchar(1),
+    DTERepite            smallint,
+    DTEDescripcion       varchar(80),
+    DTEObservacion       text,
+    DTELargo             smallint,
+    DTELinea             smallint,
+    DTEMandatorio        varchar(1),
+    DTEAceptaVacio       smallint,
+    PRIMARY KEY (tbCountry, DTEName)
+);
+
+CREATE TABLE DTESignatureEstructuraInvoice (
+    tbCountry            varchar(3)   NOT NULL,
+    DTEName              varchar(40)  NOT NULL,
+    InvoiceSiglaSII      smallint     NOT NULL,
+    DTESiglaEstado       smallint,
+    DTEObligatorio       varchar(1),
+    PRIMARY KEY (tbCountry, DTEName, InvoiceSiglaSII)
+);
+
+-- The rules as the XML builders read them, one row a field and document type with the field's
+-- general rule: 035 creadtesiigd ([AppBravarex].[SdtTipoDTEDefinicion]) and 015 pexpcreadtesii.
+CREATE VIEW SdtTipoDTEDefinicion AS
+    SELECT i.DTEName, i.DTESiglaEstado, i.InvoiceSiglaSII, i.tbCountry, e.DTEMandatorio,
+           e.DTEAceptaVacio, i.DTEObligatorio
+    FROM DTESignatureEstructuraInvoice i
+    JOIN DTESignatureEstructura e ON e.tbCountry = i.tbCountry AND e.DTEName = i.DTEName;
+
 -- Application users: the pages (028 erpusuario) and 007 aexcelguias (P000A4, UsrName);
 -- also 015 documentosexportacion.6, 040, 047 creacabeceradte__default. 028's UserCore check
--- reads the same table as ErpUsuario.
+-- reads the same table as ErpUsuario. 018 dteemitidos's and 020 dtenotacredito's 'Usr DTE'
+-- (SiiUsrCross, SiiUsrALias) is this table's UsrCod and UsrName.
 CREATE TABLE ERPUsuario (
     tbCountry            varchar(3)   NOT NULL,
     UsrCod               varchar(30)  NOT NULL,
@@ -579,19 +630,12 @@ CREATE TABLE Tags (
     PRIMARY KEY (tbCountry, TagCHASIS)
 );
 
--- Creditors' accounting codes: 004 acsvarchivocompras (as Lanrabex1.dbo.acreedores).
-CREATE TABLE acreedores (
-    ClienteAcreedor      varchar(13)  NOT NULL,
-    ClienteClaseCMP      varchar(12),
-    ClienteClaseFAC      varchar(12),
-    ClienteClaseNC       varchar(12),
-    ClienteClaseND       varchar(12),
-    ClienteMovCMP        varchar(16),
-    ClienteMovFac        varchar(12),
-    ClienteMovNC         varchar(12),
-    ClienteMovND         varchar(12),
-    PRIMARY KEY (ClienteAcreedor)
-);
+-- Creditors' accounting codes: 004 acsvarchivocompras reads the customers (Clientes) as
+-- Lanrabex1.dbo.acreedores.
+CREATE VIEW acreedores AS
+    SELECT ClienteAcreedor, ClienteClaseCMP, ClienteClaseFAC, ClienteClaseNC, ClienteClaseND,
+           ClienteMovCMP, ClienteMovFac, ClienteMovNC, ClienteMovND
+    FROM Clientes;
 
 -- Dealer agents: 008 agente, 009 SmsgXmlImporter (by RutAgenteRecep, by key);
 -- also 034 norrerex, 048 ptraedestino.

@@ -773,7 +773,7 @@ namespace GeneXus.Programs {
                   ((string[]) buf[0])[0] = rslt.getString(1, 3);
                   ((short[]) buf[1])[0] = rslt.getShort(2);
                   ((long[]) buf[2])[0] = rslt.getLong(3);
-                  ((string[]) buf[3])[0] = rslt.getString(4, 60);
+                  ((string[]) buf[3])[0] = rslt.getString(4, 40);
                   return;
              case 29 :
              case 33 :

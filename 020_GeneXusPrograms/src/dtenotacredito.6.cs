@@ -14,10 +14,8 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Configuration;
 using GeneXus.Mail;
-using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebContext;
 using GeneXus.XML;
 
 namespace GeneXus.Programs
@@ -378,6 +376,9 @@ namespace GeneXus.Programs
             }
          }
          /* Start of After( level) rules */
+         /* The header's VAT and total rules once more, on the total of all the lines. */
+         standaloneNotModal0O68( ) ;
+         /* End of After( level) rules */
          InitAll0O68( ) ;
          // If any item row failed, the stored totals go back to their values from before the loop,
          // so a retry starts from the same base.
