@@ -68,13 +68,17 @@ namespace GeneXus.WebControls
 				if (c.Key == "edit")
 					sb.Append(GxWebStd.EditHtml((string)p[0], Convert.ToString(p[1]), Convert.ToInt32(p[17]), Convert.ToInt32(p[25]), "Attribute", OnChange(Convert.ToString(p[3]))));
 				else if (c.Key == "combobox")
-					sb.Append(GxWebStd.ComboHtml((GXCombobox)p[0], (string)p[1], Convert.ToString(p[2]), Convert.ToInt32(p[10]), "Attribute", OnChange(Convert.ToString(p[21]))));
+					sb.Append(GxWebStd.ComboHtml((GXCombobox)p[0], (string)p[1], Convert.ToString(p[2]), Flag(p[10]), "Attribute", OnChange(Convert.ToString(p[21]))));
 				else
 					sb.Append(HttpUtility.HtmlEncode(Convert.ToString(p.Length > 1 ? p[1] : "")));
 				sb.Append("</td>");
 			}
 			return sb.Append("</tr>\n").ToString();
 		}
+
+		// A cell's enabled flag, whether the page passed it as a number, a truth value or a combo
+		// box's Enabled.
+		static int Flag(object o) { return o is GxEnabled e ? e : Convert.ToInt32(o); }
 
 		// The one client call a cell's tags make when it changes, marking its row changed
 		// (gx.fn.setControlValue('nIsMod_43_0001',1)), done by the browser itself.
