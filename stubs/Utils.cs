@@ -174,6 +174,34 @@ namespace GeneXus.Utils
 			return d.Day.ToString("00") + sep + d.Month.ToString("00") + sep + year;
 		}
 
+		// A date typed as day, month and year (dd/mm/yyyy, or dd/mm/yy in this century), whatever the
+		// format code; the empty date when no digit is typed.
+		public DateTime CToD(string s, int format)
+		{
+			DateTime d;
+			return TryDate(s, out d) ? d : DateTime.MinValue;
+		}
+
+		// 1 when the text is a date (or no date at all), else 0.
+		public int VCDate(string s, int format)
+		{
+			DateTime d;
+			return TryDate(s, out d) ? 1 : 0;
+		}
+
+		static bool TryDate(string s, out DateTime d)
+		{
+			d = DateTime.MinValue;
+			string[] parts = System.Text.RegularExpressions.Regex.Split((s ?? "").Trim(), @"\D+");
+			if (parts.Length == 1 && parts[0].Length == 0 || Array.TrueForAll(parts, p => p.Length == 0 || int.Parse(p) == 0))
+				return true;
+			if (parts.Length != 3 || Array.Exists(parts, p => p.Length == 0))
+				return false;
+			int year = int.Parse(parts[2]);
+			try { d = new DateTime(year < 100 ? 2000 + year : year, int.Parse(parts[1]), int.Parse(parts[0])); return true; }
+			catch (ArgumentOutOfRangeException) { return false; }
+		}
+
 		public decimal CToN(string s) { return NumberUtil.Val(s, "."); }
 		public decimal CToN(string s, string decimalPoint, string thousandSep)
 		{

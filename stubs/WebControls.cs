@@ -56,7 +56,8 @@ namespace GeneXus.WebControls
 			Cells.Add(new KeyValuePair<string, object[]>(kind, props));
 		}
 
-		// An "edit" cell: {name, value, formatted value, tags, ..., [17] enabled, ..., [25] length}.
+		// An "edit" cell: {name, value, formatted value, tags, ..., [17] enabled, ..., [25] length}; a
+		// "combobox" cell: {combo box, name, value, ..., [10] enabled, ..., [21] tags}.
 		public string ToHtml()
 		{
 			StringBuilder sb = new StringBuilder("<tr>");
@@ -66,6 +67,8 @@ namespace GeneXus.WebControls
 				sb.Append("<td>");
 				if (c.Key == "edit")
 					sb.Append(GxWebStd.EditHtml((string)p[0], Convert.ToString(p[1]), Convert.ToInt32(p[17]), Convert.ToInt32(p[25]), "Attribute", OnChange(Convert.ToString(p[3]))));
+				else if (c.Key == "combobox")
+					sb.Append(GxWebStd.ComboHtml((GXCombobox)p[0], (string)p[1], Convert.ToString(p[2]), Convert.ToInt32(p[10]), "Attribute", OnChange(Convert.ToString(p[21]))));
 				else
 					sb.Append(HttpUtility.HtmlEncode(Convert.ToString(p.Length > 1 ? p[1] : "")));
 				sb.Append("</td>");
@@ -195,13 +198,19 @@ namespace GeneXus.Utils
 
 		public static void gx_combobox_ctrl1(IGxContext context, GXCombobox combo, string value, string cls)
 		{
-			StringBuilder sb = new StringBuilder("<select id=\"" + Attr(combo.Name) + "\"" + (combo.Enabled == 0 ? " disabled" : " name=\"" + Attr(combo.Name) + "\"") + " class=\"" + Attr(cls) + "\">");
+			context.WriteHtmlText(ComboHtml(combo, combo.Name, value, combo.Enabled, cls));
+		}
+
+		// A combo box under a name of its own (a grid row's), its items those of the combo box.
+		public static string ComboHtml(GXCombobox combo, string name, string value, int enabled, string cls, string events = "")
+		{
+			StringBuilder sb = new StringBuilder("<select id=\"" + Attr(name) + "\"" + (enabled == 0 ? " disabled" : " name=\"" + Attr(name) + "\"") + " class=\"" + Attr(cls) + "\"" + events + ">");
 			foreach (KeyValuePair<string, string> i in combo.Items)
 				sb.Append("<option value=\"" + Attr(i.Key) + "\"" + (StringUtil.StrCmp(i.Key, value) == 0 ? " selected" : "") + ">" + HttpUtility.HtmlEncode(i.Value) + "</option>");
 			sb.Append("</select>");
-			if (combo.Enabled == 0)
-				sb.Append("<input type=\"hidden\" name=\"" + Attr(combo.Name) + "\" value=\"" + Attr(value) + "\"/>");
-			context.WriteHtmlText(sb.ToString());
+			if (enabled == 0)
+				sb.Append("<input type=\"hidden\" name=\"" + Attr(name) + "\" value=\"" + Attr(value) + "\"/>");
+			return sb.ToString();
 		}
 
 		// A button posts the form with its event: type "E", the event's name and "." for a standard event.

@@ -10,11 +10,50 @@ using GeneXus.Utils;
 
 namespace GeneXus.Http
 {
+	// What every page has, whether it writes its whole HTML itself or a master page writes around it.
+	public abstract partial class GXHttpHandler
+	{
+		protected readonly Dictionary<string, string> eventMetadata = new Dictionary<string, string>();
+		protected bool isStatic;
+
+		public virtual string GetPgmname() { return ""; }
+		public virtual string GetPgmdesc() { return ""; }
+		public virtual void initialize_properties() { }
+		public virtual void InitializeDynEvents() { }
+		public virtual string AjaxOnSessionTimeout() { return "Ignore"; }
+		protected virtual bool IsSpaSupported() { return true; }
+		protected void ValidateSpaRequest() { }
+
+		protected void setEventMetadata(string eventName, string metadata)
+		{
+			string m;
+			eventMetadata[eventName] = eventMetadata.TryGetValue(eventName, out m) ? m + metadata : metadata;
+		}
+
+		protected string GetCacheInvalidationToken() { return context.GetBuildNumber(0); }
+
+		protected void AddThemeStyleSheetFile(string prefix, string file, string query)
+		{
+			context.WriteHtmlTextNl("<link rel=\"stylesheet\" type=\"text/css\" href=\"" + prefix + file + query + "\"/>");
+		}
+
+		protected void AddStyleSheetFile(string file, string query, bool b)
+		{
+			AddThemeStyleSheetFile("", file, query);
+		}
+
+		// What the client script needs (its key, token, components, commands and state) has no
+		// reader without the script; the form's own hidden fields carry the page's state.
+		protected void SendAjaxEncryptionKey() { }
+		protected void SendSecurityToken(string prefix) { }
+		protected void SendComponentObjects() { }
+		protected void SendServerCommands() { }
+		protected void SendState() { }
+	}
+
 	public abstract class GXDataArea : GXHttpHandler
 	{
 		protected GXMasterPage MasterPageObj;
-		protected bool isStatic;
-		readonly Dictionary<string, string> eventMetadata = new Dictionary<string, string>();
 
 		public virtual void RenderHtmlHeaders() { }
 		public virtual void RenderHtmlOpenForm() { }
@@ -25,23 +64,10 @@ namespace GeneXus.Http
 		public virtual bool HasEnterEvent() { return false; }
 		public virtual GXWebForm GetForm() { return null; }
 		public virtual string GetSelfLink() { return ""; }
-		public virtual string GetPgmname() { return ""; }
-		public virtual string GetPgmdesc() { return ""; }
-		public virtual void initialize_properties() { }
-		public virtual void InitializeDynEvents() { }
-		public virtual string AjaxOnSessionTimeout() { return "Ignore"; }
-		protected virtual bool IsSpaSupported() { return true; }
-		protected void ValidateSpaRequest() { }
 
 		protected GXMasterPage getMasterPage(IGxContext context, string className, object[] args)
 		{
 			return (GXMasterPage)ClassLoader.GetInstance("", className, args);
-		}
-
-		protected void setEventMetadata(string eventName, string metadata)
-		{
-			string m;
-			eventMetadata[eventName] = eventMetadata.TryGetValue(eventName, out m) ? m + metadata : metadata;
 		}
 
 		// An ajax event of the client script, its name posted in _EventName, runs the handler that
@@ -57,21 +83,6 @@ namespace GeneXus.Http
 			handler.Invoke(this, null);
 			context.wbHandled = 1;
 		}
-
-		protected string GetCacheInvalidationToken() { return context.GetBuildNumber(0); }
-
-		protected void AddThemeStyleSheetFile(string prefix, string file, string query)
-		{
-			context.WriteHtmlTextNl("<link rel=\"stylesheet\" type=\"text/css\" href=\"" + prefix + file + query + "\"/>");
-		}
-
-		// What the client script needs (its key, token, components, commands and state) has no
-		// reader without the script; the form's own hidden fields carry the page's state.
-		protected void SendAjaxEncryptionKey() { }
-		protected void SendSecurityToken(string prefix) { }
-		protected void SendComponentObjects() { }
-		protected void SendServerCommands() { }
-		protected void SendState() { }
 	}
 
 	// A master page: writes the page around its data area.

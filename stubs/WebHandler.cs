@@ -16,7 +16,7 @@ using GeneXus.Utils;
 
 namespace GeneXus.Http
 {
-	public abstract class GXHttpHandler : IHttpHandler
+	public abstract partial class GXHttpHandler : IHttpHandler
 	{
 		protected IGxContext context;
 		protected bool IsMain;
@@ -298,6 +298,11 @@ namespace GeneXus.Utils
 		{
 			return picture != null && picture.Contains("!") ? (value ?? "").ToUpperInvariant() : value ?? "";
 		}
+	}
+
+	// What a page says about its content (its GetContentInfo); the pages have none to say.
+	public class GxContentInfo
+	{
 	}
 
 	// The messages a page gives the user; the master page shows them.

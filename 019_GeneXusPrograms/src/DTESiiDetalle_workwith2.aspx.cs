@@ -7,17 +7,14 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Encryption;
 using GeneXus.WebControls;
 using GeneXus.XML;
-using GeneXus.Search;
 namespace GeneXus.Programs
 {
 	public partial class dtefinanzas : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
@@ -99,7 +96,7 @@ namespace GeneXus.Programs
 		{
 			// The line amount is always recomputed as quantity times unit price, so a stored
 			// MontoItem is overwritten here before totals are derived.
-			A56MontoItem = (decimal)(A51QtyItem*A53PrcItem);
+			A56MontoItem = (long)(A51QtyItem*A53PrcItem);
 			n56MontoItem = false;
 			if ( ! ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) )
 			{

@@ -1,18 +1,14 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Attributes;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Http;
 using GeneXus.WebControls;
 using GeneXus.Encryption;
-using GeneXus.Http.Client;
 using GeneXus.Mail;
 using GeneXus.XML;
-using GeneXus.Xml;
 using System.Xml.Serialization;
 using System.Web.Security;
 using System.Web.SessionState;
@@ -362,6 +358,226 @@ namespace GeneXus.Programs
 				fix_multi_value_controls();
 				RenderHtmlCloseForm155( ) ;
 			}
+		}
+
+		/// <summary>
+		/// The request: the start and the posted form with its event. A transaction that ended in
+		/// update or delete goes back to the page that opened this one, when there is one.
+		/// </summary>
+		protected void UserMain( )
+		{
+			standaloneStartup( ) ;
+			if ( context.nUserReturn == 1 )
+			{
+				context.wjLoc = context.PopReturnUrl( );
+			}
+			if ( context.WillRedirect( ) && ! context.isAjaxRequest( ) )
+			{
+				context.Redirect( context.wjLoc );
+			}
+		}
+
+		/// <summary>
+		/// The view: the document and the form it posts, the messages, the caption, the standard
+		/// buttons, the issuer, the document's key and date, the receiver, the grid of lines, the
+		/// amounts, the grid of references and the confirm and cancel buttons. Each grid shows the
+		/// rows read back on an error, else the stored ones, then a blank row to add one outside
+		/// display and delete modes.
+		/// </summary>
+		protected void DrawControls( )
+		{
+			RenderHtmlHeaders( ) ;
+			RenderHtmlOpenForm( ) ;
+			GxWebStd.gx_msg_list( context, GX_msglist, "ErrorViewer");
+			GxWebStd.gx_label_ctrl( context, lblTxtsoporte_Internalname, lblTxtsoporte_Caption, 1, "TextBlockTitle");
+			context.WriteHtmlText( "<div id=\""+tblTabletoolbar_Internalname+"\">") ;
+			GxWebStd.gx_button_ctrl( context, imgBtn_first_Internalname, "|<", "EFIRST.", imgBtn_first_Visible, 1, "ImageHandCenter");
+			GxWebStd.gx_button_ctrl( context, imgBtn_previous_Internalname, "<", "EPREVIOUS.", imgBtn_previous_Visible, 1, "ImageHandCenter");
+			GxWebStd.gx_button_ctrl( context, imgBtn_next_Internalname, ">", "ENEXT.", imgBtn_next_Visible, 1, "ImageHandCenter");
+			GxWebStd.gx_button_ctrl( context, imgBtn_last_Internalname, ">|", "ELAST.", imgBtn_last_Visible, 1, "ImageHandCenter");
+			GxWebStd.gx_button_ctrl( context, imgBtn_select_Internalname, "Seleccionar", "ESELECT.", imgBtn_select_Visible, 1, "ImageHandCenter");
+			GxWebStd.gx_button_ctrl( context, imgBtn_enter2_Internalname, "Confirmar", "EENTER.", imgBtn_enter2_Visible, imgBtn_enter2_Enabled, "ImageHandCenter");
+			GxWebStd.gx_button_ctrl( context, imgBtn_cancel2_Internalname, "Cancelar", "ECANCEL.", imgBtn_cancel2_Visible, 1, "ImageHandCenter");
+			GxWebStd.gx_button_ctrl( context, imgBtn_delete2_Internalname, "Eliminar", "EDELETE.", imgBtn_delete2_Visible, imgBtn_delete2_Enabled, "ImageHandCenter");
+			context.WriteHtmlText( "</div>") ;
+			if ( edttbCountry_Visible != 0 )
+			{
+				GxWebStd.gx_single_line_edit( context, edttbCountry_Internalname, StringUtil.RTrim( A1tbCountry), edttbCountry_Enabled, 3, "Attribute");
+			}
+			else
+			{
+				GxWebStd.gx_hidden_field( context, edttbCountry_Internalname, StringUtil.RTrim( A1tbCountry));
+			}
+			context.WriteHtmlText( "<table id=\""+tblTablemain_Internalname+"\" class=\"Table\"><tbody>") ;
+			context.WriteHtmlText( "<tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockrutemisor_Internalname, "Emisor", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtRutEmisor_Internalname, StringUtil.RTrim( A21RutEmisor), edtRutEmisor_Enabled, 12, "Attribute");
+			GxWebStd.gx_single_line_edit( context, edtRznSocEmis_Internalname, StringUtil.RTrim( A22RznSocEmis), edtRznSocEmis_Enabled, 100, "Attribute");
+			GxWebStd.gx_single_line_edit( context, edtGiroEmis_Internalname, StringUtil.RTrim( A23GiroEmis), edtGiroEmis_Enabled, 80, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td></td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtDirOrigen_Internalname, StringUtil.RTrim( A25DirOrigen), edtDirOrigen_Enabled, 60, "Attribute");
+			GxWebStd.gx_single_line_edit( context, edtCmnaOrigen_Internalname, StringUtil.RTrim( A26CmnaOrigen), edtCmnaOrigen_Enabled, 20, "Attribute");
+			GxWebStd.gx_single_line_edit( context, edtCiudadOrigen_Internalname, StringUtil.RTrim( A27CiudadOrigen), edtCiudadOrigen_Enabled, 20, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockrutemisor2_Internalname, "Tipo DTE", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtTipoDTE_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A14TipoDTE), 3, 0, ",", "")), edtTipoDTE_Enabled, 3, "Attribute");
+			GxWebStd.gx_label_ctrl( context, lblTextblockfolio_Internalname, "Folio", 1, "TextBlock");
+			GxWebStd.gx_single_line_edit( context, edtFolio_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A15Folio), 10, 0, ",", "")), edtFolio_Enabled, 10, "Attribute");
+			GxWebStd.gx_single_line_edit( context, edtFchEmis_Internalname, context.localUtil.Format(A16FchEmis, "99/99/9999"), edtFchEmis_Enabled, 10, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockfmapago4_Internalname, "RUT", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtRutRecep_Internalname, StringUtil.RTrim( A31RutRecep), edtRutRecep_Enabled, 20, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockvendedor2_Internalname, "Razón social", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtRznSocRecep_Internalname, StringUtil.RTrim( A32RznSocRecep), edtRznSocRecep_Enabled, 100, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockfmapago2_Internalname, "Giro", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtGiroRecep_Internalname, StringUtil.RTrim( A33GiroRecep), edtGiroRecep_Enabled, 100, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockfmapago3_Internalname, "Contacto", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtContacto_Internalname, StringUtil.RTrim( A34Contacto), edtContacto_Enabled, 80, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockvendedor3_Internalname, "Dirección", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtDirRecep_Internalname, StringUtil.RTrim( A36DirRecep), edtDirRecep_Enabled, 100, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockvendedor4_Internalname, "Comuna", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtCmnaRecep_Internalname, StringUtil.RTrim( A37CmnaRecep), edtCmnaRecep_Enabled, 40, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockvendedor5_Internalname, "Ciudad", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtCiudadRecep_Internalname, StringUtil.RTrim( A38CiudadRecep), edtCiudadRecep_Enabled, 40, "Attribute");
+			context.WriteHtmlText( "</td></tr>") ;
+			context.WriteHtmlText( "</tbody></table>") ;
+			/* Grid of lines */
+			StartGridControl169( ) ;
+			nGXsfl_169_idx = 0;
+			if ( ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 ) && ( AnyError != 0 ) )
+			{
+				/* The posted lines, as the user left them. */
+				sMode68 = Gx_mode;
+				while ( nGXsfl_169_idx < nRC_GXsfl_169 )
+				{
+					ReadRow1568( ) ;
+					Gx_mode = ( ( nRcdExists_68 == 0 ) ? "INS" : sMode68);
+					standaloneModal1568( ) ;
+					SendRow1568( ) ;
+				}
+				Gx_mode = sMode68;
+			}
+			else
+			{
+				/* The stored lines of the document. */
+				ScanStart1568( ) ;
+				while ( RcdFound68 != 0 )
+				{
+					init_level_properties68( ) ;
+					getByPrimaryKey1568( ) ;
+					standaloneModal1568( ) ;
+					nRcdExists_68 = 1;
+					nIsMod_68 = 0;
+					nRcdDeleted_68 = 0;
+					AddRow1568( ) ;
+					ScanNext1568( ) ;
+				}
+				ScanEnd1568( ) ;
+			}
+			if ( ! IsDsp( ) && ! IsDlt( ) )
+			{
+				/* A blank line to add one. */
+				sMode68 = Gx_mode;
+				Gx_mode = "INS";
+				InitAll1568( ) ;
+				init_level_properties68( ) ;
+				nRcdExists_68 = 0;
+				nIsMod_68 = 0;
+				nRcdDeleted_68 = 0;
+				standaloneNotModal1568( ) ;
+				standaloneModal1568( ) ;
+				AddRow1568( ) ;
+				Gx_mode = sMode68;
+			}
+			context.WriteHtmlText( "<table id=\""+subGriddtesii_detalle_Internalname+"\" class=\""+subGriddtesii_detalle_Class+"\"><thead><tr><th>Línea</th><th>Item</th><th>Descripción</th><th>Descripción adicional</th><th>Cantidad</th><th>Precio</th><th>Monto</th></tr></thead><tbody>") ;
+			context.WriteHtmlText( Griddtesii_detalleContainer.ToHtmlRows()) ;
+			context.WriteHtmlText( "</tbody></table>") ;
+			context.WriteHtmlText( "<table id=\""+tblTable17_Internalname+"\" class=\"Table\"><tbody><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockmntneto_Internalname, "Neto", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtMntNeto_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A43MntNeto), 18, 0, ",", "")), edtMntNeto_Enabled, 18, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockmntexe_Internalname, "Exento", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtMntExe_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A44MntExe), 18, 0, ",", "")), edtMntExe_Enabled, 18, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockiva_Internalname, "IVA", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtTasaIVA_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A45TasaIVA), 5, 0, ",", "")), edtTasaIVA_Enabled, 5, "Attribute");
+			GxWebStd.gx_single_line_edit( context, edtIVA_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A46IVA), 18, 0, ",", "")), edtIVA_Enabled, 18, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockmnttotal_Internalname, "Total", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtMntTotal_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A47MntTotal), 18, 0, ",", "")), edtMntTotal_Enabled, 18, "Attribute");
+			context.WriteHtmlText( "</td></tr></tbody></table>") ;
+			GxWebStd.gx_label_ctrl( context, lblTitlereferencia_Internalname, "Referencias", 1, "TextBlockTitle");
+			/* Grid of references */
+			StartGridControl217( ) ;
+			nGXsfl_217_idx = 0;
+			if ( ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 ) && ( AnyError != 0 ) )
+			{
+				sMode25 = Gx_mode;
+				while ( nGXsfl_217_idx < nRC_GXsfl_217 )
+				{
+					ReadRow1525( ) ;
+					Gx_mode = ( ( nRcdExists_25 == 0 ) ? "INS" : sMode25);
+					standaloneModal1525( ) ;
+					SendRow1525( ) ;
+				}
+				Gx_mode = sMode25;
+			}
+			else
+			{
+				ScanStart1525( ) ;
+				while ( RcdFound25 != 0 )
+				{
+					init_level_properties25( ) ;
+					getByPrimaryKey1525( ) ;
+					standaloneModal1525( ) ;
+					nRcdExists_25 = 1;
+					nIsMod_25 = 0;
+					nRcdDeleted_25 = 0;
+					AddRow1525( ) ;
+					ScanNext1525( ) ;
+				}
+				ScanEnd1525( ) ;
+			}
+			if ( ! IsDsp( ) && ! IsDlt( ) )
+			{
+				sMode25 = Gx_mode;
+				Gx_mode = "INS";
+				InitAll1525( ) ;
+				init_level_properties25( ) ;
+				nRcdExists_25 = 0;
+				nIsMod_25 = 0;
+				nRcdDeleted_25 = 0;
+				standaloneNotModal1525( ) ;
+				standaloneModal1525( ) ;
+				AddRow1525( ) ;
+				Gx_mode = sMode25;
+			}
+			context.WriteHtmlText( "<table id=\""+subGriddtesii_referencia_Internalname+"\" class=\""+subGriddtesii_referencia_Class+"\"><thead><tr><th>Tipo documento</th><th>Folio</th><th>Fecha</th><th>Código</th><th>Razón</th></tr></thead><tbody>") ;
+			context.WriteHtmlText( Griddtesii_referenciaContainer.ToHtmlRows()) ;
+			context.WriteHtmlText( "</tbody></table>") ;
+			context.WriteHtmlText( "<div id=\""+tblTable5_Internalname+"\">") ;
+			GxWebStd.gx_button_ctrl( context, bttBtn_enter_Internalname, "Confirmar", "EENTER.", bttBtn_enter_Visible, 1, "BtnEnter");
+			GxWebStd.gx_button_ctrl( context, bttBtn_cancel_Internalname, "Cancelar", "ECANCEL.", bttBtn_cancel_Visible, 1, "BtnCancel");
+			context.WriteHtmlText( "</div>") ;
 		}
 	}
 }

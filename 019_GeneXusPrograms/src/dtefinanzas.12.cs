@@ -217,6 +217,13 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
+		/// The client script's request for a dynamic list: the page has none to answer.
+		/// </summary>
+		protected void dyncall( string MethodName )
+		{
+		}
+
+		/// <summary>
 		/// This records the "Actualizado por Finanzas" event for the current document and the user
 		/// value passed in. It then echoes the by-ref arguments back, in case the procedure changed
 		/// them.

@@ -7,16 +7,13 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.Reorg;
 using GeneXus.Programs;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.WebControls;
 
 namespace GeneXus.Programs {

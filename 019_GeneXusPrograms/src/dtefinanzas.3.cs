@@ -3,17 +3,13 @@ using System.Xml.Serialization;
 using System.Web.SessionState;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.Http.Server;
 using System.Net.Mail;
 using GeneXus.Mail;
 using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.Search;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Reorganization;
 namespace GeneXus.Programs
 {
   public partial class dtefinanzas : GXHttpHandler, IRequiresSessionState

@@ -10,7 +10,6 @@ using GeneXus.Http;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 
 namespace GeneXus.Programs
 {

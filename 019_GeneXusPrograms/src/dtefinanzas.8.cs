@@ -5,11 +5,9 @@ using System.Security;
 using System.Web;
 using System.Web.SessionState;
 using System.Xml.Serialization;
-using System.Web.Services;
 using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using System.Web.Services.Protocols;
 namespace GeneXus.Programs {
    public partial class dtefinanzas : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {

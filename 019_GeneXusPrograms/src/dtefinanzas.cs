@@ -8,11 +8,17 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Encryption;
-using GeneXus.Cache;
-using GeneXus.Search;
 namespace GeneXus.Programs {
    public partial class dtefinanzas : GXHttpHandler, IRequiresSessionState
    {
+      protected void standaloneStartup( )
+      {
+         standaloneStartupServer( ) ;
+         disable_std_buttons( ) ;
+         enableDisable( ) ;
+         Process( ) ;
+      }
+
       /// <summary>
       /// Runs the Start event, then handles the request by method. On POST it reads the saved (Z)
       /// values, the hidden values and the edited fields, then verifies two keyed hashes before any
