@@ -57,9 +57,9 @@ namespace GeneXus.Programs {
             Gx_mode = sMode25;
             AssignAttri("", false, "Gx_mode", Gx_mode);
          }
-         // Fields are disabled whenever the mode is neither display nor delete, whether or not a
-         // row was found.
-         if ( ! ( IsDsp() || IsDlt() ) )
+         // In display and delete modes the reference's fields are locked, whether or not a row was
+         // found.
+         if ( IsDsp() || IsDlt() )
          {
             DisableAttributes1525( ) ;
          }
