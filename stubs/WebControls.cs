@@ -93,6 +93,12 @@ namespace GeneXus.WebControls
 
 namespace GeneXus.WebControls
 {
+	// A list of items, each a value and its description.
+	public class GXWebListControl : List<KeyValuePair<string, string>>
+	{
+		public void addItem(string value, string description, int index) { Add(new KeyValuePair<string, string>(value, description)); }
+	}
+
 	// A combo box: its items (value and description) and the value chosen.
 	public class GXCombobox
 	{
@@ -201,7 +207,6 @@ namespace GeneXus.Utils
 			context.WriteHtmlText(ComboHtml(combo, combo.Name, value, combo.Enabled, cls));
 		}
 
-		// A combo box under a name of its own (a grid row's), its items those of the combo box.
 		public static string ComboHtml(GXCombobox combo, string name, string value, int enabled, string cls, string events = "")
 		{
 			StringBuilder sb = new StringBuilder("<select id=\"" + Attr(name) + "\"" + (enabled == 0 ? " disabled" : " name=\"" + Attr(name) + "\"") + " class=\"" + Attr(cls) + "\"" + events + ">");

@@ -7,6 +7,7 @@ using System.Text.RegularExpressions;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 
 namespace GeneXus.Http
 {
@@ -37,9 +38,9 @@ namespace GeneXus.Http
 			context.WriteHtmlTextNl("<link rel=\"stylesheet\" type=\"text/css\" href=\"" + prefix + file + query + "\"/>");
 		}
 
-		protected void AddStyleSheetFile(string file, string query, bool b)
+		protected void AddStyleSheetFile(string file, string query, bool isGxFile)
 		{
-			AddThemeStyleSheetFile("", file, query);
+			context.WriteHtmlTextNl("<link rel=\"stylesheet\" type=\"text/css\" href=\"" + file + query + "\"/>");
 		}
 
 		// What the client script needs (its key, token, components, commands and state) has no
@@ -96,6 +97,11 @@ namespace GeneXus.Http
 
 	public class GXWebForm
 	{
+		// A page may run its master page through the form's type.
+		GXMasterPage masterPage;
+		public static explicit operator GXWebForm(GXMasterPage masterPage) { return new GXWebForm { masterPage = masterPage }; }
+		public void webExecute() { masterPage.webExecute(); }
+
 		public GxMetaCollection Meta = new GxMetaCollection();
 		public GxMetaCollection Metaequiv = new GxMetaCollection();
 		public GxStringCollection Jscriptsrc = new GxStringCollection();
@@ -104,8 +110,5 @@ namespace GeneXus.Http
 	}
 
 	// The page's meta tags: name and content.
-	public class GxMetaCollection : List<KeyValuePair<string, string>>
-	{
-		public void addItem(string name, string content, int type) { Add(new KeyValuePair<string, string>(name, content)); }
-	}
+	public class GxMetaCollection : GXWebListControl { }
 }

@@ -300,10 +300,9 @@ namespace GeneXus.Utils
 		}
 	}
 
-	// What a page says about its content (its GetContentInfo); the pages have none to say.
-	public class GxContentInfo
-	{
-	}
+	// What a page tells about its content (GeneXus.Utils.GxContentInfo, as the pages name it); the
+	// pages answer none.
+	public class GxContentInfo { }
 
 	// The messages a page gives the user; the master page shows them.
 	public class msglist
