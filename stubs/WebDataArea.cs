@@ -11,11 +11,50 @@ using GeneXus.WebControls;
 
 namespace GeneXus.Http
 {
+	// What every page has, whether it writes its whole HTML itself or a master page writes around it.
+	public abstract partial class GXHttpHandler
+	{
+		protected readonly Dictionary<string, string> eventMetadata = new Dictionary<string, string>();
+		protected bool isStatic;
+
+		public virtual string GetPgmname() { return ""; }
+		public virtual string GetPgmdesc() { return ""; }
+		public virtual void initialize_properties() { }
+		public virtual void InitializeDynEvents() { }
+		public virtual string AjaxOnSessionTimeout() { return "Ignore"; }
+		protected virtual bool IsSpaSupported() { return true; }
+		protected void ValidateSpaRequest() { }
+
+		protected void setEventMetadata(string eventName, string metadata)
+		{
+			string m;
+			eventMetadata[eventName] = eventMetadata.TryGetValue(eventName, out m) ? m + metadata : metadata;
+		}
+
+		protected string GetCacheInvalidationToken() { return context.GetBuildNumber(0); }
+
+		protected void AddThemeStyleSheetFile(string prefix, string file, string query)
+		{
+			context.WriteHtmlTextNl("<link rel=\"stylesheet\" type=\"text/css\" href=\"" + prefix + file + query + "\"/>");
+		}
+
+		protected void AddStyleSheetFile(string file, string query, bool isGxFile)
+		{
+			context.WriteHtmlTextNl("<link rel=\"stylesheet\" type=\"text/css\" href=\"" + file + query + "\"/>");
+		}
+
+		// What the client script needs (its key, token, components, commands and state) has no
+		// reader without the script; the form's own hidden fields carry the page's state.
+		protected void SendAjaxEncryptionKey() { }
+		protected void SendSecurityToken(string prefix) { }
+		protected void SendComponentObjects() { }
+		protected void SendServerCommands() { }
+		protected void SendState() { }
+	}
+
 	public abstract class GXDataArea : GXHttpHandler
 	{
 		protected GXMasterPage MasterPageObj;
-		protected bool isStatic;
-		readonly Dictionary<string, string> eventMetadata = new Dictionary<string, string>();
 
 		public virtual void RenderHtmlHeaders() { }
 		public virtual void RenderHtmlOpenForm() { }
@@ -26,23 +65,10 @@ namespace GeneXus.Http
 		public virtual bool HasEnterEvent() { return false; }
 		public virtual GXWebForm GetForm() { return null; }
 		public virtual string GetSelfLink() { return ""; }
-		public virtual string GetPgmname() { return ""; }
-		public virtual string GetPgmdesc() { return ""; }
-		public virtual void initialize_properties() { }
-		public virtual void InitializeDynEvents() { }
-		public virtual string AjaxOnSessionTimeout() { return "Ignore"; }
-		protected virtual bool IsSpaSupported() { return true; }
-		protected void ValidateSpaRequest() { }
 
 		protected GXMasterPage getMasterPage(IGxContext context, string className, object[] args)
 		{
 			return (GXMasterPage)ClassLoader.GetInstance("", className, args);
-		}
-
-		protected void setEventMetadata(string eventName, string metadata)
-		{
-			string m;
-			eventMetadata[eventName] = eventMetadata.TryGetValue(eventName, out m) ? m + metadata : metadata;
 		}
 
 		// An ajax event of the client script, its name posted in _EventName, runs the handler that
@@ -58,26 +84,6 @@ namespace GeneXus.Http
 			handler.Invoke(this, null);
 			context.wbHandled = 1;
 		}
-
-		protected string GetCacheInvalidationToken() { return context.GetBuildNumber(0); }
-
-		protected void AddStyleSheetFile(string file, string query, bool isGxFile)
-		{
-			context.WriteHtmlTextNl("<link rel=\"stylesheet\" type=\"text/css\" href=\"" + file + query + "\"/>");
-		}
-
-		protected void AddThemeStyleSheetFile(string prefix, string file, string query)
-		{
-			context.WriteHtmlTextNl("<link rel=\"stylesheet\" type=\"text/css\" href=\"" + prefix + file + query + "\"/>");
-		}
-
-		// What the client script needs (its key, token, components, commands and state) has no
-		// reader without the script; the form's own hidden fields carry the page's state.
-		protected void SendAjaxEncryptionKey() { }
-		protected void SendSecurityToken(string prefix) { }
-		protected void SendComponentObjects() { }
-		protected void SendServerCommands() { }
-		protected void SendState() { }
 	}
 
 	// A master page: writes the page around its data area.
@@ -88,9 +94,6 @@ namespace GeneXus.Http
 		public void setDataArea(GXDataArea dataArea, bool isSpa) { DataAreaObj = dataArea; }
 		public virtual void master_styles() { }
 	}
-
-	// What a page tells about its content; the pages answer none.
-	public class GxContentInfo { }
 
 	public class GXWebForm
 	{
