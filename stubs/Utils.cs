@@ -259,9 +259,4 @@ namespace GeneXus.Utils
 			return p.Replace('\\', '/');
 		}
 	}
-
-	// What a page says of its content (a page answers null: nothing to say).
-	public partial class GxContentInfo
-	{
-	}
 }

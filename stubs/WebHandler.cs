@@ -16,7 +16,7 @@ using GeneXus.Utils;
 
 namespace GeneXus.Http
 {
-	public abstract class GXHttpHandler : IHttpHandler
+	public abstract partial class GXHttpHandler : IHttpHandler
 	{
 		protected IGxContext context;
 		protected bool IsMain;
@@ -299,6 +299,10 @@ namespace GeneXus.Utils
 			return picture != null && picture.Contains("!") ? (value ?? "").ToUpperInvariant() : value ?? "";
 		}
 	}
+
+	// What a page tells about its content (GeneXus.Utils.GxContentInfo, as the pages name it); the
+	// pages answer none.
+	public class GxContentInfo { }
 
 	// The messages a page gives the user; the master page shows them.
 	public class msglist
