@@ -6,7 +6,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Procedure;
@@ -15,6 +14,75 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
 	public partial class cuentas : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
+		/// <summary>
+		/// Copies current values into the old-value (Z) set that is later compared to detect changes.
+		/// JID 11 or 0 takes them from cursor T001G3 when not inserting, and from the screen values
+		/// when inserting. JID -11, used after a full load, also copies the key fields.
+		/// </summary>
+		protected void ZM1G64( short GX_JID )
+		{
+			if ( ( GX_JID == 11 ) || ( GX_JID == 0 ) )
+			{
+				if ( ! IsIns( ) )
+				{
+					Z777CuentaTipo = T001G3_A777CuentaTipo[0];
+					Z778CuentaNombre = T001G3_A778CuentaNombre[0];
+					Z780CuentaMovFAC = T001G3_A780CuentaMovFAC[0];
+					Z781CuentaMovND = T001G3_A781CuentaMovND[0];
+					Z782CuentaMovNC = T001G3_A782CuentaMovNC[0];
+					Z783CuentaClaseFAC = T001G3_A783CuentaClaseFAC[0];
+					Z784CuentaClaseND = T001G3_A784CuentaClaseND[0];
+					Z785CuentaClaseNC = T001G3_A785CuentaClaseNC[0];
+					Z786CuentaEstado = T001G3_A786CuentaEstado[0];
+					Z806CuentaMovCMP = T001G3_A806CuentaMovCMP[0];
+					Z807CuentaClaseCMP = T001G3_A807CuentaClaseCMP[0];
+					Z736tbFabrikat = T001G3_A736tbFabrikat[0];
+				}
+				else
+				{
+					Z777CuentaTipo = A777CuentaTipo;
+					Z778CuentaNombre = A778CuentaNombre;
+					Z780CuentaMovFAC = A780CuentaMovFAC;
+					Z781CuentaMovND = A781CuentaMovND;
+					Z782CuentaMovNC = A782CuentaMovNC;
+					Z783CuentaClaseFAC = A783CuentaClaseFAC;
+					Z784CuentaClaseND = A784CuentaClaseND;
+					Z785CuentaClaseNC = A785CuentaClaseNC;
+					Z786CuentaEstado = A786CuentaEstado;
+					Z806CuentaMovCMP = A806CuentaMovCMP;
+					Z807CuentaClaseCMP = A807CuentaClaseCMP;
+					Z736tbFabrikat = A736tbFabrikat;
+				}
+			}
+			if ( GX_JID == -11 )
+			{
+				Z776CuentaCodigo = A776CuentaCodigo;
+				Z779CuentaCecos = A779CuentaCecos;
+				Z777CuentaTipo = A777CuentaTipo;
+				Z778CuentaNombre = A778CuentaNombre;
+				Z780CuentaMovFAC = A780CuentaMovFAC;
+				Z781CuentaMovND = A781CuentaMovND;
+				Z782CuentaMovNC = A782CuentaMovNC;
+				Z783CuentaClaseFAC = A783CuentaClaseFAC;
+				Z784CuentaClaseND = A784CuentaClaseND;
+				Z785CuentaClaseNC = A785CuentaClaseNC;
+				Z786CuentaEstado = A786CuentaEstado;
+				Z806CuentaMovCMP = A806CuentaMovCMP;
+				Z807CuentaClaseCMP = A807CuentaClaseCMP;
+				Z736tbFabrikat = A736tbFabrikat;
+			}
+		}
+
+		/// <summary>
+		/// Fills the brand list; the secondary delete button is always disabled.
+		/// </summary>
+		protected void standaloneNotModal( )
+		{
+			GXATBFABRIKAT_html1G64( ) ;
+			imgBtn_delete2_Enabled = 0;
+			AssignProp("", false, imgBtn_delete2_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(imgBtn_delete2_Enabled), 5, 0), true);
+		}
+
 		/// <summary>
 		/// Code and cost centre make up the key. They can only be edited when inserting, and
 		/// outside insert mode their values are forced from AV7CuentaCodigo and AV8CuentaCecos.
@@ -550,6 +618,396 @@ namespace GeneXus.Programs {
 			if ( AnyError != 0 )
 			{
 			}
+		}
+
+		protected void standaloneStartup( )
+		{
+			standaloneStartupServer( ) ;
+			disable_std_buttons( ) ;
+			enableDisable( ) ;
+			Process( ) ;
+		}
+
+		/// <summary>
+		/// Runs the start event, then reads the posted form: the saved (Z) values, the hidden values and
+		/// the fields, checks the hidden fields' hashes and runs the rules that need no mode. A plain
+		/// request instead loads the account that the URL names, outside insert mode.
+		/// </summary>
+		protected void standaloneStartupServer( )
+		{
+			context.wbGlbDoneStart = 0;
+			/* Execute user event: Start */
+			E111G2 ();
+			context.wbGlbDoneStart = 1;
+			assign_properties_default( ) ;
+			if ( AnyError == 0 )
+			{
+				if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
+				{
+					/* Read saved values. */
+					Z776CuentaCodigo = cgiGet( "Z776CuentaCodigo");
+					Z779CuentaCecos = cgiGet( "Z779CuentaCecos");
+					Z777CuentaTipo = cgiGet( "Z777CuentaTipo");
+					Z778CuentaNombre = cgiGet( "Z778CuentaNombre");
+					Z780CuentaMovFAC = cgiGet( "Z780CuentaMovFAC");
+					Z781CuentaMovND = cgiGet( "Z781CuentaMovND");
+					Z782CuentaMovNC = cgiGet( "Z782CuentaMovNC");
+					Z783CuentaClaseFAC = cgiGet( "Z783CuentaClaseFAC");
+					Z784CuentaClaseND = cgiGet( "Z784CuentaClaseND");
+					Z785CuentaClaseNC = cgiGet( "Z785CuentaClaseNC");
+					Z786CuentaEstado = (short)(context.localUtil.CToN( cgiGet( "Z786CuentaEstado"), ",", "."));
+					Z806CuentaMovCMP = cgiGet( "Z806CuentaMovCMP");
+					Z807CuentaClaseCMP = cgiGet( "Z807CuentaClaseCMP");
+					Z736tbFabrikat = cgiGet( "Z736tbFabrikat");
+					IsConfirmed = (short)(context.localUtil.CToN( cgiGet( "IsConfirmed"), ",", "."));
+					IsModified = (short)(context.localUtil.CToN( cgiGet( "IsModified"), ",", "."));
+					Gx_mode = cgiGet( "Mode");
+					AV7CuentaCodigo = cgiGet( "vCUENTACODIGO");
+					AV8CuentaCecos = cgiGet( "vCUENTACECOS");
+					A786CuentaEstado = (short)(context.localUtil.CToN( cgiGet( "CUENTAESTADO"), ",", "."));
+					n786CuentaEstado = ((0==A786CuentaEstado) ? true : false);
+					/* Read variables values. */
+					A776CuentaCodigo = cgiGet( edtCuentaCodigo_Internalname);
+					n776CuentaCodigo = false;
+					AssignAttri("", false, "A776CuentaCodigo", A776CuentaCodigo);
+					A778CuentaNombre = cgiGet( edtCuentaNombre_Internalname);
+					n778CuentaNombre = false;
+					AssignAttri("", false, "A778CuentaNombre", A778CuentaNombre);
+					n778CuentaNombre = (String.IsNullOrEmpty(StringUtil.RTrim( A778CuentaNombre)) ? true : false);
+					cmbCuentaTipo.Name = cmbCuentaTipo_Internalname;
+					cmbCuentaTipo.CurrentValue = cgiGet( cmbCuentaTipo_Internalname);
+					A777CuentaTipo = cgiGet( cmbCuentaTipo_Internalname);
+					n777CuentaTipo = false;
+					AssignAttri("", false, "A777CuentaTipo", A777CuentaTipo);
+					n777CuentaTipo = (String.IsNullOrEmpty(StringUtil.RTrim( A777CuentaTipo)) ? true : false);
+					dyntbFabrikat.Name = dyntbFabrikat_Internalname;
+					dyntbFabrikat.CurrentValue = cgiGet( dyntbFabrikat_Internalname);
+					A736tbFabrikat = StringUtil.Upper( cgiGet( dyntbFabrikat_Internalname));
+					n736tbFabrikat = false;
+					AssignAttri("", false, "A736tbFabrikat", A736tbFabrikat);
+					A779CuentaCecos = cgiGet( edtCuentaCecos_Internalname);
+					n779CuentaCecos = false;
+					AssignAttri("", false, "A779CuentaCecos", A779CuentaCecos);
+					A780CuentaMovFAC = cgiGet( edtCuentaMovFAC_Internalname);
+					n780CuentaMovFAC = false;
+					AssignAttri("", false, "A780CuentaMovFAC", A780CuentaMovFAC);
+					n780CuentaMovFAC = (String.IsNullOrEmpty(StringUtil.RTrim( A780CuentaMovFAC)) ? true : false);
+					A783CuentaClaseFAC = cgiGet( edtCuentaClaseFAC_Internalname);
+					n783CuentaClaseFAC = false;
+					AssignAttri("", false, "A783CuentaClaseFAC", A783CuentaClaseFAC);
+					n783CuentaClaseFAC = (String.IsNullOrEmpty(StringUtil.RTrim( A783CuentaClaseFAC)) ? true : false);
+					A781CuentaMovND = cgiGet( edtCuentaMovND_Internalname);
+					n781CuentaMovND = false;
+					AssignAttri("", false, "A781CuentaMovND", A781CuentaMovND);
+					n781CuentaMovND = (String.IsNullOrEmpty(StringUtil.RTrim( A781CuentaMovND)) ? true : false);
+					A784CuentaClaseND = cgiGet( edtCuentaClaseND_Internalname);
+					n784CuentaClaseND = false;
+					AssignAttri("", false, "A784CuentaClaseND", A784CuentaClaseND);
+					n784CuentaClaseND = (String.IsNullOrEmpty(StringUtil.RTrim( A784CuentaClaseND)) ? true : false);
+					A782CuentaMovNC = cgiGet( edtCuentaMovNC_Internalname);
+					n782CuentaMovNC = false;
+					AssignAttri("", false, "A782CuentaMovNC", A782CuentaMovNC);
+					n782CuentaMovNC = (String.IsNullOrEmpty(StringUtil.RTrim( A782CuentaMovNC)) ? true : false);
+					A785CuentaClaseNC = cgiGet( edtCuentaClaseNC_Internalname);
+					n785CuentaClaseNC = false;
+					AssignAttri("", false, "A785CuentaClaseNC", A785CuentaClaseNC);
+					n785CuentaClaseNC = (String.IsNullOrEmpty(StringUtil.RTrim( A785CuentaClaseNC)) ? true : false);
+					A806CuentaMovCMP = cgiGet( edtCuentaMovCMP_Internalname);
+					n806CuentaMovCMP = false;
+					AssignAttri("", false, "A806CuentaMovCMP", A806CuentaMovCMP);
+					n806CuentaMovCMP = (String.IsNullOrEmpty(StringUtil.RTrim( A806CuentaMovCMP)) ? true : false);
+					A807CuentaClaseCMP = cgiGet( edtCuentaClaseCMP_Internalname);
+					n807CuentaClaseCMP = false;
+					AssignAttri("", false, "A807CuentaClaseCMP", A807CuentaClaseCMP);
+					n807CuentaClaseCMP = (String.IsNullOrEmpty(StringUtil.RTrim( A807CuentaClaseCMP)) ? true : false);
+					/* Check the hidden fields: the same names and pictures as send_integrity_footer_hashes. */
+					GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), GeneXus.Encryption.Crypto.GetServerKey( ));
+					forbiddenHiddens = new GXProperties();
+					forbiddenHiddens.Add("hshsalt", "hshCuentas");
+					forbiddenHiddens.Add("Gx_mode", StringUtil.RTrim( context.localUtil.Format( Gx_mode, "@!")));
+					forbiddenHiddens.Add("CuentaEstado", context.localUtil.Format( (decimal)(A786CuentaEstado), "9"));
+					hsh = cgiGet( "hsh");
+					if ( ( ! ( ( StringUtil.StrCmp(A776CuentaCodigo, Z776CuentaCodigo) != 0 ) || ( StringUtil.StrCmp(A779CuentaCecos, Z779CuentaCecos) != 0 ) ) || ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) ) && ! GXUtil.CheckEncryptedHash( forbiddenHiddens.ToString(), hsh, GXKey) )
+					{
+						GXUtil.WriteLogError("cuentas:[ SecurityCheckFailed (403 Forbidden) value for]"+forbiddenHiddens.ToJSonString());
+						GxWebError = 1 ;
+						context.HttpContext.Response.StatusDescription = 403.ToString();
+						context.HttpContext.Response.StatusCode = 403;
+						context.WriteHtmlText( "<title>403 Forbidden</title>") ;
+						context.WriteHtmlText( "<h1>403 Forbidden</h1>") ;
+						context.WriteHtmlText( "<p /><hr />") ;
+						GXUtil.WriteLog("send_http_error_code " + 403.ToString());
+						AnyError = 1;
+						return  ;
+					}
+					forbiddenHiddens2 = new GXProperties();
+					if ( ! IsIns( ) )
+					{
+						forbiddenHiddens2.Add("CuentaCodigo", StringUtil.RTrim( context.localUtil.Format( A776CuentaCodigo, "")));
+					}
+					hsh2 = cgiGet( "hsh2");
+					if ( ( ! ( ( StringUtil.StrCmp(A776CuentaCodigo, Z776CuentaCodigo) != 0 ) || ( StringUtil.StrCmp(A779CuentaCecos, Z779CuentaCecos) != 0 ) ) || ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) ) && ! GXUtil.CheckEncryptedHash( forbiddenHiddens2.ToString(), hsh2, GXKey) )
+					{
+						GXUtil.WriteLogError("cuentas:[ CondSecurityCheckFailed (403 Forbidden) value for]"+forbiddenHiddens2.ToJSonString());
+						GxWebError = 1 ;
+						context.HttpContext.Response.StatusDescription = 403.ToString();
+						context.HttpContext.Response.StatusCode = 403;
+						context.WriteHtmlText( "<title>403 Forbidden</title>") ;
+						context.WriteHtmlText( "<h1>403 Forbidden</h1>") ;
+						context.WriteHtmlText( "<p /><hr />") ;
+						GXUtil.WriteLog("send_http_error_code " + 403.ToString());
+						AnyError = 1;
+						return  ;
+					}
+					standaloneNotModal( ) ;
+				}
+				else
+				{
+					standaloneNotModal( ) ;
+					if ( StringUtil.StrCmp(gxfirstwebparm, "viewer") == 0 )
+					{
+						Gx_mode = "DSP";
+						AssignAttri("", false, "Gx_mode", Gx_mode);
+						A776CuentaCodigo = GetPar( "CuentaCodigo");
+						n776CuentaCodigo = false;
+						AssignAttri("", false, "A776CuentaCodigo", A776CuentaCodigo);
+						A779CuentaCecos = GetPar( "CuentaCecos");
+						n779CuentaCecos = false;
+						AssignAttri("", false, "A779CuentaCecos", A779CuentaCecos);
+						getEqualNoModal( ) ;
+						Gx_mode = "DSP";
+						AssignAttri("", false, "Gx_mode", Gx_mode);
+						disable_std_buttons( ) ;
+						standaloneModal( ) ;
+					}
+					else
+					{
+						standaloneModal( ) ;
+						if ( ! IsIns( ) )
+						{
+							getByPrimaryKey( ) ;
+							if ( RcdFound64 != 1 )
+							{
+								GX_msglist.addItem(context.GetMessage( "GXM_noinsert", ""), 1, "CUENTACODIGO");
+								AnyError = 1;
+								GX_FocusControl = edtCuentaCodigo_Internalname;
+								AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+							}
+						}
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Runs the event the form was posted with (_EventName: "E", the event's name and "." for a
+		/// standard event). Enter and delete do nothing in display mode; cancel returns to the caller.
+		/// </summary>
+		protected void Process( )
+		{
+			if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
+			{
+				/* Read hidden variables. */
+				sEvt = cgiGet( "_EventName");
+				EvtGridId = cgiGet( "_EventGridId");
+				EvtRowId = cgiGet( "_EventRowId");
+				if ( StringUtil.Len( sEvt) > 0 )
+				{
+					sEvtType = StringUtil.Left( sEvt, 1);
+					sEvt = StringUtil.Right( sEvt, (short)(StringUtil.Len( sEvt)-1));
+					if ( StringUtil.StrCmp(sEvtType, "M") != 0 )
+					{
+						if ( StringUtil.StrCmp(sEvtType, "E") == 0 )
+						{
+							sEvtType = StringUtil.Right( sEvt, 1);
+							if ( StringUtil.StrCmp(sEvtType, ".") == 0 )
+							{
+								sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-1));
+								if ( StringUtil.StrCmp(sEvt, "START") == 0 )
+								{
+									context.wbHandled = 1;
+									dynload_actions( ) ;
+									/* Execute user event: Start */
+									E111G2 ();
+								}
+								else if ( StringUtil.StrCmp(sEvt, "ENTER") == 0 )
+								{
+									context.wbHandled = 1;
+									if ( ! IsDsp( ) )
+									{
+										/* Enter Routine */
+										btn_enter( ) ;
+									}
+								}
+								else if ( StringUtil.StrCmp(sEvt, "FIRST") == 0 )
+								{
+									context.wbHandled = 1;
+								}
+								else if ( StringUtil.StrCmp(sEvt, "PREVIOUS") == 0 )
+								{
+									context.wbHandled = 1;
+								}
+								else if ( StringUtil.StrCmp(sEvt, "NEXT") == 0 )
+								{
+									context.wbHandled = 1;
+								}
+								else if ( StringUtil.StrCmp(sEvt, "LAST") == 0 )
+								{
+									context.wbHandled = 1;
+								}
+								else if ( StringUtil.StrCmp(sEvt, "SELECT") == 0 )
+								{
+									context.wbHandled = 1;
+								}
+								else if ( StringUtil.StrCmp(sEvt, "DELETE") == 0 )
+								{
+									context.wbHandled = 1;
+									if ( ! IsDsp( ) )
+									{
+										/* Delete Routine */
+										btn_delete( ) ;
+									}
+								}
+								else if ( StringUtil.StrCmp(sEvt, "CANCEL") == 0 )
+								{
+									context.wbHandled = 1;
+									context.nUserReturn = 1;
+								}
+							}
+						}
+						context.wbHandled = 1;
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Once the transaction ended, its message is shown; in insert mode the form is cleared for the
+		/// next account.
+		/// </summary>
+		protected void AfterTrn( )
+		{
+			if ( trnEnded == 1 )
+			{
+				if ( StringUtil.Len( StringUtil.RTrim( endTrnMsgTxt)) > 0 )
+				{
+					GX_msglist.addItem(endTrnMsgTxt, endTrnMsgCod, 0, "", true);
+				}
+				trnEnded = 0;
+				standaloneNotModal( ) ;
+				standaloneModal( ) ;
+				if ( IsIns( ) )
+				{
+					/* Clear variables for new insertion. */
+					InitAll1G64( ) ;
+					standaloneNotModal( ) ;
+					standaloneModal( ) ;
+				}
+			}
+			endTrnMsgTxt = "";
+		}
+
+		/// <summary>
+		/// The navigation and delete buttons are hidden in every mode. Display and delete modes show the
+		/// account read-only, and display mode has no confirm button either.
+		/// </summary>
+		protected void disable_std_buttons( )
+		{
+			imgBtn_delete2_Visible = 0;
+			AssignProp("", false, imgBtn_delete2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_delete2_Visible), 5, 0), true);
+			imgBtn_delete2_separator_Visible = 0;
+			AssignProp("", false, imgBtn_delete2_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_delete2_separator_Visible), 5, 0), true);
+			bttBtn_delete_Visible = 0;
+			AssignProp("", false, bttBtn_delete_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_delete_Visible), 5, 0), true);
+			imgBtn_first_Visible = 0;
+			AssignProp("", false, imgBtn_first_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_first_Visible), 5, 0), true);
+			imgBtn_first_separator_Visible = 0;
+			AssignProp("", false, imgBtn_first_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_first_separator_Visible), 5, 0), true);
+			imgBtn_previous_Visible = 0;
+			AssignProp("", false, imgBtn_previous_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_previous_Visible), 5, 0), true);
+			imgBtn_previous_separator_Visible = 0;
+			AssignProp("", false, imgBtn_previous_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_previous_separator_Visible), 5, 0), true);
+			imgBtn_next_Visible = 0;
+			AssignProp("", false, imgBtn_next_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_next_Visible), 5, 0), true);
+			imgBtn_next_separator_Visible = 0;
+			AssignProp("", false, imgBtn_next_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_next_separator_Visible), 5, 0), true);
+			imgBtn_last_Visible = 0;
+			AssignProp("", false, imgBtn_last_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_last_Visible), 5, 0), true);
+			imgBtn_last_separator_Visible = 0;
+			AssignProp("", false, imgBtn_last_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_last_separator_Visible), 5, 0), true);
+			imgBtn_select_Visible = 0;
+			AssignProp("", false, imgBtn_select_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_select_Visible), 5, 0), true);
+			imgBtn_select_separator_Visible = 0;
+			AssignProp("", false, imgBtn_select_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_select_separator_Visible), 5, 0), true);
+			if ( IsDsp( ) || IsDlt( ) )
+			{
+				if ( IsDsp( ) )
+				{
+					imgBtn_enter2_Visible = 0;
+					AssignProp("", false, imgBtn_enter2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_enter2_Visible), 5, 0), true);
+					imgBtn_enter2_separator_Visible = 0;
+					AssignProp("", false, imgBtn_enter2_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_enter2_separator_Visible), 5, 0), true);
+					bttBtn_enter_Visible = 0;
+					AssignProp("", false, bttBtn_enter_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_enter_Visible), 5, 0), true);
+				}
+				DisableAttributes1G64( ) ;
+			}
+		}
+
+		protected void set_caption( )
+		{
+			if ( ( IsConfirmed == 1 ) && ( AnyError == 0 ) )
+			{
+				if ( IsDlt( ) )
+				{
+					GX_msglist.addItem(context.GetMessage( "GXM_confdelete", ""), 0, "", true);
+				}
+				else
+				{
+					GX_msglist.addItem(context.GetMessage( "GXM_mustconfirm", ""), 0, "", true);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Sets the title caption to the session TITULO value plus a label for the current mode. For
+		/// an unknown mode, Gx_msg keeps its previous value.
+		/// </summary>
+		protected void E111G2( )
+		{
+			/* 'DoLoadMode' Routine */
+			returnInSub = false;
+			if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+			{
+				Gx_msg = "Ingreso";
+				AssignAttri("", false, "Gx_msg", Gx_msg);
+			}
+			else
+			{
+				if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+				{
+					Gx_msg = "Actualización";
+					AssignAttri("", false, "Gx_msg", Gx_msg);
+				}
+				else
+				{
+					if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
+					{
+						Gx_msg = "Eliminar";
+						AssignAttri("", false, "Gx_msg", Gx_msg);
+					}
+					else
+					{
+						if ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 )
+						{
+							Gx_msg = "Visualizar";
+							AssignAttri("", false, "Gx_msg", Gx_msg);
+						}
+					}
+				}
+			}
+			lblTxtsoporte_Caption = AV10WebSession.Get("TITULO")+" > "+Gx_msg;
+			AssignProp("", false, lblTxtsoporte_Internalname, "Caption", lblTxtsoporte_Caption, true);
 		}
 
 	}

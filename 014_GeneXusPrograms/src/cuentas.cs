@@ -454,6 +454,67 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
+		/// The client script's request for a dynamic list: TBFABRIKAT answers the brands.
+		/// </summary>
+		protected void dyncall( string MethodName )
+		{
+			if ( StringUtil.StrCmp(MethodName, "TBFABRIKAT") == 0 )
+			{
+				GXDLATBFABRIKAT1G64( ) ;
+				return  ;
+			}
+		}
+
+		/// <summary>
+		/// The validations of the code, the name and the cost centre: as their event metadata says,
+		/// each takes the brand from its list and gives it back as one of the list's values.
+		/// </summary>
+		public void Valid_Cuentacodigo( )
+		{
+			A736tbFabrikat = StringUtil.Upper( dyntbFabrikat.CurrentValue);
+			n736tbFabrikat = false;
+			if ( dyntbFabrikat.ItemCount > 0 )
+			{
+				A736tbFabrikat = dyntbFabrikat.getValidValue(A736tbFabrikat);
+				n736tbFabrikat = false;
+			}
+			/*  Sending validation outputs */
+			AssignAttri("", false, "A736tbFabrikat", A736tbFabrikat);
+			dyntbFabrikat.CurrentValue = A736tbFabrikat;
+			AssignProp("", false, dyntbFabrikat_Internalname, "Values", dyntbFabrikat.ToJavascriptSource(), true);
+		}
+
+		public void Valid_Cuentanombre( )
+		{
+			A736tbFabrikat = StringUtil.Upper( dyntbFabrikat.CurrentValue);
+			n736tbFabrikat = false;
+			if ( dyntbFabrikat.ItemCount > 0 )
+			{
+				A736tbFabrikat = dyntbFabrikat.getValidValue(A736tbFabrikat);
+				n736tbFabrikat = false;
+			}
+			/*  Sending validation outputs */
+			AssignAttri("", false, "A736tbFabrikat", A736tbFabrikat);
+			dyntbFabrikat.CurrentValue = A736tbFabrikat;
+			AssignProp("", false, dyntbFabrikat_Internalname, "Values", dyntbFabrikat.ToJavascriptSource(), true);
+		}
+
+		public void Valid_Cuentacecos( )
+		{
+			A736tbFabrikat = StringUtil.Upper( dyntbFabrikat.CurrentValue);
+			n736tbFabrikat = false;
+			if ( dyntbFabrikat.ItemCount > 0 )
+			{
+				A736tbFabrikat = dyntbFabrikat.getValidValue(A736tbFabrikat);
+				n736tbFabrikat = false;
+			}
+			/*  Sending validation outputs */
+			AssignAttri("", false, "A736tbFabrikat", A736tbFabrikat);
+			dyntbFabrikat.CurrentValue = A736tbFabrikat;
+			AssignProp("", false, dyntbFabrikat_Internalname, "Values", dyntbFabrikat.ToJavascriptSource(), true);
+		}
+
+		/// <summary>
 		/// Brand validation: a non-empty brand that cursor 15 does not find (status 101) raises a
 		/// foreign-key error and moves focus to the dropdown, while an empty brand always passes.
 		/// </summary>

@@ -6,7 +6,6 @@ namespace GeneXus.Programs {
 	using GeneXus.Http;
 	using GeneXus.Procedure;
 	using GeneXus.Utils;
-	using GeneXus.Web.Security;
 	using GeneXus.Data.NTier;
 	public partial class cuentas : GXDataArea, System.Web.SessionState.IRequiresSessionState	{
 		#region gxep

@@ -1,7 +1,6 @@
 using System;
 using System.Web;
 using GeneXus;
-using GeneXus.Reports;
 using GeneXus.Procedure;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
@@ -9,12 +8,7 @@ using GeneXus.Utils;
 using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Http.Server;
-using GeneXus.Http.HttpSession;
-using GeneXus.Security;
-using GeneXus.Services;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Storage;
 using GeneXus.WebControls;
 using GeneXus.Encryption;
 using GeneXus.Metadata;
@@ -309,6 +303,81 @@ namespace GeneXus.Programs{
             DrawControls( ) ;
             fix_multi_value_controls( ) ;
          }
+      }
+
+      /// <summary>
+      /// The view: the caption, the standard buttons, the account's code and name, type, brand and
+      /// cost centre with their labels, the table of its accounting codes (movement and class for
+      /// invoices, debit and credit notes and purchases) and the confirm, cancel and delete buttons.
+      /// </summary>
+      protected void DrawControls( )
+      {
+         GxWebStd.gx_label_ctrl( context, lblTxtsoporte_Internalname, lblTxtsoporte_Caption, 1, "TextBlockTitle");
+         context.WriteHtmlText( "<div id=\""+tblTabletoolbar_Internalname+"\">") ;
+         GxWebStd.gx_button_ctrl( context, imgBtn_first_Internalname, "|<", "EFIRST.", imgBtn_first_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_previous_Internalname, "<", "EPREVIOUS.", imgBtn_previous_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_next_Internalname, ">", "ENEXT.", imgBtn_next_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_last_Internalname, ">|", "ELAST.", imgBtn_last_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_select_Internalname, "Seleccionar", "ESELECT.", imgBtn_select_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_enter2_Internalname, "Confirmar", "EENTER.", imgBtn_enter2_Visible, imgBtn_enter2_Enabled, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_cancel2_Internalname, "Cancelar", "ECANCEL.", imgBtn_cancel2_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_delete2_Internalname, "Eliminar", "EDELETE.", imgBtn_delete2_Visible, imgBtn_delete2_Enabled, "ImageHandCenter");
+         context.WriteHtmlText( "</div>") ;
+         context.WriteHtmlText( "<table id=\""+tblTablemain_Internalname+"\" class=\"Table\"><tbody>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockcuentacodigo_Internalname, "Cuenta", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtCuentaCodigo_Internalname, StringUtil.RTrim( A776CuentaCodigo), edtCuentaCodigo_Enabled, 30, "Attribute");
+         GxWebStd.gx_single_line_edit( context, edtCuentaNombre_Internalname, StringUtil.RTrim( A778CuentaNombre), edtCuentaNombre_Enabled, 80, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockcuentatipo_Internalname, "Tipo", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_combobox_ctrl1( context, cmbCuentaTipo, StringUtil.RTrim( A777CuentaTipo), "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblocktbfabrikat_Internalname, "Marca Expo", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_combobox_ctrl1( context, dyntbFabrikat, StringUtil.RTrim( A736tbFabrikat), "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockcuentacecos_Internalname, "Cecos", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtCuentaCecos_Internalname, StringUtil.RTrim( A779CuentaCecos), edtCuentaCecos_Enabled, 10, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "</tbody></table>") ;
+         /* Accounting codes */
+         context.WriteHtmlText( "<table id=\""+tblTable3_Internalname+"\" class=\"Table\"><tbody><tr><td></td><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockcuentamovfac2_Internalname, "Movimiento", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockcuentamovfac3_Internalname, "Clase", 1, "TextBlock");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockcuentamovfac_Internalname, "Factura", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtCuentaMovFAC_Internalname, StringUtil.RTrim( A780CuentaMovFAC), edtCuentaMovFAC_Enabled, 12, "Attribute");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtCuentaClaseFAC_Internalname, StringUtil.RTrim( A783CuentaClaseFAC), edtCuentaClaseFAC_Enabled, 12, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockcuentamovnd_Internalname, "Nota de débito", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtCuentaMovND_Internalname, StringUtil.RTrim( A781CuentaMovND), edtCuentaMovND_Enabled, 12, "Attribute");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtCuentaClaseND_Internalname, StringUtil.RTrim( A784CuentaClaseND), edtCuentaClaseND_Enabled, 12, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockcuentamovnc_Internalname, "Nota de crédito", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtCuentaMovNC_Internalname, StringUtil.RTrim( A782CuentaMovNC), edtCuentaMovNC_Enabled, 12, "Attribute");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtCuentaClaseNC_Internalname, StringUtil.RTrim( A785CuentaClaseNC), edtCuentaClaseNC_Enabled, 12, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockcuentamovnc2_Internalname, "Compras", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtCuentaMovCMP_Internalname, StringUtil.RTrim( A806CuentaMovCMP), edtCuentaMovCMP_Enabled, 16, "Attribute");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtCuentaClaseCMP_Internalname, StringUtil.RTrim( A807CuentaClaseCMP), edtCuentaClaseCMP_Enabled, 12, "Attribute");
+         context.WriteHtmlText( "</td></tr></tbody></table>") ;
+         context.WriteHtmlText( "<div id=\""+tblTable4_Internalname+"\">") ;
+         GxWebStd.gx_button_ctrl( context, bttBtn_enter_Internalname, "Confirmar", "EENTER.", bttBtn_enter_Visible, 1, "BtnEnter");
+         GxWebStd.gx_button_ctrl( context, bttBtn_cancel_Internalname, "Cancelar", "ECANCEL.", bttBtn_cancel_Visible, 1, "BtnCancel");
+         GxWebStd.gx_button_ctrl( context, bttBtn_delete_Internalname, "Eliminar", "EDELETE.", bttBtn_delete_Visible, 1, "BtnDelete");
+         context.WriteHtmlText( "</div>") ;
       }
 
       private short Z786CuentaEstado ;
