@@ -405,7 +405,8 @@ CREATE TABLE ExportacionesDTERef (
 );
 
 -- Accounting codes by brand: 003 acsvarchivo (TOP 1 by tbFabMarca, TbFabTipo, highest
--- tbFabClaseOrden, tbFabEstado = 1).
+-- tbFabClaseOrden, tbFabEstado = 1); 014 cuentas lists the brands (tbFabrikat with its short
+-- name) and checks an account's brand here.
 CREATE TABLE TbFab (
     tbFabMarca           varchar(50)  NOT NULL,
     TbFabTipo            varchar(3)   NOT NULL,
@@ -420,6 +421,7 @@ CREATE TABLE TbFab (
     tbFabMovND           varchar(3),
     tbFabCuenta          varchar(8),
     tbFabCecos           varchar(8),
+    tbFabrikatNameShort  varchar(20),
     PRIMARY KEY (tbFabMarca, TbFabTipo, tbFabClaseOrden)
 );
 
@@ -496,6 +498,26 @@ CREATE TABLE Clientes (
     ClienteCiudad        varchar(40),
     ClienteTelefono      varchar(20),
     PRIMARY KEY (ClienteAcreedor)
+);
+
+-- Accounts with their cost centre, accounting codes by document kind and make (tbFabrikat):
+-- 014 cuentas; 017 dtecompras reads CuentaNombre and tbFabrikat by (CuentaCodigo, CuentaCecos).
+CREATE TABLE Cuentas (
+    CuentaCodigo         varchar(30)  NOT NULL,
+    CuentaCecos          varchar(10)  NOT NULL,
+    CuentaTipo           varchar(10),
+    CuentaNombre         varchar(80),
+    CuentaMovFAC         varchar(12),
+    CuentaMovND          varchar(12),
+    CuentaMovNC          varchar(12),
+    CuentaClaseFAC       varchar(12),
+    CuentaClaseND        varchar(12),
+    CuentaClaseNC        varchar(12),
+    CuentaEstado         smallint,
+    CuentaMovCMP         varchar(16),
+    CuentaClaseCMP       varchar(12),
+    tbFabrikat           varchar(6),
+    PRIMARY KEY (CuentaCodigo, CuentaCecos)
 );
 
 -- ===========================================================================================
