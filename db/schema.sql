@@ -467,7 +467,8 @@ CREATE TABLE ExportacionesDTERef (
 );
 
 -- Accounting codes by brand: 003 acsvarchivo (TOP 1 by tbFabMarca, TbFabTipo, highest
--- tbFabClaseOrden, tbFabEstado = 1).
+-- tbFabClaseOrden, tbFabEstado = 1); 014 cuentas lists the brands (tbFabrikat with its short
+-- name) and checks an account's brand here.
 CREATE TABLE TbFab (
     tbFabMarca           varchar(50)  NOT NULL,
     TbFabTipo            varchar(3)   NOT NULL,
@@ -482,6 +483,7 @@ CREATE TABLE TbFab (
     tbFabMovND           varchar(3),
     tbFabCuenta          varchar(8),
     tbFabCecos           varchar(8),
+    tbFabrikatNameShort  varchar(20),
     PRIMARY KEY (tbFabMarca, TbFabTipo, tbFabClaseOrden)
 );
 
