@@ -5,8 +5,8 @@ using GeneXus.Utils;
 
 namespace GeneXus.Programs {
 	/// <summary>
-	/// One detail line of a DTE: item name and description, quantity, unit, price, discount,
-	/// amount and its item codes.
+	/// One detail line of a DTE: its order, item name and description, exemption mark, quantity,
+	/// unit, price, discount, amount, its item codes and its prices in other currencies.
 	/// </summary>
 	[XmlType(TypeName = "Detalle")]
 	[Serializable]
@@ -25,6 +25,12 @@ namespace GeneXus.Programs {
 		[XmlArrayItem(ElementName = "CdgItem")]
 		public GXBaseCollection<SdtSignatureCdgItem> gxTpr_Cdgitems { get; set; } = new GXBaseCollection<SdtSignatureCdgItem>();
 
+		[XmlElement(ElementName = "NroLinDet")]
+		public short gxTpr_Nmborden { get; set; }
+
+		[XmlElement(ElementName = "IndExe")]
+		public short gxTpr_Indexe { get; set; }
+
 		[XmlElement(ElementName = "NmbItem")]
 		public string gxTpr_Nmbitem { get; set; } = "";
 
@@ -39,6 +45,10 @@ namespace GeneXus.Programs {
 
 		[XmlElement(ElementName = "PrcItem")]
 		public int gxTpr_Prcitem { get; set; }
+
+		[XmlArray(ElementName = "OtrMndas")]
+		[XmlArrayItem(ElementName = "OtrMnda")]
+		public GXBaseCollection<SdtSignatureOtrMnda> gxTpr_Otrmndas { get; set; } = new GXBaseCollection<SdtSignatureOtrMnda>();
 
 		[XmlElement(ElementName = "DescuentoPct")]
 		public int gxTpr_Descuentopct { get; set; }
