@@ -36,6 +36,10 @@ CREATE TABLE Parametros (
     ParFTPRuta           varchar(150),
     ParFTPRutaDestino    varchar(150),
     ParFTPRutaOrigen     varchar(150),
+    ParFTPPdfServer      varchar(100),
+    ParFTPPdfUser        varchar(20),
+    ParFTPPdfPasswd      varchar(20),
+    ParImpresora         varchar(40),
     ParRutaLectura       varchar(150),
     ParRutaProceso       varchar(150),
     ParRutaPDFLectura    varchar(150),
@@ -59,6 +63,85 @@ CREATE TABLE Parametros (
     EmpCiuOrigen         varchar(60),
     EmpActEconomica      integer,
     PRIMARY KEY (tbCountry, ParCodigo, ParLinea)
+);
+
+-- 015 (documentosexportacion, copiapdf, pexpcopiapdf, pexpcreadtesii, pexpcreacabecera,
+-- pexpenviaxml) and 035 enviaxmlgd read the same parameter rows as ERPParametros: ParCodigo 1 the
+-- PDFs' FTP, 6 the exports' (PDF paths, process folder, SistemaID), 3 the XML send's FTP.
+CREATE VIEW ERPParametros AS SELECT * FROM Parametros;
+
+-- The company (issuer of the DTEs): 015 pexpcreadtesii, pexpcreacabecera; 047 creacabeceradte.
+CREATE TABLE ERPEmpresa (
+    EmpCod               smallint     NOT NULL,
+    tbCountry            varchar(3),
+    EmpNombre            varchar(60),
+    EmpRut               bigint,
+    EmpDig               varchar(1),
+    EmpGiro              varchar(80),
+    EmpDirOrigen         varchar(70),
+    EmpCmnaOrigen        varchar(60),
+    EmpCiuOrigen         varchar(60),
+    EmpActEconomica      integer,
+    PRIMARY KEY (EmpCod)
+);
+
+-- A system's parameter code (ERPParametros.ParCodigo) for sending its XML: 015 pexpenviaxml,
+-- 035 enviaxmlgd (code 3 when the system has no row).
+CREATE TABLE ERPSistemasLanrabex (
+    tbCountry            varchar(3)   NOT NULL,
+    SistemaID            varchar(10)  NOT NULL,
+    SistemaParametro     smallint,
+    PRIMARY KEY (tbCountry, SistemaID)
+);
+
+-- Document types by country: 015 documentosexportacion (type filter, joined with
+-- SIICodigosDocumentos; InvoiceStatus 0 is active).
+CREATE TABLE TiposDocumentos (
+    tbCountry            varchar(3)   NOT NULL,
+    InvoiceType          varchar(20)  NOT NULL,
+    InvoiceSiglaSII      smallint,
+    InvoiceStatus        smallint,
+    PRIMARY KEY (tbCountry, InvoiceType)
+);
+
+-- Signed documents and their PDF (stored in the row): 015 copiapdf, pexpcopiapdf (insert or update
+-- SAPSIGPDF), documentosexportacion (report exists; PDF shown through infpdf).
+CREATE TABLE SAPDocumentos (
+    tbCountry            varchar(3)   NOT NULL,
+    InvoiceType          varchar(20)  NOT NULL,
+    InvoiceNumber        varchar(20)  NOT NULL,
+    SAPNumber            varchar(20)  NOT NULL,
+    SAPEstado            smallint,
+    SAPSIGPDF            bytea,
+    SAPFecha             timestamp,
+    SAPHora              varchar(8),
+    SAPMotivo            varchar(100),
+    SAPSIIXML            varchar(200),
+    SAPSIGXML            bytea,
+    PRIMARY KEY (tbCountry, InvoiceType, InvoiceNumber, SAPNumber)
+);
+
+-- The rules of a DTE's XML fields (mandatory, empty accepted, required): 015 pexpcreadtesii,
+-- 035 creadtesiigd.
+CREATE TABLE SdtTipoDTEDefinicion (
+    tbCountry            varchar(3)   NOT NULL,
+    InvoiceSiglaSII      smallint     NOT NULL,
+    DTEName              varchar(40)  NOT NULL,
+    DTESiglaEstado       smallint,
+    DTEMandatorio        varchar(1),
+    DTEAceptaVacio       smallint,
+    DTEObligatorio       varchar(1),
+    PRIMARY KEY (tbCountry, InvoiceSiglaSII, DTEName)
+);
+
+-- Fields found empty when a DTE's XML was made: 015 pexpcreadtesii (insert).
+CREATE TABLE DTESIIError (
+    tbCountry            varchar(3)   NOT NULL,
+    TipoDTE              smallint     NOT NULL,
+    Folio                bigint       NOT NULL,
+    DTEName              varchar(40)  NOT NULL,
+    DTESIIEstado         smallint,
+    PRIMARY KEY (tbCountry, TipoDTE, Folio, DTEName)
 );
 
 -- Files seen by the batch jobs: 009 cargaarchivossinprocesar (insert, then update by
@@ -355,7 +438,8 @@ CREATE TABLE NorreRex (
     PRIMARY KEY (tbCountry, TipoDTE, GrupoFolio)
 );
 
--- Export DTEs: 003 acsvarchivo (joined with Monedas).
+-- Export DTEs: 003 acsvarchivo (joined with Monedas); under the name Exportacion (the view below)
+-- 015 documentosexportacion, pexpcreadtesii, pexpcreacabecera, pexpcambiaestadodte, 029-031.
 CREATE TABLE ExportacionesDTE (
     ExpDTETipo           smallint     NOT NULL,
     ExpDTEFolio          bigint       NOT NULL,
@@ -385,24 +469,111 @@ CREATE TABLE ExportacionesDTE (
     ClienteMovFac        varchar(12),
     ClienteMovNC         varchar(12),
     ClienteMovND         varchar(12),
+    ExpUsuario           varchar(30),
+    ExpRutEmisor         varchar(12),
+    ExpRznSocEmis        varchar(100),
+    ExpFechaEmbarque     date,
+    ExpNave              varchar(60),
+    ExpPesoNeto          numeric(18,4),
+    ExpPesoBruto         numeric(18,4),
+    ExpPuertoOrigen      smallint,
+    ExpPuertoDestino     smallint,
+    MTCodigo             smallint,
+    FPCodigo             varchar(10),
     PRIMARY KEY (ExpDTETipo, ExpDTEFolio)
 );
 
--- Currencies: 003 acsvarchivo.
+CREATE VIEW Exportacion AS SELECT * FROM ExportacionesDTE;
+
+-- Lines of an export DTE (its total is their quantity times price): 015 documentosexportacion,
+-- pexpcreadtesii; 029-031 write them.
+CREATE TABLE ExportacionDetalle (
+    ExpDTETipo           smallint     NOT NULL,
+    ExpDTEFolio          bigint       NOT NULL,
+    ExpLinNro            varchar(3)   NOT NULL,
+    ExpLinCodigo         varchar(30),
+    ExpLinDescripcion    varchar(100),
+    ExpLinPrecioUnitario numeric(18,4),
+    ExpLinCantidad       integer,
+    PRIMARY KEY (ExpDTETipo, ExpDTEFolio, ExpLinNro)
+);
+
+-- Fields found empty when an export DTE's XML was made: 015 pexpcreadtesii (insert).
+CREATE TABLE ExportacionError (
+    ExpDTETipo           smallint     NOT NULL,
+    ExpDTEFolio          bigint       NOT NULL,
+    ExpDTEName           varchar(40)  NOT NULL,
+    ExpDTESiiEstado      smallint,
+    PRIMARY KEY (ExpDTETipo, ExpDTEFolio, ExpDTEName)
+);
+
+-- Event log of an export DTE: 015 pexpcreaevento (next ExpEventoID = highest + 1).
+CREATE TABLE ExportacionEvento (
+    ExpDTETipo           smallint     NOT NULL,
+    ExpDTEFolio          bigint       NOT NULL,
+    ExpEventoID          smallint     NOT NULL,
+    ExpEventoMotivo      varchar(30),
+    ExpEventoEstado      varchar(2),
+    ExpEventoHora        varchar(8),
+    ExpEventoFecha       date,
+    ExpEventoUsuario     varchar(30),
+    PRIMARY KEY (ExpDTETipo, ExpDTEFolio, ExpEventoID)
+);
+
+-- Export clients: 015 documentosexportacion (grid, name filter), pexpcreadtesii.
+CREATE TABLE Clientes (
+    ClienteAcreedor      varchar(13)  NOT NULL,
+    ClienteNombre        varchar(60),
+    ClienteDireccion     varchar(100),
+    PRIMARY KEY (ClienteAcreedor)
+);
+
+-- Payment methods ('Forma Pago') and their SII code: 015 pexpcreadtesii.
+CREATE TABLE FormaPago (
+    FPCodigo             varchar(10)  NOT NULL,
+    FPDescripcion        varchar(60),
+    FPValorSII           smallint,
+    PRIMARY KEY (FPCodigo)
+);
+
+-- Ports and their customs country code: 015 pexpcreadtesii.
+CREATE TABLE Puertos (
+    PuertoCodigo         smallint     NOT NULL,
+    tbCountry            varchar(3),
+    tbCountryAduana      smallint,
+    PRIMARY KEY (PuertoCodigo)
+);
+
+-- Export brands ('Marca Expo'): 015 pexpcreadtesii (name by code).
+CREATE TABLE MarcaExpo (
+    tbFabrikat           varchar(6)   NOT NULL,
+    tbFabrikatName       varchar(40),
+    PRIMARY KEY (tbFabrikat)
+);
+
+-- Currencies: 003 acsvarchivo; as Moneda, 015 documentosexportacion, pexpcreadtesii.
 CREATE TABLE Monedas (
     MonedaCodigo         varchar(5)   NOT NULL,
     MonedaAbreviatura    varchar(3),
+    MonedaNombre         varchar(40),
     PRIMARY KEY (MonedaCodigo)
 );
 
--- References of an export DTE: 003 acsvarchivo (notes 111/112 point at their invoice).
+CREATE VIEW Moneda AS SELECT * FROM Monedas;
+
+-- References of an export DTE: 003 acsvarchivo (notes 111/112 point at their invoice); as
+-- ExportacionReferencia, 015 pexpcreadtesii.
 CREATE TABLE ExportacionesDTERef (
     ExpDTETipo           smallint     NOT NULL,
     ExpDTEFolio          bigint       NOT NULL,
     ExpRefTipo           smallint     NOT NULL,
     ExpRefFolio          varchar(20)  NOT NULL,
+    ExpRefFecha          date,
+    ExpRefRazon          varchar(90),
     PRIMARY KEY (ExpDTETipo, ExpDTEFolio, ExpRefTipo, ExpRefFolio)
 );
+
+CREATE VIEW ExportacionReferencia AS SELECT * FROM ExportacionesDTERef;
 
 -- Accounting codes by brand: 003 acsvarchivo (TOP 1 by tbFabMarca, TbFabTipo, highest
 -- tbFabClaseOrden, tbFabEstado = 1).

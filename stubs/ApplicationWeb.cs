@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Web;
+using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Http.Server;
@@ -54,6 +55,11 @@ namespace GeneXus.Application
 		string getJSONResponse();
 		void DispatchAjaxCommands();
 		string GetMessage(string id, object[] args);
+		void NewWindow(GXWindow window);
+		void DoAjaxRefresh();
+		string GetImagePath(string id, string ext, string theme);
+		string PathToUrl(string path);
+		string PathToRelativeUrl(string path);
 	}
 
 	public partial class GxContext
@@ -185,6 +191,41 @@ namespace GeneXus.Application
 		}
 	}
 
+	// A window a page opens on another page: its address, the variables its return writes back and
+	// its size.
+	public class GXWindow
+	{
+		public string Url { get; set; } = "";
+		public int Autoresize { get; set; }
+		public object[] ReturnParms { get; private set; } = new object[0];
+		public void SetReturnParms(object[] parms) { ReturnParms = parms ?? new object[0]; }
+	}
+
+	public partial class GxContext
+	{
+		// Without the client script the answer can't open a second window: the browser goes to the
+		// window's page instead.
+		public void NewWindow(GXWindow window) { wjLoc = window.Url; }
+
+		// The client script's refresh of the grid: a plain post is answered with the whole page,
+		// its grid loaded again.
+		public void DoAjaxRefresh() { }
+
+		// The theme's images are not part of the program: an image has no path.
+		public string GetImagePath(string id, string ext, string theme) { return ""; }
+
+		// A file under the program's folder by its address relative to the program's; another path
+		// as it is.
+		public string PathToUrl(string path)
+		{
+			string root = System.IO.Path.GetFullPath(GetPhysicalPath()).TrimEnd('/') + "/";
+			string full = string.IsNullOrEmpty(path) ? "" : System.IO.Path.GetFullPath(path);
+			return full.StartsWith(root) ? full.Substring(root.Length) : path ?? "";
+		}
+
+		public string PathToRelativeUrl(string path) { return PathToUrl(path); }
+	}
+
 	// The session of the request, through System.Web's session state.
 	public class GxWebSession : IGxSession
 	{
@@ -226,6 +267,16 @@ namespace GeneXus.Http
 		}
 
 		public void ajax_sending_grid_row(GXWebRow row) { sendingRow = row; }
+
+		// A grid assigned to the answer: the client script's answer gets its data; a full page, which
+		// has no script to draw the grid from its data, gets its table drawn where it stands.
+		public void ajax_rsp_assign_grid(string name, GXWebGrid grid, string control)
+		{
+			if (grid.Context.isAjaxRequest())
+				items.Add("\"" + GXUtil.EncodeJSConstant(name) + "\":" + grid.ToJSonString());
+			else
+				grid.Context.WriteHtmlText(grid.ToHtml(control));
+		}
 		// The values and properties assigned, and the page's messages.
 		public string getJSONResponse(msglist messages)
 		{

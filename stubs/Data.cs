@@ -53,6 +53,8 @@ namespace GeneXus.Data.ADO
 		public int Length { get; }
 		public int Decimals { get; }
 		public bool Nullable { get; set; }
+		// The value is a file's path and the column holds the file's content.
+		public bool InDB { get; set; }
 	}
 
 }
@@ -74,6 +76,7 @@ namespace GeneXus.Data.NTier
 		bool getBool(int id);
 		bool wasNull(int id);
 		bool wasNull();
+		string getBLOBFile(int id, string extension, string name);
 	}
 
 	public interface IFieldSetter
@@ -297,6 +300,9 @@ namespace GeneXus.Data.NTier
 			// are not sent.
 			if (value is string s)
 				value = s.TrimEnd(' ');
+			// A file stored in the column: its content.
+			if (def != null && def.InDB && value is string file)
+				value = string.IsNullOrEmpty(file) || !System.IO.File.Exists(GeneXus.Utils.FileUtil.MapPath(file)) ? (object)DBNull.Value : System.IO.File.ReadAllBytes(GeneXus.Utils.FileUtil.MapPath(file));
 			if (value is DateTime d && def != null && def.Type == GXType.Date)
 				value = d.Date;
 			// The empty date is stored as 1753-01-01, the constant the given SQL compares with.
@@ -332,6 +338,19 @@ namespace GeneXus.Data.NTier
 			return Convert.ToString(v, CultureInfo.InvariantCulture);
 		}
 		public string getLongVarchar(int id) { return getVarchar(id); }
+
+		// A file held in the column, written to the program's folder PublicTempStorage (the web root's,
+		// for the pages, so it can be fetched); its path, "" when the column is empty.
+		public string getBLOBFile(int id, string extension, string name)
+		{
+			byte[] content = Get(id) as byte[];
+			if (content == null || content.Length == 0) return "";
+			string dir = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PublicTempStorage");
+			System.IO.Directory.CreateDirectory(dir);
+			string path = System.IO.Path.Combine(dir, (string.IsNullOrEmpty(name) ? Guid.NewGuid().ToString("N") : name) + "." + extension);
+			System.IO.File.WriteAllBytes(path, content);
+			return path;
+		}
 		public DateTime getGXDate(int id) { return getGXDateTime(id).Date; }
 		public DateTime getGXDateTime(int id)
 		{

@@ -133,6 +133,12 @@ namespace GeneXus.Utils
 		public string GetAbsoluteName() { return FullName; }
 	}
 
+	// A file held in the database, read back to a file: its path as an address.
+	public static class GXDbFile
+	{
+		public static string PathToUrl(string path) { return (path ?? "").Replace('\\', '/'); }
+	}
+
 	public class GxFileCollection : List<GxFile>
 	{
 		public int ItemCount => Count;

@@ -28,6 +28,9 @@ namespace GeneXus.Data.NTier
 			s = Regex.Replace(s, @"\bGETDATE\s*\(\s*\)", "now()", RegexOptions.IgnoreCase);
 			s = Regex.Replace(s, @"\bSCOPE_IDENTITY\s*\(\s*\)", "lastval()", RegexOptions.IgnoreCase);
 			s = Regex.Replace(s, @"\bISNULL\s*\(", "COALESCE(", RegexOptions.IgnoreCase);
+			s = Regex.Replace(s, @"convert\s*\(\s*varbinary\s*\(\s*\d+\s*\)\s*,\s*([^(),]+)\)", "CAST($1 AS bytea)", RegexOptions.IgnoreCase);
+			s = Regex.Replace(s, @"\b0x([0-9A-Fa-f]+)\b", h => System.Convert.ToUInt64(h.Groups[1].Value, 16).ToString());
+			s = Regex.Replace(s, @"\s*OPTION\s*\(\s*FAST\s+\d+\s*\)\s*$", "", RegexOptions.IgnoreCase);
 			Match m = top.Match(s);
 			if (m.Success)
 			{

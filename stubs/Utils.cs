@@ -92,6 +92,7 @@ namespace GeneXus.Utils
 		}
 		public static decimal Val(string s) { return Val(s, "."); }
 		public static decimal Round(decimal value, int decimals) { return Math.Round(value, decimals, MidpointRounding.AwayFromZero); }
+		public static long Int(long value) { return value; }
 		public static decimal Random() { lock (random) return (decimal)random.NextDouble(); }
 	}
 
@@ -99,6 +100,9 @@ namespace GeneXus.Utils
 	{
 		public static DateTime Today(IGxContext context) { return DateTime.Today; }
 		public static DateTime Now(IGxContext context) { return DateTime.Now; }
+		// The date and time of the data store's server, which is this machine's.
+		public static DateTime ServerDate(IGxContext context, GeneXus.Data.IGxDataStore store) { return DateTime.Today; }
+		public static DateTime ServerTime(IGxContext context, GeneXus.Data.IGxDataStore store) { return DateTime.Now; }
 		public static DateTime ResetTime(DateTime d) { return d.Date; }
 		public static short Year(DateTime d) { return d == DateTime.MinValue ? (short)0 : (short)d.Year; }
 		public static short Month(DateTime d) { return d == DateTime.MinValue ? (short)0 : (short)d.Month; }
@@ -172,6 +176,34 @@ namespace GeneXus.Utils
 				return format == 2 ? "  " + sep + "  " + sep + "  " : "  " + sep + "  " + sep + "    ";
 			string year = format == 2 ? (d.Year % 100).ToString("00") : d.Year.ToString("0000");
 			return d.Day.ToString("00") + sep + d.Month.ToString("00") + sep + year;
+		}
+
+		// The time of day as text, hh:mm:ss.
+		public string TToC(DateTime d, int format, bool ampm) { return d.ToString("HH:mm:ss", CultureInfo.InvariantCulture); }
+
+		// A date typed as DToC writes it, day/month/year (a two-digit year is 20yy); a blank one is the
+		// empty date, as is text that is no date (VCDate tells which: 1 a date or blank, 0 not).
+		public DateTime CToD(string s, int format)
+		{
+			DateTime d;
+			return TryCToD(s, out d) ? d : DateTime.MinValue;
+		}
+
+		public int VCDate(string s, int format)
+		{
+			DateTime d;
+			return TryCToD(s, out d) ? 1 : 0;
+		}
+
+		static bool TryCToD(string s, out DateTime d)
+		{
+			d = DateTime.MinValue;
+			if ((s ?? "").Replace("/", "").Replace("-", "").Trim() == "") return true;
+			string[] p = s.Trim().Split('/', '-');
+			int day, month, year;
+			if (p.Length != 3 || !int.TryParse(p[0], out day) || !int.TryParse(p[1], out month) || !int.TryParse(p[2], out year)) return false;
+			if (p[2].Trim().Length <= 2) year += 2000;
+			try { d = new DateTime(year, month, day); return true; } catch (ArgumentOutOfRangeException) { return false; }
 		}
 
 		public decimal CToN(string s) { return NumberUtil.Val(s, "."); }

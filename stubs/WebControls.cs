@@ -1,6 +1,8 @@
 // Stand-in for the runtime library that the generated code was built against: the web controls
-// (combo box, check box, grid with its rows and columns), rendered as plain HTML form controls so
-// that a form post carries their values.
+// (combo box, check box, grid with its rows and columns, user control), rendered as plain HTML form
+// controls so that a form post carries their values. A grid's row action (a bitmap cell with a click
+// event) is a submit button that posts _EventName as the page's event dispatch reads it: the event
+// and the row's 4-digit suffix (E'INSERTA'.0001, EVIMGSII.CLICK.0001).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -21,20 +23,43 @@ namespace GeneXus.WebControls
 		public readonly List<GXWebColumn> Columns = new List<GXWebColumn>();
 		public readonly List<GXWebRow> Rows = new List<GXWebRow>();
 
+		int wrapped;
+
 		public GXWebGrid(IGxContext context) { this.context = context; }
 
+		public IGxContext Context => context;
+		public int PageSize { get; set; }
 		public void AddObjectProperty(string name, object value) { Properties.Add(name, Convert.ToString(value)); }
 		public void AddColumnProperties(GXWebColumn column) { Columns.Add(column); }
 		public void AddRow(GXWebRow row) { Rows.Add(row); }
 		public void Clear() { Rows.Clear(); Columns.Clear(); }
+		public void ClearRows() { Rows.Clear(); }
+
+		// A wrapped grid writes its own table as its rows are sent; the others are drawn from their data.
+		public void SetWrapped(int value) { wrapped = value; }
+		public int GetWrapped() { return wrapped; }
 
 		// The rows as table rows of form controls, for a view to put in its table.
 		public string ToHtmlRows() { return string.Concat(Rows.Select(r => r.ToHtml())); }
+
+		// The grid as a table: the columns' titles (a column with Visible 0 is hidden, its cells still
+		// posted), then the rows.
+		public string ToHtml(string id)
+		{
+			StringBuilder sb = new StringBuilder("<table id=\"" + HttpUtility.HtmlAttributeEncode(id) + "\" class=\"" + HttpUtility.HtmlAttributeEncode(Properties.Get("Class")) + "\"><thead><tr>");
+			foreach (GXWebColumn c in Columns)
+				sb.Append(c.Properties.Get("Visible") == "0" ? "<th style=\"display:none\"></th>" : "<th>" + c.Properties.Get("Title") + "</th>");
+			return sb.Append("</tr></thead><tbody>\n").Append(ToHtmlRows()).Append("</tbody></table>\n").ToString();
+		}
 
 		public string ToJSonString()
 		{
 			return "{\"Properties\":" + Properties.ToJSonString() + ",\"Rows\":[" + string.Join(",", Rows.Select(r => r.ToJSonString())) + "]}";
 		}
+
+		// The grid's data for the client script: its properties and rows; and the rows' values alone.
+		public string ToJavascriptSource() { return ToJSonString(); }
+		public string GridValuesHidden() { return "[" + string.Join(",", Rows.Select(r => r.ToJSonString())) + "]"; }
 	}
 
 	public class GXWebColumn
@@ -44,28 +69,51 @@ namespace GeneXus.WebControls
 		public void AddObjectProperty(string name, object value) { Properties.Add(name, Convert.ToString(value)); }
 	}
 
-	// A grid row: one cell for each AddColumnProperties call, its kind ("edit", ...) and its data.
+	// A grid row: one cell for each AddColumnProperties call, its kind ("edit", ...), whether it is
+	// shown (0: hidden, its value still posted) and its data.
 	public class GXWebRow
 	{
 		public readonly List<KeyValuePair<string, object[]>> Cells = new List<KeyValuePair<string, object[]>>();
+		readonly List<int> visible = new List<int>();
 
 		public static GXWebRow GetNew(IGxContext context) { return new GXWebRow(); }
+		public static GXWebRow GetNew(IGxContext context, GXWebGrid grid) { return new GXWebRow(); }
 
 		public void AddColumnProperties(string kind, int visible, bool isAjaxCallMode, object[] props)
 		{
 			Cells.Add(new KeyValuePair<string, object[]>(kind, props));
+			this.visible.Add(visible);
 		}
 
 		// An "edit" cell: {name, value, formatted value, tags, ..., [17] enabled, ..., [25] length}.
+		// A "combobox" cell: {combo, name, value, ..., [10] enabled}: its item's text, its value posted.
+		// A "bitmap" cell: {name, image url, ..., [7] enabled, [8] alternate text, [9] tooltip, ...,
+		// [20] its click event, the last quoted text ('',false,'E\'INSERTA\'.0001')}: a button that
+		// posts the event, shown as its image, else its tooltip, else its alternate text.
 		public string ToHtml()
 		{
 			StringBuilder sb = new StringBuilder("<tr>");
-			foreach (KeyValuePair<string, object[]> c in Cells)
+			for (int i = 0; i < Cells.Count; i++)
 			{
+				KeyValuePair<string, object[]> c = Cells[i];
 				object[] p = c.Value;
-				sb.Append("<td>");
+				sb.Append(visible[i] == 0 ? "<td style=\"display:none\">" : "<td>");
 				if (c.Key == "edit")
 					sb.Append(GxWebStd.EditHtml((string)p[0], Convert.ToString(p[1]), Convert.ToInt32(p[17]), Convert.ToInt32(p[25]), "Attribute", OnChange(Convert.ToString(p[3]))));
+				else if (c.Key == "combobox")
+				{
+					GXCombobox combo = (GXCombobox)p[0];
+					string value = Convert.ToString(p[2]);
+					KeyValuePair<string, string> item = combo.Items.FirstOrDefault(x => StringUtil.StrCmp(x.Key, value) == 0);
+					sb.Append(HttpUtility.HtmlEncode(item.Key == null ? value : item.Value) + "<input type=\"hidden\" name=\"" + HttpUtility.HtmlAttributeEncode((string)p[1]) + "\" value=\"" + HttpUtility.HtmlAttributeEncode(value) + "\"/>");
+				}
+				else if (c.Key == "bitmap")
+				{
+					string url = Convert.ToString(p[1]), tooltip = Convert.ToString(p[9]);
+					Match ev = Regex.Match(Convert.ToString(p[20]), @"'((?:\\'|[^'])*)'\s*$");
+					string caption = url.Length > 0 ? "<img src=\"" + HttpUtility.HtmlAttributeEncode(url) + "\" alt=\"" + HttpUtility.HtmlAttributeEncode(Convert.ToString(p[8])) + "\"/>" : HttpUtility.HtmlEncode(tooltip.Length > 0 ? tooltip : Convert.ToString(p[8]));
+					sb.Append("<button type=\"submit\" name=\"_EventName\" value=\"" + HttpUtility.HtmlAttributeEncode(ev.Groups[1].Value.Replace("\\'", "'")) + "\" id=\"" + HttpUtility.HtmlAttributeEncode((string)p[0]) + "\" title=\"" + HttpUtility.HtmlAttributeEncode(tooltip) + "\"" + (Convert.ToInt32(p[7]) == 0 || !ev.Success ? " disabled" : "") + ">" + caption + "</button>");
+				}
 				else
 					sb.Append(HttpUtility.HtmlEncode(Convert.ToString(p.Length > 1 ? p[1] : "")));
 				sb.Append("</td>");
@@ -110,6 +158,14 @@ namespace GeneXus.WebControls
 
 		public string getItemText(int index) { return Items[index - 1].Value; }
 
+		// The items as the client script sends them back ([["value","text"],...]).
+		public void FromJSonString(string json)
+		{
+			Items.Clear();
+			foreach (Match m in Regex.Matches(json ?? "", @"\[\s*""((?:\\.|[^""])*)""\s*,\s*""((?:\\.|[^""])*)""\s*\]"))
+				Items.Add(new KeyValuePair<string, string>(Regex.Unescape(m.Groups[1].Value), Regex.Unescape(m.Groups[2].Value)));
+		}
+
 		public string ToJavascriptSource()
 		{
 			return "[" + string.Join(",", Items.Select(i => "[\"" + GXUtil.EncodeJSConstant(i.Key) + "\",\"" + GXUtil.EncodeJSConstant(i.Value) + "\"]")) + "]";
@@ -124,12 +180,41 @@ namespace GeneXus.WebControls
 	}
 }
 
+namespace GeneXus.WebControls
+{
+	// A user control (a message box, a loader): its properties, drawn as a plain element that holds
+	// its title. What its client script would do with them has no reader without the script.
+	public class GXUserControl
+	{
+		public readonly GXProperties Properties = new GXProperties();
+
+		public void SetProperty(string name, object value) { Properties.Set(name, Convert.ToString(value)); }
+
+		public void SendProperty(IGxContext context, string cmpContext, bool isMasterPage, string control, string property, string value)
+		{
+			SetProperty(property, value);
+			if (context.isAjaxRequest()) context.httpAjaxContext.ajax_rsp_assign_prop(cmpContext, isMasterPage, control, property, value);
+		}
+
+		public void Render(IGxContext context, string type, string internalName, string containerName)
+		{
+			context.WriteHtmlText("<div id=\"" + HttpUtility.HtmlAttributeEncode(containerName) + "\" class=\"" + HttpUtility.HtmlAttributeEncode(type) + "\"></div>");
+		}
+	}
+}
+
 namespace GeneXus.Utils
 {
 	using GeneXus.WebControls;
 
 	// The HTML of the form's controls. Each control posts its value under its name; a disabled one
 	// is shown read-only and still posts it, as the page reads every field back.
+	// Style text as written in the page.
+	public static class CSSHelper
+	{
+		public static string Prettify(string style) { return style ?? ""; }
+	}
+
 	public static class GxWebStd
 	{
 		static string Attr(string s) { return HttpUtility.HtmlAttributeEncode(s ?? ""); }
@@ -162,6 +247,18 @@ namespace GeneXus.Utils
 		public static bool gx_redirect(IGxContext context) { return context.WillRedirect(); }
 
 		public static void ClassAttribute(IGxContext context, string cls) { context.WriteHtmlText(" class=\"" + Attr(cls) + "\""); }
+
+		// A layout table's start (its rows and end are written by the page) and a group's frame (a
+		// fieldset, which the page closes).
+		public static void gx_table_start(IGxContext context, string id, string name, string tags, string cls, int border, string align, string tooltip, int cellpadding, int cellspacing, string style, string rules, string js, int hidden)
+		{
+			context.WriteHtmlText("<table id=\"" + Attr(id) + "\" class=\"" + Attr(cls) + "\"" + (string.IsNullOrEmpty(style) ? "" : " style=\"" + Attr(style) + "\"") + ">");
+		}
+
+		public static void gx_group_start(IGxContext context, string id, string caption, int width, int widthUnit, string u1, int height, string u2, string cls, string style, string help)
+		{
+			context.WriteHtmlText("<fieldset id=\"" + Attr(id) + "\" class=\"" + Attr(cls) + "\"><legend>" + HttpUtility.HtmlEncode(caption ?? "") + "</legend>");
+		}
 
 		// The page's messages; errors (type 1) apart from the others.
 		public static void gx_msg_list(IGxContext context, string name, int displayMode, string style, string cls, string cmpContext, string isMasterPage)

@@ -125,6 +125,20 @@ namespace GeneXus.Http
 		protected string Decrypt64(string value, string key) { return Crypto.Decrypt64(value, key); }
 		protected string GetEncryptedHash(string value, string key) { return Crypto.GetEncryptedHash(value, key); }
 
+		// A value's signed token, for a hidden field that the next post is checked against.
+		protected string GetSecureSignedToken(string cmpContext, string value, IGxContext context)
+		{
+			return Crypto.GetEncryptedHash(value, Crypto.GetSiteKey());
+		}
+
+		// A method of a user control that its client script would run: one that shows something (a
+		// message, an alert) shows its arguments among the page's messages.
+		protected void executeUsercontrolMethod(string cmpContext, bool isMasterPage, string container, string method, string input, object[] args)
+		{
+			if (method.StartsWith("Show", StringComparison.Ordinal))
+				context.GX_msglist.addItem(string.Join(": ", (args ?? new object[0]).Select(a => Convert.ToString(a)).Where(a => a.Length > 0)));
+		}
+
 		// Values and properties the page sets are answered to an ajax call; a full page renders them.
 		protected void AssignAttri(string cmpContext, bool isMasterPage, string name, string value)
 		{
@@ -268,6 +282,15 @@ namespace GeneXus.Metadata
 			if (t == null) throw new TypeLoadException("Class " + className + " not found");
 			return Activator.CreateInstance(t, args);
 		}
+
+		// Runs a method of a class of the program by their names; the arguments it takes by reference
+		// are given back in the array.
+		public static void Execute(string assemblyName, string nameSpace, string className, object[] constructorArgs, string methodName, object[] args)
+		{
+			object o = GetInstance(assemblyName, nameSpace + "." + className, constructorArgs);
+			MethodInfo m = o.GetType().GetMethods().First(x => x.Name == methodName && x.GetParameters().Length == (args?.Length ?? 0));
+			m.Invoke(o, args);
+		}
 	}
 }
 
@@ -300,27 +323,6 @@ namespace GeneXus.Utils
 		}
 	}
 
-	// The messages a page gives the user; the master page shows them.
-	public class msglist
-	{
-		public class Item
-		{
-			public string Text, Code, Att;
-			public int Type;
-		}
-
-		public readonly List<Item> Items = new List<Item>();
-		public int DisplayMode { get; set; }
-		public int ItemCount => Items.Count;
-
-		public void addItem(string text) { addItem(text, "", 0, ""); }
-		public void addItem(string text, int type, string att) { addItem(text, "", type, att); }
-		public void addItem(string text, string code, int type, string att) { Items.Add(new Item { Text = text, Code = code, Type = type, Att = att }); }
-		public void addItem(string text, string code, int type, string att, bool show) { addItem(text, code, type, att); }
-		public void addItem(string text, int type, string att, bool show) { addItem(text, "", type, att); }
-		public string getItemText(int i) { return Items[i - 1].Text; }
-	}
-
 	// Ordered names and values, as in a hidden field's hashed set.
 	public class GXProperties
 	{
@@ -342,5 +344,29 @@ namespace GeneXus.Utils
 		}
 
 		public override string ToString() { return ToJSonString(); }
+	}
+}
+
+namespace GeneXus.Application
+{
+	// The messages a page gives the user; the master page shows them.
+	public class msglist
+	{
+		public class Item
+		{
+			public string Text, Code, Att;
+			public int Type;
+		}
+
+		public readonly List<Item> Items = new List<Item>();
+		public int DisplayMode { get; set; }
+		public int ItemCount => Items.Count;
+
+		public void addItem(string text) { addItem(text, "", 0, ""); }
+		public void addItem(string text, int type, string att) { addItem(text, "", type, att); }
+		public void addItem(string text, string code, int type, string att) { Items.Add(new Item { Text = text, Code = code, Type = type, Att = att }); }
+		public void addItem(string text, string code, int type, string att, bool show) { addItem(text, code, type, att); }
+		public void addItem(string text, int type, string att, bool show) { addItem(text, "", type, att); }
+		public string getItemText(int i) { return Items[i - 1].Text; }
 	}
 }

@@ -111,3 +111,62 @@ namespace GeneXus.XML
 		}
 	}
 }
+
+namespace GeneXus.XML
+{
+	// The XML writer, on System.Xml: a document written element by element to a file (a relative
+	// name is taken from the folder given), in the encoding its start declares.
+	public class GXXMLWriter
+	{
+		readonly string basePath;
+		string path;
+		XmlWriter writer;
+		int depth;
+
+		public GXXMLWriter() : this("") { }
+		public GXXMLWriter(string basePath) { this.basePath = basePath ?? ""; }
+
+		public short ErrCode { get; private set; }
+
+		public short Open(string fileName)
+		{
+			Close();
+			string p = GeneXus.Utils.FileUtil.MapPath(fileName);
+			path = System.IO.Path.IsPathRooted(p) ? p : System.IO.Path.Combine(GeneXus.Utils.FileUtil.MapPath(basePath), p);
+			ErrCode = 0; depth = 0;
+			return 0;
+		}
+
+		public short WriteStartDocument(string encoding, int standalone)
+		{
+			try
+			{
+				writer = XmlWriter.Create(path, new XmlWriterSettings { Encoding = System.Text.Encoding.GetEncoding(string.IsNullOrEmpty(encoding) ? "utf-8" : encoding), Indent = true });
+				writer.WriteStartDocument();
+			}
+			catch (System.Exception e) when (e is System.IO.IOException || e is System.UnauthorizedAccessException || e is System.ArgumentException)
+			{
+				ErrCode = 1;
+			}
+			return ErrCode;
+		}
+
+		public short WriteStartElement(string name) { writer?.WriteStartElement(name); depth++; return 0; }
+		public short WriteAttribute(string name, string value) { writer?.WriteAttributeString(name, value ?? ""); return 0; }
+		public short WriteElement(string name, string value) { writer?.WriteElementString(name, value ?? ""); return 0; }
+
+		// An end with no element open is ignored.
+		public short WriteEndElement()
+		{
+			if (depth == 0) return 1;
+			writer?.WriteEndElement(); depth--;
+			return 0;
+		}
+
+		public short Close()
+		{
+			if (writer != null) { writer.WriteEndDocument(); writer.Dispose(); writer = null; }
+			return 0;
+		}
+	}
+}

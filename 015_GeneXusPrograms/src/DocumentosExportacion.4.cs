@@ -4,8 +4,8 @@ using GeneXus.Configuration;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Http;
+using GeneXus.WebControls;
 using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;
@@ -300,6 +300,115 @@ namespace GeneXus.Programs
          return  ;
       }
 
+      protected void wb_table1_2_1O2e( bool wbgen )
+      {
+         if ( wbgen )
+         {
+            /* The page's tables end here; the saved values follow, before the form's end. */
+         }
+      }
+
+      /// <summary>
+      /// The title bar: the page's caption.
+      /// </summary>
+      protected void wb_table2_5_1O2( bool wbgen )
+      {
+         if ( wbgen )
+         {
+            sStyleString = "";
+            GxWebStd.gx_table_start( context, tblTable2_Internalname, tblTable2_Internalname, "", "Table", 0, "", "", 0, 0, sStyleString, "", "", 0);
+            context.WriteHtmlText( "<tbody>") ;
+            context.WriteHtmlText( "<tr>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_label_ctrl( context, lblTxtsoporte_Internalname, Form.Caption, 1, "TextBlockTitle");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "</tr>") ;
+            context.WriteHtmlText( "</tbody>") ;
+            context.WriteHtmlText( "</table>") ;
+            wb_table2_5_1O2e( true) ;
+         }
+         else
+         {
+            wb_table2_5_1O2e( false) ;
+         }
+      }
+
+      /// <summary>
+      /// The filters: document type, folio, date from, client and state (the form, hidden unless
+      /// shown), and the button that searches with them.
+      /// </summary>
+      protected void wb_table4_18_1O2( bool wbgen )
+      {
+         if ( wbgen )
+         {
+            sStyleString = "";
+            GxWebStd.gx_table_start( context, tblTable3_Internalname, tblTable3_Internalname, "", "Table", 0, "", "", 0, 0, sStyleString, "", "", 0);
+            context.WriteHtmlText( "<tbody>") ;
+            context.WriteHtmlText( "<tr><td>") ;
+            GxWebStd.gx_label_ctrl( context, lblTextblock1_Internalname, "Tipo Documento", 1, "TextBlock");
+            context.WriteHtmlText( "</td><td>") ;
+            GxWebStd.gx_combobox_ctrl1( context, cmbavTipodte, StringUtil.Trim( StringUtil.Str( (decimal)(AV55TipoDTE), 3, 0)), "Attribute");
+            if ( edtavExpdteforma_Visible != 0 )
+            {
+               GxWebStd.gx_single_line_edit( context, edtavExpdteforma_Internalname, StringUtil.RTrim( AV68ExpDTEForma), 1, 1, "Attribute");
+            }
+            context.WriteHtmlText( "</td></tr><tr><td>") ;
+            GxWebStd.gx_label_ctrl( context, lblTextblock2_Internalname, "Folio", 1, "TextBlock");
+            context.WriteHtmlText( "</td><td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavFolio_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV17Folio), 10, 0, ",", "")), 1, 10, "Attribute");
+            context.WriteHtmlText( "</td></tr><tr><td>") ;
+            GxWebStd.gx_label_ctrl( context, lblTextblock5_Internalname, "Desde Fecha", 1, "TextBlock");
+            context.WriteHtmlText( "</td><td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavFchemis_Internalname, context.localUtil.Format(AV15FchEmis, "99/99/9999"), 1, 10, "Attribute");
+            context.WriteHtmlText( "</td></tr><tr><td>") ;
+            GxWebStd.gx_label_ctrl( context, lblTextblock3_Internalname, "Cliente", 1, "TextBlock");
+            context.WriteHtmlText( "</td><td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavRznsocrecep_Internalname, AV46RznSocRecep, 1, 100, "Attribute");
+            context.WriteHtmlText( "</td></tr><tr><td>") ;
+            GxWebStd.gx_label_ctrl( context, lblTextblock4_Internalname, "Estado", 1, "TextBlock");
+            context.WriteHtmlText( "</td><td>") ;
+            GxWebStd.gx_combobox_ctrl1( context, cmbavSiiestado, StringUtil.RTrim( AV49SiiEstado), "Attribute");
+            context.WriteHtmlText( "</td></tr><tr><td></td><td>") ;
+            GxWebStd.gx_button_ctrl( context, bttButton1_Internalname, "Buscar", "EENTER.", 1, 1, "BtnEnter");
+            context.WriteHtmlText( "</td></tr>") ;
+            context.WriteHtmlText( "</tbody>") ;
+            context.WriteHtmlText( "</table>") ;
+            wb_table4_18_1O2e( true) ;
+         }
+         else
+         {
+            wb_table4_18_1O2e( false) ;
+         }
+      }
+
+      /// <summary>
+      /// The page's buttons: add a document, and fetch the PDFs (profile 1 only).
+      /// </summary>
+      protected void wb_table5_52_1O2( bool wbgen )
+      {
+         if ( wbgen )
+         {
+            sStyleString = "";
+            GxWebStd.gx_table_start( context, tblTable6_Internalname, tblTable6_Internalname, "", "Table", 0, "", "", 0, 0, sStyleString, "", "", 0);
+            context.WriteHtmlText( "<tbody>") ;
+            context.WriteHtmlText( "<tr>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_button_ctrl( context, bttBtnagregar_Internalname, "Agregar", "E'AGREGAR'.", 1, 1, "BtnEnter");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_button_ctrl( context, bttBtn_pdf_Internalname, "PDF", "E'MANEJODEPDFS'.", bttBtn_pdf_Visible, 1, "BtnEnter");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "</tr>") ;
+            context.WriteHtmlText( "</tbody>") ;
+            context.WriteHtmlText( "</table>") ;
+            wb_table5_52_1O2e( true) ;
+         }
+         else
+         {
+            wb_table5_52_1O2e( false) ;
+         }
+      }
+
       protected void wb_table2_5_1O2e( bool wbgen )
       {
          if ( wbgen )
@@ -494,5 +603,182 @@ namespace GeneXus.Programs
          }
       }
 
+
+      /// <summary>
+      /// The grid's properties and its columns, in the order of the row's cells: the hidden invoice
+      /// keys, form and report flag, the row's actions (edit, send to SII or its PDF, cancel), the
+      /// document's data and its state, and the CSV downloads.
+      /// </summary>
+      protected void StartGridControl63( )
+      {
+         Grid1Container.AddObjectProperty("GridName", "Grid1");
+         Grid1Container.AddObjectProperty("Header", subGrid1_Header);
+         Grid1Container.AddObjectProperty("Class", "WorkWith");
+         Grid1Container.AddObjectProperty("Cellpadding", StringUtil.LTrim( StringUtil.NToC( (decimal)(1), 4, 0, ".", "")));
+         Grid1Container.AddObjectProperty("Cellspacing", StringUtil.LTrim( StringUtil.NToC( (decimal)(2), 4, 0, ".", "")));
+         Grid1Container.AddObjectProperty("Backcolorstyle", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGrid1_Backcolorstyle), 1, 0, ".", "")));
+         Grid1Container.AddObjectProperty("CmpContext", "");
+         Grid1Container.AddObjectProperty("InMasterPage", "false");
+         Grid1Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid1Column.AddObjectProperty("Visible", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtavInvoicesiglasii_Visible), 5, 0, ".", "")));
+         Grid1Container.AddColumnProperties(Grid1Column);
+         Grid1Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid1Column.AddObjectProperty("Visible", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtavInvoicenumbersii_Visible), 5, 0, ".", "")));
+         Grid1Container.AddColumnProperties(Grid1Column);
+         Grid1Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid1Column.AddObjectProperty("Visible", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtavInvoicenumber_Visible), 5, 0, ".", "")));
+         Grid1Container.AddColumnProperties(Grid1Column);
+         Grid1Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid1Column.AddObjectProperty("Visible", StringUtil.LTrim( StringUtil.NToC( (decimal)(dynavInvoicetype.Visible), 5, 0, ".", "")));
+         Grid1Container.AddColumnProperties(Grid1Column);
+         Grid1Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid1Column.AddObjectProperty("Title", "Forma");
+         Grid1Container.AddColumnProperties(Grid1Column);
+         Grid1Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid1Column.AddObjectProperty("Visible", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtavExiste_Visible), 5, 0, ".", "")));
+         Grid1Container.AddColumnProperties(Grid1Column);
+         Grid1Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid1Container.AddColumnProperties(Grid1Column);
+         Grid1Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid1Column.AddObjectProperty("Title", "SII");
+         Grid1Container.AddColumnProperties(Grid1Column);
+         Grid1Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid1Container.AddColumnProperties(Grid1Column);
+         Grid1Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid1Column.AddObjectProperty("Title", "Tipo");
+         Grid1Container.AddColumnProperties(Grid1Column);
+         Grid1Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid1Column.AddObjectProperty("Title", "Folio");
+         Grid1Container.AddColumnProperties(Grid1Column);
+         Grid1Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid1Column.AddObjectProperty("Title", "Fecha");
+         Grid1Container.AddColumnProperties(Grid1Column);
+         Grid1Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid1Column.AddObjectProperty("Title", "Acreedor");
+         Grid1Container.AddColumnProperties(Grid1Column);
+         Grid1Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid1Column.AddObjectProperty("Title", "Cliente");
+         Grid1Container.AddColumnProperties(Grid1Column);
+         Grid1Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid1Column.AddObjectProperty("Title", "Moneda");
+         Grid1Container.AddColumnProperties(Grid1Column);
+         Grid1Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid1Column.AddObjectProperty("Title", "Codigo");
+         Grid1Container.AddColumnProperties(Grid1Column);
+         Grid1Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid1Column.AddObjectProperty("Title", edtExpPesoNeto_Title);
+         Grid1Container.AddColumnProperties(Grid1Column);
+         Grid1Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid1Column.AddObjectProperty("Title", edtExpPesoBruto_Title);
+         Grid1Container.AddColumnProperties(Grid1Column);
+         Grid1Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid1Column.AddObjectProperty("Title", edtExpFechaEmbarque_Title);
+         Grid1Container.AddColumnProperties(Grid1Column);
+         Grid1Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid1Column.AddObjectProperty("Title", "Total");
+         Grid1Container.AddColumnProperties(Grid1Column);
+         Grid1Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid1Column.AddObjectProperty("Title", "Usuario");
+         Grid1Container.AddColumnProperties(Grid1Column);
+         Grid1Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid1Column.AddObjectProperty("Title", "Nombre");
+         Grid1Container.AddColumnProperties(Grid1Column);
+         Grid1Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid1Column.AddObjectProperty("Title", "Estado");
+         Grid1Container.AddColumnProperties(Grid1Column);
+         Grid1Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid1Column.AddObjectProperty("Title", "Ingreso");
+         Grid1Container.AddColumnProperties(Grid1Column);
+         Grid1Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid1Column.AddObjectProperty("Title", "Costo");
+         Grid1Container.AddColumnProperties(Grid1Column);
+         Grid1Container.AddObjectProperty("Selectedindex", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGrid1_Selectedindex), 4, 0, ".", "")));
+         Grid1Container.AddObjectProperty("Allowselection", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGrid1_Allowselection), 1, 0, ".", "")));
+      }
+
+      /// <summary>
+      /// Sends the row nGXsfl_63_idx to the grid (its tables are written first, with the first
+      /// row): its cells, read-only, each posted under its name with the row's suffix; its actions
+      /// are buttons posting their event with the row's suffix.
+      /// </summary>
+      protected void sendrow_632( )
+      {
+         SubsflControlProps_632( ) ;
+         WB1O0( ) ;
+         if ( ( subGrid1_Rows == 0 ) || ( nGXsfl_63_idx <= subGrid1_fnc_Recordsperpage( ) ) )
+         {
+            Grid1Row = GXWebRow.GetNew(context,Grid1Container);
+            ROClassString = "Attribute";
+            Grid1Row.AddColumnProperties("edit", edtavInvoicesiglasii_Visible, isAjaxCallMode( ), new Object[] {(String)edtavInvoicesiglasii_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(AV27InvoiceSiglaSII), 3, 0, ",", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(AV27InvoiceSiglaSII), "ZZ9")),"","'',false,''","","","","",edtavInvoicesiglasii_Jsonclick,(short)(0),"Attribute","",ROClassString,"","",(short)(edtavInvoicesiglasii_Visible),(short)(edtavInvoicesiglasii_Enabled),(short)(0),"text","1",(short)(0),"px",(short)(17),"px",(short)(3),(short)(0),(short)(0),(short)(63),(short)(1),(short)(-1),(short)(0),true,"","right",false,""});
+            Grid1Row.AddColumnProperties("edit", edtavInvoicenumbersii_Visible, isAjaxCallMode( ), new Object[] {(String)edtavInvoicenumbersii_Internalname,StringUtil.RTrim( AV6InvoiceNumberSII),StringUtil.RTrim( AV6InvoiceNumberSII),"","'',false,''","","","","",edtavInvoicenumbersii_Jsonclick,(short)(0),"Attribute","",ROClassString,"","",(short)(edtavInvoicenumbersii_Visible),(short)(edtavInvoicenumbersii_Enabled),(short)(0),"text","",(short)(0),"px",(short)(17),"px",(short)(20),(short)(0),(short)(0),(short)(63),(short)(1),(short)(-1),(short)(-1),true,"","left",true,""});
+            Grid1Row.AddColumnProperties("edit", edtavInvoicenumber_Visible, isAjaxCallMode( ), new Object[] {(String)edtavInvoicenumber_Internalname,StringUtil.RTrim( AV5InvoiceNumber),StringUtil.RTrim( AV5InvoiceNumber),"","'',false,''","","","","",edtavInvoicenumber_Jsonclick,(short)(0),"Attribute","",ROClassString,"","",(short)(edtavInvoicenumber_Visible),(short)(edtavInvoicenumber_Enabled),(short)(0),"text","",(short)(0),"px",(short)(17),"px",(short)(20),(short)(0),(short)(0),(short)(63),(short)(1),(short)(-1),(short)(-1),true,"","left",true,""});
+            GXVvINVOICETYPE_html1O2( ) ;
+            GXCCtl = "vINVOICETYPE_" + sGXsfl_63_idx;
+            dynavInvoicetype.Name = GXCCtl;
+            dynavInvoicetype.WebTags = "";
+            Grid1Row.AddColumnProperties("combobox", dynavInvoicetype.Visible, isAjaxCallMode( ), new Object[] {(GXCombobox)dynavInvoicetype,(String)dynavInvoicetype_Internalname,StringUtil.RTrim( AV7InvoiceType),(short)1,(String)dynavInvoicetype_Jsonclick,(short)0,(String)"'',false,''",(String)"char",(String)"",(short)dynavInvoicetype.Visible,(short)dynavInvoicetype.Enabled,(short)0,(short)0,(short)0,(String)"px",(short)0,(String)"px",(String)"",(String)"Attribute",(String)"",(String)"",(String)"",(String)"",(bool)true,(short)1});
+            Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtExpDTEForma_Internalname,StringUtil.RTrim( A745ExpDTEForma),StringUtil.RTrim( A745ExpDTEForma),"","'',false,''","","","","",edtExpDTEForma_Jsonclick,(short)(0),"Attribute","",ROClassString,"","",(short)(-1),(short)(0),(short)(0),"text","",(short)(0),"px",(short)(17),"px",(short)(1),(short)(0),(short)(0),(short)(63),(short)(1),(short)(-1),(short)(-1),true,"","left",true,""});
+            Grid1Row.AddColumnProperties("edit", edtavExiste_Visible, isAjaxCallMode( ), new Object[] {(String)edtavExiste_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(AV65existe), 4, 0, ",", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(AV65existe), "ZZZ9")),"","'',false,''","","","","",edtavExiste_Jsonclick,(short)(0),"Attribute","",ROClassString,"","",(short)(edtavExiste_Visible),(short)(edtavExiste_Enabled),(short)(0),"text","1",(short)(0),"px",(short)(17),"px",(short)(4),(short)(0),(short)(0),(short)(63),(short)(1),(short)(-1),(short)(0),true,"","right",false,""});
+            /* Static Bitmap Variable */
+            ClassString = "Image";
+            StyleString = "";
+            AV23ImgVisualizar_IsBlob = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( AV23ImgVisualizar))&&String.IsNullOrEmpty(StringUtil.RTrim( AV84Imgvisualizar_GXI)))||!String.IsNullOrEmpty(StringUtil.RTrim( AV23ImgVisualizar)));
+            sImgUrl = (String.IsNullOrEmpty(StringUtil.RTrim( AV23ImgVisualizar)) ? AV84Imgvisualizar_GXI : context.PathToRelativeUrl( AV23ImgVisualizar));
+            Grid1Row.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(String)edtavImgvisualizar_Internalname,(String)sImgUrl,"","","",context.GetTheme( ),(short)(-1),(short)(edtavImgvisualizar_Enabled),(String)"Modificar",(String)edtavImgvisualizar_Tooltiptext,(short)(0),(short)(1),(short)(16),"px",(short)(16),"px",(short)(0),(short)(0),(short)(5),(String)edtavImgvisualizar_Jsonclick,"'',false,'E\\'INSERTA\\'."+sGXsfl_63_idx+"'",(String)StyleString,(String)ClassString,"","","","","","","",(short)(1),(bool)AV23ImgVisualizar_IsBlob,false});
+            AV22ImgSII_IsBlob = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( AV22ImgSII))&&String.IsNullOrEmpty(StringUtil.RTrim( AV83Imgsii_GXI)))||!String.IsNullOrEmpty(StringUtil.RTrim( AV22ImgSII)));
+            sImgUrl = (String.IsNullOrEmpty(StringUtil.RTrim( AV22ImgSII)) ? AV83Imgsii_GXI : context.PathToRelativeUrl( AV22ImgSII));
+            Grid1Row.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(String)edtavImgsii_Internalname,(String)sImgUrl,"","","",context.GetTheme( ),(short)(-1),(short)(edtavImgsii_Enabled),(String)"SII",(String)edtavImgsii_Tooltiptext,(short)(0),(short)(1),(short)(16),"px",(short)(16),"px",(short)(0),(short)(0),(short)(5),(String)edtavImgsii_Jsonclick,"'',false,'EVIMGSII.CLICK."+sGXsfl_63_idx+"'",(String)StyleString,(String)ClassString,"","","","","","","",(short)(1),(bool)AV22ImgSII_IsBlob,false});
+            AV21ImgAnular_IsBlob = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( AV21ImgAnular))&&String.IsNullOrEmpty(StringUtil.RTrim( AV82Imganular_GXI)))||!String.IsNullOrEmpty(StringUtil.RTrim( AV21ImgAnular)));
+            sImgUrl = (String.IsNullOrEmpty(StringUtil.RTrim( AV21ImgAnular)) ? AV82Imganular_GXI : context.PathToRelativeUrl( AV21ImgAnular));
+            Grid1Row.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(String)edtavImganular_Internalname,(String)sImgUrl,"","","",context.GetTheme( ),(short)(-1),(short)(edtavImganular_Enabled),(String)"Anular",(String)edtavImganular_Tooltiptext,(short)(0),(short)(1),(short)(16),"px",(short)(16),"px",(short)(0),(short)(0),(short)(5),(String)edtavImganular_Jsonclick,"'',false,'E\\'BTNCAMBIAESTADO\\'."+sGXsfl_63_idx+"'",(String)StyleString,(String)ClassString,"","","","","","","",(short)(1),(bool)AV21ImgAnular_IsBlob,false});
+            GXCCtl = "EXPDTETIPO_" + sGXsfl_63_idx;
+            cmbExpDTETipo.Name = GXCCtl;
+            cmbExpDTETipo.WebTags = "";
+            Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbExpDTETipo,(String)cmbExpDTETipo_Internalname,StringUtil.Trim( StringUtil.Str( (decimal)(A706ExpDTETipo), 3, 0)),(short)1,(String)cmbExpDTETipo_Jsonclick,(short)0,(String)"'',false,''",(String)"int",(String)"",(short)-1,(short)0,(short)0,(short)0,(short)0,(String)"px",(short)0,(String)"px",(String)"",(String)"Attribute",(String)"",(String)"",(String)"",(String)"",(bool)true,(short)1});
+            Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtExpDTEFolio_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A705ExpDTEFolio), 10, 0, ",", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A705ExpDTEFolio), "ZZZZZZZZZ9")),"","'',false,''","","","","",edtExpDTEFolio_Jsonclick,(short)(0),"Attribute","",ROClassString,"","",(short)(-1),(short)(0),(short)(0),"text","1",(short)(0),"px",(short)(17),"px",(short)(10),(short)(0),(short)(0),(short)(63),(short)(1),(short)(-1),(short)(0),true,"","right",false,""});
+            Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtExpDTEFecha_Internalname,context.localUtil.Format(A704ExpDTEFecha, "99/99/99"),context.localUtil.Format( A704ExpDTEFecha, "99/99/99"),"","'',false,''","","","","",edtExpDTEFecha_Jsonclick,(short)(0),"Attribute","",ROClassString,"","",(short)(-1),(short)(0),(short)(0),"text","",(short)(0),"px",(short)(17),"px",(short)(8),(short)(0),(short)(0),(short)(63),(short)(1),(short)(-1),(short)(0),true,"","right",false,""});
+            Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtClienteAcreedor_Internalname,StringUtil.RTrim( A698ClienteAcreedor),StringUtil.RTrim( A698ClienteAcreedor),"","'',false,''","","","","",edtClienteAcreedor_Jsonclick,(short)(0),"Attribute","",ROClassString,"","",(short)(-1),(short)(0),(short)(0),"text","",(short)(0),"px",(short)(17),"px",(short)(15),(short)(0),(short)(0),(short)(63),(short)(1),(short)(-1),(short)(-1),true,"","left",true,""});
+            Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtClienteNombre_Internalname,StringUtil.RTrim( A701ClienteNombre),StringUtil.RTrim( context.localUtil.Format( A701ClienteNombre, "@!")),"","'',false,''","","","","",edtClienteNombre_Jsonclick,(short)(0),"Attribute","",ROClassString,"","",(short)(-1),(short)(0),(short)(0),"text","",(short)(0),"px",(short)(17),"px",(short)(60),(short)(0),(short)(0),(short)(63),(short)(1),(short)(-1),(short)(-1),true,"","left",true,""});
+            Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtMonedaAbreviatura_Internalname,StringUtil.RTrim( A727MonedaAbreviatura),StringUtil.RTrim( A727MonedaAbreviatura),"","'',false,''","","","","",edtMonedaAbreviatura_Jsonclick,(short)(0),"Attribute","",ROClassString,"","",(short)(-1),(short)(0),(short)(0),"text","",(short)(0),"px",(short)(17),"px",(short)(3),(short)(0),(short)(0),(short)(63),(short)(1),(short)(-1),(short)(-1),true,"","left",true,""});
+            Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtMonedaCodigo_Internalname,StringUtil.RTrim( A403MonedaCodigo),StringUtil.RTrim( A403MonedaCodigo),"","'',false,''","","","","",edtMonedaCodigo_Jsonclick,(short)(0),"Attribute","",ROClassString,"","",(short)(-1),(short)(0),(short)(0),"text","",(short)(0),"px",(short)(17),"px",(short)(5),(short)(0),(short)(0),(short)(63),(short)(1),(short)(-1),(short)(-1),true,"","left",true,""});
+            Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtExpPesoNeto_Internalname,StringUtil.LTrim( StringUtil.NToC( A717ExpPesoNeto, 18, 2, ",", "")),StringUtil.LTrim( context.localUtil.Format( A717ExpPesoNeto, "ZZZZZZZZZZZZZZ9.99")),"","'',false,''","","","","",edtExpPesoNeto_Jsonclick,(short)(0),"Attribute","",ROClassString,"","",(short)(-1),(short)(0),(short)(0),"text","",(short)(0),"px",(short)(17),"px",(short)(18),(short)(0),(short)(0),(short)(63),(short)(1),(short)(-1),(short)(0),true,"","right",false,""});
+            Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtExpPesoBruto_Internalname,StringUtil.LTrim( StringUtil.NToC( A716ExpPesoBruto, 18, 2, ",", "")),StringUtil.LTrim( context.localUtil.Format( A716ExpPesoBruto, "ZZZZZZZZZZZZZZ9.99")),"","'',false,''","","","","",edtExpPesoBruto_Jsonclick,(short)(0),"Attribute","",ROClassString,"","",(short)(-1),(short)(0),(short)(0),"text","",(short)(0),"px",(short)(17),"px",(short)(18),(short)(0),(short)(0),(short)(63),(short)(1),(short)(-1),(short)(0),true,"","right",false,""});
+            Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtExpFechaEmbarque_Internalname,context.localUtil.Format(A707ExpFechaEmbarque, "99/99/99"),context.localUtil.Format( A707ExpFechaEmbarque, "99/99/99"),"","'',false,''","","","","",edtExpFechaEmbarque_Jsonclick,(short)(0),"Attribute","",ROClassString,"","",(short)(-1),(short)(0),(short)(0),"text","",(short)(0),"px",(short)(17),"px",(short)(8),(short)(0),(short)(0),(short)(63),(short)(1),(short)(-1),(short)(0),true,"","right",false,""});
+            Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtExpTotal_Internalname,StringUtil.LTrim( StringUtil.NToC( A724ExpTotal, 18, 2, ",", "")),StringUtil.LTrim( context.localUtil.Format( A724ExpTotal, "ZZZZZZZZZZZZZZ9.99")),"","'',false,''","","","","",edtExpTotal_Jsonclick,(short)(0),"Attribute","",ROClassString,"","",(short)(-1),(short)(0),(short)(0),"text","",(short)(0),"px",(short)(17),"px",(short)(18),(short)(0),(short)(0),(short)(63),(short)(1),(short)(-1),(short)(0),true,"","right",false,""});
+            Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtExpUsuario_Internalname,StringUtil.RTrim( A755ExpUsuario),StringUtil.RTrim( context.localUtil.Format( A755ExpUsuario, "@!")),"","'',false,''","","","","",edtExpUsuario_Jsonclick,(short)(0),"Attribute","",ROClassString,"","",(short)(-1),(short)(0),(short)(0),"text","",(short)(0),"px",(short)(17),"px",(short)(30),(short)(0),(short)(0),(short)(63),(short)(1),(short)(-1),(short)(-1),true,"","left",true,""});
+            Grid1Row.AddColumnProperties("edit", edtavUsrname_Visible, isAjaxCallMode( ), new Object[] {(String)edtavUsrname_Internalname,StringUtil.RTrim( AV74UsrName),StringUtil.RTrim( context.localUtil.Format( AV74UsrName, "@!")),"","'',false,''","","","","",edtavUsrname_Jsonclick,(short)(0),"Attribute","",ROClassString,"","",(short)(edtavUsrname_Visible),(short)(edtavUsrname_Enabled),(short)(0),"text","",(short)(0),"px",(short)(17),"px",(short)(80),(short)(0),(short)(0),(short)(63),(short)(1),(short)(-1),(short)(-1),true,"","left",true,""});
+            GXCCtl = "EXPDTEESTADO_" + sGXsfl_63_idx;
+            cmbExpDTEEstado.Name = GXCCtl;
+            cmbExpDTEEstado.WebTags = "";
+            Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbExpDTEEstado,(String)cmbExpDTEEstado_Internalname,StringUtil.RTrim( A703ExpDTEEstado),(short)1,(String)cmbExpDTEEstado_Jsonclick,(short)0,(String)"'',false,''",(String)"char",(String)"",(short)-1,(short)0,(short)0,(short)0,(short)0,(String)"px",(short)0,(String)"px",(String)"",(String)"Attribute",(String)"",(String)"",(String)"",(String)"",(bool)true,(short)1});
+            AV70ImgIngreso_IsBlob = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( AV70ImgIngreso))&&String.IsNullOrEmpty(StringUtil.RTrim( AV81Imgingreso_GXI)))||!String.IsNullOrEmpty(StringUtil.RTrim( AV70ImgIngreso)));
+            sImgUrl = (String.IsNullOrEmpty(StringUtil.RTrim( AV70ImgIngreso)) ? AV81Imgingreso_GXI : context.PathToRelativeUrl( AV70ImgIngreso));
+            Grid1Row.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(String)edtavImgingreso_Internalname,(String)sImgUrl,"","","",context.GetTheme( ),(short)(-1),(short)(edtavImgingreso_Enabled),(String)"Ingreso",(String)edtavImgingreso_Tooltiptext,(short)(0),(short)(1),(short)(16),"px",(short)(16),"px",(short)(0),(short)(0),(short)(5),(String)edtavImgingreso_Jsonclick,"'',false,'E\\'BTNIMPRIMEPDFIMPORTACION\\'."+sGXsfl_63_idx+"'",(String)StyleString,(String)ClassString,"","","","","","","",(short)(1),(bool)AV70ImgIngreso_IsBlob,false});
+            AV71ImgCosto_IsBlob = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( AV71ImgCosto))&&String.IsNullOrEmpty(StringUtil.RTrim( AV80Imgcosto_GXI)))||!String.IsNullOrEmpty(StringUtil.RTrim( AV71ImgCosto)));
+            sImgUrl = (String.IsNullOrEmpty(StringUtil.RTrim( AV71ImgCosto)) ? AV80Imgcosto_GXI : context.PathToRelativeUrl( AV71ImgCosto));
+            Grid1Row.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(String)edtavImgcosto_Internalname,(String)sImgUrl,"","","",context.GetTheme( ),(short)(-1),(short)(edtavImgcosto_Enabled),(String)"Costo",(String)edtavImgcosto_Tooltiptext,(short)(0),(short)(1),(short)(16),"px",(short)(16),"px",(short)(0),(short)(0),(short)(5),(String)edtavImgcosto_Jsonclick,"'',false,'E\\'BTNIMPRIMEPDFCOMERCIAL\\'."+sGXsfl_63_idx+"'",(String)StyleString,(String)ClassString,"","","","","","","",(short)(1),(bool)AV71ImgCosto_IsBlob,false});
+            Grid1Container.AddRow(Grid1Row);
+         }
+         /* End function sendrow_632 */
+      }
+
+      /// <summary>
+      /// The row's hash, of the hidden values that its actions rest on (form, report flag, user and
+      /// state; CheckSecurityRow1O63 checks it when the row posts an action), then on to the next row.
+      /// </summary>
+      protected void sendsecurityrow_632( )
+      {
+         GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), GeneXus.Encryption.Crypto.GetServerKey( ));
+         forbiddenHiddens = new GXProperties();
+         forbiddenHiddens.Add("hshsalt", "hsh"+"_63_"+sGXsfl_63_idx+"DocumentosExportacion");
+         forbiddenHiddens.Add("ExpDTEForma", StringUtil.RTrim( context.localUtil.Format( A745ExpDTEForma, "")));
+         forbiddenHiddens.Add("existe", context.localUtil.Format( (decimal)(AV65existe), "ZZZ9"));
+         forbiddenHiddens.Add("ExpUsuario", StringUtil.RTrim( context.localUtil.Format( A755ExpUsuario, "@!")));
+         forbiddenHiddens.Add("ExpDTEEstado", StringUtil.RTrim( context.localUtil.Format( A703ExpDTEEstado, "@!")));
+         GxWebStd.gx_hidden_field( context, "hsh"+"_63_"+sGXsfl_63_idx, GetEncryptedHash( forbiddenHiddens.ToString(), GXKey));
+         nGXsfl_63_idx = (int)(nGXsfl_63_idx+1);
+         sGXsfl_63_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_63_idx), 4, 0), 4, "0");
+         SubsflControlProps_632( ) ;
+      }
    }
 }

@@ -5,8 +5,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Mail;
 using GeneXus.Procedure;
-using GeneXus.Printer;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using System;
 using System.Data.SqlTypes;

@@ -79,6 +79,169 @@ namespace GeneXus.Programs
 			}
 		}
 
+		protected void dynload_actions( )
+		{
+			/* End function dynload_actions */
+		}
+
+		protected void send_integrity_footer_hashes( )
+		{
+			GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), GeneXus.Encryption.Crypto.GetServerKey( ));
+		}
+
+		/// <summary>
+		/// The controls' names and the lists of the fixed values: the states (the filter and the
+		/// rows') and the document types of the rows.
+		/// </summary>
+		protected void init_web_controls( )
+		{
+			cmbavTipodte.Name = "vTIPODTE";
+			cmbavTipodte.WebTags = "";
+			cmbavSiiestado.Name = "vSIIESTADO";
+			cmbavSiiestado.WebTags = "";
+			cmbavSiiestado.addItem("DI", "Digitada", 0);
+			cmbavSiiestado.addItem("IN", "Ingresada", 0);
+			cmbavSiiestado.addItem("EN", "Enviada a SII", 0);
+			cmbavSiiestado.addItem("EM", "Emitida", 0);
+			cmbavSiiestado.addItem("AN", "Anulada", 0);
+			cmbavSiiestado.addItem("ER", "Error SII", 0);
+			cmbavSiiestado.addItem("PS", "Primer SII", 0);
+			cmbavSiiestado.addItem("AU", "Autorizada", 0);
+			if ( cmbavSiiestado.ItemCount > 0 )
+			{
+				AV49SiiEstado = cmbavSiiestado.getValidValue(AV49SiiEstado);
+				AssignAttri("", false, "AV49SiiEstado", AV49SiiEstado);
+			}
+			GXCCtl = "vINVOICETYPE_" + sGXsfl_63_idx;
+			dynavInvoicetype.Name = GXCCtl;
+			dynavInvoicetype.WebTags = "";
+			GXCCtl = "EXPDTETIPO_" + sGXsfl_63_idx;
+			cmbExpDTETipo.Name = GXCCtl;
+			cmbExpDTETipo.WebTags = "";
+			cmbExpDTETipo.addItem("110", "Factura", 0);
+			cmbExpDTETipo.addItem("112", "Nota Credito", 0);
+			cmbExpDTETipo.addItem("111", "Nota Debito", 0);
+			GXCCtl = "EXPDTEESTADO_" + sGXsfl_63_idx;
+			cmbExpDTEEstado.Name = GXCCtl;
+			cmbExpDTEEstado.WebTags = "";
+			cmbExpDTEEstado.addItem("DI", "Digitada", 0);
+			cmbExpDTEEstado.addItem("IN", "Ingresada", 0);
+			cmbExpDTEEstado.addItem("EN", "Enviada a SII", 0);
+			cmbExpDTEEstado.addItem("EM", "Emitida", 0);
+			cmbExpDTEEstado.addItem("AN", "Anulada", 0);
+			cmbExpDTEEstado.addItem("ER", "Error SII", 0);
+			cmbExpDTEEstado.addItem("PS", "Primer SII", 0);
+			cmbExpDTEEstado.addItem("AU", "Autorizada", 0);
+		}
+
+		/// <summary>
+		/// The names of the grid's controls in the row nGXsfl_63_idx: each name with the row's
+		/// 4-digit suffix.
+		/// </summary>
+		protected void SubsflControlProps_632( )
+		{
+			edtavInvoicesiglasii_Internalname = "vINVOICESIGLASII_"+sGXsfl_63_idx;
+			edtavInvoicenumbersii_Internalname = "vINVOICENUMBERSII_"+sGXsfl_63_idx;
+			edtavInvoicenumber_Internalname = "vINVOICENUMBER_"+sGXsfl_63_idx;
+			dynavInvoicetype_Internalname = "vINVOICETYPE_"+sGXsfl_63_idx;
+			edtExpDTEForma_Internalname = "EXPDTEFORMA_"+sGXsfl_63_idx;
+			edtavExiste_Internalname = "vEXISTE_"+sGXsfl_63_idx;
+			edtavImgvisualizar_Internalname = "vIMGVISUALIZAR_"+sGXsfl_63_idx;
+			edtavImgsii_Internalname = "vIMGSII_"+sGXsfl_63_idx;
+			edtavImganular_Internalname = "vIMGANULAR_"+sGXsfl_63_idx;
+			cmbExpDTETipo_Internalname = "EXPDTETIPO_"+sGXsfl_63_idx;
+			edtExpDTEFolio_Internalname = "EXPDTEFOLIO_"+sGXsfl_63_idx;
+			edtExpDTEFecha_Internalname = "EXPDTEFECHA_"+sGXsfl_63_idx;
+			edtClienteAcreedor_Internalname = "CLIENTEACREEDOR_"+sGXsfl_63_idx;
+			edtClienteNombre_Internalname = "CLIENTENOMBRE_"+sGXsfl_63_idx;
+			edtMonedaAbreviatura_Internalname = "MONEDAABREVIATURA_"+sGXsfl_63_idx;
+			edtMonedaCodigo_Internalname = "MONEDACODIGO_"+sGXsfl_63_idx;
+			edtExpPesoNeto_Internalname = "EXPPESONETO_"+sGXsfl_63_idx;
+			edtExpPesoBruto_Internalname = "EXPPESOBRUTO_"+sGXsfl_63_idx;
+			edtExpFechaEmbarque_Internalname = "EXPFECHAEMBARQUE_"+sGXsfl_63_idx;
+			edtExpTotal_Internalname = "EXPTOTAL_"+sGXsfl_63_idx;
+			edtExpUsuario_Internalname = "EXPUSUARIO_"+sGXsfl_63_idx;
+			edtavUsrname_Internalname = "vUSRNAME_"+sGXsfl_63_idx;
+			cmbExpDTEEstado_Internalname = "EXPDTEESTADO_"+sGXsfl_63_idx;
+			edtavImgingreso_Internalname = "vIMGINGRESO_"+sGXsfl_63_idx;
+			edtavImgcosto_Internalname = "vIMGCOSTO_"+sGXsfl_63_idx;
+		}
+
+		/// <summary>
+		/// The client script's rows to add: the rows it asks for, answered as the grid's data.
+		/// </summary>
+		protected void gxnrGrid1_newrow( )
+		{
+			GxWebStd.set_html_headers( context, 0, "", "");
+			SubsflControlProps_632( ) ;
+			while ( nGXsfl_63_idx <= nRC_GXsfl_63 )
+			{
+				sendrow_632( ) ;
+				sendsecurityrow_632( ) ;
+			}
+			AddString( context.httpAjaxContext.getJSONContainerResponse( Grid1Container)) ;
+			/* End function gxnrGrid1_newrow */
+		}
+
+		/// <summary>
+		/// The client script's request for a dynamic list: vINVOICETYPE answers the document types.
+		/// </summary>
+		protected void dyncall( string MethodName )
+		{
+			if ( StringUtil.StrCmp(MethodName, "vINVOICETYPE") == 0 )
+			{
+				GXDLVvINVOICETYPE1O2( ) ;
+				return  ;
+			}
+		}
+
+		/// <summary>
+		/// The document types as JSON, [[{"c":type,"d":type},...]] (",101" after an empty list).
+		/// </summary>
+		protected void GXDLVvINVOICETYPE1O2( )
+		{
+			if ( ! context.isAjaxRequest( ) )
+			{
+				context.GX_webresponse.AppendHeader("Cache-Control", "no-store");
+			}
+			AddString( "[[") ;
+			gxwrpcisep = "";
+			/* Using cursor H001O11 */
+			pr_default.execute(7);
+			while ( (pr_default.getStatus(7) != 101) )
+			{
+				AddString(gxwrpcisep + "{" + "\"c\":\"" + GXUtil.EncodeJSConstant( StringUtil.RTrim( H001O11_A96InvoiceType[0])) + "\",\"d\":\"" + GXUtil.EncodeJSConstant( StringUtil.RTrim( H001O11_A96InvoiceType[0])) + "\"" + "}");
+				gxwrpcisep = ",";
+				pr_default.readNext(7);
+			}
+			pr_default.close(7);
+			AddString("]");
+			if ( StringUtil.StrCmp(gxwrpcisep, "") == 0 )
+			{
+				AddString(",101");
+			}
+			AddString("]");
+		}
+
+		/// <summary>
+		/// Fills the rows' document type list (kept during the client script's refresh of it).
+		/// </summary>
+		protected void GXVvINVOICETYPE_html1O2( )
+		{
+			if ( ! ( gxdyncontrolsrefreshing && context.isAjaxRequest( ) ) )
+			{
+				dynavInvoicetype.removeAllItems();
+			}
+			/* Using cursor H001O12 */
+			pr_default.execute(8);
+			while ( (pr_default.getStatus(8) != 101) )
+			{
+				dynavInvoicetype.addItem(StringUtil.RTrim( H001O12_A96InvoiceType[0]), StringUtil.RTrim( H001O12_A96InvoiceType[0]), 0);
+				pr_default.readNext(8);
+			}
+			pr_default.close(8);
+		}
+
 		public void Refresh( )
 		{
 			send_integrity_hashes( ) ;
@@ -109,7 +272,7 @@ namespace GeneXus.Programs
 		{
 			// Only Ajax calls clear the rows, so a refresh replaces the grid's rows instead of
 			// appending to them.
-			if ( IsAjaxCallMode( ) )
+			if ( isAjaxCallMode( ) )
 			{
 				Grid1Container.ClearRows();
 			}

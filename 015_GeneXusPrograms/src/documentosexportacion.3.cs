@@ -318,8 +318,8 @@ namespace GeneXus.Programs {
          {
             if ( StringUtil.StrCmp(A703ExpDTEEstado, "DI") == 0 )
             {
-               // Builds the XML first. Error flag 1 means no XML was made, so nothing is sent and
-               // the status is not changed.
+               // Builds the XML first. Error flag 1 means a required field is empty, so nothing is
+               // sent and the status becomes ER.
                new pexpcreadtesii(context ).execute( ref  AV52tbCountry, ref  A706ExpDTETipo, ref  A705ExpDTEFolio, ref  AV47SAPSIIXML, ref  AV24InvoiceError, ref  AV32Nombre) ;
                AssignAttri("", false, "AV52tbCountry", AV52tbCountry);
                AssignAttri("", false, "AV47SAPSIIXML", AV47SAPSIIXML);
@@ -328,6 +328,7 @@ namespace GeneXus.Programs {
                if ( AV24InvoiceError == 1 )
                {
                   AV50SiiEstadop = "ER";
+                  new pexpcambiaestadodte(context ).execute( ref  A706ExpDTETipo, ref  A705ExpDTEFolio, ref  AV50SiiEstadop, ref  AV60Usuario) ;
                   Gxui_message1_Icon = "error";
                   ucGxui_message1.SendProperty(context, "", false, Gxui_message1_Internalname, "Icon", Gxui_message1_Icon);
                   this.executeUsercontrolMethod("", false, "GXUI_MESSAGE1Container", "ShowMessage", "", new Object[] {"Documentos","XML sin generar"});

@@ -3,17 +3,13 @@ using GeneXus.Http;
 using System.Web;
 using System.Web.SessionState;
 using GeneXus.Utils;
-using GeneXus.Xml;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Encryption;
 using GeneXus.Metadata;
 using System;
-using System.Web.Services.Protocols;
 using GeneXus.Procedure;
 using GeneXus.WebControls;
-using GeneXus.HttpHandlerFactory;
-using GeneXus.Http.Client;
 namespace GeneXus.Programs {
    public partial class documentosexportacion : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
@@ -286,6 +282,315 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
+      /// The head's title and styles, then the body and the form, which posts back to this page
+      /// with its two parameters, and the hidden fields that carry a button's or a row action's
+      /// event.
+      /// </summary>
+      public override void RenderHtmlOpenForm( )
+      {
+         context.WriteHtmlText( "<title>") ;
+         context.SendWebValue( Form.Caption) ;
+         context.WriteHtmlTextNl( "</title>") ;
+         if ( StringUtil.Len( sDynURL) > 0 )
+         {
+            context.WriteHtmlText( "<BASE href=\""+sDynURL+"\" />") ;
+         }
+         MasterPageObj.master_styles();
+         context.AddJavascriptSource("jquery.js", "?"+context.GetBuildNumber( 2148160), false, true);
+         context.AddJavascriptSource("gxgral.js", "?"+context.GetBuildNumber( 2148160), false, true);
+         context.AddJavascriptSource("gxcfg.js", "?"+GetCacheInvalidationToken( ), false, true);
+         context.WriteHtmlText( Form.Headerrawhtml) ;
+         context.CloseHtmlHeader( ) ;
+         FormProcess = " data-HasEnter=\"false\" data-Skiponenter=\"false\"";
+         context.WriteHtmlText( "<body ") ;
+         bodyStyle = "background-color:" + context.BuildHTMLColor( Form.Backcolor) + ";color:" + context.BuildHTMLColor( Form.Textcolor) + ";";
+         if ( nGXWrapped == 0 )
+         {
+            bodyStyle += "-moz-opacity:0;opacity:0;";
+         }
+         context.WriteHtmlText( " class=\"Form\" style='"+bodyStyle+"'") ;
+         context.WriteHtmlText( FormProcess+">") ;
+         context.skipLines(1);
+         context.WriteHtmlTextNl( "<form id=\"MAINFORM\" autocomplete=\"off\" name=\"MAINFORM\" method=\"post\" tabindex=-1  class=\"Form\" data-gx-class=\"Form\" novalidate action=\""+formatLink("documentosexportacion.aspx", new object[] {UrlEncode(StringUtil.LTrimStr((decimal)(AV72fTipoDTE),3,0)),UrlEncode(StringUtil.RTrim(AV68ExpDTEForma))}, new string[] {"fTipoDTE","ExpDTEForma"}) +"\">") ;
+         GxWebStd.gx_hidden_field( context, "_EventName", "");
+         GxWebStd.gx_hidden_field( context, "_EventGridId", "");
+         GxWebStd.gx_hidden_field( context, "_EventRowId", "");
+         context.WriteHtmlText( "<input type=\"submit\" title=\"submit\" style=\"display:block;height:0;border:0;padding:0\" disabled>") ;
+         AssignProp("", false, "FORM", "Class", "Form", true);
+         toggleJsOutput = isJsOutputEnabled( );
+      }
+
+      /// <summary>
+      /// The saved values: the filters as drawn (a filter changed since makes the grid start again
+      /// at its first page), the grid's row count and paging, the parameters and the message
+      /// control's icon; then the hashes, and the form's end.
+      /// </summary>
+      public override void RenderHtmlCloseForm( )
+      {
+         GxWebStd.gx_hidden_field( context, "GXH_vTIPODTE", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV55TipoDTE), 3, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "GXH_vFOLIO", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV17Folio), 10, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "GXH_vFCHEMIS", context.localUtil.Format(AV15FchEmis, "99/99/9999"));
+         GxWebStd.gx_hidden_field( context, "GXH_vRZNSOCRECEP", AV46RznSocRecep);
+         GxWebStd.gx_hidden_field( context, "GXH_vSIIESTADO", StringUtil.RTrim( AV49SiiEstado));
+         GxWebStd.gx_hidden_field( context, "nRC_GXsfl_63", StringUtil.LTrim( StringUtil.NToC( (decimal)(nRC_GXsfl_63), 8, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "GRID1_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID1_nFirstRecordOnPage), 15, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "GRID1_nEOF", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID1_nEOF), 1, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "vFTIPODTE", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV72fTipoDTE), 3, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "vEXPDTEFORMA", StringUtil.RTrim( AV68ExpDTEForma));
+         GxWebStd.gx_hidden_field( context, "GXUI_MESSAGE1_Icon", StringUtil.RTrim( Gxui_message1_Icon));
+         GxWebStd.gx_hidden_field( context, "GX_FocusControl", GX_FocusControl);
+         send_integrity_footer_hashes( ) ;
+         SendAjaxEncryptionKey();
+         SendSecurityToken(sPrefix);
+         SendComponentObjects();
+         SendServerCommands();
+         SendState();
+         context.WriteHtmlTextNl( "</form>") ;
+      }
+
+      /// <summary>
+      /// The page's body: the grid loaded again (the Load event for each row) and the page drawn
+      /// around it, unless the answer sends the browser elsewhere.
+      /// </summary>
+      public override void RenderHtmlContent( )
+      {
+         gxajaxcallmode = (short)((isAjaxCallMode( ) ? 1 : 0));
+         if ( ( gxajaxcallmode == 0 ) && ( GxWebError == 0 ) )
+         {
+            context.WriteHtmlText( "<div") ;
+            GxWebStd.ClassAttribute( context, "gx-ct-body"+" "+(String.IsNullOrEmpty(StringUtil.RTrim( Form.Class)) ? "Form" : Form.Class)+"-fx");
+            context.WriteHtmlText( ">") ;
+            WE1O2( ) ;
+            context.WriteHtmlText( "</div>") ;
+         }
+      }
+
+      public override void DispatchEvents( )
+      {
+         EVT1O2( ) ;
+      }
+
+      public override GXWebForm GetForm( )
+      {
+         return Form ;
+      }
+
+      /// <summary>
+      /// Once a request: the session cookie (made when missing) and its key, and the controls'
+      /// names and lists.
+      /// </summary>
+      protected void PA1O2( )
+      {
+         if ( nDonePA == 0 )
+         {
+            if ( String.IsNullOrEmpty(StringUtil.RTrim( context.GetCookie( "GX_SESSION_ID"))) )
+            {
+               gxcookieaux = context.SetCookie( "GX_SESSION_ID", Encrypt64( Crypto.GetEncryptionKey( ), Crypto.GetServerKey( )), "", DateTime.MinValue, "", (int)(context.GetHttpSecure( )));
+            }
+            GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( ));
+            init_web_controls( ) ;
+            if ( ! context.isAjaxRequest( ) )
+            {
+               GX_FocusControl = cmbavTipodte_Internalname;
+               AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+            }
+            nDonePA = 1;
+         }
+      }
+
+      /// <summary>
+      /// The page's start: the page's description, no redirect or return pending, then the Start
+      /// event and the posted filters (STRUP1O0).
+      /// </summary>
+      protected void START1O2( )
+      {
+         wbLoad = false;
+         wbEnd = 0;
+         wbStart = 0;
+         Form.Meta.addItem("description", "Emision de Documentos Exportacion", 0) ;
+         context.wjLoc = "";
+         context.nUserReturn = 0;
+         context.wbHandled = 0;
+         wbErr = false;
+         STRUP1O0( ) ;
+      }
+
+      /// <summary>
+      /// Runs the event the form was posted with (_EventName): a button's ("E", its name and "."),
+      /// or a grid row's, whose name ends with the row's 4-digit suffix ("EVIMGSII.CLICK.0001",
+      /// "E'INSERTA'.0001"). A row's event first reads that row's posted values and checks its hash.
+      /// </summary>
+      protected void EVT1O2( )
+      {
+         if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
+         {
+            if ( ! context.WillRedirect( ) && ( context.nUserReturn != 1 ) && ! wbErr )
+            {
+               /* Read Web Panel buttons. */
+               sEvt = cgiGet( "_EventName");
+               EvtGridId = cgiGet( "_EventGridId");
+               EvtRowId = cgiGet( "_EventRowId");
+               if ( StringUtil.Len( sEvt) > 0 )
+               {
+                  sEvtType = StringUtil.Left( sEvt, 1);
+                  sEvt = StringUtil.Right( sEvt, (short)(StringUtil.Len( sEvt)-1));
+                  if ( StringUtil.StrCmp(sEvtType, "E") == 0 )
+                  {
+                     sEvtType = StringUtil.Right( sEvt, 1);
+                     if ( StringUtil.StrCmp(sEvtType, ".") == 0 )
+                     {
+                        sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-1));
+                        if ( StringUtil.StrCmp(sEvt, "RFR") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           dynload_actions( ) ;
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "'AGREGAR'") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           dynload_actions( ) ;
+                           /* Execute user event: 'Agregar' */
+                           E111O2 ();
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "'MANEJODEPDFS'") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           dynload_actions( ) ;
+                           /* Execute user event: 'ManejodePdfs' */
+                           E121O2 ();
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "ENTER") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           dynload_actions( ) ;
+                        }
+                     }
+                     else
+                     {
+                        sEvtType = StringUtil.Right( sEvt, 4);
+                        sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-4));
+                        if ( ( StringUtil.StrCmp(sEvt, "VIMGSII.CLICK.") == 0 ) || ( StringUtil.StrCmp(sEvt, "'INSERTA'.") == 0 ) || ( StringUtil.StrCmp(sEvt, "'BTNCAMBIAESTADO'.") == 0 ) || ( StringUtil.StrCmp(sEvt, "'BTNIMPRIMEPDFIMPORTACION'.") == 0 ) || ( StringUtil.StrCmp(sEvt, "'BTNIMPRIMEPDFCOMERCIAL'.") == 0 ) )
+                        {
+                           nGXsfl_63_idx = (int)(NumberUtil.Val( sEvtType, "."));
+                           sGXsfl_63_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_63_idx), 4, 0), 4, "0");
+                           SubsflControlProps_632( ) ;
+                           AV27InvoiceSiglaSII = (short)(context.localUtil.CToN( cgiGet( edtavInvoicesiglasii_Internalname), ",", "."));
+                           AV6InvoiceNumberSII = cgiGet( edtavInvoicenumbersii_Internalname);
+                           AV5InvoiceNumber = cgiGet( edtavInvoicenumber_Internalname);
+                           AV7InvoiceType = cgiGet( dynavInvoicetype_Internalname);
+                           A745ExpDTEForma = cgiGet( edtExpDTEForma_Internalname);
+                           n745ExpDTEForma = false;
+                           AV65existe = (short)(context.localUtil.CToN( cgiGet( edtavExiste_Internalname), ",", "."));
+                           A706ExpDTETipo = (short)(NumberUtil.Val( cgiGet( cmbExpDTETipo_Internalname), "."));
+                           A705ExpDTEFolio = (long)(context.localUtil.CToN( cgiGet( edtExpDTEFolio_Internalname), ",", "."));
+                           A704ExpDTEFecha = context.localUtil.CToD( cgiGet( edtExpDTEFecha_Internalname), 2);
+                           n704ExpDTEFecha = false;
+                           A698ClienteAcreedor = cgiGet( edtClienteAcreedor_Internalname);
+                           n698ClienteAcreedor = false;
+                           A701ClienteNombre = StringUtil.Upper( cgiGet( edtClienteNombre_Internalname));
+                           n701ClienteNombre = false;
+                           A727MonedaAbreviatura = cgiGet( edtMonedaAbreviatura_Internalname);
+                           n727MonedaAbreviatura = false;
+                           A403MonedaCodigo = cgiGet( edtMonedaCodigo_Internalname);
+                           n403MonedaCodigo = false;
+                           A717ExpPesoNeto = context.localUtil.CToN( cgiGet( edtExpPesoNeto_Internalname), ",", ".");
+                           n717ExpPesoNeto = false;
+                           A716ExpPesoBruto = context.localUtil.CToN( cgiGet( edtExpPesoBruto_Internalname), ",", ".");
+                           n716ExpPesoBruto = false;
+                           A707ExpFechaEmbarque = context.localUtil.CToD( cgiGet( edtExpFechaEmbarque_Internalname), 2);
+                           n707ExpFechaEmbarque = false;
+                           A724ExpTotal = context.localUtil.CToN( cgiGet( edtExpTotal_Internalname), ",", ".");
+                           n724ExpTotal = false;
+                           A755ExpUsuario = StringUtil.Upper( cgiGet( edtExpUsuario_Internalname));
+                           n755ExpUsuario = false;
+                           AV74UsrName = StringUtil.Upper( cgiGet( edtavUsrname_Internalname));
+                           A703ExpDTEEstado = cgiGet( cmbExpDTEEstado_Internalname);
+                           n703ExpDTEEstado = false;
+                           CheckSecurityRow1O63( sGXsfl_63_idx) ;
+                           if ( GxWebError != 0 )
+                           {
+                              return  ;
+                           }
+                           sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-1));
+                           if ( StringUtil.StrCmp(sEvt, "VIMGSII.CLICK") == 0 )
+                           {
+                              context.wbHandled = 1;
+                              dynload_actions( ) ;
+                              E151O2 ();
+                           }
+                           else if ( StringUtil.StrCmp(sEvt, "'INSERTA'") == 0 )
+                           {
+                              context.wbHandled = 1;
+                              dynload_actions( ) ;
+                              /* Execute user event: 'Inserta' */
+                              E161O2 ();
+                           }
+                           else if ( StringUtil.StrCmp(sEvt, "'BTNCAMBIAESTADO'") == 0 )
+                           {
+                              context.wbHandled = 1;
+                              dynload_actions( ) ;
+                              /* Execute user event: 'btnCambiaEstado' */
+                              E171O2 ();
+                           }
+                           else if ( StringUtil.StrCmp(sEvt, "'BTNIMPRIMEPDFIMPORTACION'") == 0 )
+                           {
+                              context.wbHandled = 1;
+                              dynload_actions( ) ;
+                              /* Execute user event: 'btnimprimepdfimportacion' */
+                              E181O2 ();
+                           }
+                           else if ( StringUtil.StrCmp(sEvt, "'BTNIMPRIMEPDFCOMERCIAL'") == 0 )
+                           {
+                              context.wbHandled = 1;
+                              dynload_actions( ) ;
+                              /* Execute user event: 'btnimprimepdfcomercial' */
+                              E191O2 ();
+                           }
+                        }
+                     }
+                  }
+                  context.wbHandled = 1;
+               }
+            }
+         }
+      }
+
+      protected void WE1O2( )
+      {
+         if ( ! GxWebStd.gx_redirect( context) )
+         {
+            Rfr0gs = true;
+            Refresh( ) ;
+            if ( ! GxWebStd.gx_redirect( context) )
+            {
+               WB1O0( ) ;
+            }
+         }
+      }
+
+      /// <summary>
+      /// Writes the page's tables the first time (from the first row sent, or after the load when
+      /// there is none); later calls only walk them, so the grid's data and the tables' ends are
+      /// written once the rows are all loaded (wbEnd 63).
+      /// </summary>
+      protected void WB1O0( )
+      {
+         if ( context.isAjaxRequest( ) )
+         {
+            disableOutput();
+         }
+         if ( ! wbLoad )
+         {
+            wb_table1_2_1O2( true) ;
+         }
+         else
+         {
+            wb_table1_2_1O2( false) ;
+         }
+         wbLoad = true;
+      }
+
+      /// <summary>
       /// Main request pipeline. Objects are created only once per instance, guarded by initialized.
       /// INITWEB then classifies the request, and ajax-only requests finish inside INITWEB without
       /// a master page.
@@ -451,6 +756,7 @@ namespace GeneXus.Programs {
       protected string AV6InvoiceNumberSII ;
       protected string A150SAPSIIXML ;
       protected string GXKey ;
+      protected string gxwrpcisep ;
       protected string sDynURL ;
       protected string FormProcess ;
       protected string bodyStyle ;

@@ -135,7 +135,7 @@ namespace GeneXus.Programs
          pr_default.close(0);
          // The audit event is recorded even when no row matched the type and folio, so an event
          // can exist for a document whose status was never changed.
-         new pexpcreaevento(context ).execute( ref  AV8TipoDTE, ref  AV11Folio, ref  AV9SiiEstado, ref  AV14usrCod, ref  AV15DTEEventoMotivo) ;
+         new pexpcreaevento(context ).execute( "", AV11Folio, AV8TipoDTE, AV14usrCod) ;
          cleanup();
       }
 

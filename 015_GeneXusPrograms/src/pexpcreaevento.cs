@@ -155,7 +155,6 @@ namespace GeneXus.Programs {
 			A26ExpEventoHora = "";
 			A27ExpEventoFecha = DateTime.MinValue;
 			A28ExpEventoUsuario = "";
-			AV11Usuario = "";
 			pr_default = new DataStoreProvider(context, new pexpcreaevento__default(),
 				new Object[][] {
 					new Object[] {
