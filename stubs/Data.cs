@@ -481,8 +481,9 @@ namespace GeneXus.Data.NTier.ADO
 								rows.Add(row);
 							}
 					}
-					else
-						cmd.ExecuteNonQuery();
+					// A statement that changes no row ends as a read past the last (101).
+					else if (cmd.ExecuteNonQuery() == 0)
+						Status = 101;
 					new NpgsqlCommand("RELEASE SAVEPOINT gx_stmt", connection, store.Transaction).ExecuteNonQuery();
 				}
 				catch (PostgresException e)
