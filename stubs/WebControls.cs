@@ -131,7 +131,7 @@ namespace GeneXus.WebControls
 
 		public string ToJSonString()
 		{
-			return "[" + string.Join(",", Cells.Select(c => "\"" + GXUtil.EncodeJSConstant(Convert.ToString(c.Value.Length > 1 ? c.Value[1] : "")) + "\"")) + "]";
+			return "[" + string.Join(",", Cells.Select(c => "\"" + GXUtil.EncodeJSConstant(Convert.ToString(c.Key == "combobox" ? c.Value[2] : c.Value.Length > 1 ? c.Value[1] : "")) + "\"")) + "]";
 		}
 	}
 }
