@@ -121,29 +121,6 @@ CREATE TABLE SAPDocumentos (
     PRIMARY KEY (tbCountry, InvoiceType, InvoiceNumber, SAPNumber)
 );
 
--- The rules of a DTE's XML fields (mandatory, empty accepted, required): 015 pexpcreadtesii,
--- 035 creadtesiigd.
-CREATE TABLE SdtTipoDTEDefinicion (
-    tbCountry            varchar(3)   NOT NULL,
-    InvoiceSiglaSII      smallint     NOT NULL,
-    DTEName              varchar(40)  NOT NULL,
-    DTESiglaEstado       smallint,
-    DTEMandatorio        varchar(1),
-    DTEAceptaVacio       smallint,
-    DTEObligatorio       varchar(1),
-    PRIMARY KEY (tbCountry, InvoiceSiglaSII, DTEName)
-);
-
--- Fields found empty when a DTE's XML was made: 015 pexpcreadtesii (insert).
-CREATE TABLE DTESIIError (
-    tbCountry            varchar(3)   NOT NULL,
-    TipoDTE              smallint     NOT NULL,
-    Folio                bigint       NOT NULL,
-    DTEName              varchar(40)  NOT NULL,
-    DTESIIEstado         smallint,
-    PRIMARY KEY (tbCountry, TipoDTE, Folio, DTEName)
-);
-
 -- Files seen by the batch jobs: 009 cargaarchivossinprocesar (insert, then update by
 -- ArchivosLinea, which the database assigns), pmarcaestadoarchivo, SmsgXmlImporter.
 CREATE TABLE ERPArchivosProcesados (
@@ -363,6 +340,33 @@ CREATE TABLE DTESIIEventos (
     PRIMARY KEY (tbCountry, TipoDTE, Folio, DTEEventoID)
 );
 
+-- Errors found in a DTE's fields, one row a field (DTEName): 018 dteemitidos and 020
+-- dtenotacredito refuse to delete a document while it has any; 015 pexpcreadtesii inserts, 035
+-- creadtesiigd updates; 021 does not delete a field rule that a row names.
+CREATE TABLE DTESIIError (
+    tbCountry            varchar(3)   NOT NULL,
+    TipoDTE              smallint     NOT NULL,
+    Folio                bigint       NOT NULL,
+    DTEName              varchar(40)  NOT NULL,
+    DTESIIEstado         smallint,
+    PRIMARY KEY (tbCountry, TipoDTE, Folio, DTEName)
+);
+
+-- Receivers by RUT: 020 ptraereceptor (048 ptraereceptor__default) reads a receiver's data and
+-- keeps what was typed.
+CREATE TABLE Receptor (
+    tbCountry            varchar(3)   NOT NULL,
+    rRutRecep            varchar(10)  NOT NULL,
+    rRznSocRecep         varchar(100),
+    rGiroRecep           varchar(40),
+    rDirRecep            varchar(70),
+    rCmnaRecep           varchar(20),
+    rCiudadRecep         varchar(20),
+    rContacto            varchar(80),
+    rCorreoRecep         varchar(80),
+    PRIMARY KEY (tbCountry, rRutRecep)
+);
+
 -- Pending alerts about DTEs: 009 SmsgXmlImporter (insert), 011 anotificasmsg (join with DTESii,
 -- delete, update DTEAvisoCantidad). DTEAvisoRazon holds several lines of text.
 CREATE TABLE DTEAvisos (
@@ -377,9 +381,44 @@ CREATE TABLE DTEAvisos (
     PRIMARY KEY (tbCountry, TipoDTE, Folio, DTEAvisoID)
 );
 
+-- The rules of the DTE XML's fields, kept by 021 dtesignatureestructura (a two-level page): a field
+-- (DTEName) of a country with its general rule, and the field's rule for each document type
+-- (InvoiceSiglaSII, the page's grid).
+CREATE TABLE DTESignatureEstructura (
+    tbCountry            varchar(3)   NOT NULL,
+    DTEName              varchar(40)  NOT NULL,
+    DTECabecera          varchar(1),
+    DTERepite            smallint,
+    DTEDescripcion       varchar(80),
+    DTEObservacion       text,
+    DTELargo             smallint,
+    DTELinea             smallint,
+    DTEMandatorio        varchar(1),
+    DTEAceptaVacio       smallint,
+    PRIMARY KEY (tbCountry, DTEName)
+);
+
+CREATE TABLE DTESignatureEstructuraInvoice (
+    tbCountry            varchar(3)   NOT NULL,
+    DTEName              varchar(40)  NOT NULL,
+    InvoiceSiglaSII      smallint     NOT NULL,
+    DTESiglaEstado       smallint,
+    DTEObligatorio       varchar(1),
+    PRIMARY KEY (tbCountry, DTEName, InvoiceSiglaSII)
+);
+
+-- The rules as the XML builders read them, one row a field and document type with the field's
+-- general rule: 035 creadtesiigd ([AppBravarex].[SdtTipoDTEDefinicion]) and 015 pexpcreadtesii.
+CREATE VIEW SdtTipoDTEDefinicion AS
+    SELECT i.DTEName, i.DTESiglaEstado, i.InvoiceSiglaSII, i.tbCountry, e.DTEMandatorio,
+           e.DTEAceptaVacio, i.DTEObligatorio
+    FROM DTESignatureEstructuraInvoice i
+    JOIN DTESignatureEstructura e ON e.tbCountry = i.tbCountry AND e.DTEName = i.DTEName;
+
 -- Application users: the pages (028 erpusuario) and 007 aexcelguias (P000A4, UsrName);
 -- also 015 documentosexportacion.6, 040, 047 creacabeceradte__default. 028's UserCore check
--- reads the same table as ErpUsuario.
+-- reads the same table as ErpUsuario. 018 dteemitidos's and 020 dtenotacredito's 'Usr DTE'
+-- (SiiUsrCross, SiiUsrALias) is this table's UsrCod and UsrName.
 CREATE TABLE ERPUsuario (
     tbCountry            varchar(3)   NOT NULL,
     UsrCod               varchar(30)  NOT NULL,
@@ -520,14 +559,6 @@ CREATE TABLE ExportacionEvento (
     PRIMARY KEY (ExpDTETipo, ExpDTEFolio, ExpEventoID)
 );
 
--- Export clients: 015 documentosexportacion (grid, name filter), pexpcreadtesii.
-CREATE TABLE Clientes (
-    ClienteAcreedor      varchar(13)  NOT NULL,
-    ClienteNombre        varchar(60),
-    ClienteDireccion     varchar(100),
-    PRIMARY KEY (ClienteAcreedor)
-);
-
 -- Payment methods ('Forma Pago') and their SII code: 015 pexpcreadtesii.
 CREATE TABLE FormaPago (
     FPCodigo             varchar(10)  NOT NULL,
@@ -576,7 +607,8 @@ CREATE TABLE ExportacionesDTERef (
 CREATE VIEW ExportacionReferencia AS SELECT * FROM ExportacionesDTERef;
 
 -- Accounting codes by brand: 003 acsvarchivo (TOP 1 by tbFabMarca, TbFabTipo, highest
--- tbFabClaseOrden, tbFabEstado = 1).
+-- tbFabClaseOrden, tbFabEstado = 1); 014 cuentas lists the brands (tbFabrikat with its short
+-- name) and checks an account's brand here.
 CREATE TABLE TbFab (
     tbFabMarca           varchar(50)  NOT NULL,
     TbFabTipo            varchar(3)   NOT NULL,
@@ -591,6 +623,7 @@ CREATE TABLE TbFab (
     tbFabMovND           varchar(3),
     tbFabCuenta          varchar(8),
     tbFabCecos           varchar(8),
+    tbFabrikatNameShort  varchar(20),
     PRIMARY KEY (tbFabMarca, TbFabTipo, tbFabClaseOrden)
 );
 
@@ -645,6 +678,50 @@ CREATE TABLE Cw_DTItems1 (
     PRIMARY KEY (tbCountry, TipoDTE, Folio, NmbOrden, NmbItem)
 );
 
+-- Customers and creditors with their accounting codes (movement and class by document kind):
+-- 012 clientes; also read by 015, 017, 029, 031 and, as acreedores, by 004.
+CREATE TABLE Clientes (
+    ClienteAcreedor      varchar(13)  NOT NULL,
+    ClienteNombre        varchar(100),
+    ClienteDireccion     varchar(100),
+    ClientePais          varchar(3),
+    ClienteEstado        smallint,
+    ClienteMovFac        varchar(12),
+    ClienteMovND         varchar(12),
+    ClienteMovNC         varchar(12),
+    ClienteClaseFAC      varchar(12),
+    ClienteClaseND       varchar(12),
+    ClienteClaseNC       varchar(12),
+    ClienteMovCMP        varchar(16),
+    ClienteClaseCMP      varchar(12),
+    ClienteRut           varchar(20),
+    ClienteGiro          varchar(100),
+    ClienteCmna          varchar(40),
+    ClienteCiudad        varchar(40),
+    ClienteTelefono      varchar(20),
+    PRIMARY KEY (ClienteAcreedor)
+);
+
+-- Accounts with their cost centre, accounting codes by document kind and make (tbFabrikat):
+-- 014 cuentas; 017 dtecompras reads CuentaNombre and tbFabrikat by (CuentaCodigo, CuentaCecos).
+CREATE TABLE Cuentas (
+    CuentaCodigo         varchar(30)  NOT NULL,
+    CuentaCecos          varchar(10)  NOT NULL,
+    CuentaTipo           varchar(10),
+    CuentaNombre         varchar(80),
+    CuentaMovFAC         varchar(12),
+    CuentaMovND          varchar(12),
+    CuentaMovNC          varchar(12),
+    CuentaClaseFAC       varchar(12),
+    CuentaClaseND        varchar(12),
+    CuentaClaseNC        varchar(12),
+    CuentaEstado         smallint,
+    CuentaMovCMP         varchar(16),
+    CuentaClaseCMP       varchar(12),
+    tbFabrikat           varchar(6),
+    PRIMARY KEY (CuentaCodigo, CuentaCecos)
+);
+
 -- ===========================================================================================
 -- Store AppBravarex
 -- ===========================================================================================
@@ -695,19 +772,12 @@ CREATE TABLE Tags (
     PRIMARY KEY (tbCountry, TagCHASIS)
 );
 
--- Creditors' accounting codes: 004 acsvarchivocompras (as Lanrabex1.dbo.acreedores).
-CREATE TABLE acreedores (
-    ClienteAcreedor      varchar(13)  NOT NULL,
-    ClienteClaseCMP      varchar(12),
-    ClienteClaseFAC      varchar(12),
-    ClienteClaseNC       varchar(12),
-    ClienteClaseND       varchar(12),
-    ClienteMovCMP        varchar(16),
-    ClienteMovFac        varchar(12),
-    ClienteMovNC         varchar(12),
-    ClienteMovND         varchar(12),
-    PRIMARY KEY (ClienteAcreedor)
-);
+-- Creditors' accounting codes: 004 acsvarchivocompras reads the customers (Clientes) as
+-- Lanrabex1.dbo.acreedores.
+CREATE VIEW acreedores AS
+    SELECT ClienteAcreedor, ClienteClaseCMP, ClienteClaseFAC, ClienteClaseNC, ClienteClaseND,
+           ClienteMovCMP, ClienteMovFac, ClienteMovNC, ClienteMovND
+    FROM Clientes;
 
 -- Dealer agents: 008 agente, 009 SmsgXmlImporter (by RutAgenteRecep, by key);
 -- also 034 norrerex, 048 ptraedestino.

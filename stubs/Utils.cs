@@ -99,6 +99,8 @@ namespace GeneXus.Utils
 	public static partial class DateTimeUtil
 	{
 		public static DateTime Today(IGxContext context) { return DateTime.Today; }
+		// The date of the server, which the data store's server shares here.
+		public static DateTime ServerDate(IGxContext context, GeneXus.Data.NTier.IDataStoreProvider provider) { return DateTime.Today; }
 		public static DateTime Now(IGxContext context) { return DateTime.Now; }
 		// The date and time of the data store's server, which is this machine's.
 		public static DateTime ServerDate(IGxContext context, GeneXus.Data.IGxDataStore store) { return DateTime.Today; }
@@ -181,14 +183,15 @@ namespace GeneXus.Utils
 		// The time of day as text, hh:mm:ss.
 		public string TToC(DateTime d, int format, bool ampm) { return d.ToString("HH:mm:ss", CultureInfo.InvariantCulture); }
 
-		// A date typed as DToC writes it, day/month/year (a two-digit year is 20yy); a blank one is the
-		// empty date, as is text that is no date (VCDate tells which: 1 a date or blank, 0 not).
+		// A date typed or written as day/month/year (the year of two or four digits, as DToC writes
+		// it); a blank one is the empty date, one that is no date too.
 		public DateTime CToD(string s, int format)
 		{
 			DateTime d;
 			return TryCToD(s, out d) ? d : DateTime.MinValue;
 		}
 
+		// 1 when the text is a date or blank, else 0.
 		public int VCDate(string s, int format)
 		{
 			DateTime d;
@@ -202,7 +205,7 @@ namespace GeneXus.Utils
 			string[] p = s.Trim().Split('/', '-');
 			int day, month, year;
 			if (p.Length != 3 || !int.TryParse(p[0], out day) || !int.TryParse(p[1], out month) || !int.TryParse(p[2], out year)) return false;
-			if (p[2].Trim().Length <= 2) year += 2000;
+			if (p[2].Trim().Length <= 2) year += year < 50 ? 2000 : 1900;
 			try { d = new DateTime(year, month, day); return true; } catch (ArgumentOutOfRangeException) { return false; }
 		}
 

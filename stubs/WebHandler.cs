@@ -16,7 +16,7 @@ using GeneXus.Utils;
 
 namespace GeneXus.Http
 {
-	public abstract class GXHttpHandler : IHttpHandler
+	public abstract partial class GXHttpHandler : IHttpHandler
 	{
 		protected IGxContext context;
 		protected bool IsMain;
@@ -322,6 +322,10 @@ namespace GeneXus.Utils
 			return picture != null && picture.Contains("!") ? (value ?? "").ToUpperInvariant() : value ?? "";
 		}
 	}
+
+	// What a page tells about its content (GeneXus.Utils.GxContentInfo, as the pages name it); the
+	// pages answer none.
+	public class GxContentInfo { }
 
 	// Ordered names and values, as in a hidden field's hashed set.
 	public class GXProperties

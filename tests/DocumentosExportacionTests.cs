@@ -17,7 +17,7 @@ namespace GeneXus.Programs.Tests
 		// folio range and the issuer.
 		void Data()
 		{
-			TestDb.Clear("ExportacionesDTE", "ExportacionDetalle", "ExportacionError", "ExportacionEvento", "DTESIIError", "SdtTipoDTEDefinicion",
+			TestDb.Clear("ExportacionesDTE", "ExportacionDetalle", "ExportacionError", "ExportacionEvento", "DTESIIError", "DTESignatureEstructuraInvoice", "DTESignatureEstructura",
 				"Clientes", "Monedas", "FormaPago", "Parametros", "ERPEmpresa", "ERPUsuario", "FoliosDocumentos", "SAPDocumentos", "TiposDocumentos", "SIICodigosDocumentos");
 			ftp = TestDb.Folder("ftp"); proceso = TestDb.Folder("proceso"); pdf = TestDb.Folder("pdf");
 			Directory.CreateDirectory(ftp + "sii/entrada");
@@ -38,7 +38,14 @@ namespace GeneXus.Programs.Tests
 				"(110, 13, current_date - 2, 'DI', 'S', 'ANA', 'C1', 'USD', 800), (110, 14, current_date - 1, 'DI', 'S', 'ANA', 'C2', 'USD', 800), " +
 				"(110, 15, current_date, 'EN', 'S', 'ANA', 'C1', 'USD', 800), (112, 16, current_date, 'IN', 'C', 'ANA', 'C1', 'USD', 800)");
 			TestDb.Exec("INSERT INTO ExportacionDetalle VALUES (110, 13, '01', 'X5', 'BMW X5', 1000.5, 2)");
-			TestDb.Exec("INSERT INTO SdtTipoDTEDefinicion VALUES ('CL', 110, 'DirRecep', 0, 'N', 0, 'S')");
+			Rule("DirRecep", "N", 0, "S");
+		}
+
+		// A field's rule for type 110: mandatory, empty accepted, required (Obligatorio).
+		static void Rule(string field, string mandatorio, short aceptaVacio, string obligatorio)
+		{
+			TestDb.Exec("INSERT INTO DTESignatureEstructura (tbCountry, DTEName, DTEMandatorio, DTEAceptaVacio) VALUES ('CL', @p1, @p2, @p3)", field, mandatorio, aceptaVacio);
+			TestDb.Exec("INSERT INTO DTESignatureEstructuraInvoice (tbCountry, DTEName, InvoiceSiglaSII, DTEObligatorio) VALUES ('CL', @p1, 110, @p2)", field, obligatorio);
 		}
 
 		static TestWeb SignedIn()
@@ -113,7 +120,9 @@ namespace GeneXus.Programs.Tests
 		public void XmlFieldRulesMarkAndLogEmptyFieldsAndAHeaderNeedsAFolio()
 		{
 			Data();
-			TestDb.Exec("INSERT INTO SdtTipoDTEDefinicion VALUES ('CL', 110, 'RznSocRecep', 0, 'S', 0, 'N'), ('CL', 110, 'Contacto', 0, 'S', 1, 'N'), ('CL', 110, 'MntNeto', 0, 'S', 0, 'N')");
+			Rule("RznSocRecep", "S", 0, "N");
+			Rule("Contacto", "S", 1, "N");
+			Rule("MntNeto", "S", 0, "N");
 			TestDb.Exec("UPDATE Clientes SET ClienteNombre = NULL WHERE ClienteAcreedor = 'C2'");
 			string tbCountry = "CL", xml = "", nombre = "";
 			short tipo = 110, error = 0;
