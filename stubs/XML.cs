@@ -1,5 +1,5 @@
-// Stand-in for the runtime library that the generated code was built against: the XML reader,
-// on System.Xml. A simple element (one whose content is text only) is read as one node whose
+// Stand-in for the runtime library that the generated code was built against: the XML reader and
+// writer, on System.Xml. A simple element (one whose content is text only) is read as one node whose
 // Value is its text.
 using System.Xml;
 
