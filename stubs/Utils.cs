@@ -92,6 +92,7 @@ namespace GeneXus.Utils
 		}
 		public static decimal Val(string s) { return Val(s, "."); }
 		public static decimal Round(decimal value, int decimals) { return Math.Round(value, decimals, MidpointRounding.AwayFromZero); }
+		public static long Int(long value) { return value; }
 		public static decimal Random() { lock (random) return (decimal)random.NextDouble(); }
 	}
 
@@ -101,6 +102,9 @@ namespace GeneXus.Utils
 		// The date of the server, which the data store's server shares here.
 		public static DateTime ServerDate(IGxContext context, GeneXus.Data.NTier.IDataStoreProvider provider) { return DateTime.Today; }
 		public static DateTime Now(IGxContext context) { return DateTime.Now; }
+		// The date and time of the data store's server, which is this machine's.
+		public static DateTime ServerDate(IGxContext context, GeneXus.Data.IGxDataStore store) { return DateTime.Today; }
+		public static DateTime ServerTime(IGxContext context, GeneXus.Data.IGxDataStore store) { return DateTime.Now; }
 		public static DateTime ResetTime(DateTime d) { return d.Date; }
 		public static short Year(DateTime d) { return d == DateTime.MinValue ? (short)0 : (short)d.Year; }
 		public static short Month(DateTime d) { return d == DateTime.MinValue ? (short)0 : (short)d.Month; }
@@ -175,6 +179,9 @@ namespace GeneXus.Utils
 			string year = format == 2 ? (d.Year % 100).ToString("00") : d.Year.ToString("0000");
 			return d.Day.ToString("00") + sep + d.Month.ToString("00") + sep + year;
 		}
+
+		// The time of day as text, hh:mm:ss.
+		public string TToC(DateTime d, int format, bool ampm) { return d.ToString("HH:mm:ss", CultureInfo.InvariantCulture); }
 
 		// A date typed or written as day/month/year (the year of two or four digits, as DToC writes
 		// it); a blank one is the empty date, one that is no date too.
