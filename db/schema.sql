@@ -58,8 +58,22 @@ CREATE TABLE Parametros (
     EmpCmnaOrigen        varchar(60),
     EmpCiuOrigen         varchar(60),
     EmpActEconomica      integer,
+    ParFTPPdfServer      varchar(100),
+    ParFTPPdfUser        varchar(20),
+    ParFTPPdfPasswd      varchar(20),
+    ParImpresora         varchar(3),
     PRIMARY KEY (tbCountry, ParCodigo, ParLinea)
 );
+
+-- The same parameter rows under the name of their maintenance (024 erpparametros), as 035
+-- copiapdfgd (ParCodigo 1: signed-PDF folders and FTP), enviaxmlgd (XML upload) and 047
+-- creacabeceradte read them.
+CREATE VIEW ERPParametros AS SELECT * FROM Parametros;
+
+-- 035 creadtesiigd reads the process folder and printer under these names.
+CREATE VIEW SdtPar AS
+    SELECT tbCountry, ParCodigo AS Codigo, ParRutaProceso AS RutaProceso, ParImpresora AS Impresora
+    FROM Parametros;
 
 -- Files seen by the batch jobs: 009 cargaarchivossinprocesar (insert, then update by
 -- ArchivosLinea, which the database assigns), pmarcaestadoarchivo, SmsgXmlImporter.
@@ -91,8 +105,13 @@ CREATE TABLE Sistemas (
     SistemaDescripcion   varchar(60),
     SistemaPdfDestino    varchar(150),
     SistemaRutaDestino   varchar(150),
+    SistemaParametro     smallint,
     PRIMARY KEY (tbCountry, SistemaID)
 );
+
+-- The same systems under the name of their maintenance (026 erpsistemasvcom): 035 enviaxmlgd
+-- takes the parameter row (SistemaParametro) of the system it sends for.
+CREATE VIEW ERPSistemasLanrabex AS SELECT * FROM Sistemas;
 
 -- Mail recipients of a system: 001, 002, 010, 011. SistemaTipo holds TO, CC or BCC.
 CREATE TABLE SistemasCorreos (
@@ -474,6 +493,64 @@ CREATE TABLE Cw_DTItems1 (
     PRIMARY KEY (tbCountry, TipoDTE, Folio, NmbOrden, NmbItem)
 );
 
+-- Documents' stored files: 035 copiapdfgd (the signed PDF of a guide, SAPSIGPDF, kept as its
+-- bytes; inserted with SAPEstado 2 when the document has no row yet); also 015, 036, 037.
+CREATE TABLE SAPDocumentos (
+    tbCountry            varchar(3)   NOT NULL,
+    InvoiceType          varchar(20)  NOT NULL,
+    InvoiceNumber        varchar(20)  NOT NULL,
+    SAPNumber            varchar(20)  NOT NULL,
+    SAPEstado            smallint,
+    SAPSIGPDF            bytea,
+    SAPFecha             timestamp,
+    SAPHora              varchar(8),
+    SAPMotivo            varchar(100),
+    SAPSIIXML            varchar(200),
+    SAPSIGXML            bytea,
+    PRIMARY KEY (tbCountry, InvoiceType, InvoiceNumber, SAPNumber)
+);
+
+-- The issuing company of a country: 047 creacabeceradte (joined with ERPParametros code 1,
+-- whose ParSistemaID names the folio ranges); also 040 pcreacabeceradtemasivo.
+CREATE TABLE ERPEmpresa (
+    tbCountry            varchar(3)   NOT NULL,
+    EmpCod               smallint     NOT NULL,
+    EmpNombre            varchar(60),
+    EmpRut               bigint,
+    EmpDig               varchar(1),
+    EmpGiro              varchar(60),
+    EmpDirOrigen         varchar(60),
+    EmpCmnaOrigen        varchar(60),
+    EmpCiuOrigen         varchar(60),
+    EmpActEconomica      integer,
+    PRIMARY KEY (tbCountry, EmpCod)
+);
+
+-- Documents that name a chassis: 047 creacabeceradte references each open one (VinEstado 0)
+-- from the new guide and stores the guide's folio in VinGuiaDespacho; 043 psubirarchivo inserts.
+CREATE TABLE VinReferencia (
+    tbCountry            varchar(3)   NOT NULL,
+    VinChasis            varchar(17)  NOT NULL,
+    VinTipoDte           smallint     NOT NULL,
+    VinFolio             varchar(20)  NOT NULL,
+    VinFecha             date,
+    VinEstado            smallint,
+    VinGuiaDespacho      bigint,
+    VinUsuario           varchar(30),
+    VinFechaIngreso      date,
+    PRIMARY KEY (tbCountry, VinChasis, VinTipoDte, VinFolio)
+);
+
+-- Export documents: 047 sumaestadousuario counts a user's documents of a type in a state;
+-- also 015.
+CREATE TABLE Exportacion (
+    ExpDTETipo           smallint     NOT NULL,
+    ExpDTEFolio          bigint       NOT NULL,
+    ExpDTEEstado         varchar(2),
+    ExpUsuario           varchar(30),
+    PRIMARY KEY (ExpDTETipo, ExpDTEFolio)
+);
+
 -- ===========================================================================================
 -- Store AppBravarex
 -- ===========================================================================================
@@ -509,6 +586,49 @@ CREATE TABLE ACTAENTREGA (
     Acta_CEDT_NroFactura bigint,
     Acta_CEDT_HDL        integer,
     PRIMARY KEY (FGNR)
+);
+
+-- 035 creadtesiigd reads a document with its lines and references under these names.
+CREATE VIEW SdtDTESii AS
+    SELECT tbCountry, TipoDTE AS TpoDte, Folio, FchEmis, TipoDespacho, IndTraslado, FchSalida,
+           HraSalida, FchLlegada, IndServicio AS IndSvc, FmaPago, RutEmisor, RznSocEmis AS RznSoc,
+           GiroEmis, ActEco, DirOrigen, CmnaOrigen, CiudadOrigen, FolioInterno,
+           MontoEnLetras AS MntEnLetras, Vendedor, RutRecep, RznSocRecep, GiroRecep, Contacto,
+           CorreoRecep, DirRecep, CmnaRecep, CiudadRecep, DirDest, CmnaDest, CiudadDest,
+           Patente AS EmailDest, PatenteCarro, RutTrans, RutChofer, NombreChofer, MntNeto, MntExe,
+           TasaIVA, IVA, MntTotal, TpoMov, GlosaDR, TpoValor, ValorDR, GuiaChasis
+    FROM DTESii;
+
+CREATE VIEW SdtDTESiiItem AS
+    SELECT tbCountry, TipoDTE AS TpoDte, Folio, NmbOrden AS Orden, NmbItem, DscItem, DscItemAdic,
+           IndExe, QtyItem, UnmdItem, PrcItem, DescuentoPct, DescuentoMonto, MontoItem
+    FROM DTESiiDetalle;
+
+CREATE VIEW SdtDTESiiRefer AS
+    SELECT tbCountry, TipoDTE AS TpoDte, Folio, FchRef, TpoDocRef, FolioRef, CodRef, RazonRef
+    FROM DTESiiReferencia;
+
+-- The field rules of each document type's XML (021 dtesignatureestructura keeps them): 035
+-- creadtesiigd marks an empty field by DTEMandatorio/DTEAceptaVacio/DTEObligatorio.
+CREATE TABLE SdtTipoDTEDefinicion (
+    tbCountry            varchar(3)   NOT NULL,
+    InvoiceSiglaSII      smallint     NOT NULL,
+    DTEName              varchar(40)  NOT NULL,
+    DTESiglaEstado       smallint,
+    DTEMandatorio        varchar(1),
+    DTEAceptaVacio       smallint,
+    DTEObligatorio       varchar(1),
+    PRIMARY KEY (tbCountry, InvoiceSiglaSII, DTEName)
+);
+
+-- A document's empty required fields, one row a field: 035 creadtesiigd (state 0); also 015.
+CREATE TABLE DTESIIError (
+    tbCountry            varchar(3)   NOT NULL,
+    TipoDTE              smallint     NOT NULL,
+    Folio                bigint       NOT NULL,
+    DTEName              varchar(40)  NOT NULL,
+    DTESIIEstado         smallint,
+    PRIMARY KEY (tbCountry, TipoDTE, Folio, DTEName)
 );
 
 -- ===========================================================================================

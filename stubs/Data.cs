@@ -299,6 +299,9 @@ namespace GeneXus.Data.NTier
 				value = s.TrimEnd(' ');
 			if (value is DateTime d && def != null && def.Type == GXType.Date)
 				value = d.Date;
+			// A blob is given as the path of the file that holds it: the file's bytes are stored.
+			if (value is string file && def != null && def.Type == GXType.Blob)
+				value = System.IO.File.Exists(GeneXus.Utils.FileUtil.MapPath(file)) ? System.IO.File.ReadAllBytes(GeneXus.Utils.FileUtil.MapPath(file)) : null;
 			// The empty date is stored as 1753-01-01, the constant the given SQL compares with.
 			if (value is DateTime dt && dt == DateTime.MinValue)
 				value = EmptyDate;
@@ -462,8 +465,10 @@ namespace GeneXus.Data.NTier.ADO
 								rows.Add(row);
 							}
 					}
-					else
-						cmd.ExecuteNonQuery();
+					// An UPDATE or DELETE that finds no row ends as a read that found none (101): the
+					// code that updates directly inserts when it sees that.
+					else if (cmd.ExecuteNonQuery() == 0 && System.Text.RegularExpressions.Regex.IsMatch(sql, @"^\s*(UPDATE|DELETE)\b", System.Text.RegularExpressions.RegexOptions.IgnoreCase))
+						Status = 101;
 					new NpgsqlCommand("RELEASE SAVEPOINT gx_stmt", connection, store.Transaction).ExecuteNonQuery();
 				}
 				catch (PostgresException e)

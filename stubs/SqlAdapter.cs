@@ -17,6 +17,8 @@ namespace GeneXus.Data.NTier
 		static readonly Regex convertDate = new Regex(@"convert\s*\(\s*DATETIME\s*,\s*'(\d{4})(\d\d)(\d\d)'\s*,\s*112\s*\)", RegexOptions.IgnoreCase);
 		static readonly Regex convertType = new Regex(@"convert\s*\(\s*((?:n?var)?char\s*\(\s*\d+\s*\)|int|bigint|smallint|decimal\s*\(\s*\d+\s*,\s*\d+\s*\))\s*,\s*([^(),]+)\)", RegexOptions.IgnoreCase);
 
+		static readonly Regex update = new Regex(@"^(\s*UPDATE\s+\S+\s+SET\s+)(.*?)(\s+WHERE\s.*)?$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+
 		public static string ToPostgres(string sql, IList<ParDef> pars, short[] skipped)
 		{
 			string s = sql.Replace("`", "");
@@ -28,6 +30,7 @@ namespace GeneXus.Data.NTier
 			s = Regex.Replace(s, @"\bGETDATE\s*\(\s*\)", "now()", RegexOptions.IgnoreCase);
 			s = Regex.Replace(s, @"\bSCOPE_IDENTITY\s*\(\s*\)", "lastval()", RegexOptions.IgnoreCase);
 			s = Regex.Replace(s, @"\bISNULL\s*\(", "COALESCE(", RegexOptions.IgnoreCase);
+			s = LastAssignments(s);
 			Match m = top.Match(s);
 			if (m.Success)
 			{
@@ -38,6 +41,22 @@ namespace GeneXus.Data.NTier
 					: s.TrimEnd() + " LIMIT " + m.Groups[1].Value;
 			}
 			return NameParameters(s, pars, skipped);
+		}
+
+		// An UPDATE that sets a column twice (some given SQL sets a nullable column's null flag and
+		// then its value: [X]=@nX, [X]=@AX) keeps the last assignment.
+		static string LastAssignments(string s)
+		{
+			Match u = update.Match(s);
+			if (!u.Success) return s;
+			List<string> sets = new List<string>(u.Groups[2].Value.Split(','));
+			for (int i = sets.Count - 1; i >= 0; i--)
+			{
+				int eq = sets[i].IndexOf('=');
+				if (eq > 0 && sets.FindIndex(i + 1, x => x.IndexOf('=') > 0 && string.Equals(x.Substring(0, x.IndexOf('=')).Trim(), sets[i].Substring(0, eq).Trim(), System.StringComparison.OrdinalIgnoreCase)) >= 0)
+					sets.RemoveAt(i);
+			}
+			return u.Groups[1].Value + string.Join(",", sets) + u.Groups[3].Value;
 		}
 
 		// Each parameter marker becomes @pN, N being the position of its definition: a named marker

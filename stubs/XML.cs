@@ -111,3 +111,56 @@ namespace GeneXus.XML
 		}
 	}
 }
+
+namespace GeneXus.XML
+{
+	// The XML writer, on System.Xml: the file is made when the document starts, in the encoding that
+	// the declaration names; a folder that can't be written leaves ErrCode set and writes nothing.
+	public partial class GXXMLWriter
+	{
+		readonly string basePath;
+		string path = "";
+		XmlWriter writer;
+
+		public short ErrCode { get; private set; }
+		public string ErrDescription { get; private set; } = "";
+
+		public GXXMLWriter() : this("") { }
+		public GXXMLWriter(string basePath) { this.basePath = basePath ?? ""; }
+
+		public short Open(string path)
+		{
+			Close();
+			this.path = new GeneXus.Utils.GxFile(basePath) { Source = path }.GetAbsoluteName();
+			return 0;
+		}
+
+		// standalone 1 declares the document standalone.
+		public short WriteStartDocument(string encoding, int standalone)
+		{
+			ErrCode = 0;
+			try
+			{
+				writer = XmlWriter.Create(path, new XmlWriterSettings { Encoding = System.Text.Encoding.GetEncoding(string.IsNullOrEmpty(encoding) ? "utf-8" : encoding), Indent = true });
+				if (standalone == 1) writer.WriteStartDocument(true); else writer.WriteStartDocument();
+			}
+			catch (System.Exception e) when (e is System.IO.IOException || e is System.UnauthorizedAccessException || e is System.ArgumentException)
+			{
+				ErrCode = 1; ErrDescription = e.Message;
+			}
+			return ErrCode;
+		}
+
+		public short WriteStartElement(string name) { writer?.WriteStartElement(name); return 0; }
+		public short WriteAttribute(string name, string value) { writer?.WriteAttributeString(name, value); return 0; }
+		public short WriteElement(string name, string value) { writer?.WriteElementString(name, value); return 0; }
+		public short WriteEndElement() { writer?.WriteEndElement(); return 0; }
+
+		public short Close()
+		{
+			writer?.Dispose();
+			writer = null;
+			return 0;
+		}
+	}
+}

@@ -5,7 +5,7 @@ using GeneXus.Utils;
 
 namespace GeneXus.Programs {
 	/// <summary>
-	/// A DTE as read from its XML: the detail lines.
+	/// A DTE: its header, detail lines, global discount or surcharge and references.
 	/// </summary>
 	[XmlRoot(ElementName = "DTE")]
 	[XmlType(TypeName = "DTE")]
@@ -21,8 +21,18 @@ namespace GeneXus.Programs {
 			this.context = context;
 		}
 
+		[XmlElement(ElementName = "Encabezado")]
+		public SdtSignatureEncabezado gxTpr_Encabezado { get; set; } = new SdtSignatureEncabezado();
+
 		[XmlArray(ElementName = "Detalles")]
 		[XmlArrayItem(ElementName = "Detalle")]
 		public GXBaseCollection<SdtSignatureDetalle> gxTpr_Detalles { get; set; } = new GXBaseCollection<SdtSignatureDetalle>();
+
+		[XmlElement(ElementName = "DscRcgGlobal")]
+		public SdtSignatureDscRcgGlobal gxTpr_Dscrcgglobal { get; set; } = new SdtSignatureDscRcgGlobal();
+
+		[XmlArray(ElementName = "Referencias")]
+		[XmlArrayItem(ElementName = "Referencia")]
+		public GXBaseCollection<SdtSignatureReferencia> gxTpr_Referencias { get; set; } = new GXBaseCollection<SdtSignatureReferencia>();
 	}
 }

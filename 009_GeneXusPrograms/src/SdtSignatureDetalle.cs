@@ -5,8 +5,8 @@ using GeneXus.Utils;
 
 namespace GeneXus.Programs {
 	/// <summary>
-	/// One detail line of a DTE: item name and description, quantity, unit, price, discount,
-	/// amount and its item codes.
+	/// One detail line of a DTE: line number, item codes, exemption, item name and description,
+	/// quantity, unit, price, amounts in other currencies, discount and amount.
 	/// </summary>
 	[XmlType(TypeName = "Detalle")]
 	[Serializable]
@@ -21,9 +21,15 @@ namespace GeneXus.Programs {
 			this.context = context;
 		}
 
+		[XmlElement(ElementName = "NroLinDet")]
+		public short gxTpr_Nmborden { get; set; }
+
 		[XmlArray(ElementName = "CdgItems")]
 		[XmlArrayItem(ElementName = "CdgItem")]
 		public GXBaseCollection<SdtSignatureCdgItem> gxTpr_Cdgitems { get; set; } = new GXBaseCollection<SdtSignatureCdgItem>();
+
+		[XmlElement(ElementName = "IndExe")]
+		public short gxTpr_Indexe { get; set; }
 
 		[XmlElement(ElementName = "NmbItem")]
 		public string gxTpr_Nmbitem { get; set; } = "";
@@ -39,6 +45,10 @@ namespace GeneXus.Programs {
 
 		[XmlElement(ElementName = "PrcItem")]
 		public int gxTpr_Prcitem { get; set; }
+
+		[XmlArray(ElementName = "OtrMndas")]
+		[XmlArrayItem(ElementName = "OtrMnda")]
+		public GXBaseCollection<SdtSignatureOtrMnda> gxTpr_Otrmndas { get; set; } = new GXBaseCollection<SdtSignatureOtrMnda>();
 
 		[XmlElement(ElementName = "DescuentoPct")]
 		public int gxTpr_Descuentopct { get; set; }

@@ -2,11 +2,10 @@ using System;
 using System.Drawing.Printing;
 using GeneXus.Application;
 using GeneXus.Data;
+using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Graphics;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Utils;
 using GeneXus.XML;
 namespace GeneXus.Programs {
@@ -917,7 +916,7 @@ namespace GeneXus.Programs {
          AV50XMLWriter.WriteEndElement();
          AV50XMLWriter.WriteEndElement();
          AV50XMLWriter.Close();
-         // cleanup commits the DTESIIError and SdtDTESii updates made during this run.
+         // cleanup commits the DTESIIError rows and SdtDTESii updates made during this run.
          this.cleanup();
       }
 
@@ -1012,8 +1011,8 @@ namespace GeneXus.Programs {
                      pr_default.execute(2, new Object[] {A1tbCountry, A14TipoDTE, A15Folio, A6DTEName, n66DTESIIEstado, A66DTESIIEstado});
                      pr_default.close(2);
                      dsDefault.SmartCacheProvider.SetUpdated("DTESIIError");
-                     // A status of 1 from the update sets Gx_err and a "no update" message in the
-                     // context; processing continues either way.
+                     // A status of 1 from the insert (the field's row already exists) sets Gx_err and
+                     // a "no update" message in the context; processing continues either way.
                      if ( (pr_default.getStatus(2) == 1) )
                      {
                         context.Gx_err = 1;
@@ -2112,7 +2111,7 @@ namespace GeneXus.Programs {
    {
       /// <summary>
       /// The cursor type must match its use: ForEach cursors for the SELECTs, Update cursors for
-      /// the three UPDATE statements at positions 2, 3 and 9.
+      /// the two INSERTs of error rows and the UPDATE at positions 2, 3 and 9.
       /// </summary>
       public ICursor[] getCursors( )
       {
@@ -2208,8 +2207,8 @@ namespace GeneXus.Programs {
           def= new CursorDef[] {
               new CursorDef("P000Z2", "SELECT [tbCountry], [Codigo], [RutaProceso], [Impresora] FROM [AppBravarex].[SdtPar] WITH (NOLOCK) WHERE [tbCountry] = @AV47tbcountry ORDER BY [Codigo] ",true, GxErrorMask.GX_NOMASK, false, this,prmP000Z2,100, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P000Z3", "SELECT [DTEName], [DTESiglaEstado], [InvoiceSiglaSII], [tbCountry], [DTEMandatorio], [DTEAceptaVacio], [DTEObligatorio] FROM [AppBravarex].[SdtTipoDTEDefinicion] WITH (NOLOCK) WHERE ([tbCountry] = @AV47tbcountry) AND ([DTEName] = ( @AV12DTEName)) AND ([InvoiceSiglaSII] = @AV23InvoiceSiglaSII) ORDER BY [tbCountry], [InvoiceSiglaSII] ",true, GxErrorMask.GX_NOMASK, false, this,prmP000Z3,1, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("P000Z4", "UPDATE [AppBravarex].[DTESIIError] WITH (ROWLOCK) SET [DTESIIEstado]=@n66DTESIIEstado, [DTESIIEstado]=@A66DTESIIEstado  WHERE [tbCountry] = @A1tbCountry AND [TipoDTE] = @A14TipoDTE AND [Folio] = @A15Folio AND [DTEName] = @A6DTEName ", GxErrorMask.GX_NOMASK,prmP000Z4)
-             ,new CursorDef("P000Z5", "UPDATE [AppBravarex].[DTESIIError] WITH (ROWLOCK) SET [DTESIIEstado]=@n66DTESIIEstado, [DTESIIEstado]=@A66DTESIIEstado  WHERE [tbCountry] = @A1tbCountry AND [TipoDTE] = @A14TipoDTE AND [Folio] = @A15Folio AND [DTEName] = @A6DTEName ", GxErrorMask.GX_NOMASK,prmP000Z5)
+             ,new CursorDef("P000Z4", "INSERT INTO [AppBravarex].[DTESIIError]([tbCountry], [TipoDTE], [Folio], [DTEName], [DTESIIEstado]) VALUES(@A1tbCountry, @A14TipoDTE, @A15Folio, @A6DTEName, @A66DTESIIEstado)", GxErrorMask.GX_NOMASK,prmP000Z4)
+             ,new CursorDef("P000Z5", "INSERT INTO [AppBravarex].[DTESIIError]([tbCountry], [TipoDTE], [Folio], [DTEName], [DTESIIEstado]) VALUES(@A1tbCountry, @A14TipoDTE, @A15Folio, @A6DTEName, @A66DTESIIEstado)", GxErrorMask.GX_NOMASK,prmP000Z5)
              ,new CursorDef("P000Z6", "SELECT [Folio], [TpoDte] AS TipoDTE, [tbCountry], [FchEmis], [TipoDespacho], [IndTraslado], [FchSalida], [HraSalida], [FchLlegada], [IndSvc] AS IndServicio, [FmaPago], [RutEmisor], [RznSoc] AS RznSocEmis, [GiroEmis], [ActEco], [DirOrigen], [CmnaOrigen], [CiudadOrigen], [FolioInterno], [MntEnLetras] AS MontoEnLetras, [Vendedor], [RutRecep], [RznSocRecep], [GiroRecep], [Contacto], [CorreoRecep], [DirRecep], [CmnaRecep], [CiudadRecep], [DirDest], [CmnaDest], [CiudadDest], [EmailDest] AS Patente, [PatenteCarro], [RutTrans], [RutChofer], [NombreChofer], [MntNeto], [MntExe], [TasaIVA] AS TasaIVA, [IVA], [MntTotal], [TpoMov] AS TpoMov, [GlosaDR], [TpoValor] AS TpoValor, [ValorDR], [GuiaChasis] FROM [AppBravarex].[SdtDTESii] WITH (NOLOCK) WHERE [tbCountry] = @AV47tbcountry and [TpoDte] = @AV48tipoDTE and [Folio] = @AV9Folio ORDER BY [tbCountry], [TpoDte], [Folio] ",true, GxErrorMask.GX_NOMASK, true, this,prmP000Z6,1, GxCacheFrequency.OFF ,true,true )
              ,new CursorDef("P000Z7", "SELECT [tbCountry], [TpoDte] AS TipoDTE, [Folio], [Orden] AS NmbOrden, [NmbItem], [DscItem], [DscItemAdic], [IndExe], [QtyItem] AS QtyItem, [UnmdItem], [PrcItem] AS PrcItem, [DescuentoPct], [DescuentoMonto], [MontoItem] FROM [AppBravarex].[SdtDTESiiItem] WITH (NOLOCK) WHERE [tbCountry] = @A1tbCountry and [TpoDte] = @A14TipoDTE and [Folio] = @A15Folio ORDER BY [tbCountry], [TpoDte], [Folio] ",true, GxErrorMask.GX_NOMASK, true, this,prmP000Z7,100, GxCacheFrequency.OFF ,true,true )
              ,new CursorDef("P000Z8", "SELECT TOP 1 [tbCountry], [TpoDte] AS TipoDTE, [Folio], [QtyItem] AS QtyItem, [NmbItem], [Orden] AS NmbOrden FROM [AppBravarex].[SdtDTESiiItem] WITH (NOLOCK) WHERE [tbCountry] = @A1tbCountry and [TpoDte] = @A14TipoDTE and [Folio] = @A15Folio ORDER BY [tbCountry], [TpoDte], [Folio], [NmbOrden] DESC ",true, GxErrorMask.GX_NOMASK, true, this,prmP000Z8,1, GxCacheFrequency.OFF ,true,false )
@@ -2251,7 +2250,7 @@ namespace GeneXus.Programs {
                 ((String[]) buf[9])[0] = rslt.getString(7, 1);
                 ((bool[]) buf[10])[0] = rslt.wasNull();
                 return;
-             // Header row: 46 columns read into buffer slots 0 to 88, with each nullable column
+             // Header row: 47 columns read into buffer slots 0 to 90, with each nullable column
              // followed by its null flag.
              case 4 :
                 ((long[]) buf[0])[0] = rslt.getLong(1);
@@ -2323,26 +2322,28 @@ namespace GeneXus.Programs {
                 ((bool[]) buf[66])[0] = rslt.wasNull();
                 ((String[]) buf[67])[0] = rslt.getString(36, 100);
                 ((bool[]) buf[68])[0] = rslt.wasNull();
-                ((long[]) buf[69])[0] = rslt.getLong(37);
+                ((String[]) buf[69])[0] = rslt.getString(37, 100);
                 ((bool[]) buf[70])[0] = rslt.wasNull();
                 ((long[]) buf[71])[0] = rslt.getLong(38);
                 ((bool[]) buf[72])[0] = rslt.wasNull();
-                ((int[]) buf[73])[0] = rslt.getInt(39);
+                ((long[]) buf[73])[0] = rslt.getLong(39);
                 ((bool[]) buf[74])[0] = rslt.wasNull();
-                ((long[]) buf[75])[0] = rslt.getLong(40);
+                ((int[]) buf[75])[0] = rslt.getInt(40);
                 ((bool[]) buf[76])[0] = rslt.wasNull();
                 ((long[]) buf[77])[0] = rslt.getLong(41);
                 ((bool[]) buf[78])[0] = rslt.wasNull();
-                ((String[]) buf[79])[0] = rslt.getString(42, 5);
+                ((long[]) buf[79])[0] = rslt.getLong(42);
                 ((bool[]) buf[80])[0] = rslt.wasNull();
-                ((String[]) buf[81])[0] = rslt.getString(43, 100);
+                ((String[]) buf[81])[0] = rslt.getString(43, 5);
                 ((bool[]) buf[82])[0] = rslt.wasNull();
-                ((String[]) buf[83])[0] = rslt.getString(44, 5);
+                ((String[]) buf[83])[0] = rslt.getString(44, 100);
                 ((bool[]) buf[84])[0] = rslt.wasNull();
-                ((long[]) buf[85])[0] = rslt.getLong(45);
+                ((String[]) buf[85])[0] = rslt.getString(45, 5);
                 ((bool[]) buf[86])[0] = rslt.wasNull();
-                ((String[]) buf[87])[0] = rslt.getString(46, 20);
+                ((long[]) buf[87])[0] = rslt.getLong(46);
                 ((bool[]) buf[88])[0] = rslt.wasNull();
+                ((String[]) buf[89])[0] = rslt.getString(47, 20);
+                ((bool[]) buf[90])[0] = rslt.wasNull();
                 return;
              case 5 :
                 ((String[]) buf[0])[0] = rslt.getString(1, 3);
@@ -2360,7 +2361,7 @@ namespace GeneXus.Programs {
                 ((bool[]) buf[12])[0] = rslt.wasNull();
                 ((String[]) buf[13])[0] = rslt.getString(10, 80);
                 ((bool[]) buf[14])[0] = rslt.wasNull();
-                ((int[]) buf[15])[0] = rslt.getInt(11);
+                ((long[]) buf[15])[0] = rslt.getLong(11);
                 ((bool[]) buf[16])[0] = rslt.wasNull();
                 ((int[]) buf[17])[0] = rslt.getInt(12);
                 ((bool[]) buf[18])[0] = rslt.wasNull();
@@ -2368,8 +2369,6 @@ namespace GeneXus.Programs {
                 ((bool[]) buf[20])[0] = rslt.wasNull();
                 ((long[]) buf[21])[0] = rslt.getLong(14);
                 ((bool[]) buf[22])[0] = rslt.wasNull();
-                ((String[]) buf[23])[0] = rslt.getString(15, 500);
-                ((bool[]) buf[24])[0] = rslt.wasNull();
                 return;
              case 6 :
                 ((String[]) buf[0])[0] = rslt.getString(1, 3);

@@ -766,6 +766,9 @@ namespace GeneXus.Programs {
 		private IDataStoreProvider pr_usercore;
 	}
 
+	// These copies of the data-store helpers stay out of the build: the ones built are the files
+	// beside this one (creacabeceradte__default.cs and siblings), whose SQL names the program's tables.
+#if CREACABECERADTE_EMBEDDED_HELPERS
 	/// <summary>
 	/// These are the SQL definitions and the parameter and result mapping for the Default data
 	/// store. Cursor numbers are indexes into def, and executePrivate uses the same numbers.
@@ -1230,4 +1233,5 @@ namespace GeneXus.Programs {
 
 	}
 
+#endif
 }

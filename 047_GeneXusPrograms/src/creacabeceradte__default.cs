@@ -1,7 +1,6 @@
 namespace GeneXus.Programs {
    using System;
    using System.Web;
-   using GeneXus.Reorg;
    using GeneXus;
    using GeneXus.Data;
    public class creacabeceradte__default : GeneXus.Data.NTier.DataStoreHelperBase

@@ -1,7 +1,6 @@
 namespace GeneXus.Programs {
    using System;
    using System.Web;
-   using GeneXus.Reorg;
    using GeneXus;
    /// <summary>
    /// Data-store helper for the USERCORE connection. It defines no cursors, so getCursors returns

@@ -1,0 +1,35 @@
+using System;
+using System.Xml.Serialization;
+using GeneXus.Application;
+using GeneXus.Utils;
+
+namespace GeneXus.Programs {
+	/// <summary>
+	/// A detail line's price and amount in another currency, with the conversion factor.
+	/// </summary>
+	[XmlType(TypeName = "OtrMnda")]
+	[Serializable]
+	public class SdtSignatureOtrMnda : GxUserType
+	{
+		public SdtSignatureOtrMnda( )
+		{
+		}
+
+		public SdtSignatureOtrMnda( IGxContext context )
+		{
+			this.context = context;
+		}
+
+		[XmlElement(ElementName = "PrcOtrMon")]
+		public decimal gxTpr_Prcotrmon { get; set; }
+
+		[XmlElement(ElementName = "Moneda")]
+		public string gxTpr_Moneda { get; set; } = "";
+
+		[XmlElement(ElementName = "FctConv")]
+		public decimal gxTpr_Fctconv { get; set; }
+
+		[XmlElement(ElementName = "MontoItemOtrMnda")]
+		public decimal gxTpr_Montoitemotrmnda { get; set; }
+	}
+}
