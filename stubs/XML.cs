@@ -151,10 +151,20 @@ namespace GeneXus.XML
 			return ErrCode;
 		}
 
-		public short WriteStartElement(string name) { writer?.WriteStartElement(name); return 0; }
-		public short WriteAttribute(string name, string value) { writer?.WriteAttributeString(name, value); return 0; }
-		public short WriteElement(string name, string value) { writer?.WriteElementString(name, value); return 0; }
-		public short WriteEndElement() { writer?.WriteEndElement(); return 0; }
+		public short WriteStartElement(string name) { return Write(w => w.WriteStartElement(name)); }
+		public short WriteAttribute(string name, string value) { return Write(w => w.WriteAttributeString(name, value)); }
+		public short WriteElement(string name, string value) { return Write(w => w.WriteElementString(name, value)); }
+		public short WriteEndElement() { return Write(w => w.WriteEndElement()); }
+
+		// A write that would make the document ill-formed (an end with no element open) is not
+		// made: it sets ErrCode, as a write with no file open does.
+		short Write(System.Action<XmlWriter> write)
+		{
+			ErrCode = 0;
+			try { if (writer == null) ErrCode = 1; else write(writer); }
+			catch (System.InvalidOperationException e) { ErrCode = 1; ErrDescription = e.Message; }
+			return ErrCode;
+		}
 
 		public short Close()
 		{

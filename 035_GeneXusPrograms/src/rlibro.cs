@@ -180,8 +180,8 @@ namespace GeneXus.Programs
             }
          }
          AV17Document = new PdfDocument();
-         AV24Font = new XFont("Arial", 8);
-         AV25FontTitle = new XFont("Arial", 14, XFontStyleEx.Bold);
+         AV24Font = new XFont("Arial", 8, XFontStyleEx.Regular, new XPdfFontOptions(PdfFontEncoding.WinAnsi));
+         AV25FontTitle = new XFont("Arial", 14, XFontStyleEx.Bold, new XPdfFontOptions(PdfFontEncoding.WinAnsi));
          lV13RznSocRecep = "";
          A1tbCountry = "";
          A16FchEmis = DateTime.MinValue;
