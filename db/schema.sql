@@ -299,6 +299,17 @@ CREATE TABLE DTESIIEventos (
     PRIMARY KEY (tbCountry, TipoDTE, Folio, DTEEventoID)
 );
 
+-- Errors found in a DTE's fields, one row a field (DTEName): 018 dteemitidos refuses to delete a
+-- document while it has any; 035 creadtesiigd writes one (state 0) for each empty required field.
+CREATE TABLE DTESIIError (
+    tbCountry            varchar(3)   NOT NULL,
+    TipoDTE              smallint     NOT NULL,
+    Folio                bigint       NOT NULL,
+    DTEName              varchar(40)  NOT NULL,
+    DTESIIEstado         smallint,
+    PRIMARY KEY (tbCountry, TipoDTE, Folio, DTEName)
+);
+
 -- Pending alerts about DTEs: 009 SmsgXmlImporter (insert), 011 anotificasmsg (join with DTESii,
 -- delete, update DTEAvisoCantidad). DTEAvisoRazon holds several lines of text.
 CREATE TABLE DTEAvisos (
@@ -315,7 +326,8 @@ CREATE TABLE DTEAvisos (
 
 -- Application users: the pages (028 erpusuario) and 007 aexcelguias (P000A4, UsrName);
 -- also 015 documentosexportacion.6, 040, 047 creacabeceradte__default. 028's UserCore check
--- reads the same table as ErpUsuario.
+-- reads the same table as ErpUsuario. 018 dteemitidos's 'Usr DTE' (SiiUsrCross, SiiUsrALias) is
+-- this table's UsrCod and UsrName.
 CREATE TABLE ERPUsuario (
     tbCountry            varchar(3)   NOT NULL,
     UsrCod               varchar(30)  NOT NULL,
@@ -551,6 +563,30 @@ CREATE TABLE Exportacion (
     PRIMARY KEY (ExpDTETipo, ExpDTEFolio)
 );
 
+-- Customers and creditors with their accounting codes (movement and class by document kind):
+-- 012 clientes; also read by 015, 017, 029, 031 and, as acreedores, by 004.
+CREATE TABLE Clientes (
+    ClienteAcreedor      varchar(13)  NOT NULL,
+    ClienteNombre        varchar(100),
+    ClienteDireccion     varchar(100),
+    ClientePais          varchar(3),
+    ClienteEstado        smallint,
+    ClienteMovFac        varchar(12),
+    ClienteMovND         varchar(12),
+    ClienteMovNC         varchar(12),
+    ClienteClaseFAC      varchar(12),
+    ClienteClaseND       varchar(12),
+    ClienteClaseNC       varchar(12),
+    ClienteMovCMP        varchar(16),
+    ClienteClaseCMP      varchar(12),
+    ClienteRut           varchar(20),
+    ClienteGiro          varchar(100),
+    ClienteCmna          varchar(40),
+    ClienteCiudad        varchar(40),
+    ClienteTelefono      varchar(20),
+    PRIMARY KEY (ClienteAcreedor)
+);
+
 -- ===========================================================================================
 -- Store AppBravarex
 -- ===========================================================================================
@@ -621,16 +657,6 @@ CREATE TABLE SdtTipoDTEDefinicion (
     PRIMARY KEY (tbCountry, InvoiceSiglaSII, DTEName)
 );
 
--- A document's empty required fields, one row a field: 035 creadtesiigd (state 0); also 015.
-CREATE TABLE DTESIIError (
-    tbCountry            varchar(3)   NOT NULL,
-    TipoDTE              smallint     NOT NULL,
-    Folio                bigint       NOT NULL,
-    DTEName              varchar(40)  NOT NULL,
-    DTESIIEstado         smallint,
-    PRIMARY KEY (tbCountry, TipoDTE, Folio, DTEName)
-);
-
 -- ===========================================================================================
 -- Store Lanrabex
 -- ===========================================================================================
@@ -644,19 +670,12 @@ CREATE TABLE Tags (
     PRIMARY KEY (tbCountry, TagCHASIS)
 );
 
--- Creditors' accounting codes: 004 acsvarchivocompras (as Lanrabex1.dbo.acreedores).
-CREATE TABLE acreedores (
-    ClienteAcreedor      varchar(13)  NOT NULL,
-    ClienteClaseCMP      varchar(12),
-    ClienteClaseFAC      varchar(12),
-    ClienteClaseNC       varchar(12),
-    ClienteClaseND       varchar(12),
-    ClienteMovCMP        varchar(16),
-    ClienteMovFac        varchar(12),
-    ClienteMovNC         varchar(12),
-    ClienteMovND         varchar(12),
-    PRIMARY KEY (ClienteAcreedor)
-);
+-- Creditors' accounting codes: 004 acsvarchivocompras reads the customers (Clientes) as
+-- Lanrabex1.dbo.acreedores.
+CREATE VIEW acreedores AS
+    SELECT ClienteAcreedor, ClienteClaseCMP, ClienteClaseFAC, ClienteClaseNC, ClienteClaseND,
+           ClienteMovCMP, ClienteMovFac, ClienteMovNC, ClienteMovND
+    FROM Clientes;
 
 -- Dealer agents: 008 agente, 009 SmsgXmlImporter (by RutAgenteRecep, by key);
 -- also 034 norrerex, 048 ptraedestino.
