@@ -107,7 +107,11 @@ namespace GeneXus.WebControls
 		public int Enabled = 1, Visible = 1;
 
 		public int ItemCount => Items.Count;
-		public void addItem(string value, string description, int index) { Items.Add(new KeyValuePair<string, string>(value, description)); }
+		// A value already in the list is not added again.
+		public void addItem(string value, string description, int index)
+		{
+			if (!Items.Any(i => StringUtil.StrCmp(i.Key, value) == 0)) Items.Add(new KeyValuePair<string, string>(value, description));
+		}
 		public void removeAllItems() { Items.Clear(); }
 
 		// The value when it is one of the items, else the first item's.
@@ -216,6 +220,16 @@ namespace GeneXus.Utils
 			if (enabled == 0)
 				sb.Append("<input type=\"hidden\" name=\"" + Attr(name) + "\" value=\"" + Attr(value) + "\"/>");
 			return sb.ToString();
+		}
+
+		// A check box posts its checked value when ticked and nothing when not; a disabled one posts
+		// the value it shows.
+		public static void gx_checkbox_ctrl(IGxContext context, string name, string value, int enabled, string checkedValue, string cls)
+		{
+			bool ticked = StringUtil.StrCmp(StringUtil.Trim(value), checkedValue) == 0;
+			context.WriteHtmlText("<input type=\"checkbox\" id=\"" + Attr(name) + "\"" + (enabled == 0 ? " disabled" : " name=\"" + Attr(name) + "\"") + " value=\"" + Attr(checkedValue) + "\"" + (ticked ? " checked" : "") + " class=\"" + Attr(cls) + "\"/>");
+			if (enabled == 0 && ticked)
+				context.WriteHtmlText("<input type=\"hidden\" name=\"" + Attr(name) + "\" value=\"" + Attr(checkedValue) + "\"/>");
 		}
 
 		// A button posts the form with its event: type "E", the event's name and "." for a standard event.

@@ -16,7 +16,7 @@ namespace GeneXus.Programs.Tests
 
 		void Datos()
 		{
-			TestDb.Clear("Parametros", "Sistemas", "ERPUsuario", "ERPEmpresa", "FoliosDocumentos", "DTESii", "DTESiiDetalle", "DTESiiReferencia", "DTESIIEventos", "DTESIIError", "SdtTipoDTEDefinicion", "SAPDocumentos");
+			TestDb.Clear("Parametros", "Sistemas", "ERPUsuario", "ERPEmpresa", "FoliosDocumentos", "DTESii", "DTESiiDetalle", "DTESiiReferencia", "DTESIIEventos", "DTESIIError", "DTESignatureEstructura", "DTESignatureEstructuraInvoice", "SAPDocumentos");
 			proceso = TestDb.Folder("proceso"); pdf = TestDb.Folder("pdf"); ftp = TestDb.Folder("ftp");
 			Directory.CreateDirectory(ftp + "ftp.sii/entrada");
 			Directory.CreateDirectory(ftp + "ftp.pdf/firmados");
@@ -81,7 +81,8 @@ namespace GeneXus.Programs.Tests
 		public void AnEmptyRequiredFieldIsMarkedInTheXmlAndGetsItsErrorRow()
 		{
 			Datos();
-			TestDb.Exec("INSERT INTO SdtTipoDTEDefinicion (tbCountry, InvoiceSiglaSII, DTEName, DTEMandatorio, DTEAceptaVacio, DTEObligatorio) VALUES ('CL', 52, 'RUTRecep', 'S', 0, 'N')");
+			TestDb.Exec("INSERT INTO DTESignatureEstructura (tbCountry, DTEName, DTEMandatorio, DTEAceptaVacio) VALUES ('CL', 'RUTRecep', 'S', 0)");
+			TestDb.Exec("INSERT INTO DTESignatureEstructuraInvoice (tbCountry, DTEName, InvoiceSiglaSII, DTEObligatorio) VALUES ('CL', 'RUTRecep', 52, 'N')");
 			long folio = Guia(30, "");
 
 			var (xml, error, nombre) = Xml(new GxContext(), folio);
