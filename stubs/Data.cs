@@ -53,6 +53,8 @@ namespace GeneXus.Data.ADO
 		public int Length { get; }
 		public int Decimals { get; }
 		public bool Nullable { get; set; }
+		// The value is a file's path and the column holds the file's content.
+		public bool InDB { get; set; }
 	}
 
 }
@@ -297,11 +299,11 @@ namespace GeneXus.Data.NTier
 			// are not sent.
 			if (value is string s)
 				value = s.TrimEnd(' ');
+			// A file stored in the column: its content.
+			if (def != null && def.InDB && value is string file)
+				value = string.IsNullOrEmpty(file) || !System.IO.File.Exists(GeneXus.Utils.FileUtil.MapPath(file)) ? (object)DBNull.Value : System.IO.File.ReadAllBytes(GeneXus.Utils.FileUtil.MapPath(file));
 			if (value is DateTime d && def != null && def.Type == GXType.Date)
 				value = d.Date;
-			// A blob is given as the path of the file that holds it: the file's bytes are stored.
-			if (value is string file && def != null && def.Type == GXType.Blob)
-				value = System.IO.File.Exists(GeneXus.Utils.FileUtil.MapPath(file)) ? System.IO.File.ReadAllBytes(GeneXus.Utils.FileUtil.MapPath(file)) : null;
 			// The empty date is stored as 1753-01-01, the constant the given SQL compares with.
 			if (value is DateTime dt && dt == DateTime.MinValue)
 				value = EmptyDate;
@@ -465,9 +467,8 @@ namespace GeneXus.Data.NTier.ADO
 								rows.Add(row);
 							}
 					}
-					// An UPDATE or DELETE that finds no row ends as a read that found none (101): the
-					// code that updates directly inserts when it sees that.
-					else if (cmd.ExecuteNonQuery() == 0 && System.Text.RegularExpressions.Regex.IsMatch(sql, @"^\s*(UPDATE|DELETE)\b", System.Text.RegularExpressions.RegexOptions.IgnoreCase))
+					// A statement that changes no row ends as a read past the last (101).
+					else if (cmd.ExecuteNonQuery() == 0)
 						Status = 101;
 					new NpgsqlCommand("RELEASE SAVEPOINT gx_stmt", connection, store.Transaction).ExecuteNonQuery();
 				}

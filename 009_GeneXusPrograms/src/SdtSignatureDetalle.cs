@@ -5,8 +5,8 @@ using GeneXus.Utils;
 
 namespace GeneXus.Programs {
 	/// <summary>
-	/// One detail line of a DTE: line number, item codes, exemption, item name and description,
-	/// quantity, unit, price, amounts in other currencies, discount and amount.
+	/// One detail line of a DTE: its order, item name and description, exemption mark, quantity,
+	/// unit, price, discount, amount, its item codes and its prices in other currencies.
 	/// </summary>
 	[XmlType(TypeName = "Detalle")]
 	[Serializable]
@@ -21,12 +21,12 @@ namespace GeneXus.Programs {
 			this.context = context;
 		}
 
-		[XmlElement(ElementName = "NroLinDet")]
-		public short gxTpr_Nmborden { get; set; }
-
 		[XmlArray(ElementName = "CdgItems")]
 		[XmlArrayItem(ElementName = "CdgItem")]
 		public GXBaseCollection<SdtSignatureCdgItem> gxTpr_Cdgitems { get; set; } = new GXBaseCollection<SdtSignatureCdgItem>();
+
+		[XmlElement(ElementName = "NroLinDet")]
+		public short gxTpr_Nmborden { get; set; }
 
 		[XmlElement(ElementName = "IndExe")]
 		public short gxTpr_Indexe { get; set; }

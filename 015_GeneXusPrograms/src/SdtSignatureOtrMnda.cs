@@ -5,7 +5,8 @@ using GeneXus.Utils;
 
 namespace GeneXus.Programs {
 	/// <summary>
-	/// A detail line's price and amount in another currency, with the conversion factor.
+	/// The price of a DTE detail line in another currency: the price, the currency, the conversion
+	/// factor and the line's amount in that currency.
 	/// </summary>
 	[XmlType(TypeName = "OtrMnda")]
 	[Serializable]

@@ -5,7 +5,8 @@ using GeneXus.Utils;
 
 namespace GeneXus.Programs {
 	/// <summary>
-	/// A reference of a DTE to another document: type, folio, date, code and reason.
+	/// A reference of a DTE to another document: its type, folio and date, the reference code and
+	/// the reason.
 	/// </summary>
 	[XmlType(TypeName = "Referencia")]
 	[Serializable]

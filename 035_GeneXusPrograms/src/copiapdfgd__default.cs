@@ -34,7 +34,7 @@ namespace GeneXus.Programs
           };
           Object[] prmP000Y3;
           prmP000Y3 = new Object[] {
-          new ParDef("@SAPSIGPDF",GXType.Blob,1024,0){Nullable=true} ,
+          new ParDef("@SAPSIGPDF",GXType.Blob,1024,0){Nullable=true,InDB=true} ,
           new ParDef("@AV38tbCountry",GXType.NChar,3,0) ,
           new ParDef("@AV25InvoiceType",GXType.NChar,20,0) ,
           new ParDef("@AV22InvoiceNumber",GXType.NChar,20,0) ,
@@ -47,7 +47,7 @@ namespace GeneXus.Programs
           new ParDef("@InvoiceNumber",GXType.NChar,20,0) ,
           new ParDef("@SAPNumber",GXType.NChar,20,0) ,
           new ParDef("@SAPEstado",GXType.Int16,1,0){Nullable=true} ,
-          new ParDef("@SAPSIGPDF",GXType.Blob,1024,0){Nullable=true}
+          new ParDef("@SAPSIGPDF",GXType.Blob,1024,0){Nullable=true,InDB=true}
           };
           def= new CursorDef[] {
               new CursorDef("P000Y2", "SELECT [ParCodigo], [tbCountry], [ParRutaPDFGraba], [ParRutaPDFLectura], [ParRutaPDFURL], [ParFTPPdfServer], [ParFTPPdfUser], [ParFTPPdfPasswd], [ParRutaProceso] FROM [ERPParametros] WITH (NOLOCK) WHERE [tbCountry] = @AV38tbCountry and [ParCodigo] = 1 ORDER BY [tbCountry], [ParCodigo] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP000Y2,1, GxCacheFrequency.OFF ,false,true )
