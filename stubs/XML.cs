@@ -114,62 +114,58 @@ namespace GeneXus.XML
 
 namespace GeneXus.XML
 {
-	// The XML writer, on System.Xml: the file is made when the document starts, in the encoding that
-	// the declaration names; a folder that can't be written leaves ErrCode set and writes nothing.
-	public partial class GXXMLWriter
+	// The XML writer, on System.Xml: a document written element by element to a file (a relative
+	// name is taken from the folder given), in the encoding its start declares.
+	public class GXXMLWriter
 	{
 		readonly string basePath;
-		string path = "";
+		string path;
 		XmlWriter writer;
-
-		public short ErrCode { get; private set; }
-		public string ErrDescription { get; private set; } = "";
+		int depth;
 
 		public GXXMLWriter() : this("") { }
 		public GXXMLWriter(string basePath) { this.basePath = basePath ?? ""; }
 
-		public short Open(string path)
+		public short ErrCode { get; private set; }
+
+		public short Open(string fileName)
 		{
 			Close();
-			this.path = new GeneXus.Utils.GxFile(basePath) { Source = path }.GetAbsoluteName();
+			string p = GeneXus.Utils.FileUtil.MapPath(fileName);
+			path = System.IO.Path.IsPathRooted(p) ? p : System.IO.Path.Combine(GeneXus.Utils.FileUtil.MapPath(basePath), p);
+			ErrCode = 0; depth = 0;
 			return 0;
 		}
 
-		// standalone 1 declares the document standalone.
 		public short WriteStartDocument(string encoding, int standalone)
 		{
-			ErrCode = 0;
 			try
 			{
 				writer = XmlWriter.Create(path, new XmlWriterSettings { Encoding = System.Text.Encoding.GetEncoding(string.IsNullOrEmpty(encoding) ? "utf-8" : encoding), Indent = true });
-				if (standalone == 1) writer.WriteStartDocument(true); else writer.WriteStartDocument();
+				writer.WriteStartDocument();
 			}
 			catch (System.Exception e) when (e is System.IO.IOException || e is System.UnauthorizedAccessException || e is System.ArgumentException)
 			{
-				ErrCode = 1; ErrDescription = e.Message;
+				ErrCode = 1;
 			}
 			return ErrCode;
 		}
 
-		public short WriteStartElement(string name) { return Write(w => w.WriteStartElement(name)); }
-		public short WriteAttribute(string name, string value) { return Write(w => w.WriteAttributeString(name, value)); }
-		public short WriteElement(string name, string value) { return Write(w => w.WriteElementString(name, value)); }
-		public short WriteEndElement() { return Write(w => w.WriteEndElement()); }
+		public short WriteStartElement(string name) { writer?.WriteStartElement(name); depth++; return 0; }
+		public short WriteAttribute(string name, string value) { writer?.WriteAttributeString(name, value ?? ""); return 0; }
+		public short WriteElement(string name, string value) { writer?.WriteElementString(name, value ?? ""); return 0; }
 
-		// A write that would make the document ill-formed (an end with no element open) is not
-		// made: it sets ErrCode, as a write with no file open does.
-		short Write(System.Action<XmlWriter> write)
+		// An end with no element open is ignored.
+		public short WriteEndElement()
 		{
-			ErrCode = 0;
-			try { if (writer == null) ErrCode = 1; else write(writer); }
-			catch (System.InvalidOperationException e) { ErrCode = 1; ErrDescription = e.Message; }
-			return ErrCode;
+			if (depth == 0) return 1;
+			writer?.WriteEndElement(); depth--;
+			return 0;
 		}
 
 		public short Close()
 		{
-			writer?.Dispose();
-			writer = null;
+			if (writer != null) { writer.WriteEndDocument(); writer.Dispose(); writer = null; }
 			return 0;
 		}
 	}
