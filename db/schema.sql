@@ -61,7 +61,7 @@ CREATE TABLE Parametros (
     ParFTPPdfServer      varchar(100),
     ParFTPPdfUser        varchar(20),
     ParFTPPdfPasswd      varchar(20),
-    ParImpresora         varchar(3),
+    ParImpresora         varchar(40),
     PRIMARY KEY (tbCountry, ParCodigo, ParLinea)
 );
 
@@ -466,8 +466,13 @@ CREATE TABLE ExportacionesDTE (
     ClienteMovFac        varchar(12),
     ClienteMovNC         varchar(12),
     ClienteMovND         varchar(12),
+    ExpUsuario           varchar(30),
     PRIMARY KEY (ExpDTETipo, ExpDTEFolio)
 );
+
+-- The same export DTEs under the name Exportacion: 047 sumaestadousuario counts a user's documents
+-- of a type in a state; also 015.
+CREATE VIEW Exportacion AS SELECT * FROM ExportacionesDTE;
 
 -- Currencies: 003 acsvarchivo.
 CREATE TABLE Monedas (
@@ -572,20 +577,21 @@ CREATE TABLE SAPDocumentos (
     PRIMARY KEY (tbCountry, InvoiceType, InvoiceNumber, SAPNumber)
 );
 
--- The issuing company of a country: 047 creacabeceradte (joined with ERPParametros code 1,
--- whose ParSistemaID names the folio ranges); also 040 pcreacabeceradtemasivo.
+-- The company (issuer of the DTEs): 047 creacabeceradte (joined with ERPParametros code 1,
+-- whose ParSistemaID names the folio ranges); also 015, 040 pcreacabeceradtemasivo. 022 empresa
+-- keys it by EmpCod alone (its update sets tbCountry).
 CREATE TABLE ERPEmpresa (
-    tbCountry            varchar(3)   NOT NULL,
     EmpCod               smallint     NOT NULL,
+    tbCountry            varchar(3),
     EmpNombre            varchar(60),
     EmpRut               bigint,
     EmpDig               varchar(1),
-    EmpGiro              varchar(60),
-    EmpDirOrigen         varchar(60),
+    EmpGiro              varchar(80),
+    EmpDirOrigen         varchar(70),
     EmpCmnaOrigen        varchar(60),
     EmpCiuOrigen         varchar(60),
     EmpActEconomica      integer,
-    PRIMARY KEY (tbCountry, EmpCod)
+    PRIMARY KEY (EmpCod)
 );
 
 -- Documents that name a chassis: 047 creacabeceradte references each open one (VinEstado 0)
@@ -601,16 +607,6 @@ CREATE TABLE VinReferencia (
     VinUsuario           varchar(30),
     VinFechaIngreso      date,
     PRIMARY KEY (tbCountry, VinChasis, VinTipoDte, VinFolio)
-);
-
--- Export documents: 047 sumaestadousuario counts a user's documents of a type in a state;
--- also 015.
-CREATE TABLE Exportacion (
-    ExpDTETipo           smallint     NOT NULL,
-    ExpDTEFolio          bigint       NOT NULL,
-    ExpDTEEstado         varchar(2),
-    ExpUsuario           varchar(30),
-    PRIMARY KEY (ExpDTETipo, ExpDTEFolio)
 );
 
 -- Customers and creditors with their accounting codes (movement and class by document kind):
