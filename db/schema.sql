@@ -62,6 +62,10 @@ CREATE TABLE Parametros (
     EmpCmnaOrigen        varchar(60),
     EmpCiuOrigen         varchar(60),
     EmpActEconomica      integer,
+    ParFTPPdfServer      varchar(100),
+    ParFTPPdfUser        varchar(20),
+    ParFTPPdfPasswd      varchar(20),
+    ParImpresora         varchar(40),
     PRIMARY KEY (tbCountry, ParCodigo, ParLinea)
 );
 
@@ -69,30 +73,6 @@ CREATE TABLE Parametros (
 -- pexpenviaxml) and 035 enviaxmlgd read the same parameter rows as ERPParametros: ParCodigo 1 the
 -- PDFs' FTP, 6 the exports' (PDF paths, process folder, SistemaID), 3 the XML send's FTP.
 CREATE VIEW ERPParametros AS SELECT * FROM Parametros;
-
--- The company (issuer of the DTEs): 015 pexpcreadtesii, pexpcreacabecera; 047 creacabeceradte.
-CREATE TABLE ERPEmpresa (
-    EmpCod               smallint     NOT NULL,
-    tbCountry            varchar(3),
-    EmpNombre            varchar(60),
-    EmpRut               bigint,
-    EmpDig               varchar(1),
-    EmpGiro              varchar(80),
-    EmpDirOrigen         varchar(70),
-    EmpCmnaOrigen        varchar(60),
-    EmpCiuOrigen         varchar(60),
-    EmpActEconomica      integer,
-    PRIMARY KEY (EmpCod)
-);
-
--- A system's parameter code (ERPParametros.ParCodigo) for sending its XML: 015 pexpenviaxml,
--- 035 enviaxmlgd (code 3 when the system has no row).
-CREATE TABLE ERPSistemasLanrabex (
-    tbCountry            varchar(3)   NOT NULL,
-    SistemaID            varchar(10)  NOT NULL,
-    SistemaParametro     smallint,
-    PRIMARY KEY (tbCountry, SistemaID)
-);
 
 -- Document types by country: 015 documentosexportacion (type filter, joined with
 -- SIICodigosDocumentos; InvoiceStatus 0 is active).
@@ -104,22 +84,10 @@ CREATE TABLE TiposDocumentos (
     PRIMARY KEY (tbCountry, InvoiceType)
 );
 
--- Signed documents and their PDF (stored in the row): 015 copiapdf, pexpcopiapdf (insert or update
--- SAPSIGPDF), documentosexportacion (report exists; PDF shown through infpdf).
-CREATE TABLE SAPDocumentos (
-    tbCountry            varchar(3)   NOT NULL,
-    InvoiceType          varchar(20)  NOT NULL,
-    InvoiceNumber        varchar(20)  NOT NULL,
-    SAPNumber            varchar(20)  NOT NULL,
-    SAPEstado            smallint,
-    SAPSIGPDF            bytea,
-    SAPFecha             timestamp,
-    SAPHora              varchar(8),
-    SAPMotivo            varchar(100),
-    SAPSIIXML            varchar(200),
-    SAPSIGXML            bytea,
-    PRIMARY KEY (tbCountry, InvoiceType, InvoiceNumber, SAPNumber)
-);
+-- 035 creadtesiigd reads the process folder and printer under these names.
+CREATE VIEW SdtPar AS
+    SELECT tbCountry, ParCodigo AS Codigo, ParRutaProceso AS RutaProceso, ParImpresora AS Impresora
+    FROM Parametros;
 
 -- Files seen by the batch jobs: 009 cargaarchivossinprocesar (insert, then update by
 -- ArchivosLinea, which the database assigns), pmarcaestadoarchivo, SmsgXmlImporter.
@@ -151,8 +119,14 @@ CREATE TABLE Sistemas (
     SistemaDescripcion   varchar(60),
     SistemaPdfDestino    varchar(150),
     SistemaRutaDestino   varchar(150),
+    SistemaParametro     smallint,
     PRIMARY KEY (tbCountry, SistemaID)
 );
+
+-- The same systems under the name of their maintenance (026 erpsistemasvcom): 035 enviaxmlgd and
+-- 015 pexpenviaxml take the parameter row (SistemaParametro) of the system they send for (code 3
+-- when the system has no row).
+CREATE VIEW ERPSistemasLanrabex AS SELECT * FROM Sistemas;
 
 -- Mail recipients of a system: 001, 002, 010, 011. SistemaTipo holds TO, CC or BCC.
 CREATE TABLE SistemasCorreos (
@@ -342,7 +316,7 @@ CREATE TABLE DTESIIEventos (
 
 -- Errors found in a DTE's fields, one row a field (DTEName): 018 dteemitidos and 020
 -- dtenotacredito refuse to delete a document while it has any; 015 pexpcreadtesii inserts, 035
--- creadtesiigd updates; 021 does not delete a field rule that a row names.
+-- creadtesiigd inserts (state 0, each empty required field); 021 does not delete a field rule that a row names.
 CREATE TABLE DTESIIError (
     tbCountry            varchar(3)   NOT NULL,
     TipoDTE              smallint     NOT NULL,
@@ -678,6 +652,57 @@ CREATE TABLE Cw_DTItems1 (
     PRIMARY KEY (tbCountry, TipoDTE, Folio, NmbOrden, NmbItem)
 );
 
+-- Documents' stored files: 035 copiapdfgd (the signed PDF of a guide, SAPSIGPDF, kept as its
+-- bytes; inserted with SAPEstado 2 when the document has no row yet); 015 copiapdf, pexpcopiapdf
+-- (insert or update SAPSIGPDF), documentosexportacion (PDF shown through infpdf); also 036, 037.
+CREATE TABLE SAPDocumentos (
+    tbCountry            varchar(3)   NOT NULL,
+    InvoiceType          varchar(20)  NOT NULL,
+    InvoiceNumber        varchar(20)  NOT NULL,
+    SAPNumber            varchar(20)  NOT NULL,
+    SAPEstado            smallint,
+    SAPSIGPDF            bytea,
+    SAPFecha             timestamp,
+    SAPHora              varchar(8),
+    SAPMotivo            varchar(100),
+    SAPSIIXML            varchar(200),
+    SAPSIGXML            bytea,
+    PRIMARY KEY (tbCountry, InvoiceType, InvoiceNumber, SAPNumber)
+);
+
+-- The company (issuer of the DTEs): 047 creacabeceradte (joined with ERPParametros code 1,
+-- whose ParSistemaID names the folio ranges); 015 pexpcreadtesii, pexpcreacabecera; also 040
+-- pcreacabeceradtemasivo. 022 empresa
+-- keys it by EmpCod alone (its update sets tbCountry).
+CREATE TABLE ERPEmpresa (
+    EmpCod               smallint     NOT NULL,
+    tbCountry            varchar(3),
+    EmpNombre            varchar(60),
+    EmpRut               bigint,
+    EmpDig               varchar(1),
+    EmpGiro              varchar(80),
+    EmpDirOrigen         varchar(70),
+    EmpCmnaOrigen        varchar(60),
+    EmpCiuOrigen         varchar(60),
+    EmpActEconomica      integer,
+    PRIMARY KEY (EmpCod)
+);
+
+-- Documents that name a chassis: 047 creacabeceradte references each open one (VinEstado 0)
+-- from the new guide and stores the guide's folio in VinGuiaDespacho; 043 psubirarchivo inserts.
+CREATE TABLE VinReferencia (
+    tbCountry            varchar(3)   NOT NULL,
+    VinChasis            varchar(17)  NOT NULL,
+    VinTipoDte           smallint     NOT NULL,
+    VinFolio             varchar(20)  NOT NULL,
+    VinFecha             date,
+    VinEstado            smallint,
+    VinGuiaDespacho      bigint,
+    VinUsuario           varchar(30),
+    VinFechaIngreso      date,
+    PRIMARY KEY (tbCountry, VinChasis, VinTipoDte, VinFolio)
+);
+
 -- Customers and creditors with their accounting codes (movement and class by document kind):
 -- 012 clientes; also read by 015, 017, 029, 031 and, as acreedores, by 004.
 CREATE TABLE Clientes (
@@ -758,6 +783,26 @@ CREATE TABLE ACTAENTREGA (
     Acta_CEDT_HDL        integer,
     PRIMARY KEY (FGNR)
 );
+
+-- 035 creadtesiigd reads a document with its lines and references under these names.
+CREATE VIEW SdtDTESii AS
+    SELECT tbCountry, TipoDTE AS TpoDte, Folio, FchEmis, TipoDespacho, IndTraslado, FchSalida,
+           HraSalida, FchLlegada, IndServicio AS IndSvc, FmaPago, RutEmisor, RznSocEmis AS RznSoc,
+           GiroEmis, ActEco, DirOrigen, CmnaOrigen, CiudadOrigen, FolioInterno,
+           MontoEnLetras AS MntEnLetras, Vendedor, RutRecep, RznSocRecep, GiroRecep, Contacto,
+           CorreoRecep, DirRecep, CmnaRecep, CiudadRecep, DirDest, CmnaDest, CiudadDest,
+           Patente AS EmailDest, PatenteCarro, RutTrans, RutChofer, NombreChofer, MntNeto, MntExe,
+           TasaIVA, IVA, MntTotal, TpoMov, GlosaDR, TpoValor, ValorDR, GuiaChasis
+    FROM DTESii;
+
+CREATE VIEW SdtDTESiiItem AS
+    SELECT tbCountry, TipoDTE AS TpoDte, Folio, NmbOrden AS Orden, NmbItem, DscItem, DscItemAdic,
+           IndExe, QtyItem, UnmdItem, PrcItem, DescuentoPct, DescuentoMonto, MontoItem
+    FROM DTESiiDetalle;
+
+CREATE VIEW SdtDTESiiRefer AS
+    SELECT tbCountry, TipoDTE AS TpoDte, Folio, FchRef, TpoDocRef, FolioRef, CodRef, RazonRef
+    FROM DTESiiReferencia;
 
 -- ===========================================================================================
 -- Store Lanrabex
