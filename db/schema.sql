@@ -62,10 +62,6 @@ CREATE TABLE Parametros (
     EmpCmnaOrigen        varchar(60),
     EmpCiuOrigen         varchar(60),
     EmpActEconomica      integer,
-    ParFTPPdfServer      varchar(100),
-    ParFTPPdfUser        varchar(20),
-    ParFTPPdfPasswd      varchar(20),
-    ParImpresora         varchar(40),
     PRIMARY KEY (tbCountry, ParCodigo, ParLinea)
 );
 
