@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Data.NTier;
 using GeneXus.WebControls;
 using GeneXus.Http;
@@ -46,6 +45,68 @@ namespace GeneXus.Programs {
          GxWebStd.gx_hidden_field( context, "vEMPCOD", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV8EmpCod), 4, 0, ",", "")));
          // This is a one-digit flag, so only values 0 to 9 survive the round trip.
          GxWebStd.gx_hidden_field( context, "vGXBSCREEN", StringUtil.LTrim( StringUtil.NToC( (decimal)(Gx_BScreen), 1, 0, ",", "")));
+      }
+
+      protected void send_integrity_footer_hashes( )
+      {
+         GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), GeneXus.Encryption.Crypto.GetServerKey( ));
+         forbiddenHiddens = new GXProperties();
+         forbiddenHiddens.Add("hshsalt", "hshEmpresa");
+         forbiddenHiddens.Add("Gx_mode", StringUtil.RTrim( context.localUtil.Format( Gx_mode, "@!")));
+         GxWebStd.gx_hidden_field( context, "hsh", GetEncryptedHash( forbiddenHiddens.ToString(), GXKey));
+         GXUtil.WriteLogInfo("empresa:[ SendSecurityCheck value for]"+forbiddenHiddens.ToJSonString());
+         forbiddenHiddens2 = new GXProperties();
+         if ( IsUpd( ) || IsDlt( ) )
+         {
+            forbiddenHiddens2.Add("EmpCod", context.localUtil.Format( (decimal)(A94EmpCod), "ZZZ9"));
+         }
+         GxWebStd.gx_hidden_field( context, "hsh2", GetEncryptedHash( forbiddenHiddens2.ToString(), GXKey));
+         GXUtil.WriteLogInfo("empresa:[ SendCondSecurityCheck value for]"+forbiddenHiddens2.ToJSonString());
+      }
+
+      public override void RenderHtmlHeaders( )
+      {
+         GxWebStd.gx_html_headers( context, 0, "", "", Form.Meta, Form.Metaequiv, false);
+      }
+
+      /// <summary>
+      /// The head (title, styles, scripts) and the opening of the body and of the form, which posts
+      /// back to the page with the event in _EventName.
+      /// </summary>
+      public override void RenderHtmlOpenForm( )
+      {
+         context.WriteHtmlText( "<title>") ;
+         context.SendWebValue( Form.Caption) ;
+         context.WriteHtmlTextNl( "</title>") ;
+         if ( StringUtil.Len( sDynURL) > 0 )
+         {
+            context.WriteHtmlText( "<BASE href=\""+sDynURL+"\" />") ;
+         }
+         define_styles();
+         MasterPageObj.master_styles();
+         context.AddJavascriptSource("jquery.js", "?"+context.GetBuildNumber( 2048160), false, true);
+         context.AddJavascriptSource("gxgral.js", "?"+context.GetBuildNumber( 2048160), false, true);
+         context.AddJavascriptSource("gxcfg.js", "?"+GetCacheInvalidationToken( ), false, true);
+         context.WriteHtmlText( Form.Headerrawhtml);
+         context.CloseHtmlHeader();
+         FormProcess = " data-HasEnter=\"true\" data-Skiponenter=\"false\"";
+         context.WriteHtmlText( "<body ");
+         bodyStyle = "background-color:" + context.BuildHTMLColor( Form.Backcolor) + ";color:" + context.BuildHTMLColor( Form.Textcolor) + ";";
+         bodyStyle = bodyStyle + "-moz-opacity:0;opacity:0;";
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( Form.Background)) )
+         {
+            bodyStyle = bodyStyle + " background-image:url(" + context.convertURL( Form.Background) + ")";
+         }
+         context.WriteHtmlText( " class=\"Form\" style='"+bodyStyle+"'");
+         context.WriteHtmlText( FormProcess+">") ;
+         context.skipLines(1);
+         context.WriteHtmlTextNl( "<form id=\"MAINFORM\" autocomplete=\"off\" name=\"MAINFORM\" method=\"post\" tabindex=-1  class=\"Form\" data-gx-class=\"Form\" novalidate action=\"" + formatLink("empresa.aspx") +"\">") ;
+         GxWebStd.gx_hidden_field( context, "_EventName", "");
+         GxWebStd.gx_hidden_field( context, "_EventGridId", "");
+         GxWebStd.gx_hidden_field( context, "_EventRowId", "");
+         context.WriteHtmlText( "<input type=\"submit\" title=\"submit\" style=\"display:block;height:0;border:0;padding:0\" disabled>");
+         AssignProp("", false, "FORM", "Class", "Form", true);
+         toggleJsOutput = isJsOutputEnabled( );
       }
 
       public override void RenderHtmlCloseForm( )
@@ -431,6 +492,15 @@ namespace GeneXus.Programs {
       protected bool IsDsp( )
       {
          return (StringUtil.StrCmp(Gx_mode, "DSP")==0) ;
+      }
+
+      /// <summary>
+      /// The client script's request for a dynamic list: the page has none (its one list, the
+      /// status, is fixed), so no call is answered.
+      /// </summary>
+      protected void dyncall( string MethodName )
+      {
+         /* End function dyncall */
       }
 
       public override string AjaxOnSessionTimeout( )

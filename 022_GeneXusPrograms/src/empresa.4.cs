@@ -8,7 +8,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.Security;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
@@ -17,8 +16,6 @@ using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.WebControls;
-using GeneXus.HttpHandlerFactory;
-using GeneXus.XMLSerializable;
 using GeneXus.Encryption;
 namespace GeneXus.Programs {
    public partial class empresa : GXDataArea, System.Web.SessionState.IRequiresSessionState

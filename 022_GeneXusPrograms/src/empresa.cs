@@ -726,5 +726,116 @@ namespace GeneXus.Programs {
 				fix_multi_value_controls( ) ;
 			}
 		}
+
+		/// <summary>
+		/// The view: the caption, the standard buttons, the company's fields with their labels (the
+		/// status as its list) and the confirm, cancel and delete buttons.
+		/// </summary>
+		protected void DrawControls( )
+		{
+			GxWebStd.gx_label_ctrl( context, lblTxtsoporte_Internalname, lblTxtsoporte_Caption, 1, "TextBlockTitle");
+			context.WriteHtmlText( "<div id=\""+tblTabletoolbar_Internalname+"\">") ;
+			GxWebStd.gx_button_ctrl( context, imgBtn_first_Internalname, "|<", "EFIRST.", imgBtn_first_Visible, 1, "ImageHandCenter");
+			GxWebStd.gx_button_ctrl( context, imgBtn_previous_Internalname, "<", "EPREVIOUS.", imgBtn_previous_Visible, 1, "ImageHandCenter");
+			GxWebStd.gx_button_ctrl( context, imgBtn_next_Internalname, ">", "ENEXT.", imgBtn_next_Visible, 1, "ImageHandCenter");
+			GxWebStd.gx_button_ctrl( context, imgBtn_last_Internalname, ">|", "ELAST.", imgBtn_last_Visible, 1, "ImageHandCenter");
+			GxWebStd.gx_button_ctrl( context, imgBtn_select_Internalname, "Seleccionar", "ESELECT.", imgBtn_select_Visible, 1, "ImageHandCenter");
+			GxWebStd.gx_button_ctrl( context, imgBtn_enter2_Internalname, "Confirmar", "EENTER.", imgBtn_enter2_Visible, imgBtn_enter2_Enabled, "ImageHandCenter");
+			GxWebStd.gx_button_ctrl( context, imgBtn_cancel2_Internalname, "Cancelar", "ECANCEL.", imgBtn_cancel2_Visible, 1, "ImageHandCenter");
+			GxWebStd.gx_button_ctrl( context, imgBtn_delete2_Internalname, "Eliminar", "EDELETE.", imgBtn_delete2_Visible, imgBtn_delete2_Enabled, "ImageHandCenter");
+			context.WriteHtmlText( "</div>") ;
+			context.WriteHtmlText( "<table id=\""+tblTable3_Internalname+"\" class=\"Table\"><tbody>") ;
+			context.WriteHtmlText( "<tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblocktbcountry_Internalname, "País", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edttbCountry_Internalname, StringUtil.RTrim( A1tbCountry), edttbCountry_Enabled, 4, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockempcod_Internalname, "Código", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtEmpCod_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A94EmpCod), 4, 0, ",", "")), edtEmpCod_Enabled, 4, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockempnombre_Internalname, "Nombre", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtEmpNombre_Internalname, StringUtil.RTrim( A102EmpNombre), edtEmpNombre_Enabled, 50, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockemprut_Internalname, "RUT", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtEmpRut_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A103EmpRut), 10, 0, ",", "")), edtEmpRut_Enabled, 10, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockempdig_Internalname, "Dígito", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtEmpDig_Internalname, StringUtil.RTrim( A101EmpDig), edtEmpDig_Enabled, 1, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockempmemo_Internalname, "Memo", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtEmpMemo_Internalname, A294EmpMemo, edtEmpMemo_Enabled, 256, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockempsuc1_Internalname, "Sucursal 1", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtEmpSuc1_Internalname, StringUtil.RTrim( A296EmpSuc1), edtEmpSuc1_Enabled, 80, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockempsur2_Internalname, "Sucursal 2", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtEmpSur2_Internalname, StringUtil.RTrim( A301EmpSur2), edtEmpSur2_Enabled, 80, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockempsur3_Internalname, "Sucursal 3", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtEmpSur3_Internalname, StringUtil.RTrim( A302EmpSur3), edtEmpSur3_Enabled, 80, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockempsuc4_Internalname, "Sucursal 4", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtEmpSuc4_Internalname, StringUtil.RTrim( A297EmpSuc4), edtEmpSuc4_Enabled, 80, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockempsuc5_Internalname, "Sucursal 5", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtEmpSuc5_Internalname, StringUtil.RTrim( A298EmpSuc5), edtEmpSuc5_Enabled, 80, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockempsuc6_Internalname, "Sucursal 6", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtEmpSuc6_Internalname, StringUtil.RTrim( A299EmpSuc6), edtEmpSuc6_Enabled, 80, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockempsuc7_Internalname, "Sucursal 7", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtEmpSuc7_Internalname, StringUtil.RTrim( A300EmpSuc7), edtEmpSuc7_Enabled, 80, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockemplogogral_Internalname, "Logo", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtEmpLogoGral_Internalname, StringUtil.RTrim( A293EmpLogoGral), edtEmpLogoGral_Enabled, 1024, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockemppiemail_Internalname, "Pie de correo", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtEmpPieMail_Internalname, StringUtil.RTrim( A295EmpPieMail), edtEmpPieMail_Enabled, 512, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockempestado_Internalname, "Estado", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_combobox_ctrl1( context, cmbEmpEstado, StringUtil.Trim( StringUtil.Str( (decimal)(A205EmpEstado), 4, 0)), "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockempgiro_Internalname, "Giro", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtEmpGiro_Internalname, StringUtil.RTrim( A105EmpGiro), edtEmpGiro_Enabled, 80, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockempdirorigen_Internalname, "Dirección", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtEmpDirOrigen_Internalname, StringUtil.RTrim( A106EmpDirOrigen), edtEmpDirOrigen_Enabled, 60, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockempcmnaorigen_Internalname, "Comuna", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtEmpCmnaOrigen_Internalname, StringUtil.RTrim( A107EmpCmnaOrigen), edtEmpCmnaOrigen_Enabled, 30, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockempciuorigen_Internalname, "Ciudad", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtEmpCiuOrigen_Internalname, StringUtil.RTrim( A108EmpCiuOrigen), edtEmpCiuOrigen_Enabled, 20, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockempacteconomica_Internalname, "Actividad económica", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtEmpActEconomica_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A109EmpActEconomica), 8, 0, ",", "")), edtEmpActEconomica_Enabled, 8, "Attribute");
+			context.WriteHtmlText( "</td></tr>") ;
+			context.WriteHtmlText( "</tbody></table>") ;
+			context.WriteHtmlText( "<div id=\""+tblTable4_Internalname+"\">") ;
+			GxWebStd.gx_button_ctrl( context, bttBtn_enter_Internalname, "Confirmar", "EENTER.", bttBtn_enter_Visible, 1, "BtnEnter");
+			GxWebStd.gx_button_ctrl( context, bttBtn_cancel_Internalname, "Cancelar", "ECANCEL.", bttBtn_cancel_Visible, 1, "BtnCancel");
+			GxWebStd.gx_button_ctrl( context, bttBtn_delete_Internalname, "Eliminar", "EDELETE.", bttBtn_delete_Visible, 1, "BtnDelete");
+			context.WriteHtmlText( "</div>") ;
+		}
 	}
 }
