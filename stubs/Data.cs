@@ -96,24 +96,37 @@ namespace GeneXus.Data.NTier
 	{
 		public virtual string getDataStoreName() { return "Default"; }
 
-		// Binds the parameters in the order of the cursor's definitions; a nullable one takes two
-		// values, its null flag and then its value. Helpers with their own setParameters replace it.
+		// Binds the parameters in the order of the cursor's definitions, each to the first value not
+		// yet bound; a nullable one takes two values, its null flag and then its value. Text is never
+		// a number's value: a number takes the first unbound value that is not text (a page may pass
+		// its whole key, country first, to a statement that names only the code, or in another
+		// order). Helpers with their own setParameters replace it.
 		public virtual void setParameters(int cursor, IFieldSetter stmt, object[] parms)
 		{
 			Cursor c = (stmt as ParameterSetter)?.Cursor;
 			if (c == null || parms == null)
 				return;
-			int k = 0, id = 0;
+			bool[] bound = new bool[parms.Length];
+			int id = 0;
 			foreach (ParDef p in c.Definition.ParDefs)
 			{
 				id++;
-				if (p.Nullable && k < parms.Length && parms[k] is bool isNull)
+				int k = Array.IndexOf(bound, false);
+				if (k < 0)
+					break;
+				if (p.Nullable && parms[k] is bool isNull)
 				{
-					k++;
-					if (isNull) { stmt.setNull(id, SqlDbType.VarChar); k++; continue; }
+					bound[k++] = true;
+					if (isNull) { stmt.setNull(id, SqlDbType.VarChar); if (k < parms.Length) bound[k] = true; continue; }
 				}
+				bool number = p.Type == GXType.Int || p.Type == GXType.Int16 || p.Type == GXType.Int32 || p.Type == GXType.Int64 || p.Type == GXType.Byte || p.Type == GXType.Number || p.Type == GXType.Decimal;
+				while (k < parms.Length && (bound[k] || (number && parms[k] is string)))
+					k++;
 				if (k < parms.Length)
-					stmt.SetParameter(id, parms[k++]);
+				{
+					stmt.SetParameter(id, parms[k]);
+					bound[k] = true;
+				}
 			}
 		}
 

@@ -11,6 +11,8 @@ namespace GeneXus.Data.NTier
 	{
 		static readonly Regex bracketed = new Regex(@"\[([A-Za-z_][A-Za-z0-9_ ]*)\]");
 		static readonly Regex hints = new Regex(@"\bWITH\s*\(\s*(NOLOCK|UPDLOCK|ROWLOCK|READPAST|HOLDLOCK)(\s*,\s*(NOLOCK|UPDLOCK|ROWLOCK|READPAST|HOLDLOCK))*\s*\)", RegexOptions.IgnoreCase);
+		// The row hints that follow ORDER BY in the DB2 form (UPDLOCK, OPTIMIZE FOR n ROWS): dropped too.
+		static readonly Regex rowHints = new Regex(@"\s+(UPDLOCK|OPTIMIZE\s+FOR\s+\d+\s+ROWS?)\b", RegexOptions.IgnoreCase);
 		static readonly Regex top = new Regex(@"^\s*SELECT\s+TOP\s+(\d+)\s+", RegexOptions.IgnoreCase);
 		// Another database's or owner's prefix: with every store in one database it is dropped.
 		static readonly Regex prefix = new Regex(@"\b[A-Za-z_][A-Za-z0-9_]*\.(dbo)?\.(?=[A-Za-z_])|\b(AppBravarex|Lanrabex|UserCore|dbo)\.(?=[A-Za-z_])", RegexOptions.IgnoreCase);
@@ -22,6 +24,7 @@ namespace GeneXus.Data.NTier
 			string s = sql.Replace("`", "");
 			s = bracketed.Replace(s, "$1");
 			s = hints.Replace(s, "");
+			s = rowHints.Replace(s, "");
 			s = prefix.Replace(s, "");
 			s = convertDate.Replace(s, "'$1-$2-$3'::timestamp");
 			s = convertType.Replace(s, "CAST($2 AS $1)");
@@ -41,7 +44,8 @@ namespace GeneXus.Data.NTier
 		}
 
 		// Each parameter marker becomes @pN, N being the position of its definition: a named marker
-		// (@name or :name) by its name, a '?' by its order among the parameters that the statement uses.
+		// (@name, which may start with a digit as in @1tbCountry, or :name) by its name, a '?' by its
+		// order among the parameters that the statement uses.
 		static string NameParameters(string s, IList<ParDef> pars, short[] skipped)
 		{
 			Dictionary<string, int> byName = new Dictionary<string, int>(System.StringComparer.OrdinalIgnoreCase);
@@ -67,7 +71,7 @@ namespace GeneXus.Data.NTier
 					while (skipped != null && next < skipped.Length && skipped[next] == 1) next++;
 					sb.Append("@p").Append(++next);
 				}
-				else if ((c == '@' || (c == ':' && (i == 0 || s[i - 1] != ':') && i + 1 < s.Length && s[i + 1] != ':')) && i + 1 < s.Length && (char.IsLetter(s[i + 1]) || s[i + 1] == '_'))
+				else if ((c == '@' || (c == ':' && (i == 0 || s[i - 1] != ':') && i + 1 < s.Length && s[i + 1] != ':')) && i + 1 < s.Length && (char.IsLetter(s[i + 1]) || s[i + 1] == '_' || (c == '@' && char.IsDigit(s[i + 1]))))
 				{
 					int j = i + 1;
 					while (j < s.Length && (char.IsLetterOrDigit(s[j]) || s[j] == '_')) j++;

@@ -268,6 +268,12 @@ namespace GeneXus.Metadata
 			if (t == null) throw new TypeLoadException("Class " + className + " not found");
 			return Activator.CreateInstance(t, args);
 		}
+
+		// The fourth argument names a variant of the class ("_P"); the program has one of each.
+		public static object GetInstance(string assemblyName, string className, object[] args, string variant)
+		{
+			return GetInstance(assemblyName, className, args);
+		}
 	}
 }
 
