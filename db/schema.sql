@@ -509,6 +509,41 @@ CREATE TABLE Clientes (
     PRIMARY KEY (ClienteAcreedor)
 );
 
+-- The issuing company (name, RUT, line of business, address, branches, logo, mail footer):
+-- 022 empresa maintains it under that name (the view below); 040 pcreacabeceradtemasivo and
+-- 047 creacabeceradte read the DTE's issuer from it as ERPEmpresa.
+CREATE TABLE ERPEmpresa (
+    tbCountry            varchar(3)   NOT NULL,
+    EmpCod               smallint     NOT NULL,
+    EmpNombre            varchar(60),
+    EmpRut               bigint,
+    EmpDig               varchar(1),
+    EmpMemo              text,
+    EmpSuc1              varchar(80),
+    EmpSur2              varchar(80),
+    EmpSur3              varchar(80),
+    EmpSuc4              varchar(80),
+    EmpSuc5              varchar(80),
+    EmpSuc6              varchar(80),
+    EmpSuc7              varchar(80),
+    EmpLogoGral          varchar(1024),
+    EmpPieMail           varchar(512),
+    EmpEstado            smallint,
+    EmpGiro              varchar(80),
+    EmpDirOrigen         varchar(70),
+    EmpCmnaOrigen        varchar(60),
+    EmpCiuOrigen         varchar(60),
+    EmpActEconomica      integer,
+    PRIMARY KEY (tbCountry, EmpCod)
+);
+
+-- 022 empresa's name for ERPEmpresa; the page inserts, updates and deletes through it.
+CREATE VIEW empresa AS
+    SELECT tbCountry, EmpCod, EmpNombre, EmpRut, EmpDig, EmpMemo, EmpSuc1, EmpSur2, EmpSur3, EmpSuc4,
+           EmpSuc5, EmpSuc6, EmpSuc7, EmpLogoGral, EmpPieMail, EmpEstado, EmpGiro, EmpDirOrigen,
+           EmpCmnaOrigen, EmpCiuOrigen, EmpActEconomica
+    FROM ERPEmpresa;
+
 -- ===========================================================================================
 -- Store AppBravarex
 -- ===========================================================================================
