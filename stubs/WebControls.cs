@@ -68,13 +68,17 @@ namespace GeneXus.WebControls
 				if (c.Key == "edit")
 					sb.Append(GxWebStd.EditHtml((string)p[0], Convert.ToString(p[1]), Convert.ToInt32(p[17]), Convert.ToInt32(p[25]), "Attribute", OnChange(Convert.ToString(p[3]))));
 				else if (c.Key == "combobox")
-					sb.Append(GxWebStd.ComboHtml((GXCombobox)p[0], (string)p[1], Convert.ToString(p[2]), Convert.ToInt32(p[10]), "Attribute", OnChange(Convert.ToString(p[21]))));
+					sb.Append(GxWebStd.ComboHtml((GXCombobox)p[0], (string)p[1], Convert.ToString(p[2]), Flag(p[10]), "Attribute", OnChange(Convert.ToString(p[21]))));
 				else
 					sb.Append(HttpUtility.HtmlEncode(Convert.ToString(p.Length > 1 ? p[1] : "")));
 				sb.Append("</td>");
 			}
 			return sb.Append("</tr>\n").ToString();
 		}
+
+		// A cell's enabled flag, whether the page passed it as a number, a truth value or a combo
+		// box's Enabled.
+		static int Flag(object o) { return o is GxEnabled e ? e : Convert.ToInt32(o); }
 
 		// The one client call a cell's tags make when it changes, marking its row changed
 		// (gx.fn.setControlValue('nIsMod_43_0001',1)), done by the browser itself.
@@ -104,7 +108,8 @@ namespace GeneXus.WebControls
 	{
 		public readonly List<KeyValuePair<string, string>> Items = new List<KeyValuePair<string, string>>();
 		public string Name = "", WebTags = "", CurrentValue = "";
-		public int Enabled = 1, Visible = 1;
+		public GxEnabled Enabled = 1;
+		public int Visible = 1;
 
 		public int ItemCount => Items.Count;
 		// A value already in the list is not added again.
@@ -127,6 +132,18 @@ namespace GeneXus.WebControls
 		{
 			return "[" + string.Join(",", Items.Select(i => "[\"" + GXUtil.EncodeJSConstant(i.Key) + "\",\"" + GXUtil.EncodeJSConstant(i.Value) + "\"]")) + "]";
 		}
+	}
+
+	// A combo box's Enabled: set and read as a number (1 on, 0 off), and taken as a truth value
+	// too (a grid cell's properties cast it to bool).
+	public struct GxEnabled
+	{
+		readonly int value;
+		GxEnabled(int value) { this.value = value; }
+		public static implicit operator GxEnabled(int value) { return new GxEnabled(value); }
+		public static implicit operator int(GxEnabled e) { return e.value; }
+		public static explicit operator bool(GxEnabled e) { return e.value != 0; }
+		public override string ToString() { return value.ToString(); }
 	}
 
 	// A check box: the value it posts when checked and the one it stands for when not.
