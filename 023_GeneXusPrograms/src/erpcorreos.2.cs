@@ -1,14 +1,11 @@
 using System.Security;
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using GeneXus.Http;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
@@ -51,6 +48,64 @@ namespace GeneXus.Programs {
 		/* End of Send hidden variables. */
 		context.WriteHtmlTextNl( "</form>") ;
 		include_jscripts( ) ;
+	}
+
+	protected void send_integrity_footer_hashes( )
+	{
+		GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), GeneXus.Encryption.Crypto.GetServerKey( ));
+		forbiddenHiddens = new GXProperties();
+		forbiddenHiddens.Add("hshsalt", "hshERPCorreos");
+		forbiddenHiddens.Add("Gx_mode", StringUtil.RTrim( context.localUtil.Format( Gx_mode, "@!")));
+		GxWebStd.gx_hidden_field( context, "hsh", GetEncryptedHash( forbiddenHiddens.ToString(), GXKey));
+		GXUtil.WriteLogInfo("erpcorreos:[ SendSecurityCheck value for]"+forbiddenHiddens.ToJSonString());
+		forbiddenHiddens2 = new GXProperties();
+		if ( IsUpd() || IsDlt() )
+		{
+			forbiddenHiddens2.Add("CorreosCodigo", context.localUtil.Format( (decimal)(A156CorreosCodigo), "ZZZ9"));
+		}
+		GxWebStd.gx_hidden_field( context, "hsh2", GetEncryptedHash( forbiddenHiddens2.ToString(), GXKey));
+		GXUtil.WriteLogInfo("erpcorreos:[ SendCondSecurityCheck value for]"+forbiddenHiddens2.ToJSonString());
+	}
+
+	public override void RenderHtmlHeaders( )
+	{
+		GxWebStd.gx_html_headers( context, 0, "", "", Form.Meta, Form.Metaequiv, false);
+	}
+
+	public override void RenderHtmlOpenForm( )
+	{
+		context.WriteHtmlText( "<title>") ;
+		context.SendWebValue( Form.Caption) ;
+		context.WriteHtmlTextNl( "</title>") ;
+		if ( StringUtil.Len( sDynURL) > 0 )
+		{
+			context.WriteHtmlText( "<BASE href=\""+sDynURL+"\" />") ;
+		}
+		define_styles();
+		MasterPageObj.master_styles();
+		context.AddJavascriptSource("jquery.js", "?"+context.GetBuildNumber( 2048160), false, true);
+		context.AddJavascriptSource("gxgral.js", "?"+context.GetBuildNumber( 2048160), false, true);
+		context.AddJavascriptSource("gxcfg.js", "?"+GetCacheInvalidationToken( ), false, true);
+		context.WriteHtmlText( Form.Headerrawhtml);
+		context.CloseHtmlHeader();
+		FormProcess = " data-HasEnter=\"true\" data-Skiponenter=\"false\"";
+		context.WriteHtmlText( "<body ");
+		bodyStyle = "background-color:" + context.BuildHTMLColor( Form.Backcolor) + ";color:" + context.BuildHTMLColor( Form.Textcolor) + ";";
+		bodyStyle = bodyStyle + "-moz-opacity:0;opacity:0;";
+		if ( ! String.IsNullOrEmpty(StringUtil.RTrim( Form.Background)) )
+		{
+			bodyStyle = bodyStyle + " background-image:url(" + context.convertURL( Form.Background) + ")";
+		}
+		context.WriteHtmlText( " class=\"Form\" style='"+bodyStyle+"'");
+		context.WriteHtmlText( FormProcess+">") ;
+		context.skipLines(1);
+		context.WriteHtmlTextNl( "<form id=\"MAINFORM\" autocomplete=\"off\" name=\"MAINFORM\" method=\"post\" tabindex=-1  class=\"Form\" data-gx-class=\"Form\" novalidate action=\"" + formatLink("erpcorreos.aspx") +"\">") ;
+		GxWebStd.gx_hidden_field( context, "_EventName", "");
+		GxWebStd.gx_hidden_field( context, "_EventGridId", "");
+		GxWebStd.gx_hidden_field( context, "_EventRowId", "");
+		context.WriteHtmlText( "<input type=\"submit\" title=\"submit\" style=\"display:block;height:0;border:0;padding:0\" disabled>");
+		AssignProp("", false, "FORM", "Class", "Form", true);
+		toggleJsOutput = isJsOutputEnabled( );
 	}
 
 	public override short ExecuteStartEvent( )
@@ -395,6 +450,89 @@ namespace GeneXus.Programs {
 	protected override bool IsSpaSupported( )
 	{
 		return false;
+	}
+
+	/// <summary>
+	/// The client script's request for a dynamic list: the page has none to answer.
+	/// </summary>
+	protected void dyncall( string MethodName )
+	{
+	}
+
+	/// <summary>
+	/// The validations of the key, description, server and sender fields: as their event metadata
+	/// says, each takes the authentication and security check boxes and gives them back as 1 or 0.
+	/// </summary>
+	public void Valid_Tbcountry( )
+	{
+		A155CorreosAutentificacion = (short)(((StringUtil.StrCmp(StringUtil.LTrim( StringUtil.NToC( (decimal)(A155CorreosAutentificacion), 1, 0, ".", "")), "1")==0) ? 1 : 0));
+		n155CorreosAutentificacion = false;
+		A164CorreosSecurity = (short)(((StringUtil.StrCmp(StringUtil.LTrim( StringUtil.NToC( (decimal)(A164CorreosSecurity), 1, 0, ".", "")), "1")==0) ? 1 : 0));
+		n164CorreosSecurity = false;
+		dynload_actions( ) ;
+		/*  Sending validation outputs */
+		AssignAttri("", false, "A155CorreosAutentificacion", StringUtil.Str( (decimal)(A155CorreosAutentificacion), 1, 0));
+		AssignAttri("", false, "A164CorreosSecurity", StringUtil.Str( (decimal)(A164CorreosSecurity), 1, 0));
+	}
+
+	public void Valid_Correoscodigo( )
+	{
+		A155CorreosAutentificacion = (short)(((StringUtil.StrCmp(StringUtil.LTrim( StringUtil.NToC( (decimal)(A155CorreosAutentificacion), 1, 0, ".", "")), "1")==0) ? 1 : 0));
+		n155CorreosAutentificacion = false;
+		A164CorreosSecurity = (short)(((StringUtil.StrCmp(StringUtil.LTrim( StringUtil.NToC( (decimal)(A164CorreosSecurity), 1, 0, ".", "")), "1")==0) ? 1 : 0));
+		n164CorreosSecurity = false;
+		dynload_actions( ) ;
+		/*  Sending validation outputs */
+		AssignAttri("", false, "A155CorreosAutentificacion", StringUtil.Str( (decimal)(A155CorreosAutentificacion), 1, 0));
+		AssignAttri("", false, "A164CorreosSecurity", StringUtil.Str( (decimal)(A164CorreosSecurity), 1, 0));
+	}
+
+	public void Valid_Correosdescripcion( )
+	{
+		A155CorreosAutentificacion = (short)(((StringUtil.StrCmp(StringUtil.LTrim( StringUtil.NToC( (decimal)(A155CorreosAutentificacion), 1, 0, ".", "")), "1")==0) ? 1 : 0));
+		n155CorreosAutentificacion = false;
+		A164CorreosSecurity = (short)(((StringUtil.StrCmp(StringUtil.LTrim( StringUtil.NToC( (decimal)(A164CorreosSecurity), 1, 0, ".", "")), "1")==0) ? 1 : 0));
+		n164CorreosSecurity = false;
+		dynload_actions( ) ;
+		/*  Sending validation outputs */
+		AssignAttri("", false, "A155CorreosAutentificacion", StringUtil.Str( (decimal)(A155CorreosAutentificacion), 1, 0));
+		AssignAttri("", false, "A164CorreosSecurity", StringUtil.Str( (decimal)(A164CorreosSecurity), 1, 0));
+	}
+
+	public void Valid_Correosservidor( )
+	{
+		A155CorreosAutentificacion = (short)(((StringUtil.StrCmp(StringUtil.LTrim( StringUtil.NToC( (decimal)(A155CorreosAutentificacion), 1, 0, ".", "")), "1")==0) ? 1 : 0));
+		n155CorreosAutentificacion = false;
+		A164CorreosSecurity = (short)(((StringUtil.StrCmp(StringUtil.LTrim( StringUtil.NToC( (decimal)(A164CorreosSecurity), 1, 0, ".", "")), "1")==0) ? 1 : 0));
+		n164CorreosSecurity = false;
+		dynload_actions( ) ;
+		/*  Sending validation outputs */
+		AssignAttri("", false, "A155CorreosAutentificacion", StringUtil.Str( (decimal)(A155CorreosAutentificacion), 1, 0));
+		AssignAttri("", false, "A164CorreosSecurity", StringUtil.Str( (decimal)(A164CorreosSecurity), 1, 0));
+	}
+
+	public void Valid_Correosdename( )
+	{
+		A155CorreosAutentificacion = (short)(((StringUtil.StrCmp(StringUtil.LTrim( StringUtil.NToC( (decimal)(A155CorreosAutentificacion), 1, 0, ".", "")), "1")==0) ? 1 : 0));
+		n155CorreosAutentificacion = false;
+		A164CorreosSecurity = (short)(((StringUtil.StrCmp(StringUtil.LTrim( StringUtil.NToC( (decimal)(A164CorreosSecurity), 1, 0, ".", "")), "1")==0) ? 1 : 0));
+		n164CorreosSecurity = false;
+		dynload_actions( ) ;
+		/*  Sending validation outputs */
+		AssignAttri("", false, "A155CorreosAutentificacion", StringUtil.Str( (decimal)(A155CorreosAutentificacion), 1, 0));
+		AssignAttri("", false, "A164CorreosSecurity", StringUtil.Str( (decimal)(A164CorreosSecurity), 1, 0));
+	}
+
+	public void Valid_Correosdemail( )
+	{
+		A155CorreosAutentificacion = (short)(((StringUtil.StrCmp(StringUtil.LTrim( StringUtil.NToC( (decimal)(A155CorreosAutentificacion), 1, 0, ".", "")), "1")==0) ? 1 : 0));
+		n155CorreosAutentificacion = false;
+		A164CorreosSecurity = (short)(((StringUtil.StrCmp(StringUtil.LTrim( StringUtil.NToC( (decimal)(A164CorreosSecurity), 1, 0, ".", "")), "1")==0) ? 1 : 0));
+		n164CorreosSecurity = false;
+		dynload_actions( ) ;
+		/*  Sending validation outputs */
+		AssignAttri("", false, "A155CorreosAutentificacion", StringUtil.Str( (decimal)(A155CorreosAutentificacion), 1, 0));
+		AssignAttri("", false, "A164CorreosSecurity", StringUtil.Str( (decimal)(A164CorreosSecurity), 1, 0));
 	}
 
 	public override void InitializeDynEvents( )

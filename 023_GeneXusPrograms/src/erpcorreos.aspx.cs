@@ -5,15 +5,11 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Webx.Security;
 using GeneXus.WebControls;
 using GeneXus.XML;
-using GeneXus.Reorg;
 using GeneXus.Http;
 namespace GeneXus.Programs {
    public partial class erpcorreos : GXDataArea , System.Web.SessionState.IRequiresSessionState
@@ -613,6 +609,518 @@ namespace GeneXus.Programs {
             AfterTrn( ) ;
             GX_FocusControl = edtCorreosCodigo_Internalname;
             AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+         }
+      }
+
+      /// <summary>
+      /// Outside insert mode, reads the stored profile again (locked) and compares it with the values
+      /// read when the form was drawn (the Z fields), so a change saved by someone else in between is
+      /// not overwritten.
+      /// </summary>
+      protected void CheckOptimisticConcurrency089( )
+      {
+         if ( ! ( IsIns( ) ) )
+         {
+            /* Using cursor T00082 */
+            pr_default.execute(0, new Object[] {A1tbCountry, A156CorreosCodigo});
+            if ( (pr_default.getStatus(0) == 103) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_lock", new   object[]  {"ERPCorreos"}), "RecordIsLocked", 1, "");
+               AnyError = 1;
+               return  ;
+            }
+            if ( (pr_default.getStatus(0) == 101) || ( StringUtil.StrCmp(Z159CorreosDescripcion, T00082_A159CorreosDescripcion[0]) != 0 ) || ( StringUtil.StrCmp(Z165CorreosServidor, T00082_A165CorreosServidor[0]) != 0 ) || ( Z163CorreosPort != T00082_A163CorreosPort[0] ) || ( StringUtil.StrCmp(Z166CorreosUser, T00082_A166CorreosUser[0]) != 0 ) || ( StringUtil.StrCmp(Z161CorreosPassword, T00082_A161CorreosPassword[0]) != 0 ) || ( Z155CorreosAutentificacion != T00082_A155CorreosAutentificacion[0] ) || ( Z164CorreosSecurity != T00082_A164CorreosSecurity[0] ) || ( StringUtil.StrCmp(Z158CorreosDeName, T00082_A158CorreosDeName[0]) != 0 ) || ( StringUtil.StrCmp(Z157CorreosDeMail, T00082_A157CorreosDeMail[0]) != 0 ) || ( Z160CorreosEstado != T00082_A160CorreosEstado[0] ) || ( StringUtil.StrCmp(Z162CorreosPath, T00082_A162CorreosPath[0]) != 0 ) || ( StringUtil.StrCmp(Z167CorreosAsunto, T00082_A167CorreosAsunto[0]) != 0 ) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_waschg", new   object[]  {"ERPCorreos"}), "RecordWasChanged", 1, "");
+               AnyError = 1;
+            }
+         }
+      }
+
+      /// <summary>
+      /// Inserts the profile once the page's rules pass; a key that already exists is refused with
+      /// GXM_noupdate and nothing is saved.
+      /// </summary>
+      protected void Insert089( )
+      {
+         CheckExtendedTable089( ) ;
+         if ( AnyError == 0 )
+         {
+            ZM089( 0) ;
+            CheckOptimisticConcurrency089( ) ;
+            if ( AnyError == 0 )
+            {
+               /* Using cursor T00089 */
+               pr_default.execute(7, new Object[] {A156CorreosCodigo, n159CorreosDescripcion, A159CorreosDescripcion, n165CorreosServidor, A165CorreosServidor, n163CorreosPort, A163CorreosPort, n166CorreosUser, A166CorreosUser, n161CorreosPassword, A161CorreosPassword, n155CorreosAutentificacion, A155CorreosAutentificacion, n164CorreosSecurity, A164CorreosSecurity, n158CorreosDeName, A158CorreosDeName, n157CorreosDeMail, A157CorreosDeMail, n160CorreosEstado, A160CorreosEstado, n162CorreosPath, A162CorreosPath, n167CorreosAsunto, A167CorreosAsunto, n168CorreosBody, A168CorreosBody, n169CorreosPie, A169CorreosPie, A1tbCountry});
+               pr_default.close(7);
+               dsDefault.SmartCacheProvider.SetUpdated("tbscorreos");
+               if ( (pr_default.getStatus(7) == 1) )
+               {
+                  GX_msglist.addItem(context.GetMessage( "GXM_noupdate", ""), "DuplicatePrimaryKey", 1, "");
+                  AnyError = 1;
+               }
+               if ( AnyError == 0 )
+               {
+                  endTrnMsgTxt = context.GetMessage( "GXM_sucadded", "");
+                  endTrnMsgCod = "SuccessfullyAdded";
+               }
+            }
+            else
+            {
+               Load089( ) ;
+            }
+            EndLevel089( ) ;
+         }
+         CloseExtendedTableCursors089( ) ;
+      }
+
+      /// <summary>
+      /// Saves the changed profile under its key, after the same rules and the concurrency check.
+      /// </summary>
+      protected void Update089( )
+      {
+         CheckExtendedTable089( ) ;
+         if ( AnyError == 0 )
+         {
+            CheckOptimisticConcurrency089( ) ;
+            if ( AnyError == 0 )
+            {
+               /* Using cursor T000810 */
+               pr_default.execute(8, new Object[] {n159CorreosDescripcion, A159CorreosDescripcion, n165CorreosServidor, A165CorreosServidor, n163CorreosPort, A163CorreosPort, n166CorreosUser, A166CorreosUser, n161CorreosPassword, A161CorreosPassword, n155CorreosAutentificacion, A155CorreosAutentificacion, n164CorreosSecurity, A164CorreosSecurity, n158CorreosDeName, A158CorreosDeName, n157CorreosDeMail, A157CorreosDeMail, n160CorreosEstado, A160CorreosEstado, n162CorreosPath, A162CorreosPath, n167CorreosAsunto, A167CorreosAsunto, n168CorreosBody, A168CorreosBody, n169CorreosPie, A169CorreosPie, A1tbCountry, A156CorreosCodigo});
+               pr_default.close(8);
+               dsDefault.SmartCacheProvider.SetUpdated("tbscorreos");
+               if ( (pr_default.getStatus(8) == 103) )
+               {
+                  GX_msglist.addItem(context.GetMessage( "GXM_lock", new   object[]  {"ERPCorreos"}), "RecordIsLocked", 1, "");
+                  AnyError = 1;
+               }
+            }
+            EndLevel089( ) ;
+         }
+         CloseExtendedTableCursors089( ) ;
+      }
+
+      /// <summary>
+      /// Deletes the profile; no table refers to a profile, so nothing else is checked. The level
+      /// ends in delete mode and the caller's mode is restored afterwards.
+      /// </summary>
+      protected void delete( )
+      {
+         CheckOptimisticConcurrency089( ) ;
+         if ( AnyError == 0 )
+         {
+            /* Using cursor T000811 */
+            pr_default.execute(9, new Object[] {A1tbCountry, A156CorreosCodigo});
+            pr_default.close(9);
+            dsDefault.SmartCacheProvider.SetUpdated("tbscorreos");
+         }
+         sMode9 = Gx_mode;
+         Gx_mode = "DLT";
+         AssignAttri("", false, "Gx_mode", Gx_mode);
+         EndLevel089( ) ;
+         Gx_mode = sMode9;
+         AssignAttri("", false, "Gx_mode", Gx_mode);
+      }
+
+      /// <summary>
+      /// Commits the request's work when no error was recorded, else rolls it back and keeps the user
+      /// on the page to read the messages.
+      /// </summary>
+      protected void EndLevel089( )
+      {
+         if ( ! ( IsIns( ) ) )
+         {
+            pr_default.close(0);
+         }
+         pr_default.close(1);
+         if ( AnyError == 0 )
+         {
+            context.CommitDataStores( "erpcorreos", pr_default);
+            trnEnded = 1;
+         }
+         else
+         {
+            context.RollbackDataStores( "erpcorreos", pr_default);
+            context.wjLoc = "";
+            context.nUserReturn = 0;
+         }
+         IsModified = 0;
+      }
+
+      protected void DisableAttributes089( )
+      {
+         edttbCountry_Enabled = 0;
+         AssignProp("", false, edttbCountry_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edttbCountry_Enabled), 5, 0), true);
+         edtCorreosCodigo_Enabled = 0;
+         AssignProp("", false, edtCorreosCodigo_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtCorreosCodigo_Enabled), 5, 0), true);
+         edtCorreosDescripcion_Enabled = 0;
+         AssignProp("", false, edtCorreosDescripcion_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtCorreosDescripcion_Enabled), 5, 0), true);
+         edtCorreosServidor_Enabled = 0;
+         AssignProp("", false, edtCorreosServidor_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtCorreosServidor_Enabled), 5, 0), true);
+         edtCorreosPort_Enabled = 0;
+         AssignProp("", false, edtCorreosPort_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtCorreosPort_Enabled), 5, 0), true);
+         edtCorreosUser_Enabled = 0;
+         AssignProp("", false, edtCorreosUser_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtCorreosUser_Enabled), 5, 0), true);
+         edtCorreosPassword_Enabled = 0;
+         AssignProp("", false, edtCorreosPassword_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtCorreosPassword_Enabled), 5, 0), true);
+         chkCorreosAutentificacion.Enabled = 0;
+         AssignProp("", false, chkCorreosAutentificacion_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(chkCorreosAutentificacion.Enabled), 5, 0), true);
+         chkCorreosSecurity.Enabled = 0;
+         AssignProp("", false, chkCorreosSecurity_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(chkCorreosSecurity.Enabled), 5, 0), true);
+         edtCorreosDeName_Enabled = 0;
+         AssignProp("", false, edtCorreosDeName_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtCorreosDeName_Enabled), 5, 0), true);
+         edtCorreosDeMail_Enabled = 0;
+         AssignProp("", false, edtCorreosDeMail_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtCorreosDeMail_Enabled), 5, 0), true);
+         cmbCorreosEstado.Enabled = 0;
+         AssignProp("", false, cmbCorreosEstado_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(cmbCorreosEstado.Enabled), 5, 0), true);
+         edtCorreosPath_Enabled = 0;
+         AssignProp("", false, edtCorreosPath_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtCorreosPath_Enabled), 5, 0), true);
+         edtCorreosAsunto_Enabled = 0;
+         AssignProp("", false, edtCorreosAsunto_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtCorreosAsunto_Enabled), 5, 0), true);
+         edtCorreosBody_Enabled = 0;
+         AssignProp("", false, edtCorreosBody_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtCorreosBody_Enabled), 5, 0), true);
+         edtCorreosPie_Enabled = 0;
+         AssignProp("", false, edtCorreosPie_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtCorreosPie_Enabled), 5, 0), true);
+      }
+
+      protected void standaloneStartup( )
+      {
+         standaloneStartupServer( ) ;
+         disable_std_buttons( ) ;
+         enableDisable( ) ;
+         Process( ) ;
+      }
+
+      /// <summary>
+      /// Runs the start event (the signed-in user's check), then reads the posted form: the saved (Z)
+      /// values, the hidden values and the fields, checks the hidden fields' hashes and runs the rules
+      /// that need no mode. A plain request instead loads the profile that the URL names, outside
+      /// insert mode.
+      /// </summary>
+      protected void standaloneStartupServer( )
+      {
+         context.wbGlbDoneStart = 0;
+         /* Execute user event: Start */
+         E11082 ();
+         context.wbGlbDoneStart = 1;
+         if ( AnyError == 0 )
+         {
+            if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
+            {
+               /* Read saved values. */
+               Z1tbCountry = cgiGet( "Z1tbCountry");
+               Z156CorreosCodigo = (short)(context.localUtil.CToN( cgiGet( "Z156CorreosCodigo"), ",", "."));
+               Z159CorreosDescripcion = cgiGet( "Z159CorreosDescripcion");
+               Z165CorreosServidor = cgiGet( "Z165CorreosServidor");
+               Z163CorreosPort = (int)(context.localUtil.CToN( cgiGet( "Z163CorreosPort"), ",", "."));
+               Z166CorreosUser = cgiGet( "Z166CorreosUser");
+               Z161CorreosPassword = cgiGet( "Z161CorreosPassword");
+               Z155CorreosAutentificacion = (short)(context.localUtil.CToN( cgiGet( "Z155CorreosAutentificacion"), ",", "."));
+               Z164CorreosSecurity = (short)(context.localUtil.CToN( cgiGet( "Z164CorreosSecurity"), ",", "."));
+               Z158CorreosDeName = cgiGet( "Z158CorreosDeName");
+               Z157CorreosDeMail = cgiGet( "Z157CorreosDeMail");
+               Z160CorreosEstado = (short)(context.localUtil.CToN( cgiGet( "Z160CorreosEstado"), ",", "."));
+               Z162CorreosPath = cgiGet( "Z162CorreosPath");
+               Z167CorreosAsunto = cgiGet( "Z167CorreosAsunto");
+               IsConfirmed = (short)(context.localUtil.CToN( cgiGet( "IsConfirmed"), ",", "."));
+               IsModified = (short)(context.localUtil.CToN( cgiGet( "IsModified"), ",", "."));
+               Gx_mode = cgiGet( "Mode");
+               AV8CorreosCodigo = (short)(context.localUtil.CToN( cgiGet( "vCORREOSCODIGO"), ",", "."));
+               Gx_BScreen = (short)(context.localUtil.CToN( cgiGet( "vGXBSCREEN"), ",", "."));
+               /* Read variables values. */
+               A1tbCountry = cgiGet( edttbCountry_Internalname);
+               AssignAttri("", false, "A1tbCountry", A1tbCountry);
+               if ( ( ( context.localUtil.CToN( cgiGet( edtCorreosCodigo_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtCorreosCodigo_Internalname), ",", ".") > Convert.ToDecimal( 9999 )) ) )
+               {
+                  GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "CORREOSCODIGO");
+                  AnyError = 1;
+                  GX_FocusControl = edtCorreosCodigo_Internalname;
+                  AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+                  wbErr = true;
+                  A156CorreosCodigo = 0;
+               }
+               else
+               {
+                  A156CorreosCodigo = (short)(context.localUtil.CToN( cgiGet( edtCorreosCodigo_Internalname), ",", "."));
+               }
+               AssignAttri("", false, "A156CorreosCodigo", StringUtil.LTrimStr( (decimal)(A156CorreosCodigo), 4, 0));
+               A159CorreosDescripcion = cgiGet( edtCorreosDescripcion_Internalname);
+               AssignAttri("", false, "A159CorreosDescripcion", A159CorreosDescripcion);
+               n159CorreosDescripcion = (String.IsNullOrEmpty(StringUtil.RTrim( A159CorreosDescripcion)) ? true : false);
+               A165CorreosServidor = cgiGet( edtCorreosServidor_Internalname);
+               AssignAttri("", false, "A165CorreosServidor", A165CorreosServidor);
+               n165CorreosServidor = (String.IsNullOrEmpty(StringUtil.RTrim( A165CorreosServidor)) ? true : false);
+               if ( ( ( context.localUtil.CToN( cgiGet( edtCorreosPort_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtCorreosPort_Internalname), ",", ".") > Convert.ToDecimal( 99999 )) ) )
+               {
+                  GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "CORREOSPORT");
+                  AnyError = 1;
+                  GX_FocusControl = edtCorreosPort_Internalname;
+                  AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+                  wbErr = true;
+                  A163CorreosPort = 0;
+               }
+               else
+               {
+                  A163CorreosPort = (int)(context.localUtil.CToN( cgiGet( edtCorreosPort_Internalname), ",", "."));
+               }
+               AssignAttri("", false, "A163CorreosPort", StringUtil.LTrimStr( (decimal)(A163CorreosPort), 5, 0));
+               n163CorreosPort = ((0==A163CorreosPort) ? true : false);
+               A166CorreosUser = cgiGet( edtCorreosUser_Internalname);
+               AssignAttri("", false, "A166CorreosUser", A166CorreosUser);
+               n166CorreosUser = (String.IsNullOrEmpty(StringUtil.RTrim( A166CorreosUser)) ? true : false);
+               A161CorreosPassword = cgiGet( edtCorreosPassword_Internalname);
+               AssignAttri("", false, "A161CorreosPassword", A161CorreosPassword);
+               n161CorreosPassword = (String.IsNullOrEmpty(StringUtil.RTrim( A161CorreosPassword)) ? true : false);
+               A155CorreosAutentificacion = (short)(((StringUtil.StrCmp(cgiGet( chkCorreosAutentificacion_Internalname), "1")==0) ? 1 : 0));
+               n155CorreosAutentificacion = false;
+               AssignAttri("", false, "A155CorreosAutentificacion", StringUtil.Str( (decimal)(A155CorreosAutentificacion), 1, 0));
+               A164CorreosSecurity = (short)(((StringUtil.StrCmp(cgiGet( chkCorreosSecurity_Internalname), "1")==0) ? 1 : 0));
+               n164CorreosSecurity = false;
+               AssignAttri("", false, "A164CorreosSecurity", StringUtil.Str( (decimal)(A164CorreosSecurity), 1, 0));
+               A158CorreosDeName = cgiGet( edtCorreosDeName_Internalname);
+               AssignAttri("", false, "A158CorreosDeName", A158CorreosDeName);
+               n158CorreosDeName = (String.IsNullOrEmpty(StringUtil.RTrim( A158CorreosDeName)) ? true : false);
+               A157CorreosDeMail = cgiGet( edtCorreosDeMail_Internalname);
+               AssignAttri("", false, "A157CorreosDeMail", A157CorreosDeMail);
+               n157CorreosDeMail = (String.IsNullOrEmpty(StringUtil.RTrim( A157CorreosDeMail)) ? true : false);
+               cmbCorreosEstado.Name = cmbCorreosEstado_Internalname;
+               cmbCorreosEstado.CurrentValue = cgiGet( cmbCorreosEstado_Internalname);
+               A160CorreosEstado = (short)(NumberUtil.Val( cgiGet( cmbCorreosEstado_Internalname), "."));
+               n160CorreosEstado = false;
+               AssignAttri("", false, "A160CorreosEstado", StringUtil.Str( (decimal)(A160CorreosEstado), 1, 0));
+               A162CorreosPath = cgiGet( edtCorreosPath_Internalname);
+               AssignAttri("", false, "A162CorreosPath", A162CorreosPath);
+               n162CorreosPath = (String.IsNullOrEmpty(StringUtil.RTrim( A162CorreosPath)) ? true : false);
+               A167CorreosAsunto = cgiGet( edtCorreosAsunto_Internalname);
+               AssignAttri("", false, "A167CorreosAsunto", A167CorreosAsunto);
+               n167CorreosAsunto = (String.IsNullOrEmpty(StringUtil.RTrim( A167CorreosAsunto)) ? true : false);
+               A168CorreosBody = cgiGet( edtCorreosBody_Internalname);
+               AssignAttri("", false, "A168CorreosBody", A168CorreosBody);
+               n168CorreosBody = (String.IsNullOrEmpty(StringUtil.RTrim( A168CorreosBody)) ? true : false);
+               A169CorreosPie = cgiGet( edtCorreosPie_Internalname);
+               AssignAttri("", false, "A169CorreosPie", A169CorreosPie);
+               n169CorreosPie = (String.IsNullOrEmpty(StringUtil.RTrim( A169CorreosPie)) ? true : false);
+               /* Check the hidden fields: the same names and pictures as send_integrity_footer_hashes. */
+               GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), GeneXus.Encryption.Crypto.GetServerKey( ));
+               forbiddenHiddens = new GXProperties();
+               forbiddenHiddens.Add("hshsalt", "hshERPCorreos");
+               forbiddenHiddens.Add("Gx_mode", StringUtil.RTrim( context.localUtil.Format( Gx_mode, "@!")));
+               hsh = cgiGet( "hsh");
+               forbiddenHiddens2 = new GXProperties();
+               if ( IsUpd( ) || IsDlt( ) )
+               {
+                  forbiddenHiddens2.Add("CorreosCodigo", context.localUtil.Format( (decimal)(A156CorreosCodigo), "ZZZ9"));
+               }
+               hsh2 = cgiGet( "hsh2");
+               if ( ( ! ( ( StringUtil.StrCmp(A1tbCountry, Z1tbCountry) != 0 ) || ( A156CorreosCodigo != Z156CorreosCodigo ) ) || ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) ) && ( ! GXUtil.CheckEncryptedHash( forbiddenHiddens.ToString(), hsh, GXKey) || ! GXUtil.CheckEncryptedHash( forbiddenHiddens2.ToString(), hsh2, GXKey) ) )
+               {
+                  GXUtil.WriteLogError("erpcorreos:[ SecurityCheckFailed (403 Forbidden) value for]"+forbiddenHiddens.ToJSonString()+forbiddenHiddens2.ToJSonString());
+                  GxWebError = 1 ;
+                  context.HttpContext.Response.StatusDescription = 403.ToString();
+                  context.HttpContext.Response.StatusCode = 403;
+                  context.WriteHtmlText( "<title>403 Forbidden</title>") ;
+                  context.WriteHtmlText( "<h1>403 Forbidden</h1>") ;
+                  context.WriteHtmlText( "<p /><hr />") ;
+                  GXUtil.WriteLog("send_http_error_code " + 403.ToString());
+                  AnyError = 1;
+                  return  ;
+               }
+               standaloneNotModal( ) ;
+            }
+            else
+            {
+               standaloneNotModal( ) ;
+               if ( StringUtil.StrCmp(gxfirstwebparm, "viewer") == 0 )
+               {
+                  Gx_mode = "DSP";
+                  AssignAttri("", false, "Gx_mode", Gx_mode);
+                  A1tbCountry = GetPar( "tbCountry");
+                  AssignAttri("", false, "A1tbCountry", A1tbCountry);
+                  A156CorreosCodigo = (short)(NumberUtil.Val( GetPar( "CorreosCodigo"), "."));
+                  AssignAttri("", false, "A156CorreosCodigo", StringUtil.LTrimStr( (decimal)(A156CorreosCodigo), 4, 0));
+                  getEqualNoModal( ) ;
+                  Gx_mode = "DSP";
+                  AssignAttri("", false, "Gx_mode", Gx_mode);
+                  disable_std_buttons( ) ;
+                  standaloneModal( ) ;
+               }
+               else
+               {
+                  // Display mode takes the key from the page's parameter as update mode does.
+                  if ( IsDsp( ) )
+                  {
+                     sMode9 = Gx_mode;
+                     Gx_mode = "UPD";
+                     AssignAttri("", false, "Gx_mode", Gx_mode);
+                     standaloneModal( ) ;
+                     Gx_mode = sMode9;
+                     AssignAttri("", false, "Gx_mode", Gx_mode);
+                  }
+                  standaloneModal( ) ;
+                  if ( ! IsIns( ) )
+                  {
+                     getByPrimaryKey( ) ;
+                     if ( RcdFound9 != 1 )
+                     {
+                        GX_msglist.addItem(context.GetMessage( "GXM_noinsert", ""), 1, "TBCOUNTRY");
+                        AnyError = 1;
+                        GX_FocusControl = edttbCountry_Internalname;
+                        AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+                     }
+                  }
+               }
+            }
+         }
+      }
+
+      /// <summary>
+      /// Runs the event the form was posted with (_EventName: "E", the event's name and "." for a
+      /// standard event). Enter and delete do nothing in display mode; cancel returns to the caller.
+      /// Nothing runs while the start event sends the browser away with the form disabled (a user
+      /// without access, sent to login.aspx).
+      /// </summary>
+      protected void Process( )
+      {
+         if ( ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 ) && ( context.wjLocDisableFrm == 0 ) )
+         {
+            /* Read hidden variables. */
+            sEvt = cgiGet( "_EventName");
+            EvtGridId = cgiGet( "_EventGridId");
+            EvtRowId = cgiGet( "_EventRowId");
+            if ( StringUtil.Len( sEvt) > 0 )
+            {
+               sEvtType = StringUtil.Left( sEvt, 1);
+               sEvt = StringUtil.Right( sEvt, (short)(StringUtil.Len( sEvt)-1));
+               if ( StringUtil.StrCmp(sEvtType, "M") != 0 )
+               {
+                  if ( StringUtil.StrCmp(sEvtType, "E") == 0 )
+                  {
+                     sEvtType = StringUtil.Right( sEvt, 1);
+                     if ( StringUtil.StrCmp(sEvtType, ".") == 0 )
+                     {
+                        sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-1));
+                        if ( StringUtil.StrCmp(sEvt, "START") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           /* Execute user event: Start */
+                           E11082 ();
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "ENTER") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           if ( ! IsDsp( ) )
+                           {
+                              /* Enter Routine */
+                              btn_enter( ) ;
+                           }
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "DELETE") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           if ( ! IsDsp( ) )
+                           {
+                              /* Delete Routine */
+                              btn_delete( ) ;
+                           }
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "CANCEL") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           context.nUserReturn = 1;
+                        }
+                     }
+                  }
+                  context.wbHandled = 1;
+               }
+            }
+         }
+      }
+
+      /// <summary>
+      /// Once the transaction ended, its message is shown; in insert mode the form is cleared for the
+      /// next profile.
+      /// </summary>
+      protected void AfterTrn( )
+      {
+         if ( trnEnded == 1 )
+         {
+            if ( StringUtil.Len( StringUtil.RTrim( endTrnMsgTxt)) > 0 )
+            {
+               GX_msglist.addItem(endTrnMsgTxt, endTrnMsgCod, 0, "", true);
+            }
+            trnEnded = 0;
+            standaloneNotModal( ) ;
+            standaloneModal( ) ;
+            if ( IsIns( ) )
+            {
+               /* Clear variables for new insertion. */
+               InitAll089( ) ;
+               standaloneNotModal( ) ;
+               standaloneModal( ) ;
+            }
+         }
+         endTrnMsgTxt = "";
+      }
+
+      /// <summary>
+      /// The navigation and delete buttons are hidden in every mode. Display and delete modes show the
+      /// profile read-only, and display mode has no confirm button either.
+      /// </summary>
+      protected void disable_std_buttons( )
+      {
+         imgBtn_delete2_Visible = 0;
+         AssignProp("", false, imgBtn_delete2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_delete2_Visible), 5, 0), true);
+         imgBtn_delete2_separator_Visible = 0;
+         AssignProp("", false, imgBtn_delete2_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_delete2_separator_Visible), 5, 0), true);
+         bttBtn_delete_Visible = 0;
+         AssignProp("", false, bttBtn_delete_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_delete_Visible), 5, 0), true);
+         imgBtn_first_Visible = 0;
+         AssignProp("", false, imgBtn_first_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_first_Visible), 5, 0), true);
+         imgBtn_first_separator_Visible = 0;
+         AssignProp("", false, imgBtn_first_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_first_separator_Visible), 5, 0), true);
+         imgBtn_previous_Visible = 0;
+         AssignProp("", false, imgBtn_previous_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_previous_Visible), 5, 0), true);
+         imgBtn_previous_separator_Visible = 0;
+         AssignProp("", false, imgBtn_previous_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_previous_separator_Visible), 5, 0), true);
+         imgBtn_next_Visible = 0;
+         AssignProp("", false, imgBtn_next_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_next_Visible), 5, 0), true);
+         imgBtn_next_separator_Visible = 0;
+         AssignProp("", false, imgBtn_next_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_next_separator_Visible), 5, 0), true);
+         imgBtn_last_Visible = 0;
+         AssignProp("", false, imgBtn_last_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_last_Visible), 5, 0), true);
+         imgBtn_last_separator_Visible = 0;
+         AssignProp("", false, imgBtn_last_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_last_separator_Visible), 5, 0), true);
+         imgBtn_select_Visible = 0;
+         AssignProp("", false, imgBtn_select_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_select_Visible), 5, 0), true);
+         imgBtn_select_separator_Visible = 0;
+         AssignProp("", false, imgBtn_select_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_select_separator_Visible), 5, 0), true);
+         if ( IsDsp( ) || IsDlt( ) )
+         {
+            if ( IsDsp( ) )
+            {
+               imgBtn_enter2_Visible = 0;
+               AssignProp("", false, imgBtn_enter2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_enter2_Visible), 5, 0), true);
+               imgBtn_enter2_separator_Visible = 0;
+               AssignProp("", false, imgBtn_enter2_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_enter2_separator_Visible), 5, 0), true);
+               bttBtn_enter_Visible = 0;
+               AssignProp("", false, bttBtn_enter_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_enter_Visible), 5, 0), true);
+            }
+            DisableAttributes089( ) ;
+         }
+      }
+
+      protected void set_caption( )
+      {
+         if ( ( IsConfirmed == 1 ) && ( AnyError == 0 ) )
+         {
+            if ( IsDlt( ) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_confdelete", ""), 0, "", true);
+            }
+            else
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_mustconfirm", ""), 0, "", true);
+            }
          }
       }
 

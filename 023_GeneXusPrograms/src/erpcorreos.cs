@@ -290,6 +290,98 @@ namespace GeneXus.Programs {
          fix_multi_value_controls( ) ;
       }
 
+      /// <summary>
+      /// The view: the caption, the standard buttons, the sender profile's fields with their labels
+      /// (server, port, login, authentication and security, sender, state, folder, subject, body and
+      /// footer of the mails) and the confirm, cancel and delete buttons.
+      /// </summary>
+      protected void DrawControls( )
+      {
+         GxWebStd.gx_label_ctrl( context, lblTxtsoporte_Internalname, lblTxtsoporte_Caption, 1, "TextBlockTitle");
+         context.WriteHtmlText( "<div id=\""+tblTabletoolbar_Internalname+"\">") ;
+         GxWebStd.gx_button_ctrl( context, imgBtn_first_Internalname, "|<", "EFIRST.", imgBtn_first_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_previous_Internalname, "<", "EPREVIOUS.", imgBtn_previous_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_next_Internalname, ">", "ENEXT.", imgBtn_next_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_last_Internalname, ">|", "ELAST.", imgBtn_last_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_select_Internalname, "Seleccionar", "ESELECT.", imgBtn_select_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_enter2_Internalname, "Confirmar", "EENTER.", imgBtn_enter2_Visible, imgBtn_enter2_Enabled, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_cancel2_Internalname, "Cancelar", "ECANCEL.", imgBtn_cancel2_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_delete2_Internalname, "Eliminar", "EDELETE.", imgBtn_delete2_Visible, imgBtn_delete2_Enabled, "ImageHandCenter");
+         context.WriteHtmlText( "</div>") ;
+         context.WriteHtmlText( "<table id=\""+tblTable7_Internalname+"\" class=\"Table\"><tbody>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblocktbcountry_Internalname, "País", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edttbCountry_Internalname, StringUtil.RTrim( A1tbCountry), edttbCountry_Enabled, 3, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockcorreoscodigo_Internalname, "Código", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtCorreosCodigo_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A156CorreosCodigo), 4, 0, ",", "")), edtCorreosCodigo_Enabled, 4, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockcorreosdescripcion_Internalname, "Descripción", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtCorreosDescripcion_Internalname, StringUtil.RTrim( A159CorreosDescripcion), edtCorreosDescripcion_Enabled, 60, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockcorreosservidor_Internalname, "Servidor", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtCorreosServidor_Internalname, StringUtil.RTrim( A165CorreosServidor), edtCorreosServidor_Enabled, 100, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockcorreosport_Internalname, "Puerto", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtCorreosPort_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A163CorreosPort), 5, 0, ",", "")), edtCorreosPort_Enabled, 5, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockcorreosuser_Internalname, "Usuario", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtCorreosUser_Internalname, StringUtil.RTrim( A166CorreosUser), edtCorreosUser_Enabled, 100, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockcorreospassword_Internalname, "Clave", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtCorreosPassword_Internalname, StringUtil.RTrim( A161CorreosPassword), edtCorreosPassword_Enabled, 100, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockcorreosautentificacion_Internalname, "Autentificación", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_checkbox_ctrl( context, chkCorreosAutentificacion_Internalname, StringUtil.Str( (decimal)(A155CorreosAutentificacion), 1, 0), chkCorreosAutentificacion.Enabled, "1", "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockcorreossecurity_Internalname, "Seguridad", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_checkbox_ctrl( context, chkCorreosSecurity_Internalname, StringUtil.Str( (decimal)(A164CorreosSecurity), 1, 0), chkCorreosSecurity.Enabled, "1", "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockcorreosdename_Internalname, "Nombre de quien envía", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtCorreosDeName_Internalname, StringUtil.RTrim( A158CorreosDeName), edtCorreosDeName_Enabled, 100, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockcorreosdemail_Internalname, "Mail de quien envía", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtCorreosDeMail_Internalname, StringUtil.RTrim( A157CorreosDeMail), edtCorreosDeMail_Enabled, 100, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockcorreosestado_Internalname, "Estado", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_combobox_ctrl1( context, cmbCorreosEstado, StringUtil.Trim( StringUtil.Str( (decimal)(A160CorreosEstado), 1, 0)), "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock1_Internalname, "Ruta", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtCorreosPath_Internalname, StringUtil.RTrim( A162CorreosPath), edtCorreosPath_Enabled, 150, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock2_Internalname, "Asunto", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtCorreosAsunto_Internalname, StringUtil.RTrim( A167CorreosAsunto), edtCorreosAsunto_Enabled, 200, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock3_Internalname, "Cuerpo", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtCorreosBody_Internalname, A168CorreosBody, edtCorreosBody_Enabled, 0, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock4_Internalname, "Pie", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtCorreosPie_Internalname, A169CorreosPie, edtCorreosPie_Enabled, 0, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "</tbody></table>") ;
+         context.WriteHtmlText( "<div id=\""+tblTable3_Internalname+"\">") ;
+         GxWebStd.gx_button_ctrl( context, bttBtn_enter_Internalname, "Confirmar", "EENTER.", bttBtn_enter_Visible, 1, "BtnEnter");
+         GxWebStd.gx_button_ctrl( context, bttBtn_cancel_Internalname, "Cancelar", "ECANCEL.", bttBtn_cancel_Visible, 1, "BtnCancel");
+         GxWebStd.gx_button_ctrl( context, bttBtn_delete_Internalname, "Eliminar", "EDELETE.", bttBtn_delete_Visible, 1, "BtnDelete");
+         context.WriteHtmlText( "</div>") ;
+      }
+
       private short wcpOAV8CorreosCodigo ;
       private short Z156CorreosCodigo ;
       private short Z155CorreosAutentificacion ;
