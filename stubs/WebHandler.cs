@@ -87,7 +87,8 @@ namespace GeneXus.Http
 		{
 			string v;
 			if (postValues.TryGetValue(name, out v)) return v;
-			string[] values = Request?.Form.GetValues(name);
+			// The page checks its own fields (a mail's body is HTML): read as posted, not validated.
+			string[] values = Request?.Unvalidated.Form.GetValues(name);
 			return values == null ? "" : values.LastOrDefault(x => !string.IsNullOrEmpty(x)) ?? "";
 		}
 
