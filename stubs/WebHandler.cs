@@ -290,6 +290,8 @@ namespace GeneXus.Metadata
 			object o = GetInstance(assemblyName, nameSpace + "." + className, constructorArgs);
 			MethodInfo m = o.GetType().GetMethods().First(x => x.Name == methodName && x.GetParameters().Length == (args?.Length ?? 0));
 			m.Invoke(o, args);
+		}
+
 		// The fourth argument names a variant of the class ("_P"); the program has one of each.
 		public static object GetInstance(string assemblyName, string className, object[] args, string variant)
 		{
