@@ -21,15 +21,16 @@ CREATE OPERATOR + (LEFTARG = text, RIGHTARG = text, FUNCTION = gx_textcat);
 
 -- The parameter sets: 024 erpparametros writes them (header, its login images and its output
 -- files), 025 erpparametrossmsg its SMSG subset (ParLineasInvoice, ParLocation*, ParGiro,
--- ParReferencia). Read under this name by 015 copiapdf, 035 enviaxmlgd, 040 and 047.
--- ParImagenMenu and ParImgLogin are images (bytea); ParHTMLLogin, the login page's HTML.
--- Emp*: the copy of creacabeceradte__default embedded in 047 creacabeceradte.cs reads them
--- under the name Parametros.
+-- ParReferencia). Read under this name by 015 (documentosexportacion, copiapdf, pexpcopiapdf,
+-- pexpcreadtesii, pexpcreacabecera, pexpenviaxml: ParCodigo 1 the PDFs' FTP, 6 the exports' PDF
+-- paths, process folder and SistemaID), 035 enviaxmlgd (3, the XML send's FTP), 040 and 047
+-- (code 1's ParSistemaID). ParImagenMenu and ParImgLogin are images (bytea); ParHTMLLogin, the
+-- login page's HTML.
 CREATE TABLE ERPParametros (
     tbCountry            varchar(3)   NOT NULL,
     ParCodigo            smallint     NOT NULL,
     ParDescripcion       varchar(60),
-    ParImpresora         varchar(100),
+    ParImpresora         varchar(40),
     ParRutaLectura       varchar(150),
     ParRutaProceso       varchar(150),
     ParRutaSAPGraba      varchar(150),
@@ -78,15 +79,6 @@ CREATE TABLE ERPParametros (
     ParLocationBaseURL   varchar(150),
     ParGiro              varchar(80),
     ParReferencia        varchar(100),
-    EmpCod               smallint,
-    EmpNombre            varchar(60),
-    EmpRut               bigint,
-    EmpDig               varchar(1),
-    EmpGiro              varchar(80),
-    EmpDirOrigen         varchar(70),
-    EmpCmnaOrigen        varchar(60),
-    EmpCiuOrigen         varchar(60),
-    EmpActEconomica      integer,
     PRIMARY KEY (tbCountry, ParCodigo)
 );
 
@@ -116,12 +108,27 @@ CREATE TABLE ERPParametrosArchivos (
 -- The batch jobs read the parameter sets under the name Parametros, a set's columns with its
 -- output files (ParLinea, ParNombreArchivo, ...): 001 acargapdfsistemas (ParCodigo 2: PDF folder,
 -- FTP, one row per file pattern), 002 acargasmsgsistemas, 009 SmsgXmlImporter (ParCodigo 4), 010
--- anotificafolios (ParCodigo 1, ParVigFolios), 015 documentosexportacion.5, 047 creacabeceradte.
--- A set without output files is still one row.
+-- anotificafolios (ParCodigo 1, ParVigFolios), 015 documentosexportacion.5. A set without output
+-- files is still one row.
 CREATE VIEW Parametros AS
     SELECT P.*, A.ParLinea, A.ParNombreArchivo, A.ParExtensionArchivo, A.ParMetodo
     FROM ERPParametros P
     LEFT JOIN ERPParametrosArchivos A ON A.tbCountry = P.tbCountry AND A.ParCodigo = P.ParCodigo;
+
+-- Document types by country: 015 documentosexportacion (type filter, joined with
+-- SIICodigosDocumentos; InvoiceStatus 0 is active).
+CREATE TABLE TiposDocumentos (
+    tbCountry            varchar(3)   NOT NULL,
+    InvoiceType          varchar(20)  NOT NULL,
+    InvoiceSiglaSII      smallint,
+    InvoiceStatus        smallint,
+    PRIMARY KEY (tbCountry, InvoiceType)
+);
+
+-- 035 creadtesiigd reads the process folder and printer under these names.
+CREATE VIEW SdtPar AS
+    SELECT tbCountry, ParCodigo AS Codigo, ParRutaProceso AS RutaProceso, ParImpresora AS Impresora
+    FROM ERPParametros;
 
 -- Files seen by the batch jobs: 009 cargaarchivossinprocesar (insert, then update by
 -- ArchivosLinea, which the database assigns), pmarcaestadoarchivo, SmsgXmlImporter.
@@ -153,8 +160,14 @@ CREATE TABLE Sistemas (
     SistemaDescripcion   varchar(60),
     SistemaPdfDestino    varchar(150),
     SistemaRutaDestino   varchar(150),
+    SistemaParametro     smallint,
     PRIMARY KEY (tbCountry, SistemaID)
 );
+
+-- The same systems under the name of their maintenance (026 erpsistemasvcom): 035 enviaxmlgd and
+-- 015 pexpenviaxml take the parameter row (SistemaParametro) of the system they send for (code 3
+-- when the system has no row).
+CREATE VIEW ERPSistemasLanrabex AS SELECT * FROM Sistemas;
 
 -- Mail recipients of a system: 001, 002, 010, 011. SistemaTipo holds TO, CC or BCC.
 CREATE TABLE SistemasCorreos (
@@ -344,7 +357,7 @@ CREATE TABLE DTESIIEventos (
 
 -- Errors found in a DTE's fields, one row a field (DTEName): 018 dteemitidos and 020
 -- dtenotacredito refuse to delete a document while it has any; 015 pexpcreadtesii inserts, 035
--- creadtesiigd updates; 021 does not delete a field rule that a row names.
+-- creadtesiigd inserts (state 0, each empty required field); 021 does not delete a field rule that a row names.
 CREATE TABLE DTESIIError (
     tbCountry            varchar(3)   NOT NULL,
     TipoDTE              smallint     NOT NULL,
@@ -479,7 +492,8 @@ CREATE TABLE NorreRex (
     PRIMARY KEY (tbCountry, TipoDTE, GrupoFolio)
 );
 
--- Export DTEs: 003 acsvarchivo (joined with Monedas).
+-- Export DTEs: 003 acsvarchivo (joined with Monedas); under the name Exportacion (the view below)
+-- 015 documentosexportacion, pexpcreadtesii, pexpcreacabecera, pexpcambiaestadodte, 029-031.
 CREATE TABLE ExportacionesDTE (
     ExpDTETipo           smallint     NOT NULL,
     ExpDTEFolio          bigint       NOT NULL,
@@ -509,27 +523,107 @@ CREATE TABLE ExportacionesDTE (
     ClienteMovFac        varchar(12),
     ClienteMovNC         varchar(12),
     ClienteMovND         varchar(12),
+    ExpUsuario           varchar(30),
+    ExpRutEmisor         varchar(12),
+    ExpRznSocEmis        varchar(100),
+    ExpFechaEmbarque     date,
+    ExpNave              varchar(60),
+    ExpPesoNeto          numeric(18,4),
+    ExpPesoBruto         numeric(18,4),
+    ExpPuertoOrigen      smallint,
+    ExpPuertoDestino     smallint,
+    MTCodigo             smallint,
+    FPCodigo             varchar(10),
     PRIMARY KEY (ExpDTETipo, ExpDTEFolio)
 );
 
--- Currencies: 003 acsvarchivo.
+CREATE VIEW Exportacion AS SELECT * FROM ExportacionesDTE;
+
+-- Lines of an export DTE (its total is their quantity times price): 015 documentosexportacion,
+-- pexpcreadtesii; 029-031 write them.
+CREATE TABLE ExportacionDetalle (
+    ExpDTETipo           smallint     NOT NULL,
+    ExpDTEFolio          bigint       NOT NULL,
+    ExpLinNro            varchar(3)   NOT NULL,
+    ExpLinCodigo         varchar(30),
+    ExpLinDescripcion    varchar(100),
+    ExpLinPrecioUnitario numeric(18,4),
+    ExpLinCantidad       integer,
+    PRIMARY KEY (ExpDTETipo, ExpDTEFolio, ExpLinNro)
+);
+
+-- Fields found empty when an export DTE's XML was made: 015 pexpcreadtesii (insert).
+CREATE TABLE ExportacionError (
+    ExpDTETipo           smallint     NOT NULL,
+    ExpDTEFolio          bigint       NOT NULL,
+    ExpDTEName           varchar(40)  NOT NULL,
+    ExpDTESiiEstado      smallint,
+    PRIMARY KEY (ExpDTETipo, ExpDTEFolio, ExpDTEName)
+);
+
+-- Event log of an export DTE: 015 pexpcreaevento (next ExpEventoID = highest + 1).
+CREATE TABLE ExportacionEvento (
+    ExpDTETipo           smallint     NOT NULL,
+    ExpDTEFolio          bigint       NOT NULL,
+    ExpEventoID          smallint     NOT NULL,
+    ExpEventoMotivo      varchar(30),
+    ExpEventoEstado      varchar(2),
+    ExpEventoHora        varchar(8),
+    ExpEventoFecha       date,
+    ExpEventoUsuario     varchar(30),
+    PRIMARY KEY (ExpDTETipo, ExpDTEFolio, ExpEventoID)
+);
+
+-- Payment methods ('Forma Pago') and their SII code: 015 pexpcreadtesii.
+CREATE TABLE FormaPago (
+    FPCodigo             varchar(10)  NOT NULL,
+    FPDescripcion        varchar(60),
+    FPValorSII           smallint,
+    PRIMARY KEY (FPCodigo)
+);
+
+-- Ports and their customs country code: 015 pexpcreadtesii.
+CREATE TABLE Puertos (
+    PuertoCodigo         smallint     NOT NULL,
+    tbCountry            varchar(3),
+    tbCountryAduana      smallint,
+    PRIMARY KEY (PuertoCodigo)
+);
+
+-- Export brands ('Marca Expo'): 015 pexpcreadtesii (name by code).
+CREATE TABLE MarcaExpo (
+    tbFabrikat           varchar(6)   NOT NULL,
+    tbFabrikatName       varchar(40),
+    PRIMARY KEY (tbFabrikat)
+);
+
+-- Currencies: 003 acsvarchivo; as Moneda, 015 documentosexportacion, pexpcreadtesii.
 CREATE TABLE Monedas (
     MonedaCodigo         varchar(5)   NOT NULL,
     MonedaAbreviatura    varchar(3),
+    MonedaNombre         varchar(40),
     PRIMARY KEY (MonedaCodigo)
 );
 
--- References of an export DTE: 003 acsvarchivo (notes 111/112 point at their invoice).
+CREATE VIEW Moneda AS SELECT * FROM Monedas;
+
+-- References of an export DTE: 003 acsvarchivo (notes 111/112 point at their invoice); as
+-- ExportacionReferencia, 015 pexpcreadtesii.
 CREATE TABLE ExportacionesDTERef (
     ExpDTETipo           smallint     NOT NULL,
     ExpDTEFolio          bigint       NOT NULL,
     ExpRefTipo           smallint     NOT NULL,
     ExpRefFolio          varchar(20)  NOT NULL,
+    ExpRefFecha          date,
+    ExpRefRazon          varchar(90),
     PRIMARY KEY (ExpDTETipo, ExpDTEFolio, ExpRefTipo, ExpRefFolio)
 );
 
+CREATE VIEW ExportacionReferencia AS SELECT * FROM ExportacionesDTERef;
+
 -- Accounting codes by brand: 003 acsvarchivo (TOP 1 by tbFabMarca, TbFabTipo, highest
--- tbFabClaseOrden, tbFabEstado = 1).
+-- tbFabClaseOrden, tbFabEstado = 1); 014 cuentas lists the brands (tbFabrikat with its short
+-- name) and checks an account's brand here.
 CREATE TABLE TbFab (
     tbFabMarca           varchar(50)  NOT NULL,
     TbFabTipo            varchar(3)   NOT NULL,
@@ -544,6 +638,7 @@ CREATE TABLE TbFab (
     tbFabMovND           varchar(3),
     tbFabCuenta          varchar(8),
     tbFabCecos           varchar(8),
+    tbFabrikatNameShort  varchar(20),
     PRIMARY KEY (tbFabMarca, TbFabTipo, tbFabClaseOrden)
 );
 
@@ -598,6 +693,39 @@ CREATE TABLE Cw_DTItems1 (
     PRIMARY KEY (tbCountry, TipoDTE, Folio, NmbOrden, NmbItem)
 );
 
+-- Documents' stored files: 035 copiapdfgd (the signed PDF of a guide, SAPSIGPDF, kept as its
+-- bytes; inserted with SAPEstado 2 when the document has no row yet); 015 copiapdf, pexpcopiapdf
+-- (insert or update SAPSIGPDF), documentosexportacion (PDF shown through infpdf); also 036, 037.
+CREATE TABLE SAPDocumentos (
+    tbCountry            varchar(3)   NOT NULL,
+    InvoiceType          varchar(20)  NOT NULL,
+    InvoiceNumber        varchar(20)  NOT NULL,
+    SAPNumber            varchar(20)  NOT NULL,
+    SAPEstado            smallint,
+    SAPSIGPDF            bytea,
+    SAPFecha             timestamp,
+    SAPHora              varchar(8),
+    SAPMotivo            varchar(100),
+    SAPSIIXML            varchar(200),
+    SAPSIGXML            bytea,
+    PRIMARY KEY (tbCountry, InvoiceType, InvoiceNumber, SAPNumber)
+);
+
+-- Documents that name a chassis: 047 creacabeceradte references each open one (VinEstado 0)
+-- from the new guide and stores the guide's folio in VinGuiaDespacho; 043 psubirarchivo inserts.
+CREATE TABLE VinReferencia (
+    tbCountry            varchar(3)   NOT NULL,
+    VinChasis            varchar(17)  NOT NULL,
+    VinTipoDte           smallint     NOT NULL,
+    VinFolio             varchar(20)  NOT NULL,
+    VinFecha             date,
+    VinEstado            smallint,
+    VinGuiaDespacho      bigint,
+    VinUsuario           varchar(30),
+    VinFechaIngreso      date,
+    PRIMARY KEY (tbCountry, VinChasis, VinTipoDte, VinFolio)
+);
+
 -- Customers and creditors with their accounting codes (movement and class by document kind):
 -- 012 clientes; also read by 015, 017, 029, 031 and, as acreedores, by 004.
 CREATE TABLE Clientes (
@@ -621,6 +749,62 @@ CREATE TABLE Clientes (
     ClienteTelefono      varchar(20),
     PRIMARY KEY (ClienteAcreedor)
 );
+
+-- Accounts with their cost centre, accounting codes by document kind and make (tbFabrikat):
+-- 014 cuentas; 017 dtecompras reads CuentaNombre and tbFabrikat by (CuentaCodigo, CuentaCecos).
+CREATE TABLE Cuentas (
+    CuentaCodigo         varchar(30)  NOT NULL,
+    CuentaCecos          varchar(10)  NOT NULL,
+    CuentaTipo           varchar(10),
+    CuentaNombre         varchar(80),
+    CuentaMovFAC         varchar(12),
+    CuentaMovND          varchar(12),
+    CuentaMovNC          varchar(12),
+    CuentaClaseFAC       varchar(12),
+    CuentaClaseND        varchar(12),
+    CuentaClaseNC        varchar(12),
+    CuentaEstado         smallint,
+    CuentaMovCMP         varchar(16),
+    CuentaClaseCMP       varchar(12),
+    tbFabrikat           varchar(6),
+    PRIMARY KEY (CuentaCodigo, CuentaCecos)
+);
+
+-- The issuing company (name, RUT, line of business, address, branches, logo, mail footer):
+-- 022 empresa maintains it under that name (the view below); 040 pcreacabeceradtemasivo, 047
+-- creacabeceradte (joined with ERPParametros code 1, whose ParSistemaID names the folio ranges),
+-- 015 pexpcreadtesii and pexpcreacabecera read the DTE's issuer from it as ERPEmpresa.
+CREATE TABLE ERPEmpresa (
+    tbCountry            varchar(3)   NOT NULL,
+    EmpCod               smallint     NOT NULL,
+    EmpNombre            varchar(60),
+    EmpRut               bigint,
+    EmpDig               varchar(1),
+    EmpMemo              text,
+    EmpSuc1              varchar(80),
+    EmpSur2              varchar(80),
+    EmpSur3              varchar(80),
+    EmpSuc4              varchar(80),
+    EmpSuc5              varchar(80),
+    EmpSuc6              varchar(80),
+    EmpSuc7              varchar(80),
+    EmpLogoGral          varchar(1024),
+    EmpPieMail           varchar(512),
+    EmpEstado            smallint,
+    EmpGiro              varchar(80),
+    EmpDirOrigen         varchar(70),
+    EmpCmnaOrigen        varchar(60),
+    EmpCiuOrigen         varchar(60),
+    EmpActEconomica      integer,
+    PRIMARY KEY (tbCountry, EmpCod)
+);
+
+-- 022 empresa's name for ERPEmpresa; the page inserts, updates and deletes through it.
+CREATE VIEW empresa AS
+    SELECT tbCountry, EmpCod, EmpNombre, EmpRut, EmpDig, EmpMemo, EmpSuc1, EmpSur2, EmpSur3, EmpSuc4,
+           EmpSuc5, EmpSuc6, EmpSuc7, EmpLogoGral, EmpPieMail, EmpEstado, EmpGiro, EmpDirOrigen,
+           EmpCmnaOrigen, EmpCiuOrigen, EmpActEconomica
+    FROM ERPEmpresa;
 
 -- ===========================================================================================
 -- Store AppBravarex
@@ -658,6 +842,26 @@ CREATE TABLE ACTAENTREGA (
     Acta_CEDT_HDL        integer,
     PRIMARY KEY (FGNR)
 );
+
+-- 035 creadtesiigd reads a document with its lines and references under these names.
+CREATE VIEW SdtDTESii AS
+    SELECT tbCountry, TipoDTE AS TpoDte, Folio, FchEmis, TipoDespacho, IndTraslado, FchSalida,
+           HraSalida, FchLlegada, IndServicio AS IndSvc, FmaPago, RutEmisor, RznSocEmis AS RznSoc,
+           GiroEmis, ActEco, DirOrigen, CmnaOrigen, CiudadOrigen, FolioInterno,
+           MontoEnLetras AS MntEnLetras, Vendedor, RutRecep, RznSocRecep, GiroRecep, Contacto,
+           CorreoRecep, DirRecep, CmnaRecep, CiudadRecep, DirDest, CmnaDest, CiudadDest,
+           Patente AS EmailDest, PatenteCarro, RutTrans, RutChofer, NombreChofer, MntNeto, MntExe,
+           TasaIVA, IVA, MntTotal, TpoMov, GlosaDR, TpoValor, ValorDR, GuiaChasis
+    FROM DTESii;
+
+CREATE VIEW SdtDTESiiItem AS
+    SELECT tbCountry, TipoDTE AS TpoDte, Folio, NmbOrden AS Orden, NmbItem, DscItem, DscItemAdic,
+           IndExe, QtyItem, UnmdItem, PrcItem, DescuentoPct, DescuentoMonto, MontoItem
+    FROM DTESiiDetalle;
+
+CREATE VIEW SdtDTESiiRefer AS
+    SELECT tbCountry, TipoDTE AS TpoDte, Folio, FchRef, TpoDocRef, FolioRef, CodRef, RazonRef
+    FROM DTESiiReferencia;
 
 -- ===========================================================================================
 -- Store Lanrabex

@@ -54,6 +54,8 @@ namespace GeneXus.Data.ADO
 		public int Length { get; }
 		public int Decimals { get; }
 		public bool Nullable { get; set; }
+		// The value is a file's path and the column holds the file's content.
+		public bool InDB { get; set; }
 	}
 
 }
@@ -75,7 +77,7 @@ namespace GeneXus.Data.NTier
 		bool getBool(int id);
 		bool wasNull(int id);
 		bool wasNull();
-		string getBLOBFile(int id, string type, string name);
+		string getBLOBFile(int id, string extension, string name);
 	}
 
 	public interface IFieldSetter
@@ -98,24 +100,37 @@ namespace GeneXus.Data.NTier
 	{
 		public virtual string getDataStoreName() { return "Default"; }
 
-		// Binds the parameters in the order of the cursor's definitions; a nullable one takes two
-		// values, its null flag and then its value. Helpers with their own setParameters replace it.
+		// Binds the parameters in the order of the cursor's definitions, each to the first value not
+		// yet bound; a nullable one takes two values, its null flag and then its value. Text is never
+		// a number's value: a number takes the first unbound value that is not text (a page may pass
+		// its whole key, country first, to a statement that names only the code, or in another
+		// order). Helpers with their own setParameters replace it.
 		public virtual void setParameters(int cursor, IFieldSetter stmt, object[] parms)
 		{
 			Cursor c = (stmt as ParameterSetter)?.Cursor;
 			if (c == null || parms == null)
 				return;
-			int k = 0, id = 0;
+			bool[] bound = new bool[parms.Length];
+			int id = 0;
 			foreach (ParDef p in c.Definition.ParDefs)
 			{
 				id++;
-				if (p.Nullable && k < parms.Length && parms[k] is bool isNull)
+				int k = Array.IndexOf(bound, false);
+				if (k < 0)
+					break;
+				if (p.Nullable && parms[k] is bool isNull)
 				{
-					k++;
-					if (isNull) { stmt.setNull(id, SqlDbType.VarChar); k++; continue; }
+					bound[k++] = true;
+					if (isNull) { stmt.setNull(id, SqlDbType.VarChar); if (k < parms.Length) bound[k] = true; continue; }
 				}
+				bool number = p.Type == GXType.Int || p.Type == GXType.Int16 || p.Type == GXType.Int32 || p.Type == GXType.Int64 || p.Type == GXType.Byte || p.Type == GXType.Number || p.Type == GXType.Decimal;
+				while (k < parms.Length && (bound[k] || (number && parms[k] is string)))
+					k++;
 				if (k < parms.Length)
-					stmt.SetParameter(id, parms[k++]);
+				{
+					stmt.SetParameter(id, parms[k]);
+					bound[k] = true;
+				}
 			}
 		}
 
@@ -299,9 +314,15 @@ namespace GeneXus.Data.NTier
 			// are not sent.
 			if (value is string s)
 				value = s.TrimEnd(' ');
-			// A blob is given as its file (path or URL): its bytes are stored.
-			if (def != null && def.Type == GXType.Blob)
-				value = string.IsNullOrEmpty((string)value) ? null : System.IO.File.ReadAllBytes(GxFile.BlobPath((string)value));
+			// A file stored in the column: its content. A page gives it by its URL, relative to the
+			// program's folder (the web root).
+			if (def != null && def.InDB && value is string file)
+			{
+				string path = GeneXus.Utils.FileUtil.MapPath(file);
+				if (!string.IsNullOrEmpty(path) && !System.IO.Path.IsPathRooted(path))
+					path = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, path);
+				value = string.IsNullOrEmpty(file) || !System.IO.File.Exists(path) ? (object)DBNull.Value : System.IO.File.ReadAllBytes(path);
+			}
 			if (value is DateTime d && def != null && def.Type == GXType.Date)
 				value = d.Date;
 			// The empty date is stored as 1753-01-01, the constant the given SQL compares with.
@@ -337,13 +358,16 @@ namespace GeneXus.Data.NTier
 			return Convert.ToString(v, CultureInfo.InvariantCulture);
 		}
 		public string getLongVarchar(int id) { return getVarchar(id); }
-		// A blob column: its bytes in a new blob file of the given type; its path ("" for none).
-		public string getBLOBFile(int id, string type, string name)
+
+		// A file held in the column, written to the program's folder PublicTempStorage (the web root's,
+		// for the pages, so it can be fetched); its path, "" when the column is empty. Each read gets
+		// its own file, so two of one name (two rows' images) don't overwrite each other.
+		public string getBLOBFile(int id, string extension, string name)
 		{
-			byte[] v = Get(id) as byte[];
-			if (v == null) return "";
-			string path = GxFile.NewBlob(StringUtil.Trim(type));
-			System.IO.File.WriteAllBytes(path, v);
+			byte[] content = Get(id) as byte[];
+			if (content == null || content.Length == 0) return "";
+			string path = GxFile.TempFile(name, extension);
+			System.IO.File.WriteAllBytes(path, content);
 			return path;
 		}
 		public DateTime getGXDate(int id) { return getGXDateTime(id).Date; }
@@ -476,8 +500,9 @@ namespace GeneXus.Data.NTier.ADO
 								rows.Add(row);
 							}
 					}
-					else
-						cmd.ExecuteNonQuery();
+					// A statement that changes no row ends as a read past the last (101).
+					else if (cmd.ExecuteNonQuery() == 0)
+						Status = 101;
 					new NpgsqlCommand("RELEASE SAVEPOINT gx_stmt", connection, store.Transaction).ExecuteNonQuery();
 				}
 				catch (PostgresException e)

@@ -70,33 +70,25 @@ namespace GeneXus.Utils
 
 		public override string ToString() { return FullName; }
 
-		// A blob (an image a page stores and shows) is a file in the folder blobs/ of the program's
-		// base folder (the web root, for the web program), which the web server serves: its URL is
-		// its path relative to that folder.
 		static string BaseFolder => AppDomain.CurrentDomain.BaseDirectory;
 
-		internal static string NewBlob(string extension)
+		// A new file in the program's folder PublicTempStorage (the web root's, for the pages, which
+		// serve it): a file a column holds or a form posts, its name made unique.
+		internal static string TempFile(string name, string extension)
 		{
-			string folder = Path.Combine(BaseFolder, "blobs");
-			Directory.CreateDirectory(folder);
-			return Path.Combine(folder, Guid.NewGuid().ToString("N") + (string.IsNullOrEmpty(extension) ? "" : "." + extension));
-		}
-
-		// A blob's file, from its path or its URL.
-		internal static string BlobPath(string value)
-		{
-			return Path.IsPathRooted(value) ? value : Path.Combine(BaseFolder, value);
-		}
-
-		internal static string RelativeUrl(string path)
-		{
-			string b = BaseFolder.TrimEnd('/') + "/";
-			return !string.IsNullOrEmpty(path) && path.StartsWith(b, StringComparison.Ordinal) ? path.Substring(b.Length) : path ?? "";
+			string dir = Path.Combine(BaseFolder, "PublicTempStorage");
+			Directory.CreateDirectory(dir);
+			return Path.Combine(dir, (string.IsNullOrEmpty(name) ? "" : name + "_") + Guid.NewGuid().ToString("N") + (string.IsNullOrEmpty(extension) ? "" : "." + extension));
 		}
 
 		public bool HasExtension() { return Path.HasExtension(source); }
 		public string GetExtension() { return Path.GetExtension(source).TrimStart('.'); }
-		public string GetURI() { return RelativeUrl(source); }
+		// Its URL: relative to the program's folder (the web root) when it stands there.
+		public string GetURI()
+		{
+			string root = BaseFolder.TrimEnd('/') + "/";
+			return source.StartsWith(root, StringComparison.Ordinal) ? source.Substring(root.Length) : source;
+		}
 
 		// Gives the file the extension (renamed, when it stands on disk with another one).
 		public void SetExtension(string extension)
@@ -167,6 +159,12 @@ namespace GeneXus.Utils
 
 		public string GetName() { return Path.GetFileName(FullName.TrimEnd('/')); }
 		public string GetAbsoluteName() { return FullName; }
+	}
+
+	// A file held in the database, read back to a file: its path as an address.
+	public static class GXDbFile
+	{
+		public static string PathToUrl(string path) { return (path ?? "").Replace('\\', '/'); }
 	}
 
 	public class GxFileCollection : List<GxFile>

@@ -35,6 +35,7 @@ namespace GeneXus.Utils
 		public static string Str(decimal value) { return Str(value, 10, 0); }
 		public static string LTrimStr(decimal value, int length, int decimals) { return LTrim(Str(value, length, decimals)); }
 		public static string LTrimStr(double value, int length, int decimals) { return LTrimStr((decimal)value, length, decimals); }
+		public static string LTrimStr(long value, int length, int decimals) { return LTrimStr((decimal)value, length, decimals); }
 
 		// The number with a thousands and a decimal separator, right-aligned in the given length.
 		public static string NToC(decimal value, int length, int decimals, string decimalPoint, string thousandSep)
@@ -95,6 +96,7 @@ namespace GeneXus.Utils
 		}
 		public static decimal Val(string s) { return Val(s, "."); }
 		public static decimal Round(decimal value, int decimals) { return Math.Round(value, decimals, MidpointRounding.AwayFromZero); }
+		public static long Int(long value) { return value; }
 		public static decimal Random() { lock (random) return (decimal)random.NextDouble(); }
 	}
 
@@ -104,6 +106,9 @@ namespace GeneXus.Utils
 		// The date of the server, which the data store's server shares here.
 		public static DateTime ServerDate(IGxContext context, GeneXus.Data.NTier.IDataStoreProvider provider) { return DateTime.Today; }
 		public static DateTime Now(IGxContext context) { return DateTime.Now; }
+		// The date and time of the data store's server, which is this machine's.
+		public static DateTime ServerDate(IGxContext context, GeneXus.Data.IGxDataStore store) { return DateTime.Today; }
+		public static DateTime ServerTime(IGxContext context, GeneXus.Data.IGxDataStore store) { return DateTime.Now; }
 		public static DateTime ResetTime(DateTime d) { return d.Date; }
 		public static short Year(DateTime d) { return d == DateTime.MinValue ? (short)0 : (short)d.Year; }
 		public static short Month(DateTime d) { return d == DateTime.MinValue ? (short)0 : (short)d.Month; }
@@ -178,6 +183,9 @@ namespace GeneXus.Utils
 			string year = format == 2 ? (d.Year % 100).ToString("00") : d.Year.ToString("0000");
 			return d.Day.ToString("00") + sep + d.Month.ToString("00") + sep + year;
 		}
+
+		// The time of day as text, hh:mm:ss.
+		public string TToC(DateTime d, int format, bool ampm) { return d.ToString("HH:mm:ss", CultureInfo.InvariantCulture); }
 
 		// A date typed or written as day/month/year (the year of two or four digits, as DToC writes
 		// it); a blank one is the empty date, one that is no date too.

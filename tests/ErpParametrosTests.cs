@@ -53,7 +53,7 @@ namespace GeneXus.Programs.Tests
 			r = web.Get("erpparametros.aspx?CL,4,DSP");
 			Assert.Contains("name=\"PARFTPSERVER\" id=\"PARFTPSERVER\" value=\"ftp2.local\" maxlength=\"100\" readonly", r.Body);
 			Assert.Contains("<option value=\"IBS\" selected>", r.Body);
-			Assert.Equal(3, r.Body.Split(new[] { "<img src=\"blobs/" }, StringSplitOptions.None).Length);
+			Assert.Equal(3, r.Body.Split(new[] { "<img src=\"PublicTempStorage/" }, StringSplitOptions.None).Length);
 			Assert.DoesNotContain("EENTER.", r.Body);
 		}
 

@@ -64,7 +64,7 @@ namespace GeneXus.Programs
          context.WriteHtmlText( "</td></tr><tr><td>") ;
          GxWebStd.gx_label_ctrl( context, lblTextblockparrutasapgraba4_Internalname, "Impresora", 1, "TextBlock");
          context.WriteHtmlText( "</td><td>") ;
-         GxWebStd.gx_single_line_edit( context, edtParImpresora_Internalname, StringUtil.RTrim( A316ParImpresora), edtParImpresora_Enabled, 100, "Attribute");
+         GxWebStd.gx_single_line_edit( context, edtParImpresora_Internalname, StringUtil.RTrim( A316ParImpresora), edtParImpresora_Enabled, 40, "Attribute");
          context.WriteHtmlText( "</td></tr><tr><td>") ;
          GxWebStd.gx_label_ctrl( context, lblTextblock8_Internalname, "Imagen del menú", 1, "TextBlock");
          context.WriteHtmlText( "</td><td>") ;

@@ -120,7 +120,7 @@ namespace GeneXus.Programs {
           prmT000A13 = new Object[] {
           new ParDef("@ParCodigo",GXType.Int16,4,0) ,
           new ParDef("@ParDescripcion",GXType.VarChar,60,0){Nullable=true} ,
-          new ParDef("@ParImpresora",GXType.VarChar,100,0) ,
+          new ParDef("@ParImpresora",GXType.VarChar,40,0) ,
           new ParDef("@ParRutaLectura",GXType.VarChar,150,0){Nullable=true} ,
           new ParDef("@ParRutaProceso",GXType.VarChar,150,0){Nullable=true} ,
           new ParDef("@ParRutaSAPGraba",GXType.VarChar,150,0){Nullable=true} ,
@@ -142,7 +142,7 @@ namespace GeneXus.Programs {
           new ParDef("@ParRutaSMSG",GXType.VarChar,150,0){Nullable=true} ,
           new ParDef("@ParRutaCAF",GXType.VarChar,150,0){Nullable=true} ,
           new ParDef("@ParMantencion",GXType.Char,1,0){Nullable=true} ,
-          new ParDef("@ParImagenMenu",GXType.Blob,1024,0){Nullable=true} ,
+          new ParDef("@ParImagenMenu",GXType.Blob,1024,0){Nullable=true,InDB=true} ,
           new ParDef("@ParHTMLLogin",GXType.LongVarChar,2097152,0){Nullable=true} ,
           new ParDef("@ParRutaExcel",GXType.VarChar,150,0){Nullable=true} ,
           new ParDef("@ParRutaLinkExcel",GXType.VarChar,150,0){Nullable=true} ,
@@ -168,7 +168,7 @@ namespace GeneXus.Programs {
           Object[] prmT000A14;
           prmT000A14 = new Object[] {
           new ParDef("@ParDescripcion",GXType.VarChar,60,0){Nullable=true} ,
-          new ParDef("@ParImpresora",GXType.VarChar,100,0) ,
+          new ParDef("@ParImpresora",GXType.VarChar,40,0) ,
           new ParDef("@ParRutaLectura",GXType.VarChar,150,0){Nullable=true} ,
           new ParDef("@ParRutaProceso",GXType.VarChar,150,0){Nullable=true} ,
           new ParDef("@ParRutaSAPGraba",GXType.VarChar,150,0){Nullable=true} ,
@@ -215,7 +215,7 @@ namespace GeneXus.Programs {
           };
           Object[] prmT000A15;
           prmT000A15 = new Object[] {
-          new ParDef("@ParImagenMenu",GXType.Blob,1024,0){Nullable=true} ,
+          new ParDef("@ParImagenMenu",GXType.Blob,1024,0){Nullable=true,InDB=true} ,
           new ParDef("@tbCountry",GXType.Char,3,0) ,
           new ParDef("@ParCodigo",GXType.Int16,4,0)
           };
@@ -245,7 +245,7 @@ namespace GeneXus.Programs {
           new ParDef("@tbCountry",GXType.Char,3,0) ,
           new ParDef("@ParCodigo",GXType.Int16,4,0) ,
           new ParDef("@ParImgId",GXType.Int16,4,0) ,
-          new ParDef("@ParImgLogin",GXType.Blob,1024,0){Nullable=true} ,
+          new ParDef("@ParImgLogin",GXType.Blob,1024,0){Nullable=true,InDB=true} ,
           new ParDef("@ParImgExt",GXType.VarChar,3,0){Nullable=true} ,
           new ParDef("@ParImName",GXType.VarChar,60,0){Nullable=true}
           };
@@ -259,7 +259,7 @@ namespace GeneXus.Programs {
           };
           Object[] prmT000A22;
           prmT000A22 = new Object[] {
-          new ParDef("@ParImgLogin",GXType.Blob,1024,0){Nullable=true} ,
+          new ParDef("@ParImgLogin",GXType.Blob,1024,0){Nullable=true,InDB=true} ,
           new ParDef("@tbCountry",GXType.Char,3,0) ,
           new ParDef("@ParCodigo",GXType.Int16,4,0) ,
           new ParDef("@ParImgId",GXType.Int16,4,0)
