@@ -25,11 +25,12 @@ CREATE OPERATOR + (LEFTARG = text, RIGHTARG = text, FUNCTION = gx_textcat);
 -- several rows of one (tbCountry, ParCodigo), so ParLinea is part of the key.
 -- Also read under this name: 015 documentosexportacion.5 (ParRutaPDFGraba, ParRutaPDFURL,
 -- ParSistemaID) and the copy of creacabeceradte__default embedded in 047 creacabeceradte.cs
--- (Emp* columns).
+-- (Emp* columns). 026 erpsistemasvcom lists a country's sets (ParCodigo, ParDescripcion).
 CREATE TABLE Parametros (
     tbCountry            varchar(3)   NOT NULL,
     ParCodigo            smallint     NOT NULL,
     ParLinea             smallint     NOT NULL DEFAULT 0,
+    ParDescripcion       varchar(60),
     ParFTPServer         varchar(100),
     ParFTPUser           varchar(20),
     ParFTPPasswd         varchar(20),
@@ -85,16 +86,27 @@ CREATE VIEW Archivos AS
     FROM ERPArchivosProcesados;
 
 -- Source systems: 001, 002, 005 dpfoliosall, 006, 009, 010, 011; 045 trnfolios checks the key.
+-- 026 erpsistemasvcom maintains them with their notification addresses: the XML and PDF folders,
+-- SistemaEstado (0 Activo, 1 Bloqueado), SistemaParametro (a parameter set's ParCodigo) and
+-- SistemaEmitidos (0 or 1).
 CREATE TABLE Sistemas (
     tbCountry            varchar(3)   NOT NULL,
     SistemaID            varchar(40)  NOT NULL,
     SistemaDescripcion   varchar(60),
-    SistemaPdfDestino    varchar(150),
+    SistemaRutaOrigen    varchar(150),
     SistemaRutaDestino   varchar(150),
+    SistemaRutaProceso   varchar(150),
+    SistemaPdfOrigen     varchar(150),
+    SistemaPdfDestino    varchar(150),
+    SistemaPdfProceso    varchar(150),
+    SistemaEstado        smallint,
+    SistemaParametro     smallint,
+    SistemaEmitidos      smallint,
     PRIMARY KEY (tbCountry, SistemaID)
 );
 
--- Mail recipients of a system: 001, 002, 010, 011. SistemaTipo holds TO, CC or BCC.
+-- Mail recipients of a system: 001, 002, 010, 011; 026 erpsistemasvcom's grid. SistemaTipo holds
+-- TO, CC or BCC.
 CREATE TABLE SistemasCorreos (
     tbCountry            varchar(3)   NOT NULL,
     SistemaID            varchar(40)  NOT NULL,

@@ -4,18 +4,15 @@ using System.Xml.Serialization;
 using GeneXus;
 using GeneXus.XML;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Http;
 using GeneXus.Http.Server;
-using GeneXus.Db;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.WebControls;
-using GeneXus.Search;
 namespace GeneXus.Programs
 {
    public partial class erpsistemasvcom : GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -1,4 +1,5 @@
 using System;
+using GeneXus.Encryption;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
 	public partial class erpsistemasvcom : GeneXus.Http.GXDataArea ,
@@ -130,6 +131,343 @@ namespace GeneXus.Programs {
 			}
 			if ( AnyError == 0 )
 			{
+			}
+		}
+
+		protected void standaloneStartup( )
+		{
+			standaloneStartupServer( ) ;
+			disable_std_buttons( ) ;
+			enableDisable( ) ;
+			Process( ) ;
+		}
+
+		/// <summary>
+		/// Runs the start event (the signed-in user and the header's lock), then reads the posted form:
+		/// the saved (Z) values, the hidden values and the fields, checks the hidden fields' hashes and
+		/// runs the rules that need no mode. A plain request instead loads the system that the URL
+		/// names, outside insert mode.
+		/// </summary>
+		protected void standaloneStartupServer( )
+		{
+			context.wbGlbDoneStart = 0;
+			/* Execute user event: Start */
+			E110J2 ();
+			context.wbGlbDoneStart = 1;
+			assign_properties_default( ) ;
+			if ( AnyError == 0 )
+			{
+				if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
+				{
+					/* Read saved values. */
+					Z1tbCountry = cgiGet( "Z1tbCountry");
+					Z110SistemaID = cgiGet( "Z110SistemaID");
+					Z112SistemaDescripcion = cgiGet( "Z112SistemaDescripcion");
+					Z304SistemaRutaOrigen = cgiGet( "Z304SistemaRutaOrigen");
+					Z215SistemaRutaDestino = cgiGet( "Z215SistemaRutaDestino");
+					Z305SistemaRutaProceso = cgiGet( "Z305SistemaRutaProceso");
+					Z209SistemaEstado = (short)(context.localUtil.CToN( cgiGet( "Z209SistemaEstado"), ",", "."));
+					Z608SistemaParametro = (short)(context.localUtil.CToN( cgiGet( "Z608SistemaParametro"), ",", "."));
+					Z822SistemaEmitidos = (short)(context.localUtil.CToN( cgiGet( "Z822SistemaEmitidos"), ",", "."));
+					Z308SistemaPdfOrigen = cgiGet( "Z308SistemaPdfOrigen");
+					Z309SistemaPdfDestino = cgiGet( "Z309SistemaPdfDestino");
+					Z310SistemaPdfProceso = cgiGet( "Z310SistemaPdfProceso");
+					IsConfirmed = (short)(context.localUtil.CToN( cgiGet( "IsConfirmed"), ",", "."));
+					IsModified = (short)(context.localUtil.CToN( cgiGet( "IsModified"), ",", "."));
+					Gx_mode = cgiGet( "Mode");
+					nRC_GXsfl_124 = (int)(context.localUtil.CToN( cgiGet( "nRC_GXsfl_124"), ",", "."));
+					AV9tbCountry = cgiGet( "vTBCOUNTRY");
+					AV8SistemaId = cgiGet( "vSISTEMAID");
+					/* Read variables values. */
+					A1tbCountry = cgiGet( edttbCountry_Internalname);
+					AssignAttri("", false, "A1tbCountry", A1tbCountry);
+					A110SistemaID = cgiGet( edtSistemaID_Internalname);
+					AssignAttri("", false, "A110SistemaID", A110SistemaID);
+					A112SistemaDescripcion = cgiGet( edtSistemaDescripcion_Internalname);
+					n112SistemaDescripcion = false;
+					AssignAttri("", false, "A112SistemaDescripcion", A112SistemaDescripcion);
+					n112SistemaDescripcion = (String.IsNullOrEmpty(StringUtil.RTrim( A112SistemaDescripcion)) ? true : false);
+					A304SistemaRutaOrigen = cgiGet( edtSistemaRutaOrigen_Internalname);
+					n304SistemaRutaOrigen = false;
+					AssignAttri("", false, "A304SistemaRutaOrigen", A304SistemaRutaOrigen);
+					n304SistemaRutaOrigen = (String.IsNullOrEmpty(StringUtil.RTrim( A304SistemaRutaOrigen)) ? true : false);
+					A308SistemaPdfOrigen = cgiGet( edtSistemaPdfOrigen_Internalname);
+					n308SistemaPdfOrigen = false;
+					AssignAttri("", false, "A308SistemaPdfOrigen", A308SistemaPdfOrigen);
+					n308SistemaPdfOrigen = (String.IsNullOrEmpty(StringUtil.RTrim( A308SistemaPdfOrigen)) ? true : false);
+					A215SistemaRutaDestino = cgiGet( edtSistemaRutaDestino_Internalname);
+					n215SistemaRutaDestino = false;
+					AssignAttri("", false, "A215SistemaRutaDestino", A215SistemaRutaDestino);
+					n215SistemaRutaDestino = (String.IsNullOrEmpty(StringUtil.RTrim( A215SistemaRutaDestino)) ? true : false);
+					A309SistemaPdfDestino = cgiGet( edtSistemaPdfDestino_Internalname);
+					n309SistemaPdfDestino = false;
+					AssignAttri("", false, "A309SistemaPdfDestino", A309SistemaPdfDestino);
+					n309SistemaPdfDestino = (String.IsNullOrEmpty(StringUtil.RTrim( A309SistemaPdfDestino)) ? true : false);
+					A305SistemaRutaProceso = cgiGet( edtSistemaRutaProceso_Internalname);
+					n305SistemaRutaProceso = false;
+					AssignAttri("", false, "A305SistemaRutaProceso", A305SistemaRutaProceso);
+					n305SistemaRutaProceso = (String.IsNullOrEmpty(StringUtil.RTrim( A305SistemaRutaProceso)) ? true : false);
+					A310SistemaPdfProceso = cgiGet( edtSistemaPdfProceso_Internalname);
+					n310SistemaPdfProceso = false;
+					AssignAttri("", false, "A310SistemaPdfProceso", A310SistemaPdfProceso);
+					n310SistemaPdfProceso = (String.IsNullOrEmpty(StringUtil.RTrim( A310SistemaPdfProceso)) ? true : false);
+					cmbSistemaEstado.Name = cmbSistemaEstado_Internalname;
+					cmbSistemaEstado.CurrentValue = cgiGet( cmbSistemaEstado_Internalname);
+					A209SistemaEstado = (short)(NumberUtil.Val( cgiGet( cmbSistemaEstado_Internalname), "."));
+					n209SistemaEstado = false;
+					AssignAttri("", false, "A209SistemaEstado", StringUtil.Str( (decimal)(A209SistemaEstado), 1, 0));
+					dynSistemaParametro.Name = dynSistemaParametro_Internalname;
+					dynSistemaParametro.CurrentValue = cgiGet( dynSistemaParametro_Internalname);
+					A608SistemaParametro = (short)(NumberUtil.Val( cgiGet( dynSistemaParametro_Internalname), "."));
+					n608SistemaParametro = false;
+					AssignAttri("", false, "A608SistemaParametro", StringUtil.Str( (decimal)(A608SistemaParametro), 1, 0));
+					n608SistemaParametro = ((0==A608SistemaParametro) ? true : false);
+					A822SistemaEmitidos = (short)(((StringUtil.StrCmp(cgiGet( chkSistemaEmitidos_Internalname), "1")==0) ? 1 : 0));
+					n822SistemaEmitidos = false;
+					AssignAttri("", false, "A822SistemaEmitidos", StringUtil.Str( (decimal)(A822SistemaEmitidos), 1, 0));
+					/* Check the hidden fields: the same names and pictures as send_integrity_footer_hashes. */
+					GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( ));
+					forbiddenHiddens = new GXProperties();
+					forbiddenHiddens.Add("hshsalt", "hshERPSistemasvcom");
+					forbiddenHiddens.Add("Gx_mode", StringUtil.RTrim( context.localUtil.Format( Gx_mode, "@!")));
+					hsh = cgiGet( "hsh");
+					if ( ( ! ( ( StringUtil.StrCmp(A1tbCountry, Z1tbCountry) != 0 ) || ( StringUtil.StrCmp(A110SistemaID, Z110SistemaID) != 0 ) ) || ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) ) && ! GXUtil.CheckEncryptedHash( forbiddenHiddens.ToString(), hsh, GXKey) )
+					{
+						GXUtil.WriteLogError("erpsistemasvcom:[ SecurityCheckFailed (403 Forbidden) value for]"+forbiddenHiddens.ToJSonString());
+						GxWebError = 1;
+						context.HttpContext.Response.StatusDescription = 403.ToString();
+						context.HttpContext.Response.StatusCode = 403;
+						context.WriteHtmlText( "<title>403 Forbidden</title>") ;
+						context.WriteHtmlText( "<h1>403 Forbidden</h1>") ;
+						context.WriteHtmlText( "<p /><hr />") ;
+						GXUtil.WriteLog("send_http_error_code " + 403.ToString());
+						AnyError = 1;
+						return  ;
+					}
+					forbiddenHiddens2 = new GXProperties();
+					if ( IsUpd( ) || IsDlt( ) )
+					{
+						forbiddenHiddens2.Add("SistemaID", StringUtil.RTrim( context.localUtil.Format( A110SistemaID, "@!")));
+					}
+					hsh2 = cgiGet( "hsh2");
+					if ( ( ! ( ( StringUtil.StrCmp(A1tbCountry, Z1tbCountry) != 0 ) || ( StringUtil.StrCmp(A110SistemaID, Z110SistemaID) != 0 ) ) || ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) ) && ! GXUtil.CheckEncryptedHash( forbiddenHiddens2.ToString(), hsh2, GXKey) )
+					{
+						GXUtil.WriteLogError("erpsistemasvcom:[ CondSecurityCheckFailed (403 Forbidden) value for]"+forbiddenHiddens2.ToJSonString());
+						GxWebError = 1;
+						context.HttpContext.Response.StatusDescription = 403.ToString();
+						context.HttpContext.Response.StatusCode = 403;
+						context.WriteHtmlText( "<title>403 Forbidden</title>") ;
+						context.WriteHtmlText( "<h1>403 Forbidden</h1>") ;
+						context.WriteHtmlText( "<p /><hr />") ;
+						GXUtil.WriteLog("send_http_error_code " + 403.ToString());
+						AnyError = 1;
+						return  ;
+					}
+					standaloneNotModal( ) ;
+				}
+				else
+				{
+					standaloneNotModal( ) ;
+					if ( StringUtil.StrCmp(gxfirstwebparm, "viewer") == 0 )
+					{
+						Gx_mode = "DSP";
+						AssignAttri("", false, "Gx_mode", Gx_mode);
+						A1tbCountry = GetPar( "tbCountry");
+						AssignAttri("", false, "A1tbCountry", A1tbCountry);
+						A110SistemaID = GetPar( "SistemaID");
+						AssignAttri("", false, "A110SistemaID", A110SistemaID);
+						getEqualNoModal( ) ;
+						Gx_mode = "DSP";
+						AssignAttri("", false, "Gx_mode", Gx_mode);
+						disable_std_buttons( ) ;
+						standaloneModal( ) ;
+					}
+					else
+					{
+						/* Display mode takes the key from the page's parameter as update mode does. */
+						if ( IsDsp( ) )
+						{
+							sMode22 = Gx_mode;
+							Gx_mode = "UPD";
+							AssignAttri("", false, "Gx_mode", Gx_mode);
+							standaloneModal( ) ;
+							Gx_mode = sMode22;
+							AssignAttri("", false, "Gx_mode", Gx_mode);
+						}
+						standaloneModal( ) ;
+						if ( ! IsIns( ) )
+						{
+							getByPrimaryKey( ) ;
+							if ( RcdFound22 != 1 )
+							{
+								GX_msglist.addItem(context.GetMessage( "GXM_noinsert", ""), 1, "TBCOUNTRY");
+								AnyError = 1;
+								GX_FocusControl = edttbCountry_Internalname;
+								AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+							}
+						}
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Runs the event the form was posted with (_EventName: "E", the event's name and "." for a
+		/// standard event). Enter and delete do nothing in display mode; cancel returns to the caller.
+		/// </summary>
+		protected void Process( )
+		{
+			if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
+			{
+				/* Read Subfile selected row values. */
+				/* Read hidden variables. */
+				sEvt = cgiGet( "_EventName");
+				EvtGridId = cgiGet( "_EventGridId");
+				EvtRowId = cgiGet( "_EventRowId");
+				if ( StringUtil.Len( sEvt) > 0 )
+				{
+					sEvtType = StringUtil.Left( sEvt, 1);
+					sEvt = StringUtil.Right( sEvt, (short)(StringUtil.Len( sEvt)-1));
+					if ( StringUtil.StrCmp(sEvtType, "M") != 0 )
+					{
+						if ( StringUtil.StrCmp(sEvtType, "E") == 0 )
+						{
+							sEvtType = StringUtil.Right( sEvt, 1);
+							if ( StringUtil.StrCmp(sEvtType, ".") == 0 )
+							{
+								sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-1));
+								if ( StringUtil.StrCmp(sEvt, "START") == 0 )
+								{
+									context.wbHandled = 1;
+									dynload_actions( ) ;
+									/* Execute user event: Start */
+									E110J2 ();
+								}
+								else if ( StringUtil.StrCmp(sEvt, "ENTER") == 0 )
+								{
+									context.wbHandled = 1;
+									if ( ! IsDsp( ) )
+									{
+										/* Enter Routine */
+										btn_enter( ) ;
+									}
+								}
+								else if ( ( StringUtil.StrCmp(sEvt, "FIRST") == 0 ) || ( StringUtil.StrCmp(sEvt, "PREVIOUS") == 0 ) || ( StringUtil.StrCmp(sEvt, "NEXT") == 0 ) || ( StringUtil.StrCmp(sEvt, "LAST") == 0 ) || ( StringUtil.StrCmp(sEvt, "SELECT") == 0 ) )
+								{
+									context.wbHandled = 1;
+								}
+								else if ( StringUtil.StrCmp(sEvt, "DELETE") == 0 )
+								{
+									context.wbHandled = 1;
+									if ( ! IsDsp( ) )
+									{
+										/* Delete Routine */
+										btn_delete( ) ;
+									}
+								}
+								else if ( StringUtil.StrCmp(sEvt, "CANCEL") == 0 )
+								{
+									context.wbHandled = 1;
+									context.nUserReturn = 1;
+								}
+							}
+							else
+							{
+								sEvtType = StringUtil.Right( sEvt, 4);
+								sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-4));
+							}
+						}
+						context.wbHandled = 1;
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Once the transaction ended, its message is shown; in insert mode the form is cleared for the
+		/// next system.
+		/// </summary>
+		protected void AfterTrn( )
+		{
+			if ( trnEnded == 1 )
+			{
+				if ( StringUtil.Len( StringUtil.RTrim( endTrnMsgTxt)) > 0 )
+				{
+					GX_msglist.addItem(endTrnMsgTxt, endTrnMsgCod, 0, "", true);
+				}
+				trnEnded = 0;
+				standaloneNotModal( ) ;
+				standaloneModal( ) ;
+				if ( IsIns( ) )
+				{
+					/* Clear variables for new insertion. */
+					InitAll0J22( ) ;
+					standaloneNotModal( ) ;
+					standaloneModal( ) ;
+				}
+			}
+			endTrnMsgTxt = "";
+		}
+
+		/// <summary>
+		/// The navigation and delete buttons are hidden in every mode. Display and delete modes show the
+		/// system read-only, and display mode has no confirm button either.
+		/// </summary>
+		protected void disable_std_buttons( )
+		{
+			imgBtn_delete2_Visible = 0;
+			AssignProp("", false, imgBtn_delete2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_delete2_Visible), 5, 0), true);
+			imgBtn_delete2_separator_Visible = 0;
+			AssignProp("", false, imgBtn_delete2_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_delete2_separator_Visible), 5, 0), true);
+			bttBtn_delete_Visible = 0;
+			AssignProp("", false, bttBtn_delete_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_delete_Visible), 5, 0), true);
+			imgBtn_first_Visible = 0;
+			AssignProp("", false, imgBtn_first_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_first_Visible), 5, 0), true);
+			imgBtn_first_separator_Visible = 0;
+			AssignProp("", false, imgBtn_first_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_first_separator_Visible), 5, 0), true);
+			imgBtn_previous_Visible = 0;
+			AssignProp("", false, imgBtn_previous_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_previous_Visible), 5, 0), true);
+			imgBtn_previous_separator_Visible = 0;
+			AssignProp("", false, imgBtn_previous_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_previous_separator_Visible), 5, 0), true);
+			imgBtn_next_Visible = 0;
+			AssignProp("", false, imgBtn_next_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_next_Visible), 5, 0), true);
+			imgBtn_next_separator_Visible = 0;
+			AssignProp("", false, imgBtn_next_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_next_separator_Visible), 5, 0), true);
+			imgBtn_last_Visible = 0;
+			AssignProp("", false, imgBtn_last_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_last_Visible), 5, 0), true);
+			imgBtn_last_separator_Visible = 0;
+			AssignProp("", false, imgBtn_last_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_last_separator_Visible), 5, 0), true);
+			imgBtn_select_Visible = 0;
+			AssignProp("", false, imgBtn_select_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_select_Visible), 5, 0), true);
+			imgBtn_select_separator_Visible = 0;
+			AssignProp("", false, imgBtn_select_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_select_separator_Visible), 5, 0), true);
+			if ( IsDsp( ) || IsDlt( ) )
+			{
+				if ( IsDsp( ) )
+				{
+					imgBtn_enter2_Visible = 0;
+					AssignProp("", false, imgBtn_enter2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_enter2_Visible), 5, 0), true);
+					imgBtn_enter2_separator_Visible = 0;
+					AssignProp("", false, imgBtn_enter2_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_enter2_separator_Visible), 5, 0), true);
+					bttBtn_enter_Visible = 0;
+					AssignProp("", false, bttBtn_enter_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_enter_Visible), 5, 0), true);
+				}
+				DisableAttributes0J22( ) ;
+			}
+		}
+
+		protected void set_caption( )
+		{
+			if ( ( IsConfirmed == 1 ) && ( AnyError == 0 ) )
+			{
+				if ( IsDlt( ) )
+				{
+					GX_msglist.addItem(context.GetMessage( "GXM_confdelete", ""), 0, "", true);
+				}
+				else
+				{
+					GX_msglist.addItem(context.GetMessage( "GXM_mustconfirm", ""), 0, "", true);
+				}
 			}
 		}
 

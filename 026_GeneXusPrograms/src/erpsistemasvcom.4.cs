@@ -1,15 +1,12 @@
 using System;
 using System.Drawing.Printing;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.Encryption;
-using GeneXus.Http.Client;
 using GeneXus.Http;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
@@ -520,6 +517,112 @@ namespace GeneXus.Programs {
          sGXsfl_124_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_124_idx), 4, 0), 4, "0");
          SubsflControlProps_12448( ) ;
          SendRow0J48( ) ;
+      }
+
+      /// <summary>
+      /// Adds the current address to the grid: its line, type and mail, the values read before (Z)
+      /// and the row's flags, which the next post reads back by the row's suffix.
+      /// </summary>
+      protected void SendRow0J48( )
+      {
+         Grid1Row = GXWebRow.GetNew(context);
+         subGrid1_Backstyle = 0;
+         if ( StringUtil.StrCmp(subGrid1_Class, "") != 0 )
+         {
+            subGrid1_Linesclass = subGrid1_Class+"Odd";
+         }
+         TempTags = " data-gxoch1=\"gx.fn.setControlValue('nIsMod_48_" + sGXsfl_124_idx + "',1);\" ";
+         ROClassString = "Attribute";
+         Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtSistemaLinea_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A585SistemaLinea), 2, 0, ",", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A585SistemaLinea), "Z9")),TempTags+" onchange=\";gx.evt.onchange(this, event)\" ",(string)"'',false,''",(string)"",(string)"",(string)"",(string)"",(string)edtSistemaLinea_Jsonclick,(short)0,(string)"Attribute",(string)"",ROClassString,(string)"",(string)"",(short)-1,(int)edtSistemaLinea_Enabled,(short)1,(string)"text",(string)"",(short)20,(string)"px",(short)17,(string)"px",(short)2,(short)0,(short)0,(short)124,(short)1,(short)-1,(short)0,(bool)true,(string)"",(string)"right",(bool)false,""});
+         Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbSistemaTipo,(string)cmbSistemaTipo_Internalname,StringUtil.RTrim( A586SistemaTipo),(short)1,(string)cmbSistemaTipo_Jsonclick,(short)0,(string)"'',false,''",(string)"char",(string)"",(short)-1,cmbSistemaTipo.Enabled,(short)0,(short)0,(short)0,(string)"px",(short)0,(string)"px",(string)"",(string)"Attribute",(string)"",(string)"",(string)(TempTags+" onchange=\";gx.evt.onchange(this, event)\" "),(string)"",(bool)true,(short)1});
+         Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtSistemaMail_Internalname,StringUtil.RTrim( A306SistemaMail),(string)"",TempTags+" onchange=\";gx.evt.onchange(this, event)\" ",(string)"'',false,''",(string)"",(string)"",(string)"",(string)"",(string)edtSistemaMail_Jsonclick,(short)0,(string)"Attribute",(string)"",ROClassString,(string)"",(string)"",(short)-1,(int)edtSistemaMail_Enabled,(short)0,(string)"text",(string)"",(short)400,(string)"px",(short)17,(string)"px",(short)100,(short)0,(short)0,(short)124,(short)1,(short)-1,(short)-1,(bool)true,(string)"",(string)"left",(bool)true,""});
+         context.httpAjaxContext.ajax_sending_grid_row(Grid1Row);
+         send_integrity_lvl_hashes0J48( ) ;
+         GXCCtl = "Z585SistemaLinea_" + sGXsfl_124_idx;
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z585SistemaLinea), 2, 0, ",", "")));
+         GXCCtl = "Z586SistemaTipo_" + sGXsfl_124_idx;
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.RTrim( Z586SistemaTipo));
+         GXCCtl = "Z306SistemaMail_" + sGXsfl_124_idx;
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.RTrim( Z306SistemaMail));
+         GXCCtl = "nRcdDeleted_48_" + sGXsfl_124_idx;
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_48), 4, 0, ",", "")));
+         GXCCtl = "nRcdExists_48_" + sGXsfl_124_idx;
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdExists_48), 4, 0, ",", "")));
+         GXCCtl = "nIsMod_48_" + sGXsfl_124_idx;
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(nIsMod_48), 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "SISTEMALINEA_"+sGXsfl_124_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSistemaLinea_Enabled), 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "SISTEMATIPO_"+sGXsfl_124_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(cmbSistemaTipo.Enabled), 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "SISTEMAMAIL_"+sGXsfl_124_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSistemaMail_Enabled), 5, 0, ".", "")));
+         context.httpAjaxContext.ajax_sending_grid_row(null);
+         Grid1Container.AddRow(Grid1Row);
+      }
+
+      /// <summary>
+      /// Reads the next posted row of the grid: its values, the values read before (Z) and its flags.
+      /// </summary>
+      protected void ReadRow0J48( )
+      {
+         nGXsfl_124_idx = (int)(nGXsfl_124_idx+1);
+         sGXsfl_124_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_124_idx), 4, 0), 4, "0");
+         SubsflControlProps_12448( ) ;
+         edtSistemaLinea_Enabled = (int)(context.localUtil.CToN( cgiGet( "SISTEMALINEA_"+sGXsfl_124_idx+"Enabled"), ",", "."));
+         cmbSistemaTipo.Enabled = (int)(context.localUtil.CToN( cgiGet( "SISTEMATIPO_"+sGXsfl_124_idx+"Enabled"), ",", "."));
+         edtSistemaMail_Enabled = (int)(context.localUtil.CToN( cgiGet( "SISTEMAMAIL_"+sGXsfl_124_idx+"Enabled"), ",", "."));
+         if ( ( ( context.localUtil.CToN( cgiGet( edtSistemaLinea_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtSistemaLinea_Internalname), ",", ".") > Convert.ToDecimal( 99 )) ) )
+         {
+            GXCCtl = "SISTEMALINEA_" + sGXsfl_124_idx;
+            GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, GXCCtl);
+            AnyError = 1;
+            GX_FocusControl = edtSistemaLinea_Internalname;
+            wbErr = true;
+            A585SistemaLinea = 0;
+         }
+         else
+         {
+            A585SistemaLinea = (short)(context.localUtil.CToN( cgiGet( edtSistemaLinea_Internalname), ",", "."));
+         }
+         cmbSistemaTipo.Name = cmbSistemaTipo_Internalname;
+         cmbSistemaTipo.CurrentValue = cgiGet( cmbSistemaTipo_Internalname);
+         A586SistemaTipo = cgiGet( cmbSistemaTipo_Internalname);
+         n586SistemaTipo = false;
+         A306SistemaMail = cgiGet( edtSistemaMail_Internalname);
+         n306SistemaMail = false;
+         GXCCtl = "Z585SistemaLinea_" + sGXsfl_124_idx;
+         Z585SistemaLinea = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
+         GXCCtl = "Z586SistemaTipo_" + sGXsfl_124_idx;
+         Z586SistemaTipo = cgiGet( GXCCtl);
+         GXCCtl = "Z306SistemaMail_" + sGXsfl_124_idx;
+         Z306SistemaMail = cgiGet( GXCCtl);
+         GXCCtl = "nRcdDeleted_48_" + sGXsfl_124_idx;
+         nRcdDeleted_48 = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
+         GXCCtl = "nRcdExists_48_" + sGXsfl_124_idx;
+         nRcdExists_48 = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
+         GXCCtl = "nIsMod_48_" + sGXsfl_124_idx;
+         nIsMod_48 = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
+      }
+
+      protected void assign_properties_default( )
+      {
+         defedtSistemaLinea_Enabled = edtSistemaLinea_Enabled;
+      }
+
+      /// <summary>
+      /// After a commit, the rows' values read before (Z) become the values just saved.
+      /// </summary>
+      protected void ConfirmValues0J0( )
+      {
+         nGXsfl_124_idx = 0;
+         while ( nGXsfl_124_idx < nRC_GXsfl_124 )
+         {
+            nGXsfl_124_idx = (int)(nGXsfl_124_idx+1);
+            sGXsfl_124_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_124_idx), 4, 0), 4, "0");
+            ChangePostValue( "Z585SistemaLinea_"+sGXsfl_124_idx, cgiGet( "ZT_Z585SistemaLinea_"+sGXsfl_124_idx)) ;
+            DeletePostValue( "ZT_Z585SistemaLinea_"+sGXsfl_124_idx) ;
+            ChangePostValue( "Z586SistemaTipo_"+sGXsfl_124_idx, cgiGet( "ZT_Z586SistemaTipo_"+sGXsfl_124_idx)) ;
+            DeletePostValue( "ZT_Z586SistemaTipo_"+sGXsfl_124_idx) ;
+            ChangePostValue( "Z306SistemaMail_"+sGXsfl_124_idx, cgiGet( "ZT_Z306SistemaMail_"+sGXsfl_124_idx)) ;
+            DeletePostValue( "ZT_Z306SistemaMail_"+sGXsfl_124_idx) ;
+         }
       }
 
    }

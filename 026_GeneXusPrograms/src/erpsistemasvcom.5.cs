@@ -1,11 +1,10 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
+using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.Web.Security;
 using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;
@@ -151,6 +150,151 @@ namespace GeneXus.Programs
 		{
 			context.AddJavascriptSource("messages.spa.js", "?"+GetCacheInvalidationToken( ), false, true);
 			context.AddJavascriptSource("erpsistemasvcom.js", "?20264319534589", false, true);
+		}
+
+		/// <summary>
+		/// Posts the values read from the database (Z*) with the current ones, so the next request can
+		/// tell what the user changed, and the page's parameters (country, system), so a post keeps
+		/// working on the system the URL named.
+		/// </summary>
+		protected void SendCloseFormHiddens( )
+		{
+			/* Send hidden variables. */
+			send_integrity_footer_hashes( ) ;
+			GxWebStd.gx_hidden_field( context, "Z1tbCountry", StringUtil.RTrim( Z1tbCountry));
+			GxWebStd.gx_hidden_field( context, "Z110SistemaID", StringUtil.RTrim( Z110SistemaID));
+			GxWebStd.gx_hidden_field( context, "Z112SistemaDescripcion", StringUtil.RTrim( Z112SistemaDescripcion));
+			GxWebStd.gx_hidden_field( context, "Z304SistemaRutaOrigen", StringUtil.RTrim( Z304SistemaRutaOrigen));
+			GxWebStd.gx_hidden_field( context, "Z215SistemaRutaDestino", StringUtil.RTrim( Z215SistemaRutaDestino));
+			GxWebStd.gx_hidden_field( context, "Z305SistemaRutaProceso", StringUtil.RTrim( Z305SistemaRutaProceso));
+			GxWebStd.gx_hidden_field( context, "Z209SistemaEstado", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z209SistemaEstado), 1, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "Z608SistemaParametro", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z608SistemaParametro), 1, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "Z822SistemaEmitidos", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z822SistemaEmitidos), 1, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "Z308SistemaPdfOrigen", StringUtil.RTrim( Z308SistemaPdfOrigen));
+			GxWebStd.gx_hidden_field( context, "Z309SistemaPdfDestino", StringUtil.RTrim( Z309SistemaPdfDestino));
+			GxWebStd.gx_hidden_field( context, "Z310SistemaPdfProceso", StringUtil.RTrim( Z310SistemaPdfProceso));
+			GxWebStd.gx_hidden_field( context, "IsConfirmed", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsConfirmed), 4, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "IsModified", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsModified), 4, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "Mode", StringUtil.RTrim( Gx_mode));
+			GxWebStd.gx_hidden_field( context, "nRC_GXsfl_124", StringUtil.LTrim( StringUtil.NToC( (decimal)(nGXsfl_124_idx), 8, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "vMODE", StringUtil.RTrim( Gx_mode));
+			GxWebStd.gx_hidden_field( context, "vTBCOUNTRY", StringUtil.RTrim( AV9tbCountry));
+			GxWebStd.gx_hidden_field( context, "vSISTEMAID", StringUtil.RTrim( AV8SistemaId));
+		}
+
+		public override void RenderHtmlCloseForm( )
+		{
+			SendCloseFormHiddens( ) ;
+			GxWebStd.gx_hidden_field( context, "GX_FocusControl", GX_FocusControl);
+			SendAjaxEncryptionKey();
+			SendSecurityToken(sPrefix);
+			SendComponentObjects();
+			SendServerCommands();
+			SendState();
+			context.WriteHtmlTextNl( "</form>") ;
+			include_jscripts( ) ;
+		}
+
+		public override short ExecuteStartEvent( )
+		{
+			standaloneStartup( ) ;
+			gxajaxcallmode = (short)((isAjaxCallMode( ) ? 1 : 0));
+			return gxajaxcallmode ;
+		}
+
+		public override void RenderHtmlContent( )
+		{
+			context.WriteHtmlText( "<div") ;
+			GxWebStd.ClassAttribute( context, "gx-ct-body"+" "+(String.IsNullOrEmpty(StringUtil.RTrim( Form.Class)) ? "Form" : Form.Class)+"-fx");
+			context.WriteHtmlText( ">") ;
+			Draw( ) ;
+			context.WriteHtmlText( "</div>") ;
+		}
+
+		public override void DispatchEvents( )
+		{
+			Process( ) ;
+		}
+
+		public override bool HasEnterEvent( )
+		{
+			return true ;
+		}
+
+		public override GXWebForm GetForm( )
+		{
+			return Form ;
+		}
+
+		public override String GetSelfLink( )
+		{
+			return formatLink("erpsistemasvcom.aspx", new object[] {UrlEncode(StringUtil.RTrim(AV9tbCountry)),UrlEncode(StringUtil.RTrim(AV8SistemaId)),UrlEncode(StringUtil.RTrim(Gx_mode))}, new string[] {"tbCountry","SistemaId","Gx_mode"}) ;
+		}
+
+		public override String GetPgmname( )
+		{
+			return "ERPSistemasvcom" ;
+		}
+
+		public override String GetPgmdesc( )
+		{
+			return "Sistemas Bravarex LANRABEX" ;
+		}
+
+		public override void RenderHtmlHeaders( )
+		{
+			GxWebStd.gx_html_headers( context, 0, "", "", Form.Meta, Form.Metaequiv, false);
+		}
+
+		public override void RenderHtmlOpenForm( )
+		{
+			context.WriteHtmlText( "<title>") ;
+			context.SendWebValue( Form.Caption) ;
+			context.WriteHtmlTextNl( "</title>") ;
+			if ( StringUtil.Len( sDynURL) > 0 )
+			{
+				context.WriteHtmlText( "<BASE href=\""+sDynURL+"\" />") ;
+			}
+			define_styles();
+			MasterPageObj.master_styles();
+			context.AddJavascriptSource("jquery.js", "?"+context.GetBuildNumber( 2048160), false, true);
+			context.AddJavascriptSource("gxgral.js", "?"+context.GetBuildNumber( 2048160), false, true);
+			context.AddJavascriptSource("gxcfg.js", "?"+GetCacheInvalidationToken( ), false, true);
+			context.WriteHtmlText( Form.Headerrawhtml);
+			context.CloseHtmlHeader();
+			FormProcess = " data-HasEnter=\"true\" data-Skiponenter=\"false\"";
+			context.WriteHtmlText( "<body ");
+			bodyStyle = "background-color:" + context.BuildHTMLColor( Form.Backcolor) + ";color:" + context.BuildHTMLColor( Form.Textcolor) + ";";
+			bodyStyle = bodyStyle + "-moz-opacity:0;opacity:0;";
+			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( Form.Background)) )
+			{
+				bodyStyle = bodyStyle + " background-image:url(" + context.convertURL( Form.Background) + ")";
+			}
+			context.WriteHtmlText( " class=\"Form\" style='"+bodyStyle+"'");
+			context.WriteHtmlText( FormProcess+">") ;
+			context.skipLines(1);
+			context.WriteHtmlTextNl( "<form id=\"MAINFORM\" autocomplete=\"off\" name=\"MAINFORM\" method=\"post\" tabindex=-1  class=\"Form\" data-gx-class=\"Form\" novalidate action=\"" + formatLink("erpsistemasvcom.aspx") +"\">") ;
+			GxWebStd.gx_hidden_field( context, "_EventName", "");
+			GxWebStd.gx_hidden_field( context, "_EventGridId", "");
+			GxWebStd.gx_hidden_field( context, "_EventRowId", "");
+			context.WriteHtmlText( "<input type=\"submit\" title=\"submit\" style=\"display:block;height:0;border:0;padding:0\" disabled>");
+			AssignProp("", false, "FORM", "Class", "Form", true);
+			toggleJsOutput = isJsOutputEnabled( );
+		}
+
+		protected void send_integrity_footer_hashes( )
+		{
+			GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( ));
+			forbiddenHiddens = new GXProperties();
+			forbiddenHiddens.Add("hshsalt", "hshERPSistemasvcom");
+			forbiddenHiddens.Add("Gx_mode", StringUtil.RTrim( context.localUtil.Format( Gx_mode, "@!")));
+			GxWebStd.gx_hidden_field( context, "hsh", GetEncryptedHash( forbiddenHiddens.ToString(), GXKey));
+			forbiddenHiddens2 = new GXProperties();
+			if ( IsUpd( ) || IsDlt( ) )
+			{
+				forbiddenHiddens2.Add("SistemaID", StringUtil.RTrim( context.localUtil.Format( A110SistemaID, "@!")));
+			}
+			GxWebStd.gx_hidden_field( context, "hsh2", GetEncryptedHash( forbiddenHiddens2.ToString(), GXKey));
 		}
 
 		protected void init_level_properties48( )
@@ -534,6 +678,85 @@ namespace GeneXus.Programs
 			// The cursor is closed on both paths, so a failed lookup does not leave it open.
 			pr_default.close(22);
 			dynload_actions( ) ;
+		}
+
+		/// <summary>
+		/// The client script's request for a dynamic list: SISTEMAPARAMETRO answers the country's
+		/// parameter sets.
+		/// </summary>
+		protected void dyncall( string MethodName )
+		{
+			if ( StringUtil.StrCmp(MethodName, "SISTEMAPARAMETRO") == 0 )
+			{
+				AV9tbCountry = GetPar( "tbCountry");
+				GXDLASISTEMAPARAMETRO0J22( AV9tbCountry) ;
+				return  ;
+			}
+		}
+
+		/// <summary>
+		/// The validations of the system's key and of the grid's line and mail: as their event metadata
+		/// says, each takes the parameter set from its list and the issued flag, and gives them back as
+		/// one of the list's values and as 0 or 1.
+		/// </summary>
+		public void Valid_Sistemaid( )
+		{
+			A608SistemaParametro = (short)(NumberUtil.Val( dynSistemaParametro.CurrentValue, "."));
+			n608SistemaParametro = false;
+			A822SistemaEmitidos = (short)(((StringUtil.StrCmp(StringUtil.LTrim( StringUtil.NToC( (decimal)(A822SistemaEmitidos), 1, 0, ".", "")), "1")==0) ? 1 : 0));
+			n822SistemaEmitidos = false;
+			dynload_actions( ) ;
+			if ( dynSistemaParametro.ItemCount > 0 )
+			{
+				A608SistemaParametro = (short)(NumberUtil.Val( dynSistemaParametro.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A608SistemaParametro), 1, 0))), "."));
+				n608SistemaParametro = false;
+			}
+			/*  Sending validation outputs */
+			AssignAttri("", false, "AV9tbCountry", AV9tbCountry);
+			AssignAttri("", false, "A608SistemaParametro", StringUtil.Str( (decimal)(A608SistemaParametro), 1, 0));
+			dynSistemaParametro.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A608SistemaParametro), 1, 0));
+			AssignProp("", false, dynSistemaParametro_Internalname, "Values", dynSistemaParametro.ToJavascriptSource(), true);
+			AssignAttri("", false, "A822SistemaEmitidos", StringUtil.Str( (decimal)(A822SistemaEmitidos), 1, 0));
+		}
+
+		public void Valid_Sistemalinea( )
+		{
+			A608SistemaParametro = (short)(NumberUtil.Val( dynSistemaParametro.CurrentValue, "."));
+			n608SistemaParametro = false;
+			A822SistemaEmitidos = (short)(((StringUtil.StrCmp(StringUtil.LTrim( StringUtil.NToC( (decimal)(A822SistemaEmitidos), 1, 0, ".", "")), "1")==0) ? 1 : 0));
+			n822SistemaEmitidos = false;
+			dynload_actions( ) ;
+			if ( dynSistemaParametro.ItemCount > 0 )
+			{
+				A608SistemaParametro = (short)(NumberUtil.Val( dynSistemaParametro.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A608SistemaParametro), 1, 0))), "."));
+				n608SistemaParametro = false;
+			}
+			/*  Sending validation outputs */
+			AssignAttri("", false, "AV9tbCountry", AV9tbCountry);
+			AssignAttri("", false, "A608SistemaParametro", StringUtil.Str( (decimal)(A608SistemaParametro), 1, 0));
+			dynSistemaParametro.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A608SistemaParametro), 1, 0));
+			AssignProp("", false, dynSistemaParametro_Internalname, "Values", dynSistemaParametro.ToJavascriptSource(), true);
+			AssignAttri("", false, "A822SistemaEmitidos", StringUtil.Str( (decimal)(A822SistemaEmitidos), 1, 0));
+		}
+
+		public void Valid_Sistemamail( )
+		{
+			A608SistemaParametro = (short)(NumberUtil.Val( dynSistemaParametro.CurrentValue, "."));
+			n608SistemaParametro = false;
+			A822SistemaEmitidos = (short)(((StringUtil.StrCmp(StringUtil.LTrim( StringUtil.NToC( (decimal)(A822SistemaEmitidos), 1, 0, ".", "")), "1")==0) ? 1 : 0));
+			n822SistemaEmitidos = false;
+			dynload_actions( ) ;
+			if ( dynSistemaParametro.ItemCount > 0 )
+			{
+				A608SistemaParametro = (short)(NumberUtil.Val( dynSistemaParametro.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A608SistemaParametro), 1, 0))), "."));
+				n608SistemaParametro = false;
+			}
+			/*  Sending validation outputs */
+			AssignAttri("", false, "AV9tbCountry", AV9tbCountry);
+			AssignAttri("", false, "A608SistemaParametro", StringUtil.Str( (decimal)(A608SistemaParametro), 1, 0));
+			dynSistemaParametro.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A608SistemaParametro), 1, 0));
+			AssignProp("", false, dynSistemaParametro_Internalname, "Values", dynSistemaParametro.ToJavascriptSource(), true);
+			AssignAttri("", false, "A822SistemaEmitidos", StringUtil.Str( (decimal)(A822SistemaEmitidos), 1, 0));
 		}
 
 		public override string AjaxOnSessionTimeout( )

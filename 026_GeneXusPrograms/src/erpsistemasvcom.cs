@@ -350,6 +350,145 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
+      /// The view: the caption, the standard buttons, the system with its folders for XML and PDF
+      /// files, status, parameter set and issued flag, the grid of notification addresses (the rows
+      /// read back on an error, else the stored ones, then blank rows to add more outside display
+      /// and delete modes) and the confirm, cancel and delete buttons.
+      /// </summary>
+      protected void DrawControls( )
+      {
+         GxWebStd.gx_label_ctrl( context, lblTxtsoporte_Internalname, lblTxtsoporte_Caption, 1, "TextBlockTitle");
+         context.WriteHtmlText( "<div id=\""+tblTabletoolbar_Internalname+"\">") ;
+         GxWebStd.gx_button_ctrl( context, imgBtn_first_Internalname, "|<", "EFIRST.", imgBtn_first_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_previous_Internalname, "<", "EPREVIOUS.", imgBtn_previous_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_next_Internalname, ">", "ENEXT.", imgBtn_next_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_last_Internalname, ">|", "ELAST.", imgBtn_last_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_select_Internalname, "Seleccionar", "ESELECT.", imgBtn_select_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_enter2_Internalname, "Confirmar", "EENTER.", imgBtn_enter2_Visible, imgBtn_enter2_Enabled, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_cancel2_Internalname, "Cancelar", "ECANCEL.", imgBtn_cancel2_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_delete2_Internalname, "Eliminar", "EDELETE.", imgBtn_delete2_Visible, imgBtn_delete2_Enabled, "ImageHandCenter");
+         context.WriteHtmlText( "</div>") ;
+         context.WriteHtmlText( "<table id=\""+tblTablemain_Internalname+"\" class=\"Table\"><tbody>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblocktbcountry_Internalname, "País", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edttbCountry_Internalname, StringUtil.RTrim( A1tbCountry), edttbCountry_Enabled, 3, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblocksistemaid_Internalname, "Sistema", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtSistemaID_Internalname, StringUtil.RTrim( A110SistemaID), edtSistemaID_Enabled, 10, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblocksistemadescripcion_Internalname, "Descripción", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtSistemaDescripcion_Internalname, StringUtil.RTrim( A112SistemaDescripcion), edtSistemaDescripcion_Enabled, 60, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td></td><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblocksistemarutaorigen2_Internalname, "XML", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td></td><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblocksistemarutaorigen3_Internalname, "PDF", 1, "TextBlock");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblocksistemarutaorigen_Internalname, "Ruta origen", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtSistemaRutaOrigen_Internalname, StringUtil.RTrim( A304SistemaRutaOrigen), edtSistemaRutaOrigen_Enabled, 150, "Attribute");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblocksistemarutaorigen4_Internalname, "Ruta origen", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtSistemaPdfOrigen_Internalname, StringUtil.RTrim( A308SistemaPdfOrigen), edtSistemaPdfOrigen_Enabled, 150, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblocksistemarutadestino_Internalname, "Ruta destino", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtSistemaRutaDestino_Internalname, StringUtil.RTrim( A215SistemaRutaDestino), edtSistemaRutaDestino_Enabled, 150, "Attribute");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblocksistemarutadestino2_Internalname, "Ruta destino", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtSistemaPdfDestino_Internalname, StringUtil.RTrim( A309SistemaPdfDestino), edtSistemaPdfDestino_Enabled, 150, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblocksistemarutaproceso_Internalname, "Ruta proceso", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtSistemaRutaProceso_Internalname, StringUtil.RTrim( A305SistemaRutaProceso), edtSistemaRutaProceso_Enabled, 150, "Attribute");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblocksistemarutaproceso2_Internalname, "Ruta proceso", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtSistemaPdfProceso_Internalname, StringUtil.RTrim( A310SistemaPdfProceso), edtSistemaPdfProceso_Enabled, 150, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblocksistemaestado_Internalname, "Estado", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_combobox_ctrl1( context, cmbSistemaEstado, StringUtil.Trim( StringUtil.Str( (decimal)(A209SistemaEstado), 1, 0)), "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblocksistemarutaproceso3_Internalname, "Parámetros", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_combobox_ctrl1( context, dynSistemaParametro, StringUtil.Trim( StringUtil.Str( (decimal)(A608SistemaParametro), 1, 0)), "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock12_Internalname, "Emitidos", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_checkbox_ctrl( context, chkSistemaEmitidos_Internalname, StringUtil.Str( (decimal)(A822SistemaEmitidos), 1, 0), chkSistemaEmitidos.Enabled, "1", "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "</tbody></table>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblocksistemamail1_Internalname, "Correos de aviso", 1, "TextBlockTitle");
+         /* Grid of notification addresses */
+         StartGridControl124( ) ;
+         nGXsfl_124_idx = 0;
+         if ( ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 ) && ( AnyError != 0 ) )
+         {
+            /* The posted rows, as the user left them. */
+            sMode48 = Gx_mode;
+            while ( nGXsfl_124_idx < nRC_GXsfl_124 )
+            {
+               ReadRow0J48( ) ;
+               Gx_mode = ( ( nRcdExists_48 == 0 ) ? "INS" : sMode48);
+               standaloneModal0J48( ) ;
+               SendRow0J48( ) ;
+            }
+            Gx_mode = sMode48;
+         }
+         else
+         {
+            /* The stored addresses of the system. */
+            ScanStart0J48( ) ;
+            while ( RcdFound48 != 0 )
+            {
+               init_level_properties48( ) ;
+               standaloneModal0J48( ) ;
+               getByPrimaryKey0J48( ) ;
+               nRcdExists_48 = 1;
+               nIsMod_48 = 0;
+               nRcdDeleted_48 = 0;
+               AddRow0J48( ) ;
+               ScanNext0J48( ) ;
+            }
+            ScanEnd0J48( ) ;
+            nBlankRcdCount48 = 5;
+         }
+         if ( ! IsDsp( ) && ! IsDlt( ) )
+         {
+            /* Blank rows to add addresses. */
+            sMode48 = Gx_mode;
+            Gx_mode = "INS";
+            InitAll0J48( ) ;
+            init_level_properties48( ) ;
+            nRcdExists_48 = 0;
+            nIsMod_48 = 0;
+            nRcdDeleted_48 = 0;
+            nBlankRcdCount48 = (short)(nBlankRcdUsr48+nBlankRcdCount48);
+            while ( nBlankRcdCount48 > 0 )
+            {
+               standaloneNotModal0J48( ) ;
+               standaloneModal0J48( ) ;
+               AddRow0J48( ) ;
+               nBlankRcdCount48 = (short)(nBlankRcdCount48-1);
+            }
+            Gx_mode = sMode48;
+         }
+         context.WriteHtmlText( "<table id=\""+subGrid1_Internalname+"\" class=\""+subGrid1_Class+"\"><thead><tr><th>Línea</th><th>Tipo</th><th>Correo</th></tr></thead><tbody>") ;
+         context.WriteHtmlText( Grid1Container.ToHtmlRows()) ;
+         context.WriteHtmlText( "</tbody></table>") ;
+         context.WriteHtmlText( "<div id=\""+tblTable4_Internalname+"\">") ;
+         GxWebStd.gx_button_ctrl( context, bttBtn_enter_Internalname, "Confirmar", "EENTER.", bttBtn_enter_Visible, 1, "BtnEnter");
+         GxWebStd.gx_button_ctrl( context, bttBtn_cancel_Internalname, "Cancelar", "ECANCEL.", bttBtn_cancel_Visible, 1, "BtnCancel");
+         GxWebStd.gx_button_ctrl( context, bttBtn_delete_Internalname, "Eliminar", "EDELETE.", bttBtn_delete_Visible, 1, "BtnDelete");
+         context.WriteHtmlText( "</div>") ;
+      }
+
+      /// <summary>
       /// The grid row index starts at 1, and its text form is four digits zero-padded, so row 1 is
       /// "0001" and row 12 is "0012".
       /// </summary>
