@@ -53,6 +53,8 @@ namespace GeneXus.Data.ADO
 		public int Length { get; }
 		public int Decimals { get; }
 		public bool Nullable { get; set; }
+		// The value is a file's path and the column holds the file's content.
+		public bool InDB { get; set; }
 	}
 
 }
@@ -74,6 +76,7 @@ namespace GeneXus.Data.NTier
 		bool getBool(int id);
 		bool wasNull(int id);
 		bool wasNull();
+		string getBLOBFile(int id, string extension, string name);
 	}
 
 	public interface IFieldSetter
@@ -96,24 +99,37 @@ namespace GeneXus.Data.NTier
 	{
 		public virtual string getDataStoreName() { return "Default"; }
 
-		// Binds the parameters in the order of the cursor's definitions; a nullable one takes two
-		// values, its null flag and then its value. Helpers with their own setParameters replace it.
+		// Binds the parameters in the order of the cursor's definitions, each to the first value not
+		// yet bound; a nullable one takes two values, its null flag and then its value. Text is never
+		// a number's value: a number takes the first unbound value that is not text (a page may pass
+		// its whole key, country first, to a statement that names only the code, or in another
+		// order). Helpers with their own setParameters replace it.
 		public virtual void setParameters(int cursor, IFieldSetter stmt, object[] parms)
 		{
 			Cursor c = (stmt as ParameterSetter)?.Cursor;
 			if (c == null || parms == null)
 				return;
-			int k = 0, id = 0;
+			bool[] bound = new bool[parms.Length];
+			int id = 0;
 			foreach (ParDef p in c.Definition.ParDefs)
 			{
 				id++;
-				if (p.Nullable && k < parms.Length && parms[k] is bool isNull)
+				int k = Array.IndexOf(bound, false);
+				if (k < 0)
+					break;
+				if (p.Nullable && parms[k] is bool isNull)
 				{
-					k++;
-					if (isNull) { stmt.setNull(id, SqlDbType.VarChar); k++; continue; }
+					bound[k++] = true;
+					if (isNull) { stmt.setNull(id, SqlDbType.VarChar); if (k < parms.Length) bound[k] = true; continue; }
 				}
+				bool number = p.Type == GXType.Int || p.Type == GXType.Int16 || p.Type == GXType.Int32 || p.Type == GXType.Int64 || p.Type == GXType.Byte || p.Type == GXType.Number || p.Type == GXType.Decimal;
+				while (k < parms.Length && (bound[k] || (number && parms[k] is string)))
+					k++;
 				if (k < parms.Length)
-					stmt.SetParameter(id, parms[k++]);
+				{
+					stmt.SetParameter(id, parms[k]);
+					bound[k] = true;
+				}
 			}
 		}
 
@@ -297,6 +313,9 @@ namespace GeneXus.Data.NTier
 			// are not sent.
 			if (value is string s)
 				value = s.TrimEnd(' ');
+			// A file stored in the column: its content.
+			if (def != null && def.InDB && value is string file)
+				value = string.IsNullOrEmpty(file) || !System.IO.File.Exists(GeneXus.Utils.FileUtil.MapPath(file)) ? (object)DBNull.Value : System.IO.File.ReadAllBytes(GeneXus.Utils.FileUtil.MapPath(file));
 			if (value is DateTime d && def != null && def.Type == GXType.Date)
 				value = d.Date;
 			// The empty date is stored as 1753-01-01, the constant the given SQL compares with.
@@ -332,6 +351,19 @@ namespace GeneXus.Data.NTier
 			return Convert.ToString(v, CultureInfo.InvariantCulture);
 		}
 		public string getLongVarchar(int id) { return getVarchar(id); }
+
+		// A file held in the column, written to the program's folder PublicTempStorage (the web root's,
+		// for the pages, so it can be fetched); its path, "" when the column is empty.
+		public string getBLOBFile(int id, string extension, string name)
+		{
+			byte[] content = Get(id) as byte[];
+			if (content == null || content.Length == 0) return "";
+			string dir = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PublicTempStorage");
+			System.IO.Directory.CreateDirectory(dir);
+			string path = System.IO.Path.Combine(dir, (string.IsNullOrEmpty(name) ? Guid.NewGuid().ToString("N") : name) + "." + extension);
+			System.IO.File.WriteAllBytes(path, content);
+			return path;
+		}
 		public DateTime getGXDate(int id) { return getGXDateTime(id).Date; }
 		public DateTime getGXDateTime(int id)
 		{
@@ -462,8 +494,9 @@ namespace GeneXus.Data.NTier.ADO
 								rows.Add(row);
 							}
 					}
-					else
-						cmd.ExecuteNonQuery();
+					// A statement that changes no row ends as a read past the last (101).
+					else if (cmd.ExecuteNonQuery() == 0)
+						Status = 101;
 					new NpgsqlCommand("RELEASE SAVEPOINT gx_stmt", connection, store.Transaction).ExecuteNonQuery();
 				}
 				catch (PostgresException e)
