@@ -25,7 +25,7 @@ CREATE OPERATOR + (LEFTARG = text, RIGHTARG = text, FUNCTION = gx_textcat);
 -- several rows of one (tbCountry, ParCodigo), so ParLinea is part of the key.
 -- Also read under this name: 015 documentosexportacion.5 (ParRutaPDFGraba, ParRutaPDFURL,
 -- ParSistemaID) and the copy of creacabeceradte__default embedded in 047 creacabeceradte.cs
--- (Emp* columns). 026 erpsistemasvcom lists a country's sets (ParCodigo, ParDescripcion).
+-- (Emp* columns). ParDescripcion: 026 erpsistemasvcom lists a country's sets under ERPParametros.
 CREATE TABLE Parametros (
     tbCountry            varchar(3)   NOT NULL,
     ParCodigo            smallint     NOT NULL,

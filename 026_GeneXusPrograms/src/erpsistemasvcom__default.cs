@@ -212,7 +212,7 @@ namespace GeneXus.Programs {
              ,new CursorDef("T000J20", "UPDATE [SistemasCorreos] SET [SistemaTipo]=@SistemaTipo, [SistemaMail]=@SistemaMail  WHERE [tbCountry] = @tbCountry AND [SistemaID] = @SistemaID AND [SistemaLinea] = @SistemaLinea", GxErrorMask.GX_NOMASK,prmT000J20)
              ,new CursorDef("T000J21", "DELETE FROM [SistemasCorreos]  WHERE [tbCountry] = @tbCountry AND [SistemaID] = @SistemaID AND [SistemaLinea] = @SistemaLinea", GxErrorMask.GX_NOMASK,prmT000J21)
              ,new CursorDef("T000J22", "SELECT [tbCountry], [SistemaID], [SistemaLinea] FROM [SistemasCorreos] WITH (NOLOCK) WHERE [tbCountry] = @tbCountry and [SistemaID] = @SistemaID ORDER BY [tbCountry], [SistemaID], [SistemaLinea] ",true, GxErrorMask.GX_NOMASK, false, this,prmT000J22,11, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("T000J23", "SELECT DISTINCT [tbCountry], [ParCodigo], [ParDescripcion] FROM [Parametros] WITH (NOLOCK) WHERE [tbCountry] = @AV9tbCountry ORDER BY [ParDescripcion] ",true, GxErrorMask.GX_NOMASK, false, this,prmT000J23,0, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("T000J23", "SELECT DISTINCT [tbCountry], [ParCodigo], [ParDescripcion] FROM [ERPParametros] WITH (NOLOCK) WHERE [tbCountry] = @AV9tbCountry ORDER BY [ParDescripcion] ",true, GxErrorMask.GX_NOMASK, false, this,prmT000J23,0, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("T000J24", "SELECT [tbCountry] FROM [countrys] WITH (NOLOCK) WHERE [tbCountry] = @tbCountry ",true, GxErrorMask.GX_NOMASK, false, this,prmT000J24,1, GxCacheFrequency.OFF ,true,true )
           };
        }
