@@ -24,8 +24,8 @@ CREATE OPERATOR + (LEFTARG = text, RIGHTARG = text, FUNCTION = gx_textcat);
 -- ParReferencia). Read under this name by 015 (documentosexportacion, copiapdf, pexpcopiapdf,
 -- pexpcreadtesii, pexpcreacabecera, pexpenviaxml: ParCodigo 1 the PDFs' FTP, 6 the exports' PDF
 -- paths, process folder and SistemaID), 035 enviaxmlgd (3, the XML send's FTP), 040 and 047
--- (code 1's ParSistemaID). ParImagenMenu and ParImgLogin are images (bytea); ParHTMLLogin, the
--- login page's HTML.
+-- (code 1's ParSistemaID); 026 erpsistemasvcom lists a country's sets. ParImagenMenu and
+-- ParImgLogin are images (bytea); ParHTMLLogin, the login page's HTML.
 CREATE TABLE ERPParametros (
     tbCountry            varchar(3)   NOT NULL,
     ParCodigo            smallint     NOT NULL,
@@ -154,13 +154,22 @@ CREATE VIEW Archivos AS
     FROM ERPArchivosProcesados;
 
 -- Source systems: 001, 002, 005 dpfoliosall, 006, 009, 010, 011; 045 trnfolios checks the key.
+-- 026 erpsistemasvcom maintains them with their notification addresses: the XML and PDF folders,
+-- SistemaEstado (0 Activo, 1 Bloqueado), SistemaParametro (a parameter set's ParCodigo) and
+-- SistemaEmitidos (0 or 1).
 CREATE TABLE Sistemas (
     tbCountry            varchar(3)   NOT NULL,
     SistemaID            varchar(40)  NOT NULL,
     SistemaDescripcion   varchar(60),
-    SistemaPdfDestino    varchar(150),
+    SistemaRutaOrigen    varchar(150),
     SistemaRutaDestino   varchar(150),
+    SistemaRutaProceso   varchar(150),
+    SistemaPdfOrigen     varchar(150),
+    SistemaPdfDestino    varchar(150),
+    SistemaPdfProceso    varchar(150),
+    SistemaEstado        smallint,
     SistemaParametro     smallint,
+    SistemaEmitidos      smallint,
     PRIMARY KEY (tbCountry, SistemaID)
 );
 
@@ -169,7 +178,8 @@ CREATE TABLE Sistemas (
 -- when the system has no row).
 CREATE VIEW ERPSistemasLanrabex AS SELECT * FROM Sistemas;
 
--- Mail recipients of a system: 001, 002, 010, 011. SistemaTipo holds TO, CC or BCC.
+-- Mail recipients of a system: 001, 002, 010, 011; 026 erpsistemasvcom's grid. SistemaTipo holds
+-- TO, CC or BCC.
 CREATE TABLE SistemasCorreos (
     tbCountry            varchar(3)   NOT NULL,
     SistemaID            varchar(40)  NOT NULL,
