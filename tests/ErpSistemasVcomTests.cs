@@ -36,9 +36,9 @@ namespace GeneXus.Programs.Tests
 
 		static void Setup()
 		{
-			TestDb.Clear("SistemasCorreos", "Sistemas", "Parametros", "ERPUsuario", "countrys");
+			TestDb.Clear("SistemasCorreos", "Sistemas", "ERPParametros", "ERPUsuario", "countrys");
 			TestDb.Exec("INSERT INTO countrys VALUES ('CL', 'Chile', 1)");
-			TestDb.Exec("INSERT INTO Parametros (tbCountry, ParCodigo, ParLinea, ParDescripcion) VALUES ('CL', 1, 1, 'Facturas'), ('CL', 1, 2, 'Facturas'), ('CL', 2, 0, 'Guias')");
+			TestDb.Exec("INSERT INTO ERPParametros (tbCountry, ParCodigo, ParDescripcion) VALUES ('CL', 1, 'Facturas'), ('CL', 2, 'Guias')");
 			TestDb.Exec("INSERT INTO ERPUsuario (tbCountry, UsrCod, UsrXPss, UsrPerfil) VALUES ('CL', 'admin', 'clave', 1), ('CL', 'finanzas', 'clave', 2)");
 		}
 
