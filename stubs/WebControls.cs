@@ -93,18 +93,17 @@ namespace GeneXus.WebControls
 
 namespace GeneXus.WebControls
 {
-	// A list of items, each a value and its description.
-	public class GXWebListControl : List<KeyValuePair<string, string>>
+	// A control of the form: its name, tags and whether it is enabled and shown.
+	public class GXWebControl
 	{
-		public void addItem(string value, string description, int index) { Add(new KeyValuePair<string, string>(value, description)); }
+		public string Name = "", WebTags = "";
+		public int Enabled = 1, Visible = 1;
 	}
 
-	// A combo box: its items (value and description) and the value chosen.
-	public class GXCombobox
+	// A list of items, each a value and its description.
+	public class GXWebListControl : GXWebControl, IEnumerable<KeyValuePair<string, string>>
 	{
 		public readonly List<KeyValuePair<string, string>> Items = new List<KeyValuePair<string, string>>();
-		public string Name = "", WebTags = "", CurrentValue = "";
-		public int Enabled = 1, Visible = 1;
 
 		public int ItemCount => Items.Count;
 		// A value already in the list is not added again.
@@ -127,6 +126,15 @@ namespace GeneXus.WebControls
 		{
 			return "[" + string.Join(",", Items.Select(i => "[\"" + GXUtil.EncodeJSConstant(i.Key) + "\",\"" + GXUtil.EncodeJSConstant(i.Value) + "\"]")) + "]";
 		}
+
+		public IEnumerator<KeyValuePair<string, string>> GetEnumerator() { return Items.GetEnumerator(); }
+		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }
+	}
+
+	// A combo box: its items (value and description) and the value chosen.
+	public class GXCombobox : GXWebListControl
+	{
+		public string CurrentValue = "";
 	}
 
 	// A check box: the value it posts when checked and the one it stands for when not.

@@ -9,17 +9,11 @@ using System.Web.UI.HtmlControls;
 using GeneXus.Http;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Configuration;
-using GeneXus.Reports;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Storage;
-using GeneXus.Web;
 using GeneXus.WebControls;
 using GeneXus.Encryption;
-using GeneXus.Http.Client;
 using GeneXus.Programs;
 
 namespace GeneXus.Programs {

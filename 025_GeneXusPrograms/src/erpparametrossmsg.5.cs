@@ -1,19 +1,13 @@
-using GeneXus.Mime;
 using System ;
 using System.Web.UI.WebControls ;
 using System.Web.UI.HtmlControls ;
 using GeneXus.Data;
 using GeneXus.Procedure ;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.SecurityApi;
 using GeneXus.Http;
-using GeneXus.Html;
 using GeneXus.Encryption;
 using GeneXus.WebControls;
-using GeneXus.WebServices;
 using System.Xml.Serialization;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs {
    public partial class erpparametrossmsg : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

@@ -1,20 +1,12 @@
 using System;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Controls;
-using GeneXus.Grids;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Db;
 using GeneXus.Data.NTier;
 using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Security;
-using System.Web.Services;
 using System.Web.SessionState;
-using System.Web.Script.Serialization;
 namespace GeneXus.Programs {
    public partial class erpparametrossmsg : GXDataArea, IRequiresSessionState
    {

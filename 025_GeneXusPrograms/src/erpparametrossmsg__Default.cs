@@ -9,13 +9,10 @@ using System.Xml.Serialization;
 using System.Data.SqlClient;
 using System.Data.Common;
 using System.Data.SqlTypes;
-using GeneXus.Mock;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Http;
-using GeneXus.Mock.Http;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Encryption;
 namespace GeneXus.Programs {
