@@ -32,6 +32,7 @@ namespace GeneXus.Utils
 		public static string Str(decimal value) { return Str(value, 10, 0); }
 		public static string LTrimStr(decimal value, int length, int decimals) { return LTrim(Str(value, length, decimals)); }
 		public static string LTrimStr(double value, int length, int decimals) { return LTrimStr((decimal)value, length, decimals); }
+		public static string LTrimStr(long value, int length, int decimals) { return LTrimStr((decimal)value, length, decimals); }
 
 		// The number with a thousands and a decimal separator, right-aligned in the given length.
 		public static string NToC(decimal value, int length, int decimals, string decimalPoint, string thousandSep)

@@ -5,6 +5,42 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    public partial class erpparametrossmsg : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
+      protected void ResetCaption0N0( )
+      {
+      }
+
+      /// <summary>
+      /// Sets the title caption to the session TITULO value plus a label for the current mode. For
+      /// an unknown mode, Gx_msg keeps its previous value.
+      /// </summary>
+      protected void E110N2( )
+      {
+         /* 'DoLoadMode' Routine */
+         returnInSub = false;
+         if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+         {
+            Gx_msg = "Ingreso";
+            AssignAttri("", false, "Gx_msg", Gx_msg);
+         }
+         else if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+         {
+            Gx_msg = "Actualización";
+            AssignAttri("", false, "Gx_msg", Gx_msg);
+         }
+         else if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
+         {
+            Gx_msg = "Eliminar";
+            AssignAttri("", false, "Gx_msg", Gx_msg);
+         }
+         else if ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 )
+         {
+            Gx_msg = "Visualizar";
+            AssignAttri("", false, "Gx_msg", Gx_msg);
+         }
+         lblTxtsoporte_Caption = AV7WebSession.Get("TITULO")+" > "+Gx_msg;
+         AssignProp("", false, lblTxtsoporte_Internalname, "Caption", lblTxtsoporte_Caption, true);
+      }
+
       /// <summary>
       /// Locks the path, FTP PDF and system fields so they cannot be edited, then checks that the
       /// country exists and refreshes the system drop-down for that country.

@@ -405,6 +405,128 @@ namespace GeneXus.Programs {
          AssignProp("", false, edtParFTPPasswd_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtParFTPPasswd_Enabled), 5, 0), true);
       }
 
+      /// <summary>
+      /// Copies current values into the old-value (Z) set that the concurrency check compares. JID 26
+      /// or 0 takes them from cursor T000N5 when not inserting, and from the screen values when
+      /// inserting. JID -26, used after a full load, also copies the key fields.
+      /// </summary>
+      protected void ZM0N11( short GX_JID )
+      {
+         if ( ( GX_JID == 26 ) || ( GX_JID == 0 ) )
+         {
+            if ( ! IsIns( ) )
+            {
+               Z185ParDescripcion = T000N5_A185ParDescripcion[0];
+               Z172ParRutaLectura = T000N5_A172ParRutaLectura[0];
+               Z3ParRutaProceso = T000N5_A3ParRutaProceso[0];
+               Z181ParRutaSAPGraba = T000N5_A181ParRutaSAPGraba[0];
+               Z111ParSistemaID = T000N5_A111ParSistemaID[0];
+               Z173ParFTPServer = T000N5_A173ParFTPServer[0];
+               Z174ParFTPUser = T000N5_A174ParFTPUser[0];
+               Z175ParFTPPasswd = T000N5_A175ParFTPPasswd[0];
+               Z178ParFTPPdfServer = T000N5_A178ParFTPPdfServer[0];
+               Z179ParFTPPdfUser = T000N5_A179ParFTPPdfUser[0];
+               Z180ParFTPPdfPasswd = T000N5_A180ParFTPPdfPasswd[0];
+               Z176ParEmpCod = T000N5_A176ParEmpCod[0];
+               Z104ParLineasInvoice = T000N5_A104ParLineasInvoice[0];
+               Z9ParRUTBoletas = T000N5_A9ParRUTBoletas[0];
+               Z144ParRutaPDFLectura = T000N5_A144ParRutaPDFLectura[0];
+               Z145ParRutaPDFGraba = T000N5_A145ParRutaPDFGraba[0];
+               Z146ParRutaPDFURL = T000N5_A146ParRutaPDFURL[0];
+               Z147ParSignatureSuscriber = T000N5_A147ParSignatureSuscriber[0];
+               Z148ParSignatureUserName = T000N5_A148ParSignatureUserName[0];
+               Z149ParSignaturePassword = T000N5_A149ParSignaturePassword[0];
+               Z151ParLocationHost = T000N5_A151ParLocationHost[0];
+               Z152ParLocationPort = T000N5_A152ParLocationPort[0];
+               Z153ParLocationBaseURL = T000N5_A153ParLocationBaseURL[0];
+               Z11ParGiro = T000N5_A11ParGiro[0];
+               Z177ParReferencia = T000N5_A177ParReferencia[0];
+               Z182ParRutaSMSG = T000N5_A182ParRutaSMSG[0];
+               Z801ParSignatureSeguridad = T000N5_A801ParSignatureSeguridad[0];
+               Z799ParSignaturePort = T000N5_A799ParSignaturePort[0];
+               Z798ParSignatureBase = T000N5_A798ParSignatureBase[0];
+               Z802ParSignatureServer = T000N5_A802ParSignatureServer[0];
+               Z617ParVigFolios = T000N5_A617ParVigFolios[0];
+               Z595ParWsSigna = T000N5_A595ParWsSigna[0];
+               Z186ParMantencion = T000N5_A186ParMantencion[0];
+            }
+            else
+            {
+               Z185ParDescripcion = A185ParDescripcion;
+               Z172ParRutaLectura = A172ParRutaLectura;
+               Z3ParRutaProceso = A3ParRutaProceso;
+               Z181ParRutaSAPGraba = A181ParRutaSAPGraba;
+               Z111ParSistemaID = A111ParSistemaID;
+               Z173ParFTPServer = A173ParFTPServer;
+               Z174ParFTPUser = A174ParFTPUser;
+               Z175ParFTPPasswd = A175ParFTPPasswd;
+               Z178ParFTPPdfServer = A178ParFTPPdfServer;
+               Z179ParFTPPdfUser = A179ParFTPPdfUser;
+               Z180ParFTPPdfPasswd = A180ParFTPPdfPasswd;
+               Z176ParEmpCod = A176ParEmpCod;
+               Z104ParLineasInvoice = A104ParLineasInvoice;
+               Z9ParRUTBoletas = A9ParRUTBoletas;
+               Z144ParRutaPDFLectura = A144ParRutaPDFLectura;
+               Z145ParRutaPDFGraba = A145ParRutaPDFGraba;
+               Z146ParRutaPDFURL = A146ParRutaPDFURL;
+               Z147ParSignatureSuscriber = A147ParSignatureSuscriber;
+               Z148ParSignatureUserName = A148ParSignatureUserName;
+               Z149ParSignaturePassword = A149ParSignaturePassword;
+               Z151ParLocationHost = A151ParLocationHost;
+               Z152ParLocationPort = A152ParLocationPort;
+               Z153ParLocationBaseURL = A153ParLocationBaseURL;
+               Z11ParGiro = A11ParGiro;
+               Z177ParReferencia = A177ParReferencia;
+               Z182ParRutaSMSG = A182ParRutaSMSG;
+               Z801ParSignatureSeguridad = A801ParSignatureSeguridad;
+               Z799ParSignaturePort = A799ParSignaturePort;
+               Z798ParSignatureBase = A798ParSignatureBase;
+               Z802ParSignatureServer = A802ParSignatureServer;
+               Z617ParVigFolios = A617ParVigFolios;
+               Z595ParWsSigna = A595ParWsSigna;
+               Z186ParMantencion = A186ParMantencion;
+            }
+         }
+         if ( GX_JID == -26 )
+         {
+            Z1tbCountry = A1tbCountry;
+            Z2ParCodigo = A2ParCodigo;
+            Z185ParDescripcion = A185ParDescripcion;
+            Z172ParRutaLectura = A172ParRutaLectura;
+            Z3ParRutaProceso = A3ParRutaProceso;
+            Z181ParRutaSAPGraba = A181ParRutaSAPGraba;
+            Z111ParSistemaID = A111ParSistemaID;
+            Z173ParFTPServer = A173ParFTPServer;
+            Z174ParFTPUser = A174ParFTPUser;
+            Z175ParFTPPasswd = A175ParFTPPasswd;
+            Z178ParFTPPdfServer = A178ParFTPPdfServer;
+            Z179ParFTPPdfUser = A179ParFTPPdfUser;
+            Z180ParFTPPdfPasswd = A180ParFTPPdfPasswd;
+            Z176ParEmpCod = A176ParEmpCod;
+            Z104ParLineasInvoice = A104ParLineasInvoice;
+            Z9ParRUTBoletas = A9ParRUTBoletas;
+            Z144ParRutaPDFLectura = A144ParRutaPDFLectura;
+            Z145ParRutaPDFGraba = A145ParRutaPDFGraba;
+            Z146ParRutaPDFURL = A146ParRutaPDFURL;
+            Z147ParSignatureSuscriber = A147ParSignatureSuscriber;
+            Z148ParSignatureUserName = A148ParSignatureUserName;
+            Z149ParSignaturePassword = A149ParSignaturePassword;
+            Z151ParLocationHost = A151ParLocationHost;
+            Z152ParLocationPort = A152ParLocationPort;
+            Z153ParLocationBaseURL = A153ParLocationBaseURL;
+            Z11ParGiro = A11ParGiro;
+            Z177ParReferencia = A177ParReferencia;
+            Z182ParRutaSMSG = A182ParRutaSMSG;
+            Z801ParSignatureSeguridad = A801ParSignatureSeguridad;
+            Z799ParSignaturePort = A799ParSignaturePort;
+            Z798ParSignatureBase = A798ParSignatureBase;
+            Z802ParSignatureServer = A802ParSignatureServer;
+            Z617ParVigFolios = A617ParVigFolios;
+            Z595ParWsSigna = A595ParWsSigna;
+            Z186ParMantencion = A186ParMantencion;
+         }
+      }
+
       protected void ZM0N27( short GX_JID )
       {
          // JID 28 takes the old values from the row just read when updating or deleting, or from

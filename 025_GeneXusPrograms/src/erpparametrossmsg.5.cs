@@ -302,6 +302,56 @@ namespace GeneXus.Programs {
          SendCloseFormHiddens( ) ;
       }
 
+      /// <summary>
+      /// The validations of a file row's line and method: as their event metadata says, each takes
+      /// the system from its list and gives it back as one of the list's values.
+      /// </summary>
+      public void Valid_Parlinea( )
+      {
+         A111ParSistemaID = dynParSistemaID.CurrentValue;
+         n111ParSistemaID = false;
+         dynload_actions( ) ;
+         if ( dynParSistemaID.ItemCount > 0 )
+         {
+            A111ParSistemaID = dynParSistemaID.getValidValue(A111ParSistemaID);
+            n111ParSistemaID = false ;
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "A111ParSistemaID", StringUtil.RTrim( A111ParSistemaID));
+         dynParSistemaID.CurrentValue = StringUtil.RTrim( A111ParSistemaID);
+         AssignProp("", false, dynParSistemaID_Internalname, "Values", dynParSistemaID.ToJavascriptSource(), true);
+      }
+
+      public void Valid_Parmetodo( )
+      {
+         A111ParSistemaID = dynParSistemaID.CurrentValue;
+         n111ParSistemaID = false;
+         dynload_actions( ) ;
+         if ( dynParSistemaID.ItemCount > 0 )
+         {
+            A111ParSistemaID = dynParSistemaID.getValidValue(A111ParSistemaID);
+            n111ParSistemaID = false ;
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "A111ParSistemaID", StringUtil.RTrim( A111ParSistemaID));
+         dynParSistemaID.CurrentValue = StringUtil.RTrim( A111ParSistemaID);
+         AssignProp("", false, dynParSistemaID_Internalname, "Values", dynParSistemaID.ToJavascriptSource(), true);
+      }
+
+      /// <summary>
+      /// The client script's request for a dynamic list: PARSISTEMAID answers the country's systems.
+      /// </summary>
+      protected void dyncall( string MethodName )
+      {
+         if ( StringUtil.StrCmp(MethodName, "PARSISTEMAID") == 0 )
+         {
+            A1tbCountry = GetPar( "tbCountry");
+            AssignAttri("", false, "A1tbCountry", A1tbCountry);
+            GXDLAPARSISTEMAID0N11( A1tbCountry) ;
+            return  ;
+         }
+      }
+
       public override string AjaxOnSessionTimeout( )
       {
          // An expired session during an Ajax call produces a warning.

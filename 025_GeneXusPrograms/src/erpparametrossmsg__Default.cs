@@ -199,6 +199,265 @@ namespace GeneXus.Programs {
          include_jscripts( ) ;
       }
 
+      protected void Draw( )
+      {
+         if ( context.isAjaxRequest( ) )
+         {
+            disableOutput( ) ;
+         }
+         if ( ! GxWebStd.gx_redirect( context) )
+         {
+            disable_std_buttons( ) ;
+            enableDisable( ) ;
+            set_caption( ) ;
+            /* Form start */
+            DrawControls( ) ;
+         }
+      }
+
+      /// <summary>
+      /// The view: the caption, the standard buttons, the parameter set's fields with their labels
+      /// (the SMSG subset editable, the rest shown read-only or carried in hidden fields), the grid of
+      /// output files (the rows read back on an error, else the stored ones, then blank rows to add
+      /// more outside display and delete modes) and the confirm, cancel and delete buttons.
+      /// </summary>
+      protected void DrawControls( )
+      {
+         GxWebStd.gx_label_ctrl( context, lblTxtsoporte_Internalname, lblTxtsoporte_Caption, 1, "TextBlockTitle");
+         context.WriteHtmlText( "<div id=\""+tblTabletoolbar_Internalname+"\">") ;
+         GxWebStd.gx_button_ctrl( context, imgBtn_first_Internalname, "|<", "EFIRST.", imgBtn_first_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_previous_Internalname, "<", "EPREVIOUS.", imgBtn_previous_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_next_Internalname, ">", "ENEXT.", imgBtn_next_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_last_Internalname, ">|", "ELAST.", imgBtn_last_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_select_Internalname, "Seleccionar", "ESELECT.", imgBtn_select_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_enter2_Internalname, "Confirmar", "EENTER.", imgBtn_enter2_Visible, imgBtn_enter2_Enabled, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_cancel2_Internalname, "Cancelar", "ECANCEL.", imgBtn_cancel2_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_delete2_Internalname, "Eliminar", "EDELETE.", imgBtn_delete2_Visible, imgBtn_delete2_Enabled, "ImageHandCenter");
+         context.WriteHtmlText( "</div>") ;
+         context.WriteHtmlText( "<table id=\""+tblTablemain_Internalname+"\" class=\"Table\"><tbody>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblocktbcountry_Internalname, "País", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edttbCountry_Internalname, StringUtil.RTrim( A1tbCountry), edttbCountry_Enabled, 3, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockparcodigo_Internalname, "Código", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtParCodigo_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A2ParCodigo), 4, 0, ",", "")), edtParCodigo_Enabled, 4, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockparrutalectura2_Internalname, "Descripción", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtParDescripcion_Internalname, StringUtil.RTrim( A185ParDescripcion), edtParDescripcion_Enabled, 60, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockparsistemaid_Internalname, "Sistema", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_combobox_ctrl1( context, dynParSistemaID, StringUtil.RTrim( A111ParSistemaID), "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockparftpserver2_Internalname, "Servidor FTP PDF", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtParFTPPdfServer_Internalname, StringUtil.RTrim( A178ParFTPPdfServer), edtParFTPPdfServer_Enabled, 100, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockparftpuser2_Internalname, "Usuario FTP PDF", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtParFTPPdfUser_Internalname, StringUtil.RTrim( A179ParFTPPdfUser), edtParFTPPdfUser_Enabled, 20, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockparftppasswd2_Internalname, "Clave FTP PDF", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtParFTPPdfPasswd_Internalname, StringUtil.RTrim( A180ParFTPPdfPasswd), edtParFTPPdfPasswd_Enabled, 20, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockparrutapdflectura_Internalname, "Ruta lectura PDF", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtParRutaPDFLectura_Internalname, StringUtil.RTrim( A144ParRutaPDFLectura), edtParRutaPDFLectura_Enabled, 150, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockparrutalectura_Internalname, "Ruta lectura", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtParRutaLectura_Internalname, StringUtil.RTrim( A172ParRutaLectura), edtParRutaLectura_Enabled, 150, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockparrutapdfgraba_Internalname, "Ruta grabación PDF", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtParRutaPDFGraba_Internalname, StringUtil.RTrim( A145ParRutaPDFGraba), edtParRutaPDFGraba_Enabled, 150, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockparrutaproceso_Internalname, "Ruta proceso", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtParRutaProceso_Internalname, StringUtil.RTrim( A3ParRutaProceso), edtParRutaProceso_Enabled, 150, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockparrutapdfurl_Internalname, "URL PDF", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtParRutaPDFURL_Internalname, StringUtil.RTrim( A146ParRutaPDFURL), edtParRutaPDFURL_Enabled, 150, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockparftpuser3_Internalname, "Ruta SMSG", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtParRutaSMSG_Internalname, StringUtil.RTrim( A182ParRutaSMSG), edtParRutaSMSG_Enabled, 150, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockparrutasapgraba_Internalname, "Ruta grabación SAP", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtParRutaSAPGraba_Internalname, StringUtil.RTrim( A181ParRutaSAPGraba), edtParRutaSAPGraba_Enabled, 150, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockparftpserver_Internalname, "Servidor FTP", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtParFTPServer_Internalname, StringUtil.RTrim( A173ParFTPServer), edtParFTPServer_Enabled, 100, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockparftpuser_Internalname, "Usuario FTP", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtParFTPUser_Internalname, StringUtil.RTrim( A174ParFTPUser), edtParFTPUser_Enabled, 20, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockparftppasswd_Internalname, "Clave FTP", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtParFTPPasswd_Internalname, StringUtil.RTrim( A175ParFTPPasswd), edtParFTPPasswd_Enabled, 20, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "</tbody></table>") ;
+         GxWebStd.gx_label_ctrl( context, lblTitlearchivos_Internalname, "Archivos", 1, "TextBlockTitle");
+         /* Grid of output files */
+         StartGridControl169( ) ;
+         nGXsfl_169_idx = 0;
+         if ( ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 ) && ( AnyError != 0 ) )
+         {
+            /* The posted rows, as the user left them. */
+            sMode27 = Gx_mode;
+            while ( nGXsfl_169_idx < nRC_GXsfl_169 )
+            {
+               ReadRow0N27( ) ;
+               Gx_mode = ( ( nRcdExists_27 == 0 ) ? "INS" : sMode27);
+               standaloneModal0N27( ) ;
+               SendRow0N27( ) ;
+            }
+            Gx_mode = sMode27;
+         }
+         else
+         {
+            /* The stored rows of the parameter set. */
+            ScanStart0N27( ) ;
+            while ( RcdFound27 != 0 )
+            {
+               init_level_properties27( ) ;
+               standaloneModal0N27( ) ;
+               getByPrimaryKey0N27( ) ;
+               nRcdExists_27 = 1;
+               nIsMod_27 = 0;
+               nRcdDeleted_27 = 0;
+               AddRow0N27( ) ;
+               ScanNext0N27( ) ;
+            }
+            ScanEnd0N27( ) ;
+            nBlankRcdCount27 = 5;
+         }
+         if ( ! IsDsp( ) && ! IsDlt( ) )
+         {
+            /* Blank rows to add output files. */
+            sMode27 = Gx_mode;
+            Gx_mode = "INS";
+            InitAll0N27( ) ;
+            init_level_properties27( ) ;
+            nRcdExists_27 = 0;
+            nIsMod_27 = 0;
+            nRcdDeleted_27 = 0;
+            nBlankRcdCount27 = (short)(nBlankRcdUsr27+nBlankRcdCount27);
+            while ( nBlankRcdCount27 > 0 )
+            {
+               standaloneNotModal0N27( ) ;
+               standaloneModal0N27( ) ;
+               AddRow0N27( ) ;
+               nBlankRcdCount27 = (short)(nBlankRcdCount27-1);
+            }
+            Gx_mode = sMode27;
+         }
+         context.WriteHtmlText( "<table id=\""+subGriderpparametros_archivos_Internalname+"\" class=\""+subGriderpparametros_archivos_Class+"\"><thead><tr><th>Línea</th><th>Nombre archivo</th><th>Extensión</th><th>Método</th></tr></thead><tbody>") ;
+         context.WriteHtmlText( Griderpparametros_archivosContainer.ToHtmlRows()) ;
+         context.WriteHtmlText( "</tbody></table>") ;
+         context.WriteHtmlText( "<div id=\""+tblTable7_Internalname+"\">") ;
+         GxWebStd.gx_button_ctrl( context, bttBtn_enter_Internalname, "Confirmar", "EENTER.", bttBtn_enter_Visible, 1, "BtnEnter");
+         GxWebStd.gx_button_ctrl( context, bttBtn_cancel_Internalname, "Cancelar", "ECANCEL.", bttBtn_cancel_Visible, 1, "BtnCancel");
+         GxWebStd.gx_button_ctrl( context, bttBtn_delete_Internalname, "Eliminar", "EDELETE.", bttBtn_delete_Visible, imgBtn_delete2_Enabled, "BtnDelete");
+         context.WriteHtmlText( "</div>") ;
+      }
+
+      /// <summary>
+      /// Runs the event the form was posted with (_EventName: "E", the event's name and "." for a
+      /// standard event). Enter and delete do nothing in display mode; cancel returns to the caller.
+      /// </summary>
+      protected void Process( )
+      {
+         if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
+         {
+            /* Read Subfile selected row values. */
+            /* Read hidden variables. */
+            sEvt = cgiGet( "_EventName");
+            EvtGridId = cgiGet( "_EventGridId");
+            EvtRowId = cgiGet( "_EventRowId");
+            if ( StringUtil.Len( sEvt) > 0 )
+            {
+               sEvtType = StringUtil.Left( sEvt, 1);
+               sEvt = StringUtil.Right( sEvt, (short)(StringUtil.Len( sEvt)-1));
+               if ( StringUtil.StrCmp(sEvtType, "M") != 0 )
+               {
+                  if ( StringUtil.StrCmp(sEvtType, "E") == 0 )
+                  {
+                     sEvtType = StringUtil.Right( sEvt, 1);
+                     if ( StringUtil.StrCmp(sEvtType, ".") == 0 )
+                     {
+                        sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-1));
+                        if ( StringUtil.StrCmp(sEvt, "START") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           dynload_actions( ) ;
+                           /* Execute user event: Start */
+                           E110N2 ();
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "ENTER") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           if ( ! IsDsp( ) )
+                           {
+                              /* Enter Routine */
+                              btn_enter( ) ;
+                           }
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "FIRST") == 0 )
+                        {
+                           context.wbHandled = 1;
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "PREVIOUS") == 0 )
+                        {
+                           context.wbHandled = 1;
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "NEXT") == 0 )
+                        {
+                           context.wbHandled = 1;
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "LAST") == 0 )
+                        {
+                           context.wbHandled = 1;
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "SELECT") == 0 )
+                        {
+                           context.wbHandled = 1;
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "DELETE") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           if ( ! IsDsp( ) )
+                           {
+                              /* Delete Routine */
+                              btn_delete( ) ;
+                           }
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "CANCEL") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           context.nUserReturn = 1;
+                        }
+                     }
+                     else
+                     {
+                        sEvtType = StringUtil.Right( sEvt, 4);
+                        sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-4));
+                     }
+                  }
+                  context.wbHandled = 1;
+               }
+            }
+         }
+      }
+
       public override short ExecuteStartEvent( )
       {
          standaloneStartup( ) ;
