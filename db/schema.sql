@@ -19,40 +19,67 @@ CREATE OPERATOR + (LEFTARG = text, RIGHTARG = text, FUNCTION = gx_textcat);
 -- Store Default
 -- ===========================================================================================
 
--- Parameter rows read by the batch jobs: 001 acargapdfsistemas (ParCodigo 2: PDF folder, FTP,
--- and one row per file pattern, ParLinea), 002 acargasmsgsistemas, 009 SmsgXmlImporter
--- (ParCodigo 4), 010 anotificafolios (ParCodigo 1, ParVigFolios). 001's P000Q8 loops over
--- several rows of one (tbCountry, ParCodigo), so ParLinea is part of the key.
--- Also read under this name: 015 documentosexportacion.5 (ParRutaPDFGraba, ParRutaPDFURL,
--- ParSistemaID) and the copy of creacabeceradte__default embedded in 047 creacabeceradte.cs
--- (Emp* columns).
-CREATE TABLE Parametros (
+-- The parameter sets: 024 erpparametros writes them (header, its login images and its output
+-- files), 025 erpparametrossmsg its SMSG subset (ParLineasInvoice, ParLocation*, ParGiro,
+-- ParReferencia). Read under this name by 015 (documentosexportacion, copiapdf, pexpcopiapdf,
+-- pexpcreadtesii, pexpcreacabecera, pexpenviaxml; ParCodigo 1 the PDFs' FTP, 6 the exports'), 035
+-- enviaxmlgd (3, the XML send's FTP), 040 and 047.
+-- ParImagenMenu and ParImgLogin are images (bytea); ParHTMLLogin, the login page's HTML.
+-- Emp*: the copy of creacabeceradte__default embedded in 047 creacabeceradte.cs reads them
+-- under the name Parametros.
+CREATE TABLE ERPParametros (
     tbCountry            varchar(3)   NOT NULL,
     ParCodigo            smallint     NOT NULL,
-    ParLinea             smallint     NOT NULL DEFAULT 0,
-    ParFTPServer         varchar(100),
-    ParFTPUser           varchar(20),
-    ParFTPPasswd         varchar(20),
-    ParFTPRuta           varchar(150),
-    ParFTPRutaDestino    varchar(150),
-    ParFTPRutaOrigen     varchar(150),
-    ParFTPPdfServer      varchar(100),
-    ParFTPPdfUser        varchar(20),
-    ParFTPPdfPasswd      varchar(20),
+    ParDescripcion       varchar(60),
     ParImpresora         varchar(40),
     ParRutaLectura       varchar(150),
     ParRutaProceso       varchar(150),
+    ParRutaSAPGraba      varchar(150),
+    ParRutaLocalSAP      varchar(150),
+    ParSistemaID         varchar(40),
+    ParFTPServer         varchar(100),
+    ParFTPUser           varchar(20),
+    ParFTPPasswd         varchar(20),
+    ParFTPPdfServer      varchar(100),
+    ParFTPPdfUser        varchar(20),
+    ParFTPPdfPasswd      varchar(20),
+    ParFTPRuta           varchar(150),
+    ParFTPRutaOrigen     varchar(150),
+    ParFTPRutaDestino    varchar(150),
+    ParEmpCod            smallint,
     ParRutaPDFLectura    varchar(150),
     ParRutaPDFGraba      varchar(150),
     ParRutaPDFURL        varchar(150),
     ParRutaSMSG          varchar(150),
+    ParRutaCAF           varchar(150),
+    ParMantencion        varchar(1),
+    ParImagenMenu        bytea,
+    ParImagenExt         varchar(3),
+    ParImageName         varchar(60),
+    ParHTMLLogin         text,
+    ParRutaExcel         varchar(150),
+    ParRutaLinkExcel     varchar(150),
     ParRUTsmsg           varchar(12),
     ParWsSigna           smallint,
     ParVigFolios         smallint,
-    ParSistemaID         varchar(40),
-    ParNombreArchivo     varchar(100),
-    ParExtensionArchivo  varchar(5),
-    ParMetodo            varchar(10),
+    ParRUTBoletas        bigint,
+    ParSignaturePassword varchar(100),
+    ParSignatureSuscriber varchar(100),
+    ParSignatureServer   varchar(100),
+    ParSignatureBase     varchar(100),
+    ParSignaturePort     integer,
+    ParSignatureSeguridad smallint,
+    ParSignatureUserName varchar(100),
+    ParSignatureWSUser   varchar(100),
+    ParSignatureWSClave  varchar(100),
+    ParSignatureRuta     varchar(150),
+    ParSignatureSegundos smallint,
+    ParLineasInvoice     smallint,
+    ParLocationHost      varchar(100),
+    ParLocationPort      integer,
+    ParLocationBaseURL   varchar(150),
+    ParGiro              varchar(80),
+    ParReferencia        varchar(100),
     EmpCod               smallint,
     EmpNombre            varchar(60),
     EmpRut               bigint,
@@ -62,17 +89,41 @@ CREATE TABLE Parametros (
     EmpCmnaOrigen        varchar(60),
     EmpCiuOrigen         varchar(60),
     EmpActEconomica      integer,
-    ParFTPPdfServer      varchar(100),
-    ParFTPPdfUser        varchar(20),
-    ParFTPPdfPasswd      varchar(20),
-    ParImpresora         varchar(40),
+    PRIMARY KEY (tbCountry, ParCodigo)
+);
+
+-- A parameter set's login images (024's first grid).
+CREATE TABLE ERPParametrosImagen (
+    tbCountry            varchar(3)   NOT NULL,
+    ParCodigo            smallint     NOT NULL,
+    ParImgId             smallint     NOT NULL,
+    ParImgLogin          bytea,
+    ParImgExt            varchar(3),
+    ParImName            varchar(60),
+    PRIMARY KEY (tbCountry, ParCodigo, ParImgId)
+);
+
+-- A parameter set's output files, each a name pattern, an extension and a method (XML, SMSG or
+-- PDF): 024's and 025's grid.
+CREATE TABLE ERPParametrosArchivos (
+    tbCountry            varchar(3)   NOT NULL,
+    ParCodigo            smallint     NOT NULL,
+    ParLinea             smallint     NOT NULL,
+    ParNombreArchivo     varchar(100),
+    ParExtensionArchivo  varchar(5),
+    ParMetodo            varchar(10),
     PRIMARY KEY (tbCountry, ParCodigo, ParLinea)
 );
 
--- 015 (documentosexportacion, copiapdf, pexpcopiapdf, pexpcreadtesii, pexpcreacabecera,
--- pexpenviaxml) and 035 enviaxmlgd read the same parameter rows as ERPParametros: ParCodigo 1 the
--- PDFs' FTP, 6 the exports' (PDF paths, process folder, SistemaID), 3 the XML send's FTP.
-CREATE VIEW ERPParametros AS SELECT * FROM Parametros;
+-- The batch jobs read the parameter sets under the name Parametros, a set's columns with its
+-- output files (ParLinea, ParNombreArchivo, ...): 001 acargapdfsistemas (ParCodigo 2: PDF folder,
+-- FTP, one row per file pattern), 002 acargasmsgsistemas, 009 SmsgXmlImporter (ParCodigo 4), 010
+-- anotificafolios (ParCodigo 1, ParVigFolios), 015 documentosexportacion.5, 047 creacabeceradte.
+-- A set without output files is still one row.
+CREATE VIEW Parametros AS
+    SELECT P.*, A.ParLinea, A.ParNombreArchivo, A.ParExtensionArchivo, A.ParMetodo
+    FROM ERPParametros P
+    LEFT JOIN ERPParametrosArchivos A ON A.tbCountry = P.tbCountry AND A.ParCodigo = P.ParCodigo;
 
 -- Document types by country: 015 documentosexportacion (type filter, joined with
 -- SIICodigosDocumentos; InvoiceStatus 0 is active).

@@ -9,11 +9,12 @@ namespace GeneXus.Programs.Tests
 		[Fact]
 		public void PdfsAreMovedToTheirSystemCountedAndTheCriticalRangeMailed()
 		{
-			TestDb.Clear("Parametros", "Sistemas", "SistemasCorreos", "FoliosDocumentos", "tbscorreos", "ERPArchivosProcesados");
+			TestDb.Clear("ERPParametrosArchivos", "ERPParametros", "Sistemas", "SistemasCorreos", "FoliosDocumentos", "tbscorreos", "ERPArchivosProcesados");
 			string lectura = TestDb.Folder("pdf-in"), destino = TestDb.Folder("pdf-out");
 			using (SmtpCapture smtp = new SmtpCapture())
 			{
-				TestDb.Exec("INSERT INTO Parametros (tbCountry, ParCodigo, ParLinea, ParRutaPDFLectura, ParNombreArchivo, ParExtensionArchivo, ParMetodo) VALUES ('CL', 2, 0, @p1, '_', '.pdf', 'PDF')", lectura);
+				TestDb.Exec("INSERT INTO ERPParametros (tbCountry, ParCodigo, ParRutaPDFLectura) VALUES ('CL', 2, @p1)", lectura);
+				TestDb.Exec("INSERT INTO ERPParametrosArchivos VALUES ('CL', 2, 0, '_', '.pdf', 'PDF')");
 				TestDb.Exec("INSERT INTO Sistemas (tbCountry, SistemaID, SistemaPdfDestino) VALUES ('CL', 'IBS', @p1)", destino);
 				TestDb.Exec("INSERT INTO SistemasCorreos (tbCountry, SistemaID, SistemaLinea, SistemaMail, SistemaTipo) VALUES ('CL', 'IBS', 1, 'folios@example.cl', 'TO')");
 				TestDb.Exec("INSERT INTO FoliosDocumentos (tbCountry, SistemaID, InvoiceSiglaSII, FolioInicial, FolioFinal, FolioUsado, FolioCritico, FolioTolerancia, FolioEmitidos) VALUES ('CL', 'IBS', 33, 1, 2000, 0, 1000, 500, 0)");

@@ -15,9 +15,10 @@ namespace GeneXus.Programs.Tests
 		[Fact]
 		public void ApprovedResponseSignsTheDocumentAndIsCopiedAGuideResponseIsOnlyRemoved()
 		{
-			TestDb.Clear("Parametros", "Sistemas", "FoliosDocumentos", "ERPArchivosProcesados", "DTESii", "DTESIIEventos");
+			TestDb.Clear("ERPParametrosArchivos", "ERPParametros", "Sistemas", "FoliosDocumentos", "ERPArchivosProcesados", "DTESii", "DTESIIEventos");
 			string lectura = TestDb.Folder("smsg-in"), destino = TestDb.Folder("smsg-out");
-			TestDb.Exec("INSERT INTO Parametros (tbCountry, ParCodigo, ParLinea, ParRutaSMSG, ParNombreArchivo, ParExtensionArchivo, ParMetodo) VALUES ('CL', 2, 0, @p1, '_', '.smsg', 'SMSG')", lectura);
+			TestDb.Exec("INSERT INTO ERPParametros (tbCountry, ParCodigo, ParRutaSMSG) VALUES ('CL', 2, @p1)", lectura);
+			TestDb.Exec("INSERT INTO ERPParametrosArchivos VALUES ('CL', 2, 0, '_', '.smsg', 'SMSG')");
 			TestDb.Exec("INSERT INTO Sistemas (tbCountry, SistemaID, SistemaRutaDestino) VALUES ('CL', 'IBS', @p1)", destino);
 			TestDb.Exec("INSERT INTO FoliosDocumentos (tbCountry, SistemaID, InvoiceSiglaSII, FolioInicial, FolioFinal, FolioUsado, FolioCritico, FolioTolerancia, FolioEmitidos) VALUES ('CL', 'IBS', 33, 1, 2000, 0, 1900, 10, 0)");
 			TestDb.Exec("INSERT INTO DTESii (tbCountry, TipoDTE, Folio, SiiEstado) VALUES ('CL', 33, 1234, 'EN'), ('CL', 52, 77, 'EN')");

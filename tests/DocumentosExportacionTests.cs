@@ -18,14 +18,14 @@ namespace GeneXus.Programs.Tests
 		void Data()
 		{
 			TestDb.Clear("ExportacionesDTE", "ExportacionDetalle", "ExportacionError", "ExportacionEvento", "DTESIIError", "DTESignatureEstructuraInvoice", "DTESignatureEstructura",
-				"Clientes", "Monedas", "FormaPago", "Parametros", "ERPEmpresa", "ERPUsuario", "FoliosDocumentos", "SAPDocumentos", "TiposDocumentos", "SIICodigosDocumentos");
+				"Clientes", "Monedas", "FormaPago", "ERPParametros", "ERPEmpresa", "ERPUsuario", "FoliosDocumentos", "SAPDocumentos", "TiposDocumentos", "SIICodigosDocumentos");
 			ftp = TestDb.Folder("ftp"); proceso = TestDb.Folder("proceso"); pdf = TestDb.Folder("pdf");
 			Directory.CreateDirectory(ftp + "sii/entrada");
 			Directory.CreateDirectory(ftp + "pdfs/firmados");
 			Environment.SetEnvironmentVariable("FTP_ROOT", ftp);
 			Environment.SetEnvironmentVariable("PROGRAM_FTP", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ftp.exe"));
-			TestDb.Exec("INSERT INTO Parametros (tbCountry, ParCodigo, ParRutaProceso, ParFTPServer, ParRutaLectura) VALUES ('CL', 3, @p1, 'sii', 'entrada')", proceso);
-			TestDb.Exec("INSERT INTO Parametros (tbCountry, ParCodigo, ParRutaProceso, ParRutaPDFGraba, ParRutaPDFLectura, ParFTPPdfServer, ParSistemaID) VALUES ('CL', 6, @p1, @p2, 'firmados', 'pdfs', 'EXP')", proceso, pdf);
+			TestDb.Exec("INSERT INTO ERPParametros (tbCountry, ParCodigo, ParRutaProceso, ParFTPServer, ParRutaLectura) VALUES ('CL', 3, @p1, 'sii', 'entrada')", proceso);
+			TestDb.Exec("INSERT INTO ERPParametros (tbCountry, ParCodigo, ParRutaProceso, ParRutaPDFGraba, ParRutaPDFLectura, ParFTPPdfServer, ParSistemaID) VALUES ('CL', 6, @p1, @p2, 'firmados', 'pdfs', 'EXP')", proceso, pdf);
 			TestDb.Exec("INSERT INTO ERPEmpresa (EmpCod, tbCountry, EmpNombre, EmpRut, EmpDig) VALUES (1, 'CL', 'Exportadora', 76123456, 'K')");
 			TestDb.Exec("INSERT INTO ERPUsuario (tbCountry, UsrCod, UsrName) VALUES ('CL', 'ANA', 'Ana Rojas')");
 			TestDb.Exec("INSERT INTO FoliosDocumentos (tbCountry, SistemaID, InvoiceSiglaSII, FolioInicial, FolioFinal, FolioUsado, FolioEstado) VALUES ('CL', 'EXP', 110, 1, 999, 20, 0)");

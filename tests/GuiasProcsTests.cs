@@ -16,7 +16,7 @@ namespace GeneXus.Programs.Tests
 
 		void Datos()
 		{
-			TestDb.Clear("Parametros", "Sistemas", "ERPUsuario", "ERPEmpresa", "FoliosDocumentos", "DTESii", "DTESiiDetalle", "DTESiiReferencia", "DTESIIEventos", "DTESIIError", "DTESignatureEstructura", "DTESignatureEstructuraInvoice", "SAPDocumentos");
+			TestDb.Clear("ERPParametros", "Sistemas", "ERPUsuario", "ERPEmpresa", "FoliosDocumentos", "DTESii", "DTESiiDetalle", "DTESiiReferencia", "DTESIIEventos", "DTESIIError", "DTESignatureEstructura", "DTESignatureEstructuraInvoice", "SAPDocumentos");
 			proceso = TestDb.Folder("proceso"); pdf = TestDb.Folder("pdf"); ftp = TestDb.Folder("ftp");
 			Directory.CreateDirectory(ftp + "ftp.sii/entrada");
 			Directory.CreateDirectory(ftp + "ftp.pdf/firmados");
@@ -24,8 +24,8 @@ namespace GeneXus.Programs.Tests
 			Environment.SetEnvironmentVariable("PROGRAM_FTP", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ftp.exe"));
 			TestDb.Exec("INSERT INTO ERPUsuario (tbCountry, UsrCod, UsrName, UsrPerfil) VALUES ('CL', 'jperez', 'Juan Perez', 4)");
 			TestDb.Exec("INSERT INTO ERPEmpresa (tbCountry, EmpCod, EmpNombre, EmpRut, EmpDig, EmpDirOrigen) VALUES ('CL', 1, 'Autos del Sur', 96500000, '1', 'Av. Matta 100')");
-			TestDb.Exec("INSERT INTO Parametros (tbCountry, ParCodigo, ParLinea, ParSistemaID, ParRutaProceso, ParRutaPDFGraba, ParRutaPDFLectura, ParFTPPdfServer) VALUES ('CL', 1, 0, 'IBS', @p1, @p2, '/firmados', 'ftp.pdf')", proceso, pdf);
-			TestDb.Exec("INSERT INTO Parametros (tbCountry, ParCodigo, ParLinea, ParRutaProceso, ParRutaLectura, ParFTPServer) VALUES ('CL', 3, 0, @p1, '/entrada', 'ftp.sii')", proceso);
+			TestDb.Exec("INSERT INTO ERPParametros (tbCountry, ParCodigo, ParSistemaID, ParRutaProceso, ParRutaPDFGraba, ParRutaPDFLectura, ParFTPPdfServer) VALUES ('CL', 1, 'IBS', @p1, @p2, '/firmados', 'ftp.pdf')", proceso, pdf);
+			TestDb.Exec("INSERT INTO ERPParametros (tbCountry, ParCodigo, ParRutaProceso, ParRutaLectura, ParFTPServer) VALUES ('CL', 3, @p1, '/entrada', 'ftp.sii')", proceso);
 			TestDb.Exec("INSERT INTO Sistemas (tbCountry, SistemaID, SistemaParametro) VALUES ('CL', 'IBS', 3)");
 		}
 

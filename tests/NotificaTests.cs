@@ -15,11 +15,11 @@ namespace GeneXus.Programs.Tests
 		[Fact]
 		public void RangesNearExpiryAreMailedToTheirSystemAndMarked()
 		{
-			TestDb.Clear("Parametros", "Sistemas", "SistemasCorreos", "FoliosDocumentos", "tbscorreos");
+			TestDb.Clear("ERPParametros", "Sistemas", "SistemasCorreos", "FoliosDocumentos", "tbscorreos");
 			using (SmtpCapture smtp = new SmtpCapture())
 			{
 				Mail(5, smtp.Port);
-				TestDb.Exec("INSERT INTO Parametros (tbCountry, ParCodigo, ParLinea, ParVigFolios) VALUES ('CL', 1, 0, 171)");
+				TestDb.Exec("INSERT INTO ERPParametros (tbCountry, ParCodigo, ParVigFolios) VALUES ('CL', 1, 171)");
 				TestDb.Exec("INSERT INTO FoliosDocumentos (tbCountry, SistemaID, InvoiceSiglaSII, FolioInicial, FolioFinal, FolioEstado, FolioAviso, FolioFechaAsignado) VALUES ('CL', 'IBS', 33, 1, 1000, 0, 0, current_date - 175), ('CL', 'IBS', 33, 1001, 2000, 0, 0, current_date - 10), ('CL', 'SAP', 52, 1, 500, 0, 0, current_date - 30)");
 
 				Assert.Equal(0, anotificafolios.Main(new[] { "CL" }));

@@ -22,7 +22,7 @@ namespace GeneXus.Programs.Tests
 		[Fact]
 		public void XmlFromTheFtpIsLoadedProblemsNotedStatesFollowTheServiceAndAnOldPendingFileIsSetAside()
 		{
-			TestDb.Clear("Parametros", "Sistemas", "FoliosDocumentos", "ERPArchivosProcesados", "DTESii", "DTESiiDetalle", "DTESiiReferencia", "DTEAvisos", "DTESIIEventos");
+			TestDb.Clear("ERPParametrosArchivos", "ERPParametros", "Sistemas", "FoliosDocumentos", "ERPArchivosProcesados", "DTESii", "DTESiiDetalle", "DTESiiReferencia", "DTEAvisos", "DTESIIEventos");
 			string bin = AppDomain.CurrentDomain.BaseDirectory, ftp = TestDb.Folder("ftp"), proceso = TestDb.Folder("proceso"), answers = TestDb.Folder("answers");
 			Directory.CreateDirectory(Path.Combine(Environment.GetEnvironmentVariable("DRIVE_ROOT"), "c", "galnetra"));
 			Directory.CreateDirectory(ftp + "ftp.local/entrada");
@@ -35,7 +35,8 @@ namespace GeneXus.Programs.Tests
 				Environment.SetEnvironmentVariable("FTP_ROOT", ftp);
 				Environment.SetEnvironmentVariable("PROGRAM_FTP", Path.Combine(bin, "ftp.exe"));
 				Environment.SetEnvironmentVariable("WSSMSG_URL", status.Url);
-				TestDb.Exec("INSERT INTO Parametros (tbCountry, ParCodigo, ParLinea, ParRutaLectura, ParRutaProceso, ParFTPServer, ParFTPUser, ParFTPPasswd, ParFTPRuta, ParFTPRutaDestino, ParFTPRutaOrigen, ParRUTsmsg, ParWsSigna, ParNombreArchivo, ParExtensionArchivo, ParMetodo) VALUES ('CL', 4, 0, @p1, @p2, 'ftp.local', 'dte', 'clave', '/procesados', '/', '/entrada', '11111111-1', 1, '_', '.xml', 'XML')", bin + "/", proceso);
+				TestDb.Exec("INSERT INTO ERPParametros (tbCountry, ParCodigo, ParRutaLectura, ParRutaProceso, ParFTPServer, ParFTPUser, ParFTPPasswd, ParFTPRuta, ParFTPRutaDestino, ParFTPRutaOrigen, ParRUTsmsg, ParWsSigna) VALUES ('CL', 4, @p1, @p2, 'ftp.local', 'dte', 'clave', '/procesados', '/', '/entrada', '11111111-1', 1)", bin + "/", proceso);
+				TestDb.Exec("INSERT INTO ERPParametrosArchivos VALUES ('CL', 4, 0, '_', '.xml', 'XML')");
 				TestDb.Exec("INSERT INTO Sistemas (tbCountry, SistemaID, SistemaDescripcion) VALUES ('CL', 'IBS', 'Sistema IBS')");
 				TestDb.Exec("INSERT INTO FoliosDocumentos (tbCountry, SistemaID, InvoiceSiglaSII, FolioInicial, FolioFinal) VALUES ('CL', 'IBS', 33, 1, 5000)");
 				TestDb.Exec("INSERT INTO DTESii (tbCountry, TipoDTE, Folio, FchEmis, SiiEstado, RutRecep) VALUES ('CL', 33, 500, current_date, 'EN', '7-7'), ('CL', 33, 501, current_date, 'EN', '7-7')");
