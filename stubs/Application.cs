@@ -94,6 +94,8 @@ namespace GeneXus.Application
 			{"GXM_noinsert", "No such record"},
 			{"GXM_nodelete", "Could not delete the record"},
 			{"GXM_sucadded", "Data has been successfully added"},
+			{"GXM_sucupdated", "Data has been successfully updated"},
+			{"GXM_sucdeleted", "Data has been successfully deleted"},
 			{"GXM_recdeleted", "Record was deleted by another user"},
 			{"GXM_getbeforeupd", "Get the record before updating it"},
 			{"GXM_getbeforedlt", "Get the record before deleting it"},

@@ -691,8 +691,8 @@ namespace GeneXus.Programs {
             Gx_mode = sMode27;
             AssignAttri("", false, "Gx_mode", Gx_mode);
          }
-         // Outside display and delete modes the line's fields are disabled after the read.
-         if ( ! ( IsDsp() || IsDlt() ) )
+         // In display and delete modes the line's fields are read-only.
+         if ( IsDsp() || IsDlt() )
          {
             DisableAttributes0N27( ) ;
          }
