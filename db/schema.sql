@@ -721,24 +721,6 @@ CREATE TABLE SAPDocumentos (
     PRIMARY KEY (tbCountry, InvoiceType, InvoiceNumber, SAPNumber)
 );
 
--- The company (issuer of the DTEs): 047 creacabeceradte (joined with ERPParametros code 1,
--- whose ParSistemaID names the folio ranges); 015 pexpcreadtesii, pexpcreacabecera; also 040
--- pcreacabeceradtemasivo. 022 empresa
--- keys it by EmpCod alone (its update sets tbCountry).
-CREATE TABLE ERPEmpresa (
-    EmpCod               smallint     NOT NULL,
-    tbCountry            varchar(3),
-    EmpNombre            varchar(60),
-    EmpRut               bigint,
-    EmpDig               varchar(1),
-    EmpGiro              varchar(80),
-    EmpDirOrigen         varchar(70),
-    EmpCmnaOrigen        varchar(60),
-    EmpCiuOrigen         varchar(60),
-    EmpActEconomica      integer,
-    PRIMARY KEY (EmpCod)
-);
-
 -- Documents that name a chassis: 047 creacabeceradte references each open one (VinEstado 0)
 -- from the new guide and stores the guide's folio in VinGuiaDespacho; 043 psubirarchivo inserts.
 CREATE TABLE VinReferencia (
@@ -797,6 +779,42 @@ CREATE TABLE Cuentas (
     tbFabrikat           varchar(6),
     PRIMARY KEY (CuentaCodigo, CuentaCecos)
 );
+
+-- The issuing company (name, RUT, line of business, address, branches, logo, mail footer):
+-- 022 empresa maintains it under that name (the view below); 040 pcreacabeceradtemasivo, 047
+-- creacabeceradte (joined with ERPParametros code 1, whose ParSistemaID names the folio ranges),
+-- 015 pexpcreadtesii and pexpcreacabecera read the DTE's issuer from it as ERPEmpresa.
+CREATE TABLE ERPEmpresa (
+    tbCountry            varchar(3)   NOT NULL,
+    EmpCod               smallint     NOT NULL,
+    EmpNombre            varchar(60),
+    EmpRut               bigint,
+    EmpDig               varchar(1),
+    EmpMemo              text,
+    EmpSuc1              varchar(80),
+    EmpSur2              varchar(80),
+    EmpSur3              varchar(80),
+    EmpSuc4              varchar(80),
+    EmpSuc5              varchar(80),
+    EmpSuc6              varchar(80),
+    EmpSuc7              varchar(80),
+    EmpLogoGral          varchar(1024),
+    EmpPieMail           varchar(512),
+    EmpEstado            smallint,
+    EmpGiro              varchar(80),
+    EmpDirOrigen         varchar(70),
+    EmpCmnaOrigen        varchar(60),
+    EmpCiuOrigen         varchar(60),
+    EmpActEconomica      integer,
+    PRIMARY KEY (tbCountry, EmpCod)
+);
+
+-- 022 empresa's name for ERPEmpresa; the page inserts, updates and deletes through it.
+CREATE VIEW empresa AS
+    SELECT tbCountry, EmpCod, EmpNombre, EmpRut, EmpDig, EmpMemo, EmpSuc1, EmpSur2, EmpSur3, EmpSuc4,
+           EmpSuc5, EmpSuc6, EmpSuc7, EmpLogoGral, EmpPieMail, EmpEstado, EmpGiro, EmpDirOrigen,
+           EmpCmnaOrigen, EmpCiuOrigen, EmpActEconomica
+    FROM ERPEmpresa;
 
 -- ===========================================================================================
 -- Store AppBravarex

@@ -87,7 +87,8 @@ namespace GeneXus.Http
 		{
 			string v;
 			if (postValues.TryGetValue(name, out v)) return v;
-			string[] values = Request?.Form.GetValues(name);
+			// The page checks its own fields (a mail's body is HTML): read as posted, not validated.
+			string[] values = Request?.Unvalidated.Form.GetValues(name);
 			return values == null ? "" : values.LastOrDefault(x => !string.IsNullOrEmpty(x)) ?? "";
 		}
 
@@ -290,6 +291,12 @@ namespace GeneXus.Metadata
 			object o = GetInstance(assemblyName, nameSpace + "." + className, constructorArgs);
 			MethodInfo m = o.GetType().GetMethods().First(x => x.Name == methodName && x.GetParameters().Length == (args?.Length ?? 0));
 			m.Invoke(o, args);
+		}
+
+		// The fourth argument names a variant of the class ("_P"); the program has one of each.
+		public static object GetInstance(string assemblyName, string className, object[] args, string variant)
+		{
+			return GetInstance(assemblyName, className, args);
 		}
 	}
 }
