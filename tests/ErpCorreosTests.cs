@@ -33,7 +33,7 @@ namespace GeneXus.Programs.Tests
 
 		static void Start()
 		{
-			TestDb.Clear("ERPUsuario", "tbscorreos", "countrys", "Parametros", "Sistemas", "SistemasCorreos", "FoliosDocumentos");
+			TestDb.Clear("ERPUsuario", "tbscorreos", "countrys", "ERPParametros", "Sistemas", "SistemasCorreos", "FoliosDocumentos");
 			TestDb.Exec("INSERT INTO countrys VALUES ('CL', 'Chile', 1)");
 		}
 
@@ -43,7 +43,7 @@ namespace GeneXus.Programs.Tests
 			Start();
 			TestDb.Exec("INSERT INTO Sistemas (tbCountry, SistemaID, SistemaDescripcion) VALUES ('CL', 'IBS', 'Sistema IBS')");
 			TestDb.Exec("INSERT INTO SistemasCorreos (tbCountry, SistemaID, SistemaLinea, SistemaMail, SistemaTipo) VALUES ('CL', 'IBS', 1, 'ibs@empresa.cl', 'TO')");
-			TestDb.Exec("INSERT INTO Parametros (tbCountry, ParCodigo, ParLinea, ParVigFolios) VALUES ('CL', 1, 0, 171)");
+			TestDb.Exec("INSERT INTO ERPParametros (tbCountry, ParCodigo, ParVigFolios) VALUES ('CL', 1, 171)");
 			TestDb.Exec("INSERT INTO FoliosDocumentos (tbCountry, SistemaID, InvoiceSiglaSII, FolioInicial, FolioFinal, FolioEstado, FolioAviso, FolioFechaAsignado) VALUES ('CL', 'IBS', 33, 1, 1000, 0, 0, current_date - 175)");
 			using (SmtpCapture smtp = new SmtpCapture())
 			{
