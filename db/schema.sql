@@ -23,7 +23,8 @@ CREATE OPERATOR + (LEFTARG = text, RIGHTARG = text, FUNCTION = gx_textcat);
 -- files), 025 erpparametrossmsg its SMSG subset (ParLineasInvoice, ParLocation*, ParGiro,
 -- ParReferencia). Read under this name by 015 (documentosexportacion, copiapdf, pexpcopiapdf,
 -- pexpcreadtesii, pexpcreacabecera, pexpenviaxml; ParCodigo 1 the PDFs' FTP, 6 the exports'), 035
--- enviaxmlgd (3, the XML send's FTP), 040 and 047.
+-- enviaxmlgd (3, the XML send's FTP), 040 and 047; 026 erpsistemasvcom lists a country's sets
+-- (ParCodigo, ParDescripcion).
 -- ParImagenMenu and ParImgLogin are images (bytea); ParHTMLLogin, the login page's HTML.
 -- Emp*: the copy of creacabeceradte__default embedded in 047 creacabeceradte.cs reads them
 -- under the name Parametros.
@@ -164,13 +165,22 @@ CREATE VIEW Archivos AS
     FROM ERPArchivosProcesados;
 
 -- Source systems: 001, 002, 005 dpfoliosall, 006, 009, 010, 011; 045 trnfolios checks the key.
+-- 026 erpsistemasvcom maintains them with their notification addresses: the XML and PDF folders,
+-- SistemaEstado (0 Activo, 1 Bloqueado), SistemaParametro (a parameter set's ParCodigo) and
+-- SistemaEmitidos (0 or 1).
 CREATE TABLE Sistemas (
     tbCountry            varchar(3)   NOT NULL,
     SistemaID            varchar(40)  NOT NULL,
     SistemaDescripcion   varchar(60),
-    SistemaPdfDestino    varchar(150),
+    SistemaRutaOrigen    varchar(150),
     SistemaRutaDestino   varchar(150),
+    SistemaRutaProceso   varchar(150),
+    SistemaPdfOrigen     varchar(150),
+    SistemaPdfDestino    varchar(150),
+    SistemaPdfProceso    varchar(150),
+    SistemaEstado        smallint,
     SistemaParametro     smallint,
+    SistemaEmitidos      smallint,
     PRIMARY KEY (tbCountry, SistemaID)
 );
 
@@ -179,7 +189,8 @@ CREATE TABLE Sistemas (
 -- when the system has no row).
 CREATE VIEW ERPSistemasLanrabex AS SELECT * FROM Sistemas;
 
--- Mail recipients of a system: 001, 002, 010, 011. SistemaTipo holds TO, CC or BCC.
+-- Mail recipients of a system: 001, 002, 010, 011; 026 erpsistemasvcom's grid. SistemaTipo holds
+-- TO, CC or BCC.
 CREATE TABLE SistemasCorreos (
     tbCountry            varchar(3)   NOT NULL,
     SistemaID            varchar(40)  NOT NULL,
