@@ -2,7 +2,6 @@ namespace GeneXus.Programs
 {
 	using System;
 	using System.Web.SessionState;
-	using GeneXus.Procedures;
 	using GeneXus.Utils;
 	using GeneXus.Http;
 	using GeneXus.Application;

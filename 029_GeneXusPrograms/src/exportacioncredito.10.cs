@@ -11,8 +11,6 @@ using GeneXus.Http;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Reorg;
 using GeneXus.Http.Server;
 using System.Xml.Serialization;
 using GeneXus.WebControls;

@@ -6,20 +6,14 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.SessionState;
 using System.Xml.Serialization;
 using System.Security;
-using GeneXus.XMLSerialize;
 using GeneXus.Http;
 using GeneXus.XML;
-using GeneXus.XMLSerialize.Properties;
 using GeneXus.Http.Server;
 using GeneXus.Encryption;
 using GeneXus.Utils;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.WebControls;
-using Artech.Genexus.Framework;
-using Artech.Genexus.Framework.SoapService;
-using Artech.Genexus.Common.Objects;
-using Artech.Genexus.Common.CDataTypes;
 using System.Data.SqlClient;
 namespace GeneXus.Programs
 {

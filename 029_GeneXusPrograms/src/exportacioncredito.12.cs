@@ -1,5 +1,4 @@
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data.NTier;
 using GeneXus.Encryption;
 using GeneXus.Http.Server;
@@ -9,8 +8,6 @@ using System.Xml.Serialization;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Http;
-using GeneXus.Search;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 

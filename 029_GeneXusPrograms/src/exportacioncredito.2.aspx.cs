@@ -5,16 +5,12 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Http;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Encryption;
-using GeneXus.Http.Client;
 using GeneXus.Mail;
 using GeneXus.WebControls;
 using GeneXus.XML;
-using GeneXus.Razor;
 namespace GeneXus.Programs {
    public partial class exportacioncredito : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

@@ -1,16 +1,8 @@
 using System;
 using GeneXus;
-using GeneXus.Expressions;
 using GeneXus.Procedure;
-using GeneXus.Reports;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.Webservices;
-using GeneXus.Security;
-using GeneXus.Services;
-using GeneXus.Storage;
 using System.Web.SessionState;
 using System.Xml.Serialization;
 namespace GeneXus.Programs

@@ -4,7 +4,6 @@ using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using System.Web.UI.WebControls;
 
 namespace GeneXus.Programs {

@@ -2,15 +2,10 @@ using System;
 using GeneXus.Data;
 using GeneXus.Utils;
 using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.Db;
 using GeneXus.Application;
 using GeneXus.WebControls;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using System.Web.Services;
-using System.Web.Services.Protocols;
 namespace GeneXus.Programs {
    public partial class exportacioncredito : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

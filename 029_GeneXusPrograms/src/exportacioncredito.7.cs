@@ -3,7 +3,6 @@ using System.Web.SessionState;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Totem;
 using GeneXus.Encryption;
 using GeneXus.Application;
 namespace GeneXus.Programs

@@ -4,11 +4,8 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using System.Xml.Serialization;
 using GeneXus.Utils;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.WebControls;
 using GeneXus.Http;
 

@@ -3,16 +3,12 @@ namespace GeneXus.Programs {
 	using GeneXus.Configuration;
 	using GeneXus.Procedure;
 	using GeneXus.Utils;
-	using GeneXus.Web;
 	using GeneXus.Application;
 	using GeneXus.Http;
-	using GeneXus.Http.Client;
 	using System.Xml.Serialization;
 	using GeneXus.Http.Server;
 	using System.Security;
 	using GeneXus.XML;
-	using GeneXus.Search;
-	using System.Web.Services.Protocols;
 	using GeneXus.WebControls;
 	using GeneXus.Encryption;
 	using GeneXus.Metadata;
