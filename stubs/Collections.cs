@@ -27,7 +27,8 @@ namespace GeneXus.Utils
 
 	public class GxSimpleCollection<T> : GXBaseCollection<T> { }
 
-	public class GxStringCollection : List<string>
+	// A list of strings, read from position 1; a page may treat it as the framework's StringCollection.
+	public class GxStringCollection : System.Collections.Specialized.StringCollection
 	{
 		public string Item(int i) { return this[i - 1]; }
 	}
