@@ -268,6 +268,58 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
+		/// The client script's request for a dynamic list, by its control's name: the destination
+		/// ports take the customer's country and the reference types the country of the note, each as
+		/// the next parameter.
+		/// </summary>
+		protected void dyncall( string MethodName )
+		{
+			if ( StringUtil.StrCmp(MethodName, "CLIENTEACREEDOR") == 0 )
+			{
+				GXDLACLIENTEACREEDOR1I53( ) ;
+				return  ;
+			}
+			else if ( StringUtil.StrCmp(MethodName, "EXPMARCA") == 0 )
+			{
+				GXDLAEXPMARCA1I53( ) ;
+				return  ;
+			}
+			else if ( StringUtil.StrCmp(MethodName, "MTCODIGO") == 0 )
+			{
+				GXDLAMTCODIGO1I53( ) ;
+				return  ;
+			}
+			else if ( StringUtil.StrCmp(MethodName, "MONEDACODIGO") == 0 )
+			{
+				GXDLAMONEDACODIGO1I53( ) ;
+				return  ;
+			}
+			else if ( StringUtil.StrCmp(MethodName, "EXPPUERTOORIGEN") == 0 )
+			{
+				GXDLAEXPPUERTOORIGEN1I53( ) ;
+				return  ;
+			}
+			else if ( StringUtil.StrCmp(MethodName, "FPCODIGO") == 0 )
+			{
+				GXDLAFPCODIGO1I53( ) ;
+				return  ;
+			}
+			else if ( StringUtil.StrCmp(MethodName, "EXPPUERTODESTINO") == 0 )
+			{
+				A744ClientePais = GetNextPar( );
+				n744ClientePais = false;
+				GXDLAEXPPUERTODESTINO1I53( A744ClientePais) ;
+				return  ;
+			}
+			else if ( StringUtil.StrCmp(MethodName, "EXPREFTIPO") == 0 )
+			{
+				AV9tbCountry = GetNextPar( );
+				GXDLAEXPREFTIPO1I55( AV9tbCountry) ;
+				return  ;
+			}
+		}
+
+		/// <summary>
 		/// Sends the new detail-grid rows from the current index up to nRC_GXsfl_185, always in
 		/// insert mode. Each row re-runs the standalone rules and control setup so it gets fresh
 		/// defaults.

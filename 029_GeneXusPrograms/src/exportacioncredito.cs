@@ -526,6 +526,244 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
+		/// The view: the caption and the standard buttons; in the note's group the issuer, customer,
+		/// brand and form, the document (type, folio, date), the shipment (transport, ship, currency
+		/// with its exchange rate, ports, payment, shipping date, weights), the grid of lines with the
+		/// total, the grid of references and the confirm, cancel and delete buttons. Choosing another
+		/// currency posts the form with its MONEDACODIGO.ISVALID event, as the page's script does when
+		/// the currency is validated. A grid shows the posted rows again unless a confirm has just been
+		/// saved, else the stored ones, then blank rows to add more outside display and delete modes.
+		/// </summary>
+		protected void DrawControls( )
+		{
+			GxWebStd.gx_label_ctrl( context, lblTxtsoporte_Internalname, lblTxtsoporte_Caption, 1, "TextBlockTitle");
+			context.WriteHtmlText( "<div id=\""+tblTabletoolbar_Internalname+"\">") ;
+			GxWebStd.gx_button_ctrl( context, imgBtn_first_Internalname, "|<", "EFIRST.", imgBtn_first_Visible, 1, "ImageHandCenter");
+			GxWebStd.gx_button_ctrl( context, imgBtn_previous_Internalname, "<", "EPREVIOUS.", imgBtn_previous_Visible, 1, "ImageHandCenter");
+			GxWebStd.gx_button_ctrl( context, imgBtn_next_Internalname, ">", "ENEXT.", imgBtn_next_Visible, 1, "ImageHandCenter");
+			GxWebStd.gx_button_ctrl( context, imgBtn_last_Internalname, ">|", "ELAST.", imgBtn_last_Visible, 1, "ImageHandCenter");
+			GxWebStd.gx_button_ctrl( context, imgBtn_select_Internalname, "Seleccionar", "ESELECT.", imgBtn_select_Visible, 1, "ImageHandCenter");
+			GxWebStd.gx_button_ctrl( context, imgBtn_enter2_Internalname, "Confirmar", "EENTER.", imgBtn_enter2_Visible, imgBtn_enter2_Enabled, "ImageHandCenter");
+			GxWebStd.gx_button_ctrl( context, imgBtn_cancel2_Internalname, "Cancelar", "ECANCEL.", imgBtn_cancel2_Visible, 1, "ImageHandCenter");
+			GxWebStd.gx_button_ctrl( context, imgBtn_delete2_Internalname, "Eliminar", "EDELETE.", imgBtn_delete2_Visible, imgBtn_delete2_Enabled, "ImageHandCenter");
+			context.WriteHtmlText( "</div>") ;
+			GxWebStd.gx_group_start( context, grpGroupdata_Internalname, grpGroupdata_Caption, 1, 0, "px", 0, "px", "Group", "", "HLP_ExportacionCredito.htm");
+			context.WriteHtmlText( "<table id=\""+tblTable11_Internalname+"\" class=\"Table\"><tbody>") ;
+			context.WriteHtmlText( "<tr><td>Emisor</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtExpRznSocEmis_Internalname, StringUtil.RTrim( A753ExpRznSocEmis), edtExpRznSocEmis_Enabled, 100, "Attribute");
+			context.WriteHtmlText( "</td></tr>") ;
+			context.WriteHtmlText( "<tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockvendedor2_Internalname, "Cliente", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_combobox_ctrl1( context, dynClienteAcreedor, StringUtil.RTrim( A698ClienteAcreedor), "Attribute");
+			context.WriteHtmlText( "</td></tr>") ;
+			context.WriteHtmlText( "<tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockvendedor3_Internalname, "Dirección", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtClienteDireccion_Internalname, StringUtil.RTrim( A699ClienteDireccion), edtClienteDireccion_Enabled, 100, "Attribute");
+			context.WriteHtmlText( "</td></tr>") ;
+			context.WriteHtmlText( "<tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockvendedor4_Internalname, "Marca", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_combobox_ctrl1( context, dynExpMarca, StringUtil.RTrim( A714ExpMarca), "Attribute");
+			context.WriteHtmlText( "</td></tr>") ;
+			context.WriteHtmlText( "<tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockvendedor5_Internalname, "Forma", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_combobox_ctrl1( context, cmbExpDTEForma, StringUtil.RTrim( A745ExpDTEForma), "Attribute");
+			context.WriteHtmlText( "</td></tr>") ;
+			context.WriteHtmlText( "</tbody></table>") ;
+			context.WriteHtmlText( "<table id=\""+tblTable9_Internalname+"\" class=\"Table\"><tbody><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockrutemisor_Internalname, "RUT emisor", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtExpRutEmisor_Internalname, StringUtil.RTrim( A752ExpRutEmisor), edtExpRutEmisor_Enabled, 12, "Attribute");
+			context.WriteHtmlText( "</td></tr></tbody></table>") ;
+			context.WriteHtmlText( "<table id=\""+tblTable10_Internalname+"\" class=\"Table\"><tbody>") ;
+			context.WriteHtmlText( "<tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockrutemisor2_Internalname, "Tipo documento", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_combobox_ctrl1( context, cmbExpDTETipo, StringUtil.Trim( StringUtil.Str( (decimal)(A706ExpDTETipo), 3, 0)), "Attribute");
+			context.WriteHtmlText( "</td></tr>") ;
+			context.WriteHtmlText( "<tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockfolio_Internalname, "Folio", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtExpDTEFolio_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A705ExpDTEFolio), 10, 0, ",", "")), edtExpDTEFolio_Enabled, 10, "Attribute");
+			context.WriteHtmlText( "</td></tr>") ;
+			context.WriteHtmlText( "<tr><td>Fecha</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtExpDTEFecha_Internalname, context.localUtil.Format(A704ExpDTEFecha, "99/99/9999"), edtExpDTEFecha_Enabled, 10, "Attribute");
+			context.WriteHtmlText( "</td></tr>") ;
+			context.WriteHtmlText( "</tbody></table>") ;
+			context.WriteHtmlText( "<table id=\""+tblTable16_Internalname+"\" class=\"Table\"><tbody>") ;
+			context.WriteHtmlText( "<tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockexpfechaembarque2_Internalname, "Medio transporte", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_combobox_ctrl1( context, dynMTCodigo, StringUtil.Trim( StringUtil.Str( (decimal)(A729MTCodigo), 2, 0)), "Attribute");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockfmapago_Internalname, "Forma de pago", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_combobox_ctrl1( context, dynFPCodigo, StringUtil.RTrim( A212FPCodigo), "Attribute");
+			context.WriteHtmlText( "</td></tr>") ;
+			context.WriteHtmlText( "<tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockexpnave_Internalname, "Nave", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtExpNave_Internalname, StringUtil.RTrim( A715ExpNave), edtExpNave_Enabled, 60, "Attribute");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockexpfechaembarque_Internalname, "Fecha embarque", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtExpFechaEmbarque_Internalname, context.localUtil.Format(A707ExpFechaEmbarque, "99/99/9999"), edtExpFechaEmbarque_Enabled, 10, "Attribute");
+			context.WriteHtmlText( "</td></tr>") ;
+			context.WriteHtmlText( "<tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockmonedacodigo_Internalname, "Moneda", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			context.WriteHtmlText( GxWebStd.ComboHtml( dynMonedaCodigo, dynMonedaCodigo_Internalname, StringUtil.RTrim( A403MonedaCodigo), dynMonedaCodigo.Enabled, "Attribute", " onchange=\"document.getElementById('_EventName').value='EMONEDACODIGO.ISVALID.';this.form.submit()\"")) ;
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockmonedacodigo2_Internalname, "Tipo de cambio", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtExpTipoCambio_Internalname, StringUtil.LTrim( StringUtil.NToC( A787ExpTipoCambio, 8, 2, ",", "")), edtExpTipoCambio_Enabled, 8, "Attribute");
+			context.WriteHtmlText( "</td></tr>") ;
+			context.WriteHtmlText( "<tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockexppuertoorigen_Internalname, "Puerto origen", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_combobox_ctrl1( context, dynExpPuertoOrigen, StringUtil.Trim( StringUtil.Str( (decimal)(A719ExpPuertoOrigen), 4, 0)), "Attribute");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockexppuertodestino_Internalname, "Puerto destino", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_combobox_ctrl1( context, dynExpPuertoDestino, StringUtil.Trim( StringUtil.Str( (decimal)(A718ExpPuertoDestino), 3, 0)), "Attribute");
+			context.WriteHtmlText( "</td></tr>") ;
+			context.WriteHtmlText( "<tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockexppesoneto_Internalname, "Peso neto", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtExpPesoNeto_Internalname, StringUtil.LTrim( StringUtil.NToC( A717ExpPesoNeto, 8, 2, ",", "")), edtExpPesoNeto_Enabled, 8, "Attribute");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockexppesobruto_Internalname, "Peso bruto", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtExpPesoBruto_Internalname, StringUtil.LTrim( StringUtil.NToC( A716ExpPesoBruto, 8, 2, ",", "")), edtExpPesoBruto_Enabled, 8, "Attribute");
+			context.WriteHtmlText( "</td></tr>") ;
+			context.WriteHtmlText( "</tbody></table>") ;
+			/* Grid of lines */
+			StartGridControl185( ) ;
+			nGXsfl_185_idx = 0;
+			if ( ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 ) && ! ( ( nKeyPressed == 1 ) && ( AnyError == 0 ) ) )
+			{
+				/* The posted rows, as the user left them. */
+				sMode54 = Gx_mode;
+				while ( nGXsfl_185_idx < nRC_GXsfl_185 )
+				{
+					ReadRow1I54( ) ;
+					Gx_mode = ( ( nRcdExists_54 == 0 ) ? "INS" : sMode54);
+					standaloneModal1I54( ) ;
+					SendRow1I54( ) ;
+				}
+				Gx_mode = sMode54;
+			}
+			else
+			{
+				/* The stored lines of the note. */
+				ScanStart1I54( ) ;
+				while ( RcdFound54 != 0 )
+				{
+					init_level_properties54( ) ;
+					standaloneModal1I54( ) ;
+					getByPrimaryKey1I54( ) ;
+					nRcdExists_54 = 1;
+					nIsMod_54 = 0;
+					nRcdDeleted_54 = 0;
+					AddRow1I54( ) ;
+					ScanNext1I54( ) ;
+				}
+				ScanEnd1I54( ) ;
+				nBlankRcdCount54 = 5;
+			}
+			if ( ! IsDsp( ) && ! IsDlt( ) )
+			{
+				/* Blank rows to add lines. */
+				sMode54 = Gx_mode;
+				Gx_mode = "INS";
+				InitAll1I54( ) ;
+				init_level_properties54( ) ;
+				nRcdExists_54 = 0;
+				nIsMod_54 = 0;
+				nRcdDeleted_54 = 0;
+				while ( nBlankRcdCount54 > 0 )
+				{
+					standaloneNotModal1I54( ) ;
+					standaloneModal1I54( ) ;
+					AddRow1I54( ) ;
+					nBlankRcdCount54 = (short)(nBlankRcdCount54-1);
+				}
+				Gx_mode = sMode54;
+			}
+			context.WriteHtmlText( "<table id=\""+subGridexportacionservicio_detalle_Internalname+"\" class=\""+subGridexportacionservicio_detalle_Class+"\"><thead><tr><th>Línea</th><th>Código</th><th>Cantidad</th><th>Descripción</th><th>Precio unitario</th><th>Subtotal</th></tr></thead><tbody>") ;
+			context.WriteHtmlText( Gridexportacionservicio_detalleContainer.ToHtmlRows()) ;
+			context.WriteHtmlText( "</tbody></table>") ;
+			context.WriteHtmlText( "<table id=\""+tblTable6_Internalname+"\" class=\"Table\"><tbody><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockexptotal_Internalname, "Total", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtExpTotal_Internalname, StringUtil.LTrim( StringUtil.NToC( A724ExpTotal, 12, 2, ",", "")), edtExpTotal_Enabled, 12, "Attribute");
+			context.WriteHtmlText( "</td></tr></tbody></table>") ;
+			GxWebStd.gx_label_ctrl( context, lblTitlereferencia_Internalname, "Referencias", 1, "TextBlockTitle");
+			/* Grid of references */
+			StartGridControl203( ) ;
+			nGXsfl_203_idx = 0;
+			if ( ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 ) && ! ( ( nKeyPressed == 1 ) && ( AnyError == 0 ) ) )
+			{
+				sMode55 = Gx_mode;
+				while ( nGXsfl_203_idx < nRC_GXsfl_203 )
+				{
+					ReadRow1I55( ) ;
+					Gx_mode = ( ( nRcdExists_55 == 0 ) ? "INS" : sMode55);
+					standaloneModal1I55( ) ;
+					SendRow1I55( ) ;
+				}
+				Gx_mode = sMode55;
+			}
+			else
+			{
+				ScanStart1I55( ) ;
+				while ( RcdFound55 != 0 )
+				{
+					init_level_properties55( ) ;
+					standaloneModal1I55( ) ;
+					getByPrimaryKey1I55( ) ;
+					nRcdExists_55 = 1;
+					nIsMod_55 = 0;
+					nRcdDeleted_55 = 0;
+					AddRow1I55( ) ;
+					ScanNext1I55( ) ;
+				}
+				ScanEnd1I55( ) ;
+				nBlankRcdCount55 = 5;
+			}
+			if ( ! IsDsp( ) && ! IsDlt( ) )
+			{
+				sMode55 = Gx_mode;
+				Gx_mode = "INS";
+				InitAll1I55( ) ;
+				init_level_properties55( ) ;
+				nRcdExists_55 = 0;
+				nIsMod_55 = 0;
+				nRcdDeleted_55 = 0;
+				while ( nBlankRcdCount55 > 0 )
+				{
+					standaloneNotModal1I55( ) ;
+					standaloneModal1I55( ) ;
+					AddRow1I55( ) ;
+					nBlankRcdCount55 = (short)(nBlankRcdCount55-1);
+				}
+				Gx_mode = sMode55;
+			}
+			context.WriteHtmlText( "<table id=\""+subGridexportacion_referencia_Internalname+"\" class=\""+subGridexportacion_referencia_Class+"\"><thead><tr><th>Tipo</th><th>Folio</th><th>Fecha</th><th>Razón</th></tr></thead><tbody>") ;
+			context.WriteHtmlText( Gridexportacion_referenciaContainer.ToHtmlRows()) ;
+			context.WriteHtmlText( "</tbody></table>") ;
+			context.WriteHtmlText( "</fieldset>") ;
+			context.WriteHtmlText( "<div id=\""+tblTable3_Internalname+"\">") ;
+			GxWebStd.gx_button_ctrl( context, bttBtn_enter_Internalname, "Confirmar", "EENTER.", bttBtn_enter_Visible, 1, "BtnEnter");
+			GxWebStd.gx_button_ctrl( context, bttBtn_cancel_Internalname, "Cancelar", "ECANCEL.", bttBtn_cancel_Visible, 1, "BtnCancel");
+			GxWebStd.gx_button_ctrl( context, bttBtn_delete_Internalname, "Eliminar", "EDELETE.", bttBtn_delete_Visible, 1, "BtnDelete");
+			context.WriteHtmlText( "</div>") ;
+		}
+
+		/// <summary>
 		/// Row indexes start at 1. The string forms are the same index zero-padded to four digits,
 		/// so 1 is "0001". Keep each pair in step.
 		/// </summary>
@@ -569,6 +807,8 @@ namespace GeneXus.Programs {
 		private short nKeyPressed ;
 		private short nRcdDeleted_54 ;
 		private short nRcdDeleted_55 ;
+		private short nBlankRcdCount54 ;
+		private short nBlankRcdCount55 ;
 		private short nRcdExists_54 ;
 		private short nRcdExists_55 ;
 		private short subGridexportacion_referencia_Allowcollapsing ;
