@@ -407,6 +407,39 @@ CREATE TABLE ERPUsuario (
     PRIMARY KEY (tbCountry, UsrCod)
 );
 
+-- Access types (027 erptipoacceso) and the objects each permits, with name, status and display
+-- order; 038's dpusuarioacceso reads a user's permitted objects from them.
+CREATE TABLE ERPTipoAcceso (
+    tbCountry            varchar(3)   NOT NULL,
+    TipoAccCod           varchar(20)  NOT NULL,
+    TipoAccNom           varchar(40),
+    TipoAccEst           smallint,
+    TipoAccUni           smallint,
+    TipoAccTitle         varchar(60),
+    TipoAccSubTitle      varchar(60),
+    PRIMARY KEY (tbCountry, TipoAccCod)
+);
+
+CREATE TABLE ERPTipoAccesoObjetos (
+    tbCountry            varchar(3)   NOT NULL,
+    TipoAccCod           varchar(20)  NOT NULL,
+    TipoAccObjCod        varchar(30)  NOT NULL,
+    TipoAccObjNom        varchar(60),
+    TipoAccObjEst        smallint,
+    TipoAccObjOrd        smallint,
+    PRIMARY KEY (tbCountry, TipoAccCod, TipoAccObjCod)
+);
+
+-- A user's access to an object of an access type: 027 erptipoacceso keeps an object named here
+-- from being removed (T000B20). The name is not in the given code.
+CREATE TABLE ERPUsuarioAccesoObjetos (
+    tbCountry            varchar(3)   NOT NULL,
+    UsrCod               varchar(30)  NOT NULL,
+    TipoAccCod           varchar(20)  NOT NULL,
+    TipoAccObjCod        varchar(30)  NOT NULL,
+    PRIMARY KEY (tbCountry, UsrCod, TipoAccCod, TipoAccObjCod)
+);
+
 -- Countries: 008 agente checks tbCountry here (message 'Paises'); the name is the one that
 -- 022 empresa's SQL uses for the same check. tbCountryName/tbCountryEstado: 012 clientes.
 CREATE TABLE countrys (

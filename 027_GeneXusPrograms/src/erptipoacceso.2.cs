@@ -2,23 +2,14 @@ using System;
 using System.Web.UI;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Search;
-using GeneXus.Services;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.WebControls;
-using GeneXus.Webservice;
-using GeneXus.Xml;
 namespace GeneXus.Programs
 {
    public partial class erptipoacceso : GXDataArea , System.Web.SessionState.IRequiresSessionState

@@ -6,7 +6,6 @@ using GeneXus.Http;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.WebControls;
-using GeneXus.Security;
 using System.Web.SessionState;
 namespace GeneXus.Programs
 {

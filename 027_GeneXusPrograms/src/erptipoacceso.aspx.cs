@@ -8,13 +8,10 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.Http.Client;
 using GeneXus.XML;
 using System.Xml.Serialization;
 using System.Web.SessionState;
 using System.Web;
-using GeneXus.Search;
-using System.Web.Services;
 namespace GeneXus.Programs
 {
 	public partial class erptipoacceso : GXDataArea, System.Web.SessionState.IRequiresSessionState
