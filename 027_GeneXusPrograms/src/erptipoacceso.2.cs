@@ -615,7 +615,7 @@ namespace GeneXus.Programs
             pr_default.execute(18, new Object[] {A1tbCountry, A76TipoAccCod, A197TipoAccObjCod});
             if ( (pr_default.getStatus(18) != 101) )
             {
-               GX_msglist.addItem(context.GetMessage( "GXM_del", "Objeto"), "CannotDeleteReferencedRecord", 1, "");
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Objeto"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
             pr_default.close(18);
