@@ -407,6 +407,16 @@ CREATE TABLE ERPUsuario (
     PRIMARY KEY (tbCountry, UsrCod)
 );
 
+-- The access types that a user has, with their objects: 028 erpusuario keeps a user that one names
+-- from being deleted; 027 erptipoacceso an object that one names.
+CREATE TABLE ERPUsuarioAcceso (
+    tbCountry            varchar(3)   NOT NULL,
+    UsrCod               varchar(30)  NOT NULL,
+    TipoAccCod           varchar(20)  NOT NULL,
+    TipoAccObjCod        varchar(40)  NOT NULL,
+    PRIMARY KEY (tbCountry, UsrCod, TipoAccCod, TipoAccObjCod)
+);
+
 -- Countries: 008 agente checks tbCountry here (message 'Paises'); the name is the one that
 -- 022 empresa's SQL uses for the same check. tbCountryName/tbCountryEstado: 012 clientes.
 CREATE TABLE countrys (

@@ -8,15 +8,12 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using GeneXus.Mail;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
@@ -50,6 +47,73 @@ namespace GeneXus.Programs {
          GxWebStd.gx_hidden_field( context, "USRXCLAVE", StringUtil.RTrim( A193UsrxClave));
          GxWebStd.gx_hidden_field( context, "USRFECHAULTACCESO", context.localUtil.DToC( A376UsrFechaUltAcceso, 0, "/"));
          GxWebStd.gx_hidden_field( context, "USRFECHAACTACCESO", context.localUtil.DToC( A375UsrFechaActAcceso, 0, "/"));
+      }
+
+      protected void send_integrity_footer_hashes( )
+      {
+         GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), GeneXus.Encryption.Crypto.GetServerKey( ));
+         forbiddenHiddens = new GXProperties();
+         forbiddenHiddens.Add("hshsalt", "hshERPUsuario");
+         forbiddenHiddens.Add("Gx_mode", StringUtil.RTrim( context.localUtil.Format( Gx_mode, "@!")));
+         forbiddenHiddens.Add("UsrXPss", StringUtil.RTrim( context.localUtil.Format( A192UsrXPss, "")));
+         forbiddenHiddens.Add("UsrxClave", StringUtil.RTrim( context.localUtil.Format( A193UsrxClave, "")));
+         forbiddenHiddens.Add("UsrFechaUltAcceso", context.localUtil.Format(A376UsrFechaUltAcceso, "99/99/9999"));
+         forbiddenHiddens.Add("UsrFechaActAcceso", context.localUtil.Format(A375UsrFechaActAcceso, "99/99/9999"));
+         GxWebStd.gx_hidden_field( context, "hsh", GetEncryptedHash( forbiddenHiddens.ToString(), GXKey));
+         GXUtil.WriteLogInfo("erpusuario:[ SendSecurityCheck value for]"+forbiddenHiddens.ToJSonString());
+         forbiddenHiddens2 = new GXProperties();
+         if ( IsUpd( ) || IsDlt( ) )
+         {
+            forbiddenHiddens2.Add("tbCountry", StringUtil.RTrim( context.localUtil.Format( A1tbCountry, "@!")));
+            forbiddenHiddens2.Add("UsrCod", StringUtil.RTrim( context.localUtil.Format( A71UsrCod, "")));
+         }
+         GxWebStd.gx_hidden_field( context, "hsh2", GetEncryptedHash( forbiddenHiddens2.ToString(), GXKey));
+         GXUtil.WriteLogInfo("erpusuario:[ SendCondSecurityCheck value for]"+forbiddenHiddens2.ToJSonString());
+      }
+
+      public override void RenderHtmlHeaders( )
+      {
+         GxWebStd.gx_html_headers( context, 0, "", "", Form.Meta, Form.Metaequiv, false);
+      }
+
+      /// <summary>
+      /// The head (title, styles, scripts) and the opening of the body and of the form, which posts
+      /// back to the page with the event in _EventName.
+      /// </summary>
+      public override void RenderHtmlOpenForm( )
+      {
+         context.WriteHtmlText( "<title>") ;
+         context.SendWebValue( Form.Caption) ;
+         context.WriteHtmlTextNl( "</title>") ;
+         if ( StringUtil.Len( sDynURL) > 0 )
+         {
+            context.WriteHtmlText( "<BASE href=\""+sDynURL+"\" />") ;
+         }
+         define_styles();
+         MasterPageObj.master_styles();
+         context.AddJavascriptSource("jquery.js", "?"+context.GetBuildNumber( 2048160), false, true);
+         context.AddJavascriptSource("gxgral.js", "?"+context.GetBuildNumber( 2048160), false, true);
+         context.AddJavascriptSource("gxcfg.js", "?"+GetCacheInvalidationToken( ), false, true);
+         context.WriteHtmlText( Form.Headerrawhtml);
+         context.CloseHtmlHeader();
+         FormProcess = " data-HasEnter=\"true\" data-Skiponenter=\"false\"";
+         context.WriteHtmlText( "<body ");
+         bodyStyle = "background-color:" + context.BuildHTMLColor( Form.Backcolor) + ";color:" + context.BuildHTMLColor( Form.Textcolor) + ";";
+         bodyStyle = bodyStyle + "-moz-opacity:0;opacity:0;";
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( Form.Background)) )
+         {
+            bodyStyle = bodyStyle + " background-image:url(" + context.convertURL( Form.Background) + ")";
+         }
+         context.WriteHtmlText( " class=\"Form\" style='"+bodyStyle+"'");
+         context.WriteHtmlText( FormProcess+">") ;
+         context.skipLines(1);
+         context.WriteHtmlTextNl( "<form id=\"MAINFORM\" autocomplete=\"off\" name=\"MAINFORM\" method=\"post\" tabindex=-1  class=\"Form\" data-gx-class=\"Form\" novalidate action=\"" + formatLink("erpusuario.aspx") +"\">") ;
+         GxWebStd.gx_hidden_field( context, "_EventName", "");
+         GxWebStd.gx_hidden_field( context, "_EventGridId", "");
+         GxWebStd.gx_hidden_field( context, "_EventRowId", "");
+         context.WriteHtmlText( "<input type=\"submit\" title=\"submit\" style=\"display:block;height:0;border:0;padding:0\" disabled>");
+         AssignProp("", false, "FORM", "Class", "Form", true);
+         toggleJsOutput = isJsOutputEnabled( );
       }
 
       public override void RenderHtmlCloseForm( )
@@ -412,6 +476,15 @@ namespace GeneXus.Programs {
          }
          pr_usercore.close(2);
          dynload_actions( ) ;
+      }
+
+      /// <summary>
+      /// The client script's request for a dynamic list: the page has none (its lists, the status,
+      /// the profile and the credit-note type, are fixed), so no call is answered.
+      /// </summary>
+      protected void dyncall( string MethodName )
+      {
+         /* End function dyncall */
       }
 
       public override string AjaxOnSessionTimeout( )

@@ -3,7 +3,6 @@ using GeneXus.Application ;
 using GeneXus.Http ;
 using System.Web.SessionState;
 using GeneXus.Utils ;
-using GeneXus.Reports ;
 using GeneXus.Data.NTier ;
 namespace GeneXus.Programs {
 /// <summary>

@@ -9,14 +9,9 @@ using GeneXus.Http.Server;
 using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reports;
-using GeneXus.Security;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.Web.Security;
 using GeneXus.Encryption;
-using Path = GeneXus.Utils.Path;
-using File = GeneXus.Utils.File;
 namespace GeneXus.Programs {
    public partial class erpusuario : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
@@ -338,6 +333,72 @@ namespace GeneXus.Programs {
             // already drawn.
             fix_multi_value_controls( ) ;
          }
+      }
+
+      /// <summary>
+      /// The view: the caption, the standard buttons, the user's fields with their labels (the
+      /// status, profile and credit-note type as their lists) and the confirm and cancel buttons.
+      /// </summary>
+      protected void DrawControls( )
+      {
+         GxWebStd.gx_label_ctrl( context, lblTxtsoporte_Internalname, lblTxtsoporte_Caption, 1, "TextBlockTitle");
+         context.WriteHtmlText( "<div id=\""+tblTabletoolbar_Internalname+"\">") ;
+         GxWebStd.gx_button_ctrl( context, imgBtn_first_Internalname, "|<", "EFIRST.", imgBtn_first_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_previous_Internalname, "<", "EPREVIOUS.", imgBtn_previous_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_next_Internalname, ">", "ENEXT.", imgBtn_next_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_last_Internalname, ">|", "ELAST.", imgBtn_last_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_select_Internalname, "Seleccionar", "ESELECT.", imgBtn_select_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_enter2_Internalname, "Confirmar", "EENTER.", imgBtn_enter2_Visible, imgBtn_enter2_Enabled, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_cancel2_Internalname, "Cancelar", "ECANCEL.", imgBtn_cancel2_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_delete2_Internalname, "Eliminar", "EDELETE.", imgBtn_delete2_Visible, imgBtn_delete2_Enabled, "ImageHandCenter");
+         context.WriteHtmlText( "</div>") ;
+         context.WriteHtmlText( "<table id=\""+tblTable4_Internalname+"\" class=\"Table\"><tbody>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockwfusrcod2_Internalname, "País", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edttbCountry_Internalname, StringUtil.RTrim( A1tbCountry), edttbCountry_Enabled, 3, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockwfusrcod_Internalname, "Código/Rut", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtUsrCod_Internalname, StringUtil.RTrim( A71UsrCod), edtUsrCod_Enabled, 30, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockwfusrname_Internalname, "Nombre", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtUsrName_Internalname, StringUtil.RTrim( A72UsrName), edtUsrName_Enabled, 80, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblEstado_Internalname, "Estado", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_combobox_ctrl1( context, cmbUsrEst, StringUtil.Trim( StringUtil.Str( (decimal)(A77UsrEst), 1, 0)), "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockwfusremail_Internalname, "E-Mail", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtUsrEMail_Internalname, StringUtil.RTrim( A73UsrEMail), edtUsrEMail_Enabled, 100, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTxtfono_Internalname, "Fono", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtUsrFono_Internalname, StringUtil.RTrim( A204UsrFono), edtUsrFono_Enabled, 20, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockwfusremail2_Internalname, "Perfil", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_combobox_ctrl1( context, cmbUsrPerfil, StringUtil.Trim( StringUtil.Str( (decimal)(A79UsrPerfil), 1, 0)), "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTxtfono2_Internalname, "GD Abiertas", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtUsrGDAbiertas_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A364UsrGDAbiertas), 2, 0, ",", "")), edtUsrGDAbiertas_Enabled, 2, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockwfusremail3_Internalname, "User Core", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtUsrUserCoreCodigo_Internalname, StringUtil.RTrim( A317UsrUserCoreCodigo), edtUsrUserCoreCodigo_Enabled, 10, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTxtfono3_Internalname, "Tipo NC", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_combobox_ctrl1( context, cmbUsrTipoNC, StringUtil.Trim( StringUtil.Str( (decimal)(A827UsrTipoNC), 1, 0)), "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "</tbody></table>") ;
+         context.WriteHtmlText( "<div id=\""+tblTable5_Internalname+"\">") ;
+         GxWebStd.gx_button_ctrl( context, bttBtn_enter_Internalname, "Confirmar", "EENTER.", bttBtn_enter_Visible, 1, "BtnEnter");
+         GxWebStd.gx_button_ctrl( context, bttBtn_cancel_Internalname, "Cancelar", "ECANCEL.", bttBtn_cancel_Visible, 1, "BtnCancel");
+         context.WriteHtmlText( "</div>") ;
       }
 
       private GXProperties forbiddenHiddens ;
