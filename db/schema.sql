@@ -418,13 +418,13 @@ CREATE TABLE ERPUsuario (
     PRIMARY KEY (tbCountry, UsrCod)
 );
 
--- The access types that a user has, with their objects: 028 erpusuario keeps a user that one names
--- from being deleted; 027 erptipoacceso an object that one names.
-CREATE TABLE ERPUsuarioAcceso (
+-- A user's access to an object of an access type: 027 erptipoacceso keeps an object named here
+-- from being removed (T000B20), 028 erpusuario a user (T000C16). The name is not in the given code.
+CREATE TABLE ERPUsuarioAccesoObjetos (
     tbCountry            varchar(3)   NOT NULL,
     UsrCod               varchar(30)  NOT NULL,
     TipoAccCod           varchar(20)  NOT NULL,
-    TipoAccObjCod        varchar(40)  NOT NULL,
+    TipoAccObjCod        varchar(30)  NOT NULL,
     PRIMARY KEY (tbCountry, UsrCod, TipoAccCod, TipoAccObjCod)
 );
 

@@ -21,7 +21,7 @@ namespace GeneXus.Programs.Tests
 
 		static void Start()
 		{
-			TestDb.Clear("ERPUsuario", "ERPUsuarioAcceso", "NorreRex", "DTESii", "countrys");
+			TestDb.Clear("ERPUsuario", "ERPUsuarioAccesoObjetos", "NorreRex", "DTESii", "countrys");
 			TestDb.Exec("INSERT INTO countrys VALUES ('CL', 'Chile', 1)");
 		}
 
@@ -66,12 +66,12 @@ namespace GeneXus.Programs.Tests
 			// A DTE, an access type or a dispatch group that names the user keeps it.
 			foreach (string use in new[] {
 				"INSERT INTO DTESii (tbCountry, TipoDTE, Folio, SiiUsrCross) VALUES ('CL', 33, 100, 'admin')",
-				"INSERT INTO ERPUsuarioAcceso VALUES ('CL', 'admin', 'FIN', 'BTN_DELFOLIO')",
+				"INSERT INTO ERPUsuarioAccesoObjetos VALUES ('CL', 'admin', 'FIN', 'BTN_DELFOLIO')",
 				"INSERT INTO NorreRex (tbCountry, TipoDTE, GrupoFolio, UsrCod) VALUES ('CL', 52, 1, 'admin')" })
 			{
 				TestDb.Exec(use);
 				Assert.Contains("refers to this record", Confirm(web, "erpusuario.aspx?CL,admin,DLT", new Dictionary<string, string>()).Body);
-				TestDb.Clear("DTESii", "ERPUsuarioAcceso", "NorreRex");
+				TestDb.Clear("DTESii", "ERPUsuarioAccesoObjetos", "NorreRex");
 			}
 			Assert.Equal(1L, Count("SELECT count(*) FROM ERPUsuario"));
 		}
