@@ -4,6 +4,7 @@
 // System.Web and System.Security.Cryptography.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Security.Cryptography;
@@ -87,10 +88,28 @@ namespace GeneXus.Http
 		{
 			string v;
 			if (postValues.TryGetValue(name, out v)) return v;
+			// A file posted by a file control: kept as a file in PublicTempStorage, the value is its path.
+			HttpPostedFile file = PostedFile(name);
+			if (file != null)
+			{
+				v = GxFile.TempFile("", Path.GetExtension(file.FileName).TrimStart('.'));
+				file.SaveAs(v);
+				return postValues[name] = v;
+			}
 			// The page checks its own fields (a mail's body is HTML): read as posted, not validated.
 			string[] values = Request?.Unvalidated.Form.GetValues(name);
 			return values == null ? "" : values.LastOrDefault(x => !string.IsNullOrEmpty(x)) ?? "";
 		}
+
+		HttpPostedFile PostedFile(string name)
+		{
+			HttpPostedFile file = Request?.Files[name];
+			return file != null && file.ContentLength > 0 ? file : null;
+		}
+
+		// The name (without extension) and the type (extension) of the file a file control posted.
+		protected string CGIGetFileName(string name) { HttpPostedFile f = PostedFile(name); return f == null ? "" : Path.GetFileNameWithoutExtension(f.FileName); }
+		protected string CGIGetFileType(string name) { HttpPostedFile f = PostedFile(name); return f == null ? "" : Path.GetExtension(f.FileName).TrimStart('.'); }
 
 		protected void ChangePostValue(string name, string value) { postValues[name] = value ?? ""; }
 		protected void DeletePostValue(string name) { postValues[name] = ""; }
