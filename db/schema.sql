@@ -108,7 +108,8 @@ CREATE VIEW Archivos AS
            ArchivoFechaProceso, ArchivoSistema, ArchivoType, ArchivoNumber
     FROM ERPArchivosProcesados;
 
--- Source systems: 001, 002, 005 dpfoliosall, 006, 009, 010, 011; 045 trnfolios checks the key.
+-- Source systems: 001, 002, 005 dpfoliosall, 006, 009, 010, 011; 045 trnfolios checks the key; 013
+-- consultadte offers those that issue documents (SistemaEmitidos 1) as its system filter.
 CREATE TABLE Sistemas (
     tbCountry            varchar(3)   NOT NULL,
     SistemaID            varchar(40)  NOT NULL,
@@ -116,6 +117,7 @@ CREATE TABLE Sistemas (
     SistemaPdfDestino    varchar(150),
     SistemaRutaDestino   varchar(150),
     SistemaParametro     smallint,
+    SistemaEmitidos      smallint,
     PRIMARY KEY (tbCountry, SistemaID)
 );
 

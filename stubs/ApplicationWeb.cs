@@ -67,7 +67,7 @@ namespace GeneXus.Application
 		HttpContext httpContext;
 		GxHttpResponse webResponse;
 		readonly msglist messageList = new msglist();
-		readonly HttpAjaxContext ajaxContext = new HttpAjaxContext();
+		HttpAjaxContext ajaxContext;
 
 		// A context for another object of the same request: the same data stores (so the same
 		// connections and transaction) and the same HTTP context.
@@ -93,7 +93,7 @@ namespace GeneXus.Application
 		public short wbGlbDoneStart { get; set; }
 		public bool OutputEnabled { get; set; } = true;
 		public msglist GX_msglist => messageList;
-		public HttpAjaxContext httpAjaxContext => ajaxContext;
+		public HttpAjaxContext httpAjaxContext => ajaxContext ?? (ajaxContext = new HttpAjaxContext(this));
 		public GxHttpResponse GX_webresponse => webResponse ?? (webResponse = new GxHttpResponse(this));
 
 		HttpRequest Request => HttpContext?.Request;
@@ -254,7 +254,10 @@ namespace GeneXus.Http
 	public class HttpAjaxContext
 	{
 		readonly List<string> items = new List<string>();
+		readonly IGxContext context;
 		GXWebRow sendingRow;
+
+		public HttpAjaxContext(IGxContext context) { this.context = context; }
 
 		public void ajax_rsp_assign_attri(string cmpContext, bool isMasterPage, string name, string value)
 		{
@@ -267,6 +270,18 @@ namespace GeneXus.Http
 		}
 
 		public void ajax_sending_grid_row(GXWebRow row) { sendingRow = row; }
+
+		// A structured value of the page: answered to an ajax call, or kept in a hidden field of the
+		// form (its XML) for the next post.
+		public void ajax_rsp_assign_sdt_attri(string cmpContext, bool isMasterPage, string name, object sdt)
+		{
+			ajax_rsp_assign_attri(cmpContext, isMasterPage, name, SdtXml.Write(sdt));
+		}
+
+		public void ajax_rsp_assign_hidden_sdt(string name, object sdt)
+		{
+			GxWebStd.gx_hidden_field(context, name, SdtXml.Write(sdt));
+		}
 
 		// A grid assigned to the answer: the client script's answer gets its data; a full page, which
 		// has no script to draw the grid from its data, gets its table drawn where it stands.

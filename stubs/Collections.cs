@@ -27,6 +27,33 @@ namespace GeneXus.Utils
 
 	public class GxSimpleCollection<T> : GXBaseCollection<T> { }
 
+	// A structured value (a collection or a structured type) as the XML that a hidden field keeps it
+	// in, and that XML read back into the same object (left as it is when it doesn't parse).
+	static class SdtXml
+	{
+		public static string Write(object sdt)
+		{
+			StringBuilder sb = new StringBuilder();
+			using (XmlWriter w = XmlWriter.Create(sb, new XmlWriterSettings { OmitXmlDeclaration = true }))
+				new XmlSerializer(sdt.GetType()).Serialize(w, sdt);
+			return sb.ToString();
+		}
+
+		public static void Read(string xml, object sdt)
+		{
+			if (sdt is GxUserType) { ((GxUserType)sdt).FromXml(xml); return; }
+			try
+			{
+				System.Collections.IList read, list = (System.Collections.IList)sdt;
+				using (StringReader reader = new StringReader(xml ?? ""))
+					read = (System.Collections.IList)new XmlSerializer(sdt.GetType()).Deserialize(reader);
+				list.Clear();
+				foreach (object item in read) list.Add(item);
+			}
+			catch (InvalidOperationException) { }
+		}
+	}
+
 	public class GxStringCollection : List<string>
 	{
 		public string Item(int i) { return this[i - 1]; }

@@ -132,6 +132,16 @@ namespace GeneXus.Http
 			return Crypto.GetEncryptedHash(value, Crypto.GetSiteKey());
 		}
 
+		protected string GetSecureSignedToken(string cmpContext, object sdt, IGxContext context)
+		{
+			return GetSecureSignedToken(cmpContext, SdtXml.Write(sdt), context);
+		}
+
+		// A structured value posted back in a hidden field (its XML), read into the page's variable.
+		protected void ajax_req_read_hidden_sdt(string value, object sdt) { SdtXml.Read(value, sdt); }
+
+		protected string PadL(string s, int length, string fill) { return StringUtil.PadL(s, length, fill); }
+
 		// A method of a user control that its client script would run: one that shows something (a
 		// message, an alert) shows its arguments among the page's messages.
 		protected void executeUsercontrolMethod(string cmpContext, bool isMasterPage, string container, string method, string input, object[] args)

@@ -4,16 +4,12 @@ using System.Web.UI;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.SessionState;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Encryption;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using GeneXus.Http;
-using GeneXus.Data.Types;
+using GeneXus.WebControls;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs
 {
@@ -151,6 +147,152 @@ namespace GeneXus.Programs
 				context.WriteHtmlText( "<p /><hr />") ;
 				GXUtil.WriteLog("send_http_error_code " + 403.ToString());
 			}
+		}
+
+		/// <summary>
+		/// The names of the grid's controls in the row nGXsfl_94_idx: each name with the row's
+		/// 4-digit suffix.
+		/// </summary>
+		protected void SubsflControlProps_942( )
+		{
+			edtavImgmodificar_Internalname = "vIMGMODIFICAR_"+sGXsfl_94_idx;
+			edttbCountry_Internalname = "TBCOUNTRY_"+sGXsfl_94_idx;
+			edtavCuenta_Internalname = "vCUENTA_"+sGXsfl_94_idx;
+			cmbTipoDTE_Internalname = "TIPODTE_"+sGXsfl_94_idx;
+			edtFolio_Internalname = "FOLIO_"+sGXsfl_94_idx;
+			edtavImgsii_Internalname = "vIMGSII_"+sGXsfl_94_idx;
+			edtavSistemadescripcion_Internalname = "vSISTEMADESCRIPCION_"+sGXsfl_94_idx;
+			edtavSistemaid_Internalname = "vSISTEMAID_"+sGXsfl_94_idx;
+			edtFchEmis_Internalname = "FCHEMIS_"+sGXsfl_94_idx;
+			edtRutEmisor_Internalname = "RUTEMISOR_"+sGXsfl_94_idx;
+			edtRutRecep_Internalname = "RUTRECEP_"+sGXsfl_94_idx;
+			edtRznSocRecep_Internalname = "RZNSOCRECEP_"+sGXsfl_94_idx;
+			edtMntTotal_Internalname = "MNTTOTAL_"+sGXsfl_94_idx;
+			cmbSiiCode_Internalname = "SIICODE_"+sGXsfl_94_idx;
+			cmbSiiCodeSignature_Internalname = "SIICODESIGNATURE_"+sGXsfl_94_idx;
+			edtavImgcode_Internalname = "vIMGCODE_"+sGXsfl_94_idx;
+			cmbSiiEstado_Internalname = "SIIESTADO_"+sGXsfl_94_idx;
+			edtavImgest_Internalname = "vIMGEST_"+sGXsfl_94_idx;
+			edtavImgok_Internalname = "vIMGOK_"+sGXsfl_94_idx;
+			edtSiiUsrDealer_Internalname = "SIIUSRDEALER_"+sGXsfl_94_idx;
+		}
+
+		/// <summary>
+		/// Sends the row nGXsfl_94_idx to the grid (the page's tables are written first, with the
+		/// first row): its cells, read-only, each posted under its name with the row's suffix; the
+		/// state image is the row's action (E141M2).
+		/// </summary>
+		protected void sendrow_942( )
+		{
+			SubsflControlProps_942( ) ;
+			WB1M0( ) ;
+			if ( ( subGrid2_Rows == 0 ) || ( nGXsfl_94_idx <= subGrid2_fnc_Recordsperpage( ) ) )
+			{
+				Grid2Row = GXWebRow.GetNew(context,Grid2Container);
+				ROClassString = "Attribute";
+				ClassString = "Image";
+				StyleString = "";
+				AV12ImgModificar_IsBlob = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( AV12ImgModificar))&&String.IsNullOrEmpty(StringUtil.RTrim( AV50Imgmodificar_GXI)))||!String.IsNullOrEmpty(StringUtil.RTrim( AV12ImgModificar)));
+				sImgUrl = (String.IsNullOrEmpty(StringUtil.RTrim( AV12ImgModificar)) ? AV50Imgmodificar_GXI : context.PathToRelativeUrl( AV12ImgModificar));
+				Grid2Row.AddColumnProperties("bitmap", edtavImgmodificar_Visible, isAjaxCallMode( ), new Object[] {(String)edtavImgmodificar_Internalname,(String)sImgUrl,"","","",context.GetTheme( ),(short)(edtavImgmodificar_Visible),(short)(edtavImgmodificar_Enabled),(String)"Modificar",(String)"",(short)(0),(short)(1),(short)(16),"px",(short)(16),"px",(short)(0),(short)(0),(short)(5),(String)edtavImgmodificar_Jsonclick,"'',false,''",(String)StyleString,(String)ClassString,"","","","","","","",(short)(1),(bool)AV12ImgModificar_IsBlob,false});
+				Grid2Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edttbCountry_Internalname,StringUtil.RTrim( A1tbCountry),StringUtil.RTrim( A1tbCountry),"","'',false,''","","","","",edttbCountry_Jsonclick,(short)(0),"Attribute","",ROClassString,"","",(short)(-1),(short)(0),(short)(0),"text","",(short)(0),"px",(short)(17),"px",(short)(3),(short)(0),(short)(0),(short)(94),(short)(1),(short)(-1),(short)(0),true,"","left",false,""});
+				Grid2Row.AddColumnProperties("edit", edtavCuenta_Visible, isAjaxCallMode( ), new Object[] {(String)edtavCuenta_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(AV7cuenta), 4, 0, ",", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(AV7cuenta), "ZZZ9")),"","'',false,''","","","","",edtavCuenta_Jsonclick,(short)(0),"Attribute","",ROClassString,"","",(short)(edtavCuenta_Visible),(short)(edtavCuenta_Enabled),(short)(0),"text","",(short)(0),"px",(short)(17),"px",(short)(4),(short)(0),(short)(0),(short)(94),(short)(1),(short)(-1),(short)(0),true,"","right",false,""});
+				GXCCtl = "TIPODTE_" + sGXsfl_94_idx;
+				cmbTipoDTE.Name = GXCCtl;
+				cmbTipoDTE.WebTags = "";
+				Grid2Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbTipoDTE,(String)cmbTipoDTE_Internalname,StringUtil.Trim( StringUtil.Str( (decimal)(A14TipoDTE), 3, 0)),(short)1,(String)cmbTipoDTE_Jsonclick,(short)0,(String)"'',false,''",(String)"int",(String)"",(short)-1,(short)0,(short)0,(short)0,(short)0,(String)"px",(short)0,(String)"px",(String)"",(String)"Attribute",(String)"",(String)"",(String)"",(String)"",(bool)true,(short)1});
+				Grid2Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtFolio_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A15Folio), 10, 0, ",", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A15Folio), "ZZZZZZZZZ9")),"","'',false,''","","","","",edtFolio_Jsonclick,(short)(0),"Attribute","",ROClassString,"","",(short)(-1),(short)(0),(short)(0),"text","",(short)(0),"px",(short)(17),"px",(short)(10),(short)(0),(short)(0),(short)(94),(short)(1),(short)(-1),(short)(0),true,"","right",false,""});
+				AV14ImgSii_IsBlob = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( AV14ImgSii))&&String.IsNullOrEmpty(StringUtil.RTrim( AV47Imgsii_GXI)))||!String.IsNullOrEmpty(StringUtil.RTrim( AV14ImgSii)));
+				sImgUrl = (String.IsNullOrEmpty(StringUtil.RTrim( AV14ImgSii)) ? AV47Imgsii_GXI : context.PathToRelativeUrl( AV14ImgSii));
+				Grid2Row.AddColumnProperties("bitmap", edtavImgsii_Visible, isAjaxCallMode( ), new Object[] {(String)edtavImgsii_Internalname,(String)sImgUrl,"","","",context.GetTheme( ),(short)(edtavImgsii_Visible),(short)(edtavImgsii_Enabled),(String)"SII",(String)"",(short)(0),(short)(1),(short)(16),"px",(short)(16),"px",(short)(0),(short)(0),(short)(5),(String)edtavImgsii_Jsonclick,"'',false,''",(String)StyleString,(String)ClassString,"","","","","","","",(short)(1),(bool)AV14ImgSii_IsBlob,false});
+				Grid2Row.AddColumnProperties("edit", edtavSistemadescripcion_Visible, isAjaxCallMode( ), new Object[] {(String)edtavSistemadescripcion_Internalname,StringUtil.RTrim( AV41SistemaDescripcion),StringUtil.RTrim( AV41SistemaDescripcion),"","'',false,''","","","","",edtavSistemadescripcion_Jsonclick,(short)(0),"Attribute","",ROClassString,"","",(short)(edtavSistemadescripcion_Visible),(short)(edtavSistemadescripcion_Enabled),(short)(0),"text","",(short)(0),"px",(short)(17),"px",(short)(60),(short)(0),(short)(0),(short)(94),(short)(1),(short)(-1),(short)(0),true,"","left",false,""});
+				Grid2Row.AddColumnProperties("edit", edtavSistemaid_Visible, isAjaxCallMode( ), new Object[] {(String)edtavSistemaid_Internalname,StringUtil.RTrim( AV29SistemaID),StringUtil.RTrim( AV29SistemaID),"","'',false,''","","","","",edtavSistemaid_Jsonclick,(short)(0),"Attribute","",ROClassString,"","",(short)(edtavSistemaid_Visible),(short)(edtavSistemaid_Enabled),(short)(0),"text","",(short)(0),"px",(short)(17),"px",(short)(40),(short)(0),(short)(0),(short)(94),(short)(1),(short)(-1),(short)(0),true,"","left",false,""});
+				Grid2Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtFchEmis_Internalname,context.localUtil.Format(A16FchEmis, "99/99/9999"),context.localUtil.Format( A16FchEmis, "99/99/9999"),"","'',false,''","","","","",edtFchEmis_Jsonclick,(short)(0),"Attribute","",ROClassString,"","",(short)(-1),(short)(0),(short)(0),"text","",(short)(0),"px",(short)(17),"px",(short)(10),(short)(0),(short)(0),(short)(94),(short)(1),(short)(-1),(short)(0),true,"","right",false,""});
+				Grid2Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtRutEmisor_Internalname,StringUtil.RTrim( A21RutEmisor),StringUtil.RTrim( A21RutEmisor),"","'',false,''","","","","",edtRutEmisor_Jsonclick,(short)(0),"Attribute","",ROClassString,"","",(short)(-1),(short)(0),(short)(0),"text","",(short)(0),"px",(short)(17),"px",(short)(12),(short)(0),(short)(0),(short)(94),(short)(1),(short)(-1),(short)(0),true,"","left",false,""});
+				Grid2Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtRutRecep_Internalname,StringUtil.RTrim( A31RutRecep),StringUtil.RTrim( A31RutRecep),"","'',false,''","","","","",edtRutRecep_Jsonclick,(short)(0),"Attribute","",ROClassString,"","",(short)(-1),(short)(0),(short)(0),"text","",(short)(0),"px",(short)(17),"px",(short)(12),(short)(0),(short)(0),(short)(94),(short)(1),(short)(-1),(short)(0),true,"","left",false,""});
+				Grid2Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtRznSocRecep_Internalname,StringUtil.RTrim( A32RznSocRecep),StringUtil.RTrim( A32RznSocRecep),"","'',false,''","","","","",edtRznSocRecep_Jsonclick,(short)(0),"Attribute","",ROClassString,"","",(short)(-1),(short)(0),(short)(0),"text","",(short)(0),"px",(short)(17),"px",(short)(100),(short)(0),(short)(0),(short)(94),(short)(1),(short)(-1),(short)(0),true,"","left",false,""});
+				Grid2Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtMntTotal_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A47MntTotal), 18, 0, ",", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A47MntTotal), "ZZZZZZZZZZZZZZZZZ9")),"","'',false,''","","","","",edtMntTotal_Jsonclick,(short)(0),"Attribute","",ROClassString,"","",(short)(-1),(short)(0),(short)(0),"text","",(short)(0),"px",(short)(17),"px",(short)(18),(short)(0),(short)(0),(short)(94),(short)(1),(short)(-1),(short)(0),true,"","right",false,""});
+				GXCCtl = "SIICODE_" + sGXsfl_94_idx;
+				cmbSiiCode.Name = GXCCtl;
+				cmbSiiCode.WebTags = "";
+				Grid2Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbSiiCode,(String)cmbSiiCode_Internalname,StringUtil.Trim( StringUtil.Str( (decimal)(A596SiiCode), 4, 0)),(short)1,(String)cmbSiiCode_Jsonclick,(short)0,(String)"'',false,''",(String)"int",(String)"",(short)-1,(short)0,(short)0,(short)0,(short)0,(String)"px",(short)0,(String)"px",(String)"",(String)"Attribute",(String)"",(String)"",(String)"",(String)"",(bool)true,(short)1});
+				GXCCtl = "SIICODESIGNATURE_" + sGXsfl_94_idx;
+				cmbSiiCodeSignature.Name = GXCCtl;
+				cmbSiiCodeSignature.WebTags = "";
+				Grid2Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbSiiCodeSignature,(String)cmbSiiCodeSignature_Internalname,StringUtil.Trim( StringUtil.Str( (decimal)(A610SiiCodeSignature), 2, 0)),(short)1,(String)cmbSiiCodeSignature_Jsonclick,(short)0,(String)"'',false,''",(String)"int",(String)"",(short)-1,(short)0,(short)0,(short)0,(short)0,(String)"px",(short)0,(String)"px",(String)"",(String)"Attribute",(String)"",(String)"",(String)"",(String)"",(bool)true,(short)1});
+				AV40ImgCode_IsBlob = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( AV40ImgCode))&&String.IsNullOrEmpty(StringUtil.RTrim( AV48Imgcode_GXI)))||!String.IsNullOrEmpty(StringUtil.RTrim( AV40ImgCode)));
+				sImgUrl = (String.IsNullOrEmpty(StringUtil.RTrim( AV40ImgCode)) ? AV48Imgcode_GXI : context.PathToRelativeUrl( AV40ImgCode));
+				Grid2Row.AddColumnProperties("bitmap", edtavImgcode_Visible, isAjaxCallMode( ), new Object[] {(String)edtavImgcode_Internalname,(String)sImgUrl,"","","",context.GetTheme( ),(short)(edtavImgcode_Visible),(short)(edtavImgcode_Enabled),(String)"Codigo",(String)"",(short)(0),(short)(1),(short)(16),"px",(short)(16),"px",(short)(0),(short)(0),(short)(5),(String)edtavImgcode_Jsonclick,"'',false,''",(String)StyleString,(String)ClassString,"","","","","","","",(short)(1),(bool)AV40ImgCode_IsBlob,false});
+				GXCCtl = "SIIESTADO_" + sGXsfl_94_idx;
+				cmbSiiEstado.Name = GXCCtl;
+				cmbSiiEstado.WebTags = "";
+				Grid2Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbSiiEstado,(String)cmbSiiEstado_Internalname,StringUtil.RTrim( A67SiiEstado),(short)1,(String)cmbSiiEstado_Jsonclick,(short)0,(String)"'',false,''",(String)"char",(String)"",(short)-1,(short)0,(short)0,(short)0,(short)0,(String)"px",(short)0,(String)"px",(String)"",(String)"Attribute",(String)"",(String)"",(String)"",(String)"",(bool)true,(short)1});
+				AV11ImgEst_IsBlob = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( AV11ImgEst))&&String.IsNullOrEmpty(StringUtil.RTrim( AV49Imgest_GXI)))||!String.IsNullOrEmpty(StringUtil.RTrim( AV11ImgEst)));
+				sImgUrl = (String.IsNullOrEmpty(StringUtil.RTrim( AV11ImgEst)) ? AV49Imgest_GXI : context.PathToRelativeUrl( AV11ImgEst));
+				Grid2Row.AddColumnProperties("bitmap", edtavImgest_Visible, isAjaxCallMode( ), new Object[] {(String)edtavImgest_Internalname,(String)sImgUrl,"","","",context.GetTheme( ),(short)(edtavImgest_Visible),(short)(edtavImgest_Enabled),(String)"Estado",(String)"",(short)(0),(short)(1),(short)(16),"px",(short)(16),"px",(short)(0),(short)(0),(short)(5),(String)edtavImgest_Jsonclick,"'',false,'EVIMGEST.CLICK."+sGXsfl_94_idx+"'",(String)StyleString,(String)ClassString,"","","","","","","",(short)(1),(bool)AV11ImgEst_IsBlob,false});
+				AV13ImgOk_IsBlob = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( AV13ImgOk))&&String.IsNullOrEmpty(StringUtil.RTrim( AV51Imgok_GXI)))||!String.IsNullOrEmpty(StringUtil.RTrim( AV13ImgOk)));
+				sImgUrl = (String.IsNullOrEmpty(StringUtil.RTrim( AV13ImgOk)) ? AV51Imgok_GXI : context.PathToRelativeUrl( AV13ImgOk));
+				Grid2Row.AddColumnProperties("bitmap", edtavImgok_Visible, isAjaxCallMode( ), new Object[] {(String)edtavImgok_Internalname,(String)sImgUrl,"","","",context.GetTheme( ),(short)(edtavImgok_Visible),(short)(edtavImgok_Enabled),(String)"Ok",(String)"",(short)(0),(short)(1),(short)(16),"px",(short)(16),"px",(short)(0),(short)(0),(short)(5),(String)edtavImgok_Jsonclick,"'',false,''",(String)StyleString,(String)ClassString,"","","","","","","",(short)(1),(bool)AV13ImgOk_IsBlob,false});
+				Grid2Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtSiiUsrDealer_Internalname,StringUtil.RTrim( A69SiiUsrDealer),StringUtil.RTrim( A69SiiUsrDealer),"","'',false,''","","","","",edtSiiUsrDealer_Jsonclick,(short)(0),"Attribute","",ROClassString,"","",(short)(-1),(short)(0),(short)(0),"text","",(short)(0),"px",(short)(17),"px",(short)(10),(short)(0),(short)(0),(short)(94),(short)(1),(short)(-1),(short)(0),true,"","left",false,""});
+				Grid2Container.AddRow(Grid2Row);
+			}
+		}
+
+		/// <summary>
+		/// The row's hash, of the values that its action rests on (its number, SII code and state;
+		/// CheckSecurityRow1M94 checks it when the row posts), then on to the next row.
+		/// </summary>
+		protected void sendsecurityrow_942( )
+		{
+			GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID" ), Crypto.GetServerKey( ));
+			forbiddenHiddens = new GXProperties();
+			forbiddenHiddens.Add("hshsalt", "hsh_94_" + sGXsfl_94_idx + "ConsultaDTE");
+			forbiddenHiddens.Add("cuenta", context.localUtil.Format( (decimal)(AV7cuenta), "ZZZ9"));
+			forbiddenHiddens.Add("SiiCode", context.localUtil.Format( (decimal)(A596SiiCode), "ZZZ9"));
+			forbiddenHiddens.Add("SiiEstado", StringUtil.RTrim( context.localUtil.Format( A67SiiEstado, "")));
+			GxWebStd.gx_hidden_field( context, "hsh_94_"+sGXsfl_94_idx, GetEncryptedHash( forbiddenHiddens.ToString(), GXKey));
+			nGXsfl_94_idx = (int)(nGXsfl_94_idx+1);
+			sGXsfl_94_idx = PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_94_idx), 4, 0), 4, "0");
+			SubsflControlProps_942( ) ;
+		}
+
+		/// <summary>
+		/// The client script's rows to add: the rows it asks for, answered as the grid's data.
+		/// </summary>
+		protected void gxnrGrid2_newrow( )
+		{
+			GxWebStd.set_html_headers( context, 0, "", "");
+			SubsflControlProps_942( ) ;
+			while ( nGXsfl_94_idx <= nRC_GXsfl_94 )
+			{
+				sendrow_942( ) ;
+				sendsecurityrow_942( ) ;
+			}
+			AddString( context.httpAjaxContext.getJSONContainerResponse( Grid2Container)) ;
+		}
+
+		/// <summary>
+		/// The client script's refresh of the grid: the filters were read by the caller; the load
+		/// starts again from its first row.
+		/// </summary>
+		protected void gxgrGrid2_refresh( int subGrid2_Rows ,
+		                                  short AV31TipoDTE ,
+		                                  long AV9Folio ,
+		                                  DateTime AV8FchEmis ,
+		                                  string AV21RutRecep ,
+		                                  short AV26SiiCode ,
+		                                  string AV27SiiEstado ,
+		                                  long AV43vFolio ,
+		                                  DateTime AV38FchEmisTer ,
+		                                  short AV39SiiCodeSignature ,
+		                                  string AV30tbCountry ,
+		                                  short AV7cuenta ,
+		                                  GXBaseCollection<SdtSDTFolios_SDTFoliosItem> AV24sdtFolios ,
+		                                  string AV37SistemaIDFiltro )
+		{
+			GxWebStd.set_html_headers( context, 0, "", "");
+			GRID2_nCurrentRecord = 0;
+			RF1M2( ) ;
 		}
 
 		protected int subGrid2_fnc_Pagecount( )
@@ -294,6 +436,196 @@ namespace GeneXus.Programs
 			edtavSistemaid_Enabled = 0;
 			GXVvSISTEMAIDFILTRO_html1M2( AV30tbCountry) ;
 			fix_multi_value_controls( ) ;
+		}
+
+		protected void dynload_actions( )
+		{
+			/* End function dynload_actions */
+		}
+
+		/// <summary>
+		/// Forces each filter's value to one of its list's items.
+		/// </summary>
+		protected void fix_multi_value_controls( )
+		{
+			if ( cmbavTipodte.ItemCount > 0 )
+			{
+				AV31TipoDTE = (short)(NumberUtil.Val( cmbavTipodte.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV31TipoDTE), 3, 0))), "."));
+				AssignAttri("", false, "AV31TipoDTE", StringUtil.LTrimStr( (decimal)(AV31TipoDTE), 3, 0));
+			}
+			if ( cmbavSiicode.ItemCount > 0 )
+			{
+				AV26SiiCode = (short)(NumberUtil.Val( cmbavSiicode.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV26SiiCode), 4, 0))), "."));
+				AssignAttri("", false, "AV26SiiCode", StringUtil.LTrimStr( (decimal)(AV26SiiCode), 4, 0));
+			}
+			if ( cmbavSiiestado.ItemCount > 0 )
+			{
+				AV27SiiEstado = cmbavSiiestado.getValidValue(AV27SiiEstado);
+				AssignAttri("", false, "AV27SiiEstado", AV27SiiEstado);
+			}
+			if ( dynavSistemaidfiltro.ItemCount > 0 )
+			{
+				AV37SistemaIDFiltro = dynavSistemaidfiltro.getValidValue(AV37SistemaIDFiltro);
+				AssignAttri("", false, "AV37SistemaIDFiltro", AV37SistemaIDFiltro);
+			}
+			if ( cmbavSiicodesignature.ItemCount > 0 )
+			{
+				AV39SiiCodeSignature = (short)(NumberUtil.Val( cmbavSiicodesignature.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV39SiiCodeSignature), 2, 0))), "."));
+				AssignAttri("", false, "AV39SiiCodeSignature", StringUtil.LTrimStr( (decimal)(AV39SiiCodeSignature), 2, 0));
+			}
+		}
+
+		/// <summary>
+		/// The controls' names and the lists of the fixed values: the filters' (with "Todos": type 0,
+		/// codes 9, an empty state) and the rows' document types, SII codes, signature codes and
+		/// states, as the other pages over DTESii have them.
+		/// </summary>
+		protected void init_web_controls( )
+		{
+			cmbavTipodte.Name = "vTIPODTE";
+			cmbavTipodte.WebTags = "";
+			cmbavTipodte.addItem("0", "Todos", 0);
+			cmbavTipodte.addItem("52", "Guia de Descpacho", 0);
+			cmbavTipodte.addItem("61", "Nota de Credito", 0);
+			cmbavTipodte.addItem("33", "Factura", 0);
+			cmbavTipodte.addItem("34", "Factura Exenta", 0);
+			cmbavTipodte.addItem("56", "Nota Debito", 0);
+			cmbavSiicode.Name = "vSIICODE";
+			cmbavSiicode.WebTags = "";
+			cmbavSiicode.addItem("9", "Todos", 0);
+			cmbavSiicode.addItem("0", "Sin Info", 0);
+			cmbavSiicode.addItem("4", "Autorizada", 0);
+			cmbavSiicode.addItem("5", "No Recibida", 0);
+			cmbavSiicode.addItem("6", "Rechazada", 0);
+			cmbavSiiestado.Name = "vSIIESTADO";
+			cmbavSiiestado.WebTags = "";
+			cmbavSiiestado.addItem("", "Todos", 0);
+			cmbavSiiestado.addItem("DI", "Digitada", 0);
+			cmbavSiiestado.addItem("IN", "Ingresada", 0);
+			cmbavSiiestado.addItem("EN", "Enviada a SII", 0);
+			cmbavSiiestado.addItem("EM", "Emitida", 0);
+			cmbavSiiestado.addItem("AN", "Anulada", 0);
+			cmbavSiiestado.addItem("ER", "Error SII", 0);
+			cmbavSiiestado.addItem("PS", "Primer SII", 0);
+			cmbavSiiestado.addItem("AU", "Autorizada", 0);
+			dynavSistemaidfiltro.Name = "vSISTEMAIDFILTRO";
+			dynavSistemaidfiltro.WebTags = "";
+			cmbavSiicodesignature.Name = "vSIICODESIGNATURE";
+			cmbavSiicodesignature.WebTags = "";
+			cmbavSiicodesignature.addItem("9", "Todos", 0);
+			cmbavSiicodesignature.addItem("0", "Sin Info", 0);
+			cmbavSiicodesignature.addItem("4", "Autorizada", 0);
+			cmbavSiicodesignature.addItem("5", "Aut con Reparos", 0);
+			cmbavSiicodesignature.addItem("6", "Rechazada", 0);
+			GXCCtl = "TIPODTE_" + sGXsfl_94_idx;
+			cmbTipoDTE.Name = GXCCtl;
+			cmbTipoDTE.WebTags = "";
+			cmbTipoDTE.addItem("52", "Guia de Descpacho", 0);
+			cmbTipoDTE.addItem("61", "Nota de Credito", 0);
+			cmbTipoDTE.addItem("33", "Factura", 0);
+			cmbTipoDTE.addItem("34", "Factura Exenta", 0);
+			cmbTipoDTE.addItem("56", "Nota Debito", 0);
+			GXCCtl = "SIICODE_" + sGXsfl_94_idx;
+			cmbSiiCode.Name = GXCCtl;
+			cmbSiiCode.WebTags = "";
+			cmbSiiCode.addItem("0", "Sin Info", 0);
+			cmbSiiCode.addItem("4", "Autorizada", 0);
+			cmbSiiCode.addItem("5", "No Recibida", 0);
+			cmbSiiCode.addItem("6", "Rechazada", 0);
+			GXCCtl = "SIICODESIGNATURE_" + sGXsfl_94_idx;
+			cmbSiiCodeSignature.Name = GXCCtl;
+			cmbSiiCodeSignature.WebTags = "";
+			cmbSiiCodeSignature.addItem("0", "Sin Info", 0);
+			cmbSiiCodeSignature.addItem("4", "Autorizada", 0);
+			cmbSiiCodeSignature.addItem("5", "Aut con Reparos", 0);
+			cmbSiiCodeSignature.addItem("6", "Rechazada", 0);
+			GXCCtl = "SIIESTADO_" + sGXsfl_94_idx;
+			cmbSiiEstado.Name = GXCCtl;
+			cmbSiiEstado.WebTags = "";
+			cmbSiiEstado.addItem("DI", "Digitada", 0);
+			cmbSiiEstado.addItem("IN", "Ingresada", 0);
+			cmbSiiEstado.addItem("EN", "Enviada a SII", 0);
+			cmbSiiEstado.addItem("EM", "Emitida", 0);
+			cmbSiiEstado.addItem("AN", "Anulada", 0);
+			cmbSiiEstado.addItem("ER", "Error SII", 0);
+			cmbSiiEstado.addItem("PS", "Primer SII", 0);
+			cmbSiiEstado.addItem("AU", "Autorizada", 0);
+		}
+
+		/// <summary>
+		/// The client script's request for a dynamic list: vSISTEMAIDFILTRO answers the country's
+		/// issuing systems.
+		/// </summary>
+		protected void dyncall( string MethodName )
+		{
+			if ( StringUtil.StrCmp(MethodName, "vSISTEMAIDFILTRO") == 0 )
+			{
+				AV30tbCountry = GetNextPar( );
+				GXDLVvSISTEMAIDFILTRO1M2( AV30tbCountry) ;
+				return  ;
+			}
+		}
+
+		/// <summary>
+		/// The issuing systems of the country (Sistemas with SistemaEmitidos 1), after "Todos" (no
+		/// system filter), as codes and descriptions.
+		/// </summary>
+		protected void GXDLVvSISTEMAIDFILTRO_data1M2( string AV30tbCountry )
+		{
+			gxdynajaxctrlcodr.Clear();
+			gxdynajaxctrldescr.Clear();
+			gxdynajaxctrlcodr.Add("");
+			gxdynajaxctrldescr.Add("Todos");
+			/* Using cursor H001M2 */
+			pr_default.execute(0, new Object[] {AV30tbCountry});
+			while ( (pr_default.getStatus(0) != 101) )
+			{
+				gxdynajaxctrlcodr.Add(StringUtil.RTrim( H001M2_A110SistemaID[0]));
+				gxdynajaxctrldescr.Add(StringUtil.RTrim( H001M2_A112SistemaDescripcion[0]));
+				pr_default.readNext(0);
+			}
+			pr_default.close(0);
+		}
+
+		/// <summary>
+		/// The systems as JSON, [[{"c":code,"d":description},...]].
+		/// </summary>
+		protected void GXDLVvSISTEMAIDFILTRO1M2( string AV30tbCountry )
+		{
+			if ( ! context.isAjaxRequest( ) )
+			{
+				context.GX_webresponse.AppendHeader("Cache-Control", "no-store");
+			}
+			AddString( "[[") ;
+			GXDLVvSISTEMAIDFILTRO_data1M2( AV30tbCountry) ;
+			gxwrpcisep = "";
+			gxdynajaxindex = 1;
+			while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
+			{
+				AddString(gxwrpcisep + "{" + "\"c\":\"" + GXUtil.EncodeJSConstant( gxdynajaxctrlcodr.Item(gxdynajaxindex)) + "\",\"d\":\"" + GXUtil.EncodeJSConstant( gxdynajaxctrldescr.Item(gxdynajaxindex)) + "\"" + "}");
+				gxdynajaxindex = (int)(gxdynajaxindex+1);
+				gxwrpcisep = ",";
+			}
+			AddString("]");
+			AddString("]");
+		}
+
+		/// <summary>
+		/// Fills the system filter's list (kept during the client script's refresh of it).
+		/// </summary>
+		protected void GXVvSISTEMAIDFILTRO_html1M2( string AV30tbCountry )
+		{
+			GXDLVvSISTEMAIDFILTRO_data1M2( AV30tbCountry) ;
+			gxdynajaxindex = 1;
+			if ( ! ( gxdyncontrolsrefreshing && context.isAjaxRequest( ) ) )
+			{
+				dynavSistemaidfiltro.removeAllItems();
+			}
+			while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
+			{
+				dynavSistemaidfiltro.addItem(gxdynajaxctrlcodr.Item(gxdynajaxindex), gxdynajaxctrldescr.Item(gxdynajaxindex), 0);
+				gxdynajaxindex = (int)(gxdynajaxindex+1);
+			}
 		}
 
 		protected void STRUP1M0( )
@@ -448,6 +780,17 @@ namespace GeneXus.Programs
 			if (returnInSub) return;
 		}
 
+		/// <summary>
+		/// The grid's refresh: its rows are numbered (cuenta) from 1 again, whatever a row's post
+		/// left in the number.
+		/// </summary>
+		protected void E111M2( )
+		{
+			/* Refresh Routine */
+			returnInSub = false;
+			AV7cuenta = 0;
+		}
+
 		protected void E131M2( )
 		{
 			/* Start Routine */
@@ -480,7 +823,7 @@ namespace GeneXus.Programs
 			AssignAttri("", false, "AV39SiiCodeSignature", StringUtil.LTrimStr( (decimal)(AV39SiiCodeSignature), 2, 0));
 			// The country and the folio ranges loaded here are used later to work out each row's
 			// issuing system in E151M2.
-			new dpfoliosall(context ).execute( out AV30tbCountry, out  AV24sdtFolios) ;
+			new dpfoliosall(context ).execute( AV30tbCountry, out  AV24sdtFolios) ;
 		}
 
 		protected void E141M2( )

@@ -3,7 +3,6 @@ using GeneXus.Http;
  
 namespace GeneXus.Programs {
 	using System;
-	using GeneXus.Http.Client;
 	using System.Web.SessionState;
 	using System.Web.UI;
 	using System.Web.UI.WebControls;
@@ -17,7 +16,6 @@ namespace GeneXus.Programs {
 	using GeneXus.Procedure;
 	using GeneXus.XML;
 	using GeneXus.Utils;
-	using GeneXus.Web.Security;
 	public partial class consultadte : GXDataArea
    , System.Web.SessionState.IRequiresSessionState
   {
@@ -424,6 +422,352 @@ namespace GeneXus.Programs {
          context.WriteHtmlText( "<input type=\"submit\" title=\"submit\" style=\"display:block;height:0;border:0;padding:0\" disabled>") ;
          AssignProp("", false, "FORM", "Class", "Form", true);
          toggleJsOutput = isJsOutputEnabled( );
+      }
+
+      /// <summary>
+      /// The saved values (the filters as drawn, the folio ranges, the grid's paging), then the
+      /// form's end.
+      /// </summary>
+      public override void RenderHtmlCloseForm( )
+      {
+         SendCloseFormHiddens( ) ;
+         GxWebStd.gx_hidden_field( context, "GX_FocusControl", GX_FocusControl);
+         SendAjaxEncryptionKey();
+         SendSecurityToken(sPrefix);
+         SendComponentObjects();
+         SendServerCommands();
+         SendState();
+         context.WriteHtmlTextNl( "</form>") ;
+      }
+
+      /// <summary>
+      /// The page's body: the grid loaded again and the page drawn around it, unless the answer
+      /// sends the browser elsewhere.
+      /// </summary>
+      public override void RenderHtmlContent( )
+      {
+         gxajaxcallmode = (short)((isAjaxCallMode( ) ? 1 : 0));
+         if ( ( gxajaxcallmode == 0 ) && ( GxWebError == 0 ) )
+         {
+            context.WriteHtmlText( "<div") ;
+            GxWebStd.ClassAttribute( context, "gx-ct-body"+" "+(String.IsNullOrEmpty(StringUtil.RTrim( Form.Class)) ? "Form" : Form.Class)+"-fx");
+            context.WriteHtmlText( ">") ;
+            WE1M2( ) ;
+            context.WriteHtmlText( "</div>") ;
+         }
+      }
+
+      public override void DispatchEvents( )
+      {
+         EVT1M2( ) ;
+      }
+
+      public override GXWebForm GetForm( )
+      {
+         return Form ;
+      }
+
+      protected void define_styles( )
+      {
+         AddThemeStyleSheetFile("", context.GetTheme( )+".css", "?"+GetCacheInvalidationToken( ));
+         for ( idxLst = 1 ;  idxLst <= Form.Jscriptsrc.Count ;  idxLst++ )
+         {
+            context.AddJavascriptSource(StringUtil.RTrim( Form.Jscriptsrc.Item(idxLst)), "?"+GetCacheInvalidationToken( ), true, true);
+         }
+      }
+
+      /// <summary>
+      /// Once a request: the session cookie (made when missing) and its key, and the controls'
+      /// names and lists.
+      /// </summary>
+      protected void PA1M2( )
+      {
+         if ( nDonePA == 0 )
+         {
+            if ( String.IsNullOrEmpty(StringUtil.RTrim( context.GetCookie( "GX_SESSION_ID"))) )
+            {
+               gxcookieaux = context.SetCookie( "GX_SESSION_ID", Encrypt64( Crypto.GetEncryptionKey( ), Crypto.GetServerKey( )), "", DateTime.MinValue, "", (int)(context.GetHttpSecure( )));
+            }
+            GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( ));
+            init_web_controls( ) ;
+            if ( ! context.isAjaxRequest( ) )
+            {
+               GX_FocusControl = cmbavTipodte_Internalname;
+               AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+            }
+            nDonePA = 1;
+         }
+      }
+
+      /// <summary>
+      /// The page's start: no redirect or return pending, then the Start event and the posted
+      /// filters (STRUP1M0).
+      /// </summary>
+      protected void START1M2( )
+      {
+         wbLoad = false;
+         wbEnd = 0;
+         wbStart = 0;
+         Form.Meta.addItem("description", "Consulta DTE", 0) ;
+         context.wjLoc = "";
+         context.nUserReturn = 0;
+         context.wbHandled = 0;
+         wbErr = false;
+         STRUP1M0( ) ;
+      }
+
+      /// <summary>
+      /// Runs the event the form was posted with (_EventName): the search ("EENTER."), or a grid
+      /// row's state image ("EVIMGEST.CLICK.0001"), which first reads that row's posted values and
+      /// checks its hash, then toggles the document's state (E141M2).
+      /// </summary>
+      protected void EVT1M2( )
+      {
+         if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
+         {
+            if ( ! context.WillRedirect( ) && ( context.nUserReturn != 1 ) && ! wbErr )
+            {
+               sEvt = cgiGet( "_EventName");
+               EvtGridId = cgiGet( "_EventGridId");
+               EvtRowId = cgiGet( "_EventRowId");
+               if ( StringUtil.Len( sEvt) > 0 )
+               {
+                  sEvtType = StringUtil.Left( sEvt, 1);
+                  sEvt = StringUtil.Right( sEvt, (short)(StringUtil.Len( sEvt)-1));
+                  if ( StringUtil.StrCmp(sEvtType, "E") == 0 )
+                  {
+                     sEvtType = StringUtil.Right( sEvt, 1);
+                     if ( StringUtil.StrCmp(sEvtType, ".") == 0 )
+                     {
+                        sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-1));
+                        if ( ( StringUtil.StrCmp(sEvt, "RFR") == 0 ) || ( StringUtil.StrCmp(sEvt, "ENTER") == 0 ) )
+                        {
+                           context.wbHandled = 1;
+                           dynload_actions( ) ;
+                        }
+                     }
+                     else
+                     {
+                        sEvtType = StringUtil.Right( sEvt, 4);
+                        sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-4));
+                        if ( StringUtil.StrCmp(sEvt, "VIMGEST.CLICK.") == 0 )
+                        {
+                           nGXsfl_94_idx = (int)(NumberUtil.Val( sEvtType, "."));
+                           sGXsfl_94_idx = PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_94_idx), 4, 0), 4, "0");
+                           SubsflControlProps_942( ) ;
+                           A1tbCountry = cgiGet( edttbCountry_Internalname);
+                           AV7cuenta = (short)(context.localUtil.CToN( cgiGet( edtavCuenta_Internalname), ",", "."));
+                           A14TipoDTE = (short)(NumberUtil.Val( cgiGet( cmbTipoDTE_Internalname), "."));
+                           A15Folio = (long)(context.localUtil.CToN( cgiGet( edtFolio_Internalname), ",", "."));
+                           AV41SistemaDescripcion = cgiGet( edtavSistemadescripcion_Internalname);
+                           AV29SistemaID = cgiGet( edtavSistemaid_Internalname);
+                           A16FchEmis = context.localUtil.CToD( cgiGet( edtFchEmis_Internalname), 2);
+                           n16FchEmis = false;
+                           A21RutEmisor = cgiGet( edtRutEmisor_Internalname);
+                           n21RutEmisor = false;
+                           A31RutRecep = cgiGet( edtRutRecep_Internalname);
+                           n31RutRecep = false;
+                           A32RznSocRecep = cgiGet( edtRznSocRecep_Internalname);
+                           n32RznSocRecep = false;
+                           A47MntTotal = (long)(context.localUtil.CToN( cgiGet( edtMntTotal_Internalname), ",", "."));
+                           n47MntTotal = false;
+                           A596SiiCode = (short)(NumberUtil.Val( cgiGet( cmbSiiCode_Internalname), "."));
+                           n596SiiCode = false;
+                           A610SiiCodeSignature = (short)(NumberUtil.Val( cgiGet( cmbSiiCodeSignature_Internalname), "."));
+                           n610SiiCodeSignature = false;
+                           A67SiiEstado = cgiGet( cmbSiiEstado_Internalname);
+                           n67SiiEstado = false;
+                           A69SiiUsrDealer = cgiGet( edtSiiUsrDealer_Internalname);
+                           n69SiiUsrDealer = false;
+                           CheckSecurityRow1M94( sGXsfl_94_idx) ;
+                           if ( GxWebError != 0 )
+                           {
+                              return  ;
+                           }
+                           context.wbHandled = 1;
+                           dynload_actions( ) ;
+                           /* Execute user event: Usrperfil.Click */
+                           E141M2 ();
+                        }
+                     }
+                  }
+                  context.wbHandled = 1;
+               }
+            }
+         }
+      }
+
+      protected void WE1M2( )
+      {
+         if ( ! GxWebStd.gx_redirect( context) )
+         {
+            Rfr0gs = true;
+            RF1M2( ) ;
+            if ( ! GxWebStd.gx_redirect( context) )
+            {
+               WB1M0( ) ;
+            }
+         }
+      }
+
+      /// <summary>
+      /// Writes the page's tables the first time (from the first row sent, or after the load when
+      /// there is none); the grid and the tables' ends once its rows are all loaded (wbEnd 94).
+      /// </summary>
+      protected void WB1M0( )
+      {
+         if ( context.isAjaxRequest( ) )
+         {
+            disableOutput();
+         }
+         if ( ! wbLoad )
+         {
+            wb_table1_2_1M2( ) ;
+            wbLoad = true;
+         }
+         if ( wbEnd == 94 )
+         {
+            wbEnd = 0;
+            nRC_GXsfl_94 = (int)(nGXsfl_94_idx-1);
+            Grid2Container.AddObjectProperty("GRID2_nEOF", GRID2_nEOF);
+            Grid2Container.AddObjectProperty("GRID2_nFirstRecordOnPage", GRID2_nFirstRecordOnPage);
+            context.httpAjaxContext.ajax_rsp_assign_grid("_Grid2", Grid2Container, subGrid2_Internalname);
+            context.WriteHtmlText( "</td></tr><tr><td>") ;
+            ucGxui_message1.SetProperty("Title", Gxui_message1_Title);
+            ucGxui_message1.SetProperty("Icon", Gxui_message1_Icon);
+            ucGxui_message1.Render(context, "gxui.message", Gxui_message1_Internalname, "GXUI_MESSAGE1Container");
+            context.WriteHtmlText( "</td></tr></tbody></table>") ;
+         }
+      }
+
+      /// <summary>
+      /// The page's tables up to the grid: the title, the filters (type, folios from and to, dates
+      /// from and to, receiver RUT, SII code, signature code, state, issuing system) with the
+      /// search button, and the grid's columns.
+      /// </summary>
+      protected void wb_table1_2_1M2( )
+      {
+         sStyleString = " width: "+StringUtil.LTrimStr( (decimal)(900), 10, 0)+"px;";
+         GxWebStd.gx_table_start( context, tblTable1_Internalname, tblTable1_Internalname, "", "Table", 0, "", "", 0, 0, sStyleString, "", "", 0);
+         context.WriteHtmlText( "<tbody><tr><td bgcolor=\"#919195\" style=\"height:30px\">") ;
+         GxWebStd.gx_table_start( context, tblTable2_Internalname, tblTable2_Internalname, "", "Table", 0, "", "", 0, 0, "", "", "", 0);
+         context.WriteHtmlText( "<tbody><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTxtsoporte_Internalname, Form.Caption, 1, "TextBlockTitle");
+         context.WriteHtmlText( "</td></tr></tbody></table></td></tr><tr><td>") ;
+         GxWebStd.gx_group_start( context, grpGroup1_Internalname, "Filtros", 1, 0, "px", 0, "px", "Group", "", "HLP_ConsultaDTE.htm");
+         GxWebStd.gx_table_start( context, tblTable5_Internalname, tblTable5_Internalname, "", "Table", 0, "", "", 0, 0, "", "", "", 0);
+         context.WriteHtmlText( "<tbody><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock1_Internalname, "Tipo Documento", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_combobox_ctrl1( context, cmbavTipodte, StringUtil.Trim( StringUtil.Str( (decimal)(AV31TipoDTE), 3, 0)), "Attribute");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock8_Internalname, "Sistema", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_combobox_ctrl1( context, dynavSistemaidfiltro, StringUtil.RTrim( AV37SistemaIDFiltro), "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock2_Internalname, "Desde Folio", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtavFolio_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV9Folio), 10, 0, ",", "")), 1, 10, "Attribute");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock10_Internalname, "Hasta Folio", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtavVfolio_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV43vFolio), 10, 0, ",", "")), 1, 10, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock5_Internalname, "Desde Fecha", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtavFchemis_Internalname, context.localUtil.Format(AV8FchEmis, "99/99/9999"), 1, 10, "Attribute");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock7_Internalname, "Hasta Fecha", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtavFchemister_Internalname, context.localUtil.Format(AV38FchEmisTer, "99/99/9999"), 1, 10, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock3_Internalname, "Rut Receptor", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtavRutrecep_Internalname, StringUtil.RTrim( AV21RutRecep), 1, 12, "Attribute");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock6_Internalname, "Estado", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_combobox_ctrl1( context, cmbavSiiestado, StringUtil.RTrim( AV27SiiEstado), "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock4_Internalname, "Codigo SII", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_combobox_ctrl1( context, cmbavSiicode, StringUtil.Trim( StringUtil.Str( (decimal)(AV26SiiCode), 4, 0)), "Attribute");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock9_Internalname, "Codigo Firma", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_combobox_ctrl1( context, cmbavSiicodesignature, StringUtil.Trim( StringUtil.Str( (decimal)(AV39SiiCodeSignature), 2, 0)), "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td></td><td>") ;
+         GxWebStd.gx_button_ctrl( context, bttButton1_Internalname, "Buscar", "EENTER.", 1, 1, "BtnEnter");
+         context.WriteHtmlText( "</td></tr></tbody></table></fieldset></td></tr><tr><td>") ;
+         GxWebStd.gx_msg_list( context, "", context.GX_msglist.DisplayMode, "", "ErrorViewer", "", "false");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         Grid2Container.SetWrapped(nGXWrapped);
+         StartGridControl94( ) ;
+      }
+
+      /// <summary>
+      /// The grid's properties and its columns, in the order of the row's cells.
+      /// </summary>
+      protected void StartGridControl94( )
+      {
+         Grid2Container.AddObjectProperty("GridName", "Grid2");
+         Grid2Container.AddObjectProperty("Class", "WorkWith");
+         Grid2Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid2Container.AddColumnProperties(Grid2Column);
+         Grid2Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid2Column.AddObjectProperty("Title", "Pais");
+         Grid2Container.AddColumnProperties(Grid2Column);
+         Grid2Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid2Column.AddObjectProperty("Title", "N");
+         Grid2Container.AddColumnProperties(Grid2Column);
+         Grid2Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid2Column.AddObjectProperty("Title", "Tipo");
+         Grid2Container.AddColumnProperties(Grid2Column);
+         Grid2Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid2Column.AddObjectProperty("Title", "Folio");
+         Grid2Container.AddColumnProperties(Grid2Column);
+         Grid2Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid2Column.AddObjectProperty("Title", "SII");
+         Grid2Container.AddColumnProperties(Grid2Column);
+         Grid2Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid2Column.AddObjectProperty("Title", "Sistema");
+         Grid2Container.AddColumnProperties(Grid2Column);
+         Grid2Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid2Column.AddObjectProperty("Visible", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtavSistemaid_Visible), 5, 0, ".", "")));
+         Grid2Container.AddColumnProperties(Grid2Column);
+         Grid2Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid2Column.AddObjectProperty("Title", "Fecha");
+         Grid2Container.AddColumnProperties(Grid2Column);
+         Grid2Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid2Column.AddObjectProperty("Title", "Rut Emisor");
+         Grid2Container.AddColumnProperties(Grid2Column);
+         Grid2Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid2Column.AddObjectProperty("Title", "Rut Receptor");
+         Grid2Container.AddColumnProperties(Grid2Column);
+         Grid2Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid2Column.AddObjectProperty("Title", "Razon Social");
+         Grid2Container.AddColumnProperties(Grid2Column);
+         Grid2Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid2Column.AddObjectProperty("Title", "Total");
+         Grid2Container.AddColumnProperties(Grid2Column);
+         Grid2Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid2Column.AddObjectProperty("Title", "Codigo SII");
+         Grid2Container.AddColumnProperties(Grid2Column);
+         Grid2Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid2Column.AddObjectProperty("Title", "Codigo Firma");
+         Grid2Container.AddColumnProperties(Grid2Column);
+         Grid2Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid2Container.AddColumnProperties(Grid2Column);
+         Grid2Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid2Column.AddObjectProperty("Title", "Estado");
+         Grid2Container.AddColumnProperties(Grid2Column);
+         Grid2Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid2Container.AddColumnProperties(Grid2Column);
+         Grid2Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid2Container.AddColumnProperties(Grid2Column);
+         Grid2Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+         Grid2Column.AddObjectProperty("Title", "Dealer");
+         Grid2Container.AddColumnProperties(Grid2Column);
       }
 
       /// <summary>
