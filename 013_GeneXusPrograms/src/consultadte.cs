@@ -699,8 +699,6 @@ namespace GeneXus.Programs {
          context.WriteHtmlText( "</td></tr><tr><td></td><td>") ;
          GxWebStd.gx_button_ctrl( context, bttButton1_Internalname, "Buscar", "EENTER.", 1, 1, "BtnEnter");
          context.WriteHtmlText( "</td></tr></tbody></table></fieldset></td></tr><tr><td>") ;
-         GxWebStd.gx_msg_list( context, "", context.GX_msglist.DisplayMode, "", "ErrorViewer", "", "false");
-         context.WriteHtmlText( "</td></tr><tr><td>") ;
          Grid2Container.SetWrapped(nGXWrapped);
          StartGridControl94( ) ;
       }
