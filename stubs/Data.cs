@@ -8,6 +8,7 @@ using GeneXus.Application;
 using GeneXus.Configuration;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier.ADO;
+using GeneXus.Utils;
 using Npgsql;
 
 namespace GeneXus.Data
@@ -313,9 +314,15 @@ namespace GeneXus.Data.NTier
 			// are not sent.
 			if (value is string s)
 				value = s.TrimEnd(' ');
-			// A file stored in the column: its content.
+			// A file stored in the column: its content. A page gives it by its URL, relative to the
+			// program's folder (the web root).
 			if (def != null && def.InDB && value is string file)
-				value = string.IsNullOrEmpty(file) || !System.IO.File.Exists(GeneXus.Utils.FileUtil.MapPath(file)) ? (object)DBNull.Value : System.IO.File.ReadAllBytes(GeneXus.Utils.FileUtil.MapPath(file));
+			{
+				string path = GeneXus.Utils.FileUtil.MapPath(file);
+				if (!string.IsNullOrEmpty(path) && !System.IO.Path.IsPathRooted(path))
+					path = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, path);
+				value = string.IsNullOrEmpty(file) || !System.IO.File.Exists(path) ? (object)DBNull.Value : System.IO.File.ReadAllBytes(path);
+			}
 			if (value is DateTime d && def != null && def.Type == GXType.Date)
 				value = d.Date;
 			// The empty date is stored as 1753-01-01, the constant the given SQL compares with.
@@ -353,14 +360,13 @@ namespace GeneXus.Data.NTier
 		public string getLongVarchar(int id) { return getVarchar(id); }
 
 		// A file held in the column, written to the program's folder PublicTempStorage (the web root's,
-		// for the pages, so it can be fetched); its path, "" when the column is empty.
+		// for the pages, so it can be fetched); its path, "" when the column is empty. Each read gets
+		// its own file, so two of one name (two rows' images) don't overwrite each other.
 		public string getBLOBFile(int id, string extension, string name)
 		{
 			byte[] content = Get(id) as byte[];
 			if (content == null || content.Length == 0) return "";
-			string dir = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PublicTempStorage");
-			System.IO.Directory.CreateDirectory(dir);
-			string path = System.IO.Path.Combine(dir, (string.IsNullOrEmpty(name) ? Guid.NewGuid().ToString("N") : name) + "." + extension);
+			string path = GxFile.TempFile(name, extension);
 			System.IO.File.WriteAllBytes(path, content);
 			return path;
 		}

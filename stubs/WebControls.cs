@@ -86,7 +86,8 @@ namespace GeneXus.WebControls
 		}
 
 		// An "edit" cell: {name, value, formatted value, tags, ..., [17] enabled, ..., [25] length}; a
-		// "combobox" cell: {combo box, name, value, ..., [10] enabled, ..., [21] tags}; a "bitmap" cell:
+		// "combobox" cell: {combo box, name, value, ..., [10] enabled, ..., [21] tags}; a "blob" cell:
+		// {name, value, URL, content type, ..., [8] enabled, ...}; a "bitmap" cell:
 		// {name, image url, ..., [7] enabled, [8] alternate text, [9] tooltip, ..., [20] its click event,
 		// the last quoted text ('',false,'E\'INSERTA\'.0001')}: a button that posts the event, shown as
 		// its image, else its tooltip, else its alternate text.
@@ -109,6 +110,8 @@ namespace GeneXus.WebControls
 					string caption = url.Length > 0 ? "<img src=\"" + HttpUtility.HtmlAttributeEncode(url) + "\" alt=\"" + HttpUtility.HtmlAttributeEncode(Convert.ToString(p[8])) + "\"/>" : HttpUtility.HtmlEncode(tooltip.Length > 0 ? tooltip : Convert.ToString(p[8]));
 					sb.Append("<button type=\"submit\" name=\"_EventName\" value=\"" + HttpUtility.HtmlAttributeEncode(ev.Groups[1].Value.Replace("\\'", "'")) + "\" id=\"" + HttpUtility.HtmlAttributeEncode((string)p[0]) + "\" title=\"" + HttpUtility.HtmlAttributeEncode(tooltip) + "\"" + (Convert.ToInt32(p[7]) == 0 || !ev.Success ? " disabled" : "") + ">" + caption + "</button>");
 				}
+				else if (c.Key == "blob")
+					sb.Append(GxWebStd.BlobHtml((string)p[0], Convert.ToString(p[2]), Flag(p[8]), "Image", OnChange(Convert.ToString(p[27]))));
 				else
 					sb.Append(HttpUtility.HtmlEncode(Convert.ToString(p.Length > 1 ? p[1] : "")));
 				sb.Append("</td>");
@@ -137,19 +140,18 @@ namespace GeneXus.WebControls
 
 namespace GeneXus.WebControls
 {
-	// A list of items, each a value and its description.
-	public class GXWebListControl : List<KeyValuePair<string, string>>
+	// A control of the form: its name, tags and whether it is enabled and shown.
+	public class GXWebControl
 	{
-		public void addItem(string value, string description, int index) { Add(new KeyValuePair<string, string>(value, description)); }
-	}
-
-	// A combo box: its items (value and description) and the value chosen.
-	public class GXCombobox
-	{
-		public readonly List<KeyValuePair<string, string>> Items = new List<KeyValuePair<string, string>>();
-		public string Name = "", WebTags = "", CurrentValue = "";
+		public string Name = "", WebTags = "";
 		public GxEnabled Enabled = 1;
 		public int Visible = 1;
+	}
+
+	// A list of items, each a value and its description.
+	public class GXWebListControl : GXWebControl, IEnumerable<KeyValuePair<string, string>>
+	{
+		public readonly List<KeyValuePair<string, string>> Items = new List<KeyValuePair<string, string>>();
 
 		public int ItemCount => Items.Count;
 		// A value already in the list is not added again.
@@ -180,6 +182,15 @@ namespace GeneXus.WebControls
 		{
 			return "[" + string.Join(",", Items.Select(i => "[\"" + GXUtil.EncodeJSConstant(i.Key) + "\",\"" + GXUtil.EncodeJSConstant(i.Value) + "\"]")) + "]";
 		}
+
+		public IEnumerator<KeyValuePair<string, string>> GetEnumerator() { return Items.GetEnumerator(); }
+		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }
+	}
+
+	// A combo box: its items (value and description) and the value chosen.
+	public class GXCombobox : GXWebListControl
+	{
+		public string CurrentValue = "";
 	}
 
 	// A combo box's Enabled: set and read as a number (1 on, 0 off), and taken as a truth value
@@ -310,6 +321,23 @@ namespace GeneXus.Utils
 		public static void gx_single_line_edit(IGxContext context, string name, string value, int enabled, int length, string cls)
 		{
 			context.WriteHtmlText(EditHtml(name, value, enabled, length, cls));
+		}
+
+		// A blob (an image): shown from its URL, with a file control to post another when enabled.
+		public static string BlobHtml(string name, string url, int enabled, string cls, string events = "")
+		{
+			return (string.IsNullOrEmpty(url) ? "" : "<img src=\"" + Attr(url) + "\" class=\"" + Attr(cls) + "\"/>")
+				+ (enabled == 0 ? "" : "<input type=\"file\" name=\"" + Attr(name) + "\" id=\"" + Attr(name) + "\"" + events + "/>");
+		}
+
+		public static void gx_blob_field(IGxContext context, string name, string url, int enabled, string cls)
+		{
+			context.WriteHtmlText(BlobHtml(name, url, enabled, cls));
+		}
+
+		public static void gx_html_textarea(IGxContext context, string name, string value, int enabled, string cls)
+		{
+			context.WriteHtmlText("<textarea name=\"" + Attr(name) + "\" id=\"" + Attr(name) + "\"" + (enabled == 0 ? " readonly" : "") + " class=\"" + Attr(cls) + "\">" + HttpUtility.HtmlEncode(value ?? "") + "</textarea>");
 		}
 
 		public static void gx_combobox_ctrl1(IGxContext context, GXCombobox combo, string value, string cls)
