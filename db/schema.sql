@@ -462,6 +462,16 @@ CREATE TABLE ERPUsuario (
     PRIMARY KEY (tbCountry, UsrCod)
 );
 
+-- A user's access to an object of an access type: 027 erptipoacceso keeps an object named here
+-- from being removed (T000B20), 028 erpusuario a user (T000C16). The name is not in the given code.
+CREATE TABLE ERPUsuarioAccesoObjetos (
+    tbCountry            varchar(3)   NOT NULL,
+    UsrCod               varchar(30)  NOT NULL,
+    TipoAccCod           varchar(20)  NOT NULL,
+    TipoAccObjCod        varchar(30)  NOT NULL,
+    PRIMARY KEY (tbCountry, UsrCod, TipoAccCod, TipoAccObjCod)
+);
+
 -- Countries: 008 agente checks tbCountry here (message 'Paises'); the name is the one that
 -- 022 empresa's SQL uses for the same check. tbCountryName/tbCountryEstado: 012 clientes.
 CREATE TABLE countrys (
