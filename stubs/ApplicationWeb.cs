@@ -56,10 +56,12 @@ namespace GeneXus.Application
 		void DispatchAjaxCommands();
 		string GetMessage(string id, object[] args);
 		void NewWindow(GXWindow window);
+		void PopUp(string url, object[] returnParms);
 		void DoAjaxRefresh();
 		string GetImagePath(string id, string ext, string theme);
 		string PathToUrl(string path);
 		string PathToRelativeUrl(string path);
+		string GetImageSrcSet(string url);
 	}
 
 	public partial class GxContext
@@ -206,6 +208,7 @@ namespace GeneXus.Application
 		// Without the client script the answer can't open a second window: the browser goes to the
 		// window's page instead.
 		public void NewWindow(GXWindow window) { wjLoc = window.Url; }
+		public void PopUp(string url, object[] returnParms) { wjLoc = url; }
 
 		// The client script's refresh of the grid: a plain post is answered with the whole page,
 		// its grid loaded again.
@@ -213,6 +216,7 @@ namespace GeneXus.Application
 
 		// The theme's images are not part of the program: an image has no path.
 		public string GetImagePath(string id, string ext, string theme) { return ""; }
+		public string GetImageSrcSet(string url) { return ""; }
 
 		// A file under the program's folder by its address relative to the program's; another path
 		// as it is.

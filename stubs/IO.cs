@@ -137,6 +137,7 @@ namespace GeneXus.Utils
 	public static class GXDbFile
 	{
 		public static string PathToUrl(string path) { return (path ?? "").Replace('\\', '/'); }
+		public static string PathToUrl(string path, object storageProvider) { return PathToUrl(path); }
 	}
 
 	public class GxFileCollection : List<GxFile>

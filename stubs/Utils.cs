@@ -115,6 +115,9 @@ namespace GeneXus.Utils
 		public static DateTime DAdd(DateTime d, int days) { return d == DateTime.MinValue ? d : d.AddDays(days); }
 		public static DateTime AddMth(DateTime d, int months) { return d == DateTime.MinValue ? d : d.AddMonths(months); }
 		public static int DDiff(DateTime a, DateTime b) { return (int)(a.Date - b.Date).TotalDays; }
+		// A date (time) as a URL parameter, as ParseDateParm reads it: yyyymmdd (hhmmss); the empty date "".
+		public static string FormatDateParm(DateTime d) { return d == DateTime.MinValue ? "" : d.ToString("yyyyMMdd", CultureInfo.InvariantCulture); }
+		public static string FormatDateTimeParm(DateTime d) { return d == DateTime.MinValue ? "" : d.ToString("yyyyMMddHHmmss", CultureInfo.InvariantCulture); }
 	}
 
 	public static partial class GXUtil

@@ -3,18 +3,215 @@ using GeneXus.Configuration;
 using System.Xml.Serialization;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Diagnostics;
 using GeneXus.Metadata;
 using GeneXus.Http;
-using GeneXus.Services;
 using System.Security.Cryptography;
-using GeneXus.Resources;
 using GeneXus.Http.Server;
 using GeneXus.Utils;
 using GeneXus.Encryption;
 namespace GeneXus.Programs {
 	public partial class guiasdedespacho : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
+		/// <summary>
+		/// The client script's refresh of the grid with the filters it sends; the load starts again at
+		/// the page's first row.
+		/// </summary>
+		protected void gxgrGrid1_refresh( int subGrid1_Rows ,
+		                                  long AV17Folio ,
+		                                  DateTime AV15FchEmis ,
+		                                  DateTime AV69FchEmisHasta ,
+		                                  string AV46RznSocRecep ,
+		                                  string AV72GuiaChasis ,
+		                                  string AV50SiiEstado ,
+		                                  string AV75SiiUsrCross ,
+		                                  short AV59UsrPerfil ,
+		                                  string AV52tbCountry ,
+		                                  short AV11donde ,
+		                                  short AV73sw )
+		{
+			initialize_formulas( ) ;
+			GxWebStd.set_html_headers( context, 0, "", "");
+			GRID1_nCurrentRecord = 0;
+			RF162( ) ;
+		}
+
+		protected void send_integrity_hashes( )
+		{
+		}
+
+		/// <summary>
+		/// Forces each combo's value to one of its items. Combos with no items are left as they are.
+		/// </summary>
+		protected void fix_multi_value_controls( )
+		{
+			if ( cmbavSiiestado.ItemCount > 0 )
+			{
+				AV50SiiEstado = cmbavSiiestado.getValidValue(AV50SiiEstado);
+				AssignAttri("", false, "AV50SiiEstado", AV50SiiEstado);
+			}
+		}
+
+		protected void dynload_actions( )
+		{
+			/* End function dynload_actions */
+		}
+
+		/// <summary>
+		/// The controls' names and the lists of the fixed values: the filter's states (an empty one for
+		/// all, as the list's query takes it) and the rows' states.
+		/// </summary>
+		protected void init_web_controls( )
+		{
+			cmbavSiiestado.Name = "vSIIESTADO";
+			cmbavSiiestado.WebTags = "";
+			cmbavSiiestado.addItem("", "Todos", 0);
+			cmbavSiiestado.addItem("DI", "Digitada", 0);
+			cmbavSiiestado.addItem("IN", "Ingresada", 0);
+			cmbavSiiestado.addItem("EN", "Enviada a SII", 0);
+			cmbavSiiestado.addItem("EM", "Emitida", 0);
+			cmbavSiiestado.addItem("AN", "Anulada", 0);
+			cmbavSiiestado.addItem("ER", "Error SII", 0);
+			cmbavSiiestado.addItem("PS", "Primer SII", 0);
+			cmbavSiiestado.addItem("AU", "Autorizada", 0);
+			GXCCtl = "vSW_" + sGXsfl_91_idx;
+			chkavSw.Name = GXCCtl;
+			chkavSw.WebTags = "";
+			GXCCtl = "TIPODTE_" + sGXsfl_91_idx;
+			dynTipoDTE.Name = GXCCtl;
+			dynTipoDTE.WebTags = "";
+			GXCCtl = "SIIESTADO_" + sGXsfl_91_idx;
+			cmbSiiEstado.Name = GXCCtl;
+			cmbSiiEstado.WebTags = "";
+			cmbSiiEstado.addItem("DI", "Digitada", 0);
+			cmbSiiEstado.addItem("IN", "Ingresada", 0);
+			cmbSiiEstado.addItem("EN", "Enviada a SII", 0);
+			cmbSiiEstado.addItem("EM", "Emitida", 0);
+			cmbSiiEstado.addItem("AN", "Anulada", 0);
+			cmbSiiEstado.addItem("ER", "Error SII", 0);
+			cmbSiiEstado.addItem("PS", "Primer SII", 0);
+			cmbSiiEstado.addItem("AU", "Autorizada", 0);
+		}
+
+		/// <summary>
+		/// The names of the grid's controls in the row nGXsfl_91_idx: each name with the row's 4-digit
+		/// suffix.
+		/// </summary>
+		protected void SubsflControlProps_912( )
+		{
+			edtFolioGDMasivo_Internalname = "FOLIOGDMASIVO_"+sGXsfl_91_idx;
+			chkavSw_Internalname = "vSW_"+sGXsfl_91_idx;
+			edttbCountry_Internalname = "TBCOUNTRY_"+sGXsfl_91_idx;
+			edtavImgvisualizar_Internalname = "vIMGVISUALIZAR_"+sGXsfl_91_idx;
+			edtavImgsii_Internalname = "vIMGSII_"+sGXsfl_91_idx;
+			dynTipoDTE_Internalname = "TIPODTE_"+sGXsfl_91_idx;
+			edtFolio_Internalname = "FOLIO_"+sGXsfl_91_idx;
+			edtavImgtracking_Internalname = "vIMGTRACKING_"+sGXsfl_91_idx;
+			edtRznSocRecep_Internalname = "RZNSOCRECEP_"+sGXsfl_91_idx;
+			edtavImgsend_Internalname = "vIMGSEND_"+sGXsfl_91_idx;
+			edtGuiaChasis_Internalname = "GUIACHASIS_"+sGXsfl_91_idx;
+			edtMntTotal_Internalname = "MNTTOTAL_"+sGXsfl_91_idx;
+			edtFchEmis_Internalname = "FCHEMIS_"+sGXsfl_91_idx;
+			cmbSiiEstado_Internalname = "SIIESTADO_"+sGXsfl_91_idx;
+			edtSiiUsrCross_Internalname = "SIIUSRCROSS_"+sGXsfl_91_idx;
+			edtSiiUsrALias_Internalname = "SIIUSRALIAS_"+sGXsfl_91_idx;
+			edtavImganular_Internalname = "vIMGANULAR_"+sGXsfl_91_idx;
+		}
+
+		/// <summary>
+		/// The client script's rows to add: the rows it asks for, answered as the grid's data.
+		/// </summary>
+		protected void gxnrGrid1_newrow( )
+		{
+			GxWebStd.set_html_headers( context, 0, "", "");
+			SubsflControlProps_912( ) ;
+			while ( nGXsfl_91_idx <= nRC_GXsfl_91 )
+			{
+				sendrow_912( ) ;
+			}
+			AddString( context.httpAjaxContext.getJSONContainerResponse( Grid1Container)) ;
+			/* End function gxnrGrid1_newrow */
+		}
+
+		/// <summary>
+		/// The client script's request for a dynamic list: TIPODTE answers the document types of the
+		/// country that follows.
+		/// </summary>
+		protected void dyncall( string MethodName )
+		{
+			if ( StringUtil.StrCmp(MethodName, "TIPODTE") == 0 )
+			{
+				AV52tbCountry = GetNextPar( );
+				GXDLATIPODTE162( AV52tbCountry) ;
+				return  ;
+			}
+		}
+
+		/// <summary>
+		/// The country's document types as JSON, [[{"c":code,"d":description},...]] (",101" after an
+		/// empty list).
+		/// </summary>
+		protected void GXDLATIPODTE162( string AV52tbCountry )
+		{
+			if ( ! context.isAjaxRequest( ) )
+			{
+				context.GX_webresponse.AppendHeader("Cache-Control", "no-store");
+			}
+			AddString( "[[") ;
+			gxwrpcisep = "";
+			/* Using cursor H00162 */
+			pr_default.execute(0, new Object[] {AV52tbCountry});
+			while ( (pr_default.getStatus(0) != 101) )
+			{
+				AddString(gxwrpcisep + "{" + "\"c\":\"" + GXUtil.EncodeJSConstant( StringUtil.Trim( StringUtil.Str( (decimal)(H00162_A5InvoiceSiglaSII[0]), 3, 0))) + "\",\"d\":\"" + GXUtil.EncodeJSConstant( StringUtil.RTrim( H00162_A136InvoiceSiglaDescripcion[0])) + "\"" + "}");
+				gxwrpcisep = ",";
+				pr_default.readNext(0);
+			}
+			pr_default.close(0);
+			AddString("]");
+			if ( StringUtil.StrCmp(gxwrpcisep, "") == 0 )
+			{
+				AddString(",101");
+			}
+			AddString("]");
+		}
+
+		/// <summary>
+		/// Fills the rows' document type list with the country's types (kept during the client
+		/// script's refresh of it).
+		/// </summary>
+		protected void GXATIPODTE_html162( string AV52tbCountry )
+		{
+			if ( ! ( gxdyncontrolsrefreshing && context.isAjaxRequest( ) ) )
+			{
+				dynTipoDTE.removeAllItems();
+			}
+			/* Using cursor H00162 */
+			pr_default.execute(0, new Object[] {AV52tbCountry});
+			while ( (pr_default.getStatus(0) != 101) )
+			{
+				dynTipoDTE.addItem(StringUtil.Trim( StringUtil.Str( (decimal)(H00162_A5InvoiceSiglaSII[0]), 3, 0)), H00162_A136InvoiceSiglaDescripcion[0], 0);
+				pr_default.readNext(0);
+			}
+			pr_default.close(0);
+		}
+
+		public void Refresh( )
+		{
+			send_integrity_hashes( ) ;
+			RF162( ) ;
+			if ( isFullAjaxMode( ) )
+			{
+				send_integrity_footer_hashes( ) ;
+			}
+		}
+
+		protected void initialize_formulas( )
+		{
+			/* GeneXus formulas. */
+			Gx_date = DateTimeUtil.Today( context);
+			context.Gx_err = 0;
+		}
+
 		protected void RF162( )
 		{
 			/* Grid Layout Server Mode Initializing */

@@ -7,24 +7,12 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using GeneXus.XML;
-using GeneXus.EL;
-using GeneXus.Web.Notification;
 using GeneXus.WebControls;
-using GeneXus.Email;
-using GeneXus.Storage;
-using GxClasses.Web;
-using GxClasses.Services;
-using GeneXus.Services;
-using GeneXus.Cryptography;
-using Path = GeneXus.Utils.GxPath;
 namespace GeneXus.Programs
 {
 	public partial class guiasdedespacho : GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -6,21 +6,15 @@ using System.Web.UI.WebControls;
 using System.Web.SessionState;
 using System.Web.Security;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Messages;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Security;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Services;
 using GeneXus.XML;
 using System.Xml.Serialization;
 using GeneXus.Encryption;
@@ -363,6 +357,133 @@ namespace GeneXus.Programs {
             SubsflControlProps_912( ) ;
          }
          /* End function sendrow_912 */
+      }
+
+      /// <summary>
+      /// The row's hash, of the hidden values its actions rest on (the batch folio, the receiver and
+      /// the date; CheckSecurityRow1691 checks it when the row posts an action).
+      /// </summary>
+      protected void sendsecurityrow_912( )
+      {
+         GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( ));
+         forbiddenHiddens = new GXProperties();
+         forbiddenHiddens.Add("hshsalt", "hsh_91_"+sGXsfl_91_idx+"GuiasDeDespacho");
+         forbiddenHiddens.Add("FolioGDMasivo", context.localUtil.Format( (decimal)(A505FolioGDMasivo), "ZZZZZZZ9"));
+         forbiddenHiddens.Add("RznSocRecep", StringUtil.RTrim( context.localUtil.Format( A32RznSocRecep, "")));
+         forbiddenHiddens.Add("FchEmis", context.localUtil.Format(A16FchEmis, "99/99/9999"));
+         GxWebStd.gx_hidden_field( context, "hsh_91_"+sGXsfl_91_idx, GetEncryptedHash( forbiddenHiddens.ToString(), GXKey));
+      }
+
+      /// <summary>
+      /// The grid's properties and its columns' titles, in the order of the row's cells (the cells
+      /// that the rows send hidden have none).
+      /// </summary>
+      protected void StartGridControl91( )
+      {
+         Grid1Container.AddObjectProperty("GridName", "Grid1");
+         Grid1Container.AddObjectProperty("Header", subGrid1_Header);
+         Grid1Container.AddObjectProperty("Class", "WorkWith");
+         Grid1Container.AddObjectProperty("Backcolorstyle", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGrid1_Backcolorstyle), 1, 0, ".", "")));
+         Grid1Container.AddObjectProperty("CmpContext", "");
+         Grid1Container.AddObjectProperty("InMasterPage", "false");
+         foreach ( string title in new string[] {"", "", "", "Ver", "SII", "", "Folio", "T", "Cliente", "S", "Chasis", "Total", "Fecha", "Estado", "", "Usuario", "Anular"} )
+         {
+            Grid1Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+            Grid1Column.AddObjectProperty("Title", title);
+            Grid1Container.AddColumnProperties(Grid1Column);
+         }
+      }
+
+      /// <summary>
+      /// The page's tables: the title, the filters (folio, dates, receiver, chassis, state, user; the
+      /// hidden user, open guides and type still posted) and the buttons, then the grid (the master
+      /// page shows the messages).
+      /// Written the first time (wbgen); the grid and what follows it once the rows are all loaded
+      /// (wbEnd 91).
+      /// </summary>
+      protected void wb_table1_2_162( bool wbgen )
+      {
+         if ( wbgen )
+         {
+            sStyleString = " width: "+StringUtil.LTrimStr( (decimal)(900), 10, 0)+"px;";
+            GxWebStd.gx_table_start( context, tblTable1_Internalname, tblTable1_Internalname, "", "Table", 0, "", "", 0, 0, sStyleString, "", "", 0);
+            context.WriteHtmlText( "<tbody><tr><td bgcolor=\"#919195\">") ;
+            GxWebStd.gx_table_start( context, tblTable2_Internalname, tblTable2_Internalname, "", "Table", 0, "", "", 0, 0, "", "", "", 0);
+            context.WriteHtmlText( "<tbody><tr><td>") ;
+            GxWebStd.gx_label_ctrl( context, lblTxtsoporte_Internalname, Form.Caption, 1, "TextBlockTitle");
+            context.WriteHtmlText( "</td></tr></tbody></table>") ;
+            context.WriteHtmlText( "</td></tr><tr><td>") ;
+            GxWebStd.gx_group_start( context, grpGroup2_Internalname, "Filtros", 1, 0, "px", 0, "px", "Group", "", "HLP_GuiasDeDespacho.htm");
+            GxWebStd.gx_table_start( context, tblTable3_Internalname, tblTable3_Internalname, "", "Table", 0, "", "", 0, 0, "", "", "", 0);
+            context.WriteHtmlText( "<tbody><tr><td>") ;
+            GxWebStd.gx_label_ctrl( context, lblTextblock2_Internalname, "Folio", 1, "TextBlock");
+            context.WriteHtmlText( "</td><td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavFolio_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV17Folio), 10, 0, ",", "")), 1, 10, "Attribute");
+            context.WriteHtmlText( "</td></tr><tr><td>") ;
+            GxWebStd.gx_label_ctrl( context, lblTextblock5_Internalname, "Desde Fecha", 1, "TextBlock");
+            context.WriteHtmlText( "</td><td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavFchemis_Internalname, context.localUtil.Format(AV15FchEmis, "99/99/9999"), 1, 10, "Attribute");
+            context.WriteHtmlText( "</td></tr><tr><td>") ;
+            GxWebStd.gx_label_ctrl( context, lblTextblock1_Internalname, "Hasta Fecha", 1, "TextBlock");
+            context.WriteHtmlText( "</td><td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavFchemishasta_Internalname, context.localUtil.Format(AV69FchEmisHasta, "99/99/9999"), 1, 10, "Attribute");
+            context.WriteHtmlText( "</td></tr><tr><td>") ;
+            GxWebStd.gx_label_ctrl( context, lblTextblock3_Internalname, "Cliente", 1, "TextBlock");
+            context.WriteHtmlText( "</td><td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavRznsocrecep_Internalname, AV46RznSocRecep, 1, 100, "Attribute");
+            context.WriteHtmlText( "</td></tr><tr><td>") ;
+            GxWebStd.gx_label_ctrl( context, lblTxtguia_Internalname, "Chasis", lblTxtguia_Visible, "TextBlock");
+            context.WriteHtmlText( "</td><td"+((edtavGuiachasis_Visible==0) ? " style=\"display:none;\"" : "")+">") ;
+            GxWebStd.gx_single_line_edit( context, edtavGuiachasis_Internalname, AV72GuiaChasis, 1, 20, "Attribute");
+            context.WriteHtmlText( "</td></tr><tr><td>") ;
+            GxWebStd.gx_label_ctrl( context, lblTextblock4_Internalname, "Estado", 1, "TextBlock");
+            context.WriteHtmlText( "</td><td>") ;
+            GxWebStd.gx_combobox_ctrl1( context, cmbavSiiestado, StringUtil.RTrim( AV50SiiEstado), "Attribute");
+            context.WriteHtmlText( "</td></tr><tr><td>") ;
+            GxWebStd.gx_label_ctrl( context, lblTextblock6_Internalname, "Usuario", 1, "TextBlock");
+            context.WriteHtmlText( "</td><td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavSiiusrcross_Internalname, AV75SiiUsrCross, 1, 30, "Attribute");
+            context.WriteHtmlText( "</td></tr><tr><td></td><td>") ;
+            GxWebStd.gx_button_ctrl( context, bttButton1_Internalname, "Buscar", "EENTER.", 1, 1, "BtnEnter");
+            context.WriteHtmlText( "</td></tr><tr style=\"display:none;\"><td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavUsuario_Internalname, AV60Usuario, 0, 30, "Attribute");
+            GxWebStd.gx_single_line_edit( context, edtavUsrgdabiertas_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV71usrGDAbiertas), 2, 0, ",", "")), 0, 2, "Attribute");
+            GxWebStd.gx_single_line_edit( context, edtavTipodte_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV55TipoDTE), 3, 0, ",", "")), 0, 3, "Attribute");
+            context.WriteHtmlText( "</td></tr></tbody></table></fieldset>") ;
+            context.WriteHtmlText( "</td></tr><tr><td>") ;
+            GxWebStd.gx_table_start( context, tblTable4_Internalname, tblTable4_Internalname, "", "Table", 0, "", "", 0, 0, "", "", "", 0);
+            context.WriteHtmlText( "<tbody><tr><td>") ;
+            GxWebStd.gx_button_ctrl( context, bttBtnadd_Internalname, "Nueva Guia", "E'INSERT'.", bttBtnadd_Visible, 1, "BtnEnter");
+            context.WriteHtmlText( "</td><td>") ;
+            GxWebStd.gx_button_ctrl( context, bttButton3_Internalname, "Excel", "E'EXPORTCSV'.", 1, 1, "BtnEnter");
+            context.WriteHtmlText( "</td><td>") ;
+            GxWebStd.gx_button_ctrl( context, bttBtnlibro_Internalname, "Libro", "E'IMPRIMIRLIBRO'.", bttBtnlibro_Visible, 1, "BtnEnter");
+            context.WriteHtmlText( "</td></tr></tbody></table>") ;
+            context.WriteHtmlText( "</td></tr><tr><td>") ;
+            Grid1Container.SetWrapped(nGXWrapped);
+            StartGridControl91( ) ;
+         }
+         // wbEnd reaches 91 only after the grid's rows have all been written.
+         if ( wbEnd == 91 )
+         {
+            wbEnd = 0;
+            nRC_GXsfl_91 = (int)(nGXsfl_91_idx-1);
+            Grid1Container.AddObjectProperty("GRID1_nEOF", GRID1_nEOF);
+            Grid1Container.AddObjectProperty("GRID1_nFirstRecordOnPage", GRID1_nFirstRecordOnPage);
+            context.WriteHtmlText( "<div id=\"Grid1ContainerDiv\">") ;
+            context.httpAjaxContext.ajax_rsp_assign_grid("_Grid1", Grid1Container, subGrid1_Internalname);
+            context.WriteHtmlText( "</div>") ;
+            context.WriteHtmlText( "</td></tr><tr><td>") ;
+            // The selection's buttons: what they do stands nowhere in the page's code, so they post
+            // no event.
+            GxWebStd.gx_button_ctrl( context, bttBtnall_Internalname, "Todos", "", bttBtnall_Visible, 1, "BtnEnter");
+            GxWebStd.gx_button_ctrl( context, bttBtnenviar_Internalname, "Enviar", "", bttBtnenviar_Visible, 1, "BtnEnter");
+            context.WriteHtmlText( "</td></tr><tr><td>") ;
+            ucGxui_message1.SetProperty("Title", Gxui_message1_Title);
+            ucGxui_message1.SetProperty("Icon", Gxui_message1_Icon);
+            ucGxui_message1.Render(context, "gxui.message", Gxui_message1_Internalname, "GXUI_MESSAGE1Container");
+            context.WriteHtmlText( "</td></tr></tbody></table>") ;
+         }
       }
 
    }

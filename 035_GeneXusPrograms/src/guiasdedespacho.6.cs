@@ -1,14 +1,10 @@
 using System;
-using GeneXus.Mime;
 using GeneXus.Procedure;
-using GeneXus.Structs;
 using GeneXus.Http;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.XML;
 using System.Xml.Serialization;
 using GeneXus.Encryption;
-using GeneXus.Http.Client;
 using GeneXus.Programs;
 using GeneXus.Data.NTier;
 using GeneXus.WebControls;
@@ -16,6 +12,121 @@ using System.Web.SessionState;
 namespace GeneXus.Programs {
    public partial class guiasdedespacho : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
+      /// <summary>
+      /// Maps each control to the name it takes in the rendered form; posted values and events are
+      /// matched by these names.
+      /// </summary>
+      protected void init_default_properties( )
+      {
+         lblTxtsoporte_Internalname = "TXTSOPORTE";
+         tblTable2_Internalname = "TABLE2";
+         lblTextblock2_Internalname = "TEXTBLOCK2";
+         lblTextblock5_Internalname = "TEXTBLOCK5";
+         lblTextblock1_Internalname = "TEXTBLOCK1";
+         lblTextblock3_Internalname = "TEXTBLOCK3";
+         lblTxtguia_Internalname = "TXTGUIA";
+         lblTextblock4_Internalname = "TEXTBLOCK4";
+         lblTextblock6_Internalname = "TEXTBLOCK6";
+         edtavUsuario_Internalname = "vUSUARIO";
+         edtavFolio_Internalname = "vFOLIO";
+         edtavFchemis_Internalname = "vFCHEMIS";
+         edtavFchemishasta_Internalname = "vFCHEMISHASTA";
+         edtavRznsocrecep_Internalname = "vRZNSOCRECEP";
+         edtavGuiachasis_Internalname = "vGUIACHASIS";
+         cmbavSiiestado_Internalname = "vSIIESTADO";
+         edtavSiiusrcross_Internalname = "vSIIUSRCROSS";
+         bttButton1_Internalname = "BUTTON1";
+         edtavUsrgdabiertas_Internalname = "vUSRGDABIERTAS";
+         edtavTipodte_Internalname = "vTIPODTE";
+         tblTable3_Internalname = "TABLE3";
+         grpGroup2_Internalname = "GROUP2";
+         bttBtnadd_Internalname = "BTNADD";
+         bttButton3_Internalname = "BUTTON3";
+         bttBtnlibro_Internalname = "BTNLIBRO";
+         tblTable4_Internalname = "TABLE4";
+         bttBtnall_Internalname = "BTNALL";
+         bttBtnenviar_Internalname = "BTNENVIAR";
+         Gxui_message1_Internalname = "GXUI_MESSAGE1";
+         tblTable1_Internalname = "TABLE1";
+         Form.Internalname = "FORM";
+         subGrid1_Internalname = "GRID1";
+      }
+
+      /// <summary>
+      /// Sets the theme, control names and display defaults before the page renders.
+      /// </summary>
+      public override void initialize_properties( )
+      {
+         context.SetDefaultTheme("Bravarex");
+         init_default_properties( );
+         subGrid1_Allowselection = 1;
+         subGrid1_Header = "";
+         subGrid1_Class = "WorkWith";
+         subGrid1_Backcolorstyle = 2;
+         edtavImganular_Visible = -1;
+         edtavImganular_Enabled = 1;
+         edtavImgsend_Visible = -1;
+         edtavImgsend_Enabled = 1;
+         edtavImgsend_Tooltiptext = "";
+         edtavImgtracking_Visible = -1;
+         edtavImgtracking_Enabled = 1;
+         edtavImgsii_Visible = -1;
+         edtavImgsii_Enabled = 1;
+         edtavImgsii_Tooltiptext = "";
+         edtavImgvisualizar_Visible = -1;
+         edtavImgvisualizar_Enabled = 1;
+         edtavImgvisualizar_Tooltiptext = "";
+         edtGuiaChasis_Visible = -1;
+         chkavSw.Visible = -1;
+         chkavSw.Enabled = 1;
+         edtavGuiachasis_Visible = 1;
+         lblTxtguia_Visible = 1;
+         edtavTipodte_Visible = 1;
+         edtavUsuario_Visible = 1;
+         edtavUsrgdabiertas_Visible = 1;
+         bttBtnadd_Visible = 1;
+         bttBtnall_Visible = 1;
+         bttBtnenviar_Visible = 1;
+         bttBtnlibro_Visible = 1;
+         Gxui_message1_Title = "Title";
+         Gxui_message1_Icon = "info";
+         Form.Headerrawhtml = "";
+         Form.Background = "";
+         Form.Textcolor = 0;
+         Form.Backcolor = (int)(0xFFFFFF) ;
+         Form.Caption = "Guias de Despacho";
+         subGrid1_Rows = 25;
+         context.GX_msglist.DisplayMode = 2;
+      }
+
+      public override string AjaxOnSessionTimeout( )
+      {
+         return "Warn";
+      }
+
+      protected override bool IsSpaSupported( )
+      {
+         return false;
+      }
+
+      /// <summary>
+      /// Closes the connections only when this page is the main program, so a caller that embeds it
+      /// keeps its own open.
+      /// </summary>
+      public override void cleanup( )
+      {
+         base.flushBuffer();
+         CloseOpenCursors();
+         if ( IsMain )
+         {
+            context.CloseConnections() ;
+         }
+      }
+
+      protected void CloseOpenCursors( )
+      {
+      }
+
       /// <summary>
       /// Resets every field to a non-null starting value and wires the data store before any event
       /// handler runs, so later code can read strings, dates and result buffers without null

@@ -9,7 +9,6 @@ using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Encryption;
@@ -400,6 +399,253 @@ namespace GeneXus.Programs {
       protected void send_integrity_footer_hashes( )
       {
          GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( )) ;
+      }
+
+      /// <summary>
+      /// The saved values: the filters as drawn (a filter changed since makes the grid start again at
+      /// its first page), the grid's row count and paging, the parameters and the message control's
+      /// icon; then the hashes, and the form's end.
+      /// </summary>
+      public override void RenderHtmlCloseForm( )
+      {
+         GxWebStd.gx_hidden_field( context, "GXH_vFOLIO", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV17Folio), 10, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "GXH_vFCHEMIS", context.localUtil.Format(AV15FchEmis, "99/99/9999"));
+         GxWebStd.gx_hidden_field( context, "GXH_vFCHEMISHASTA", context.localUtil.Format(AV69FchEmisHasta, "99/99/9999"));
+         GxWebStd.gx_hidden_field( context, "GXH_vRZNSOCRECEP", AV46RznSocRecep);
+         GxWebStd.gx_hidden_field( context, "GXH_vGUIACHASIS", AV72GuiaChasis);
+         GxWebStd.gx_hidden_field( context, "GXH_vSIIESTADO", StringUtil.RTrim( AV50SiiEstado));
+         GxWebStd.gx_hidden_field( context, "GXH_vSIIUSRCROSS", AV75SiiUsrCross);
+         GxWebStd.gx_hidden_field( context, "nRC_GXsfl_91", StringUtil.LTrim( StringUtil.NToC( (decimal)(nRC_GXsfl_91), 8, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "GRID1_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID1_nFirstRecordOnPage), 15, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "GRID1_nEOF", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID1_nEOF), 1, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "vTBCOUNTRY", StringUtil.RTrim( AV52tbCountry));
+         GxWebStd.gx_hidden_field( context, "vDONDE", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV11donde), 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "GXUI_MESSAGE1_Icon", StringUtil.RTrim( Gxui_message1_Icon));
+         GxWebStd.gx_hidden_field( context, "GX_FocusControl", GX_FocusControl);
+         send_integrity_footer_hashes( ) ;
+         SendAjaxEncryptionKey();
+         SendSecurityToken(sPrefix);
+         SendComponentObjects();
+         SendServerCommands();
+         SendState();
+         context.WriteHtmlTextNl( "</form>") ;
+      }
+
+      /// <summary>
+      /// The page's body: the grid loaded again (the Load event for each row) and the page drawn
+      /// around it.
+      /// </summary>
+      public override void RenderHtmlContent( )
+      {
+         gxajaxcallmode = (short)((isAjaxCallMode( ) ? 1 : 0));
+         if ( ( gxajaxcallmode == 0 ) && ( GxWebError == 0 ) )
+         {
+            context.WriteHtmlText( "<div") ;
+            GxWebStd.ClassAttribute( context, "gx-ct-body"+" "+(String.IsNullOrEmpty(StringUtil.RTrim( Form.Class)) ? "Form" : Form.Class)+"-fx");
+            context.WriteHtmlText( ">") ;
+            WE162( ) ;
+            context.WriteHtmlText( "</div>") ;
+         }
+      }
+
+      public override void DispatchEvents( )
+      {
+         EVT162( ) ;
+      }
+
+      public override GXWebForm GetForm( )
+      {
+         return Form ;
+      }
+
+      /// <summary>
+      /// Once a request: the session cookie (made when missing) and its key, and the controls' names
+      /// and lists.
+      /// </summary>
+      protected void PA162( )
+      {
+         if ( nDonePA == 0 )
+         {
+            if ( String.IsNullOrEmpty(StringUtil.RTrim( context.GetCookie( "GX_SESSION_ID"))) )
+            {
+               gxcookieaux = context.SetCookie( "GX_SESSION_ID", Encrypt64( Crypto.GetEncryptionKey( ), Crypto.GetServerKey( )), "", DateTime.MinValue, "", (int)(context.GetHttpSecure( )));
+            }
+            GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( ));
+            init_web_controls( ) ;
+            if ( ! context.isAjaxRequest( ) )
+            {
+               GX_FocusControl = edtavFolio_Internalname;
+               AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+            }
+            nDonePA = 1;
+         }
+      }
+
+      /// <summary>
+      /// The page's start: its description, no redirect or return pending, then the Start event and
+      /// the posted filters (STRUP160).
+      /// </summary>
+      protected void START162( )
+      {
+         wbLoad = false;
+         wbEnd = 0;
+         wbStart = 0;
+         Form.Meta.addItem("description", "Guias de Despacho", 0) ;
+         context.wjLoc = "";
+         context.nUserReturn = 0;
+         context.wbHandled = 0;
+         wbErr = false;
+         STRUP160( ) ;
+      }
+
+      /// <summary>
+      /// Runs the event the form was posted with (_EventName): a button's ("E", its name and "."), or
+      /// a grid row's, whose name ends with the row's 4-digit suffix ("E'ANULAR'.0001"). A row's event
+      /// first reads that row's posted values and checks its hash. The SII image's event, 'ENVIAR A
+      /// SII', runs E18162.
+      /// </summary>
+      protected void EVT162( )
+      {
+         if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
+         {
+            if ( ! context.WillRedirect( ) && ( context.nUserReturn != 1 ) && ! wbErr )
+            {
+               /* Read Web Panel buttons. */
+               sEvt = cgiGet( "_EventName");
+               EvtGridId = cgiGet( "_EventGridId");
+               EvtRowId = cgiGet( "_EventRowId");
+               if ( StringUtil.Len( sEvt) > 0 )
+               {
+                  sEvtType = StringUtil.Left( sEvt, 1);
+                  sEvt = StringUtil.Right( sEvt, (short)(StringUtil.Len( sEvt)-1));
+                  if ( StringUtil.StrCmp(sEvtType, "E") == 0 )
+                  {
+                     sEvtType = StringUtil.Right( sEvt, 1);
+                     if ( StringUtil.StrCmp(sEvtType, ".") == 0 )
+                     {
+                        sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-1));
+                        if ( ( StringUtil.StrCmp(sEvt, "RFR") == 0 ) || ( StringUtil.StrCmp(sEvt, "ENTER") == 0 ) )
+                        {
+                           context.wbHandled = 1;
+                           dynload_actions( ) ;
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "'INSERT'") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           dynload_actions( ) ;
+                           /* Execute user event: 'INSERT' */
+                           E11162 ();
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "'IMPRIMIRLIBRO'") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           dynload_actions( ) ;
+                           /* Execute user event: 'IMPRIMIRLIBRO' */
+                           E12162 ();
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "'EXPORTCSV'") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           dynload_actions( ) ;
+                           /* Execute user event: 'EXPORTCSV' */
+                           E15162 ();
+                        }
+                     }
+                     else
+                     {
+                        sEvtType = StringUtil.Right( sEvt, 4);
+                        sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-4));
+                        if ( ( StringUtil.StrCmp(sEvt, "'MODIFICAR'.") == 0 ) || ( StringUtil.StrCmp(sEvt, "'ENVIAR A SII'.") == 0 ) || ( StringUtil.StrCmp(sEvt, "'ANULAR'.") == 0 ) )
+                        {
+                           nGXsfl_91_idx = (int)(NumberUtil.Val( sEvtType, "."));
+                           sGXsfl_91_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_91_idx), 4, 0), 4, "0");
+                           SubsflControlProps_912( ) ;
+                           A505FolioGDMasivo = (int)(context.localUtil.CToN( cgiGet( edtFolioGDMasivo_Internalname), ",", "."));
+                           n505FolioGDMasivo = false;
+                           A1tbCountry = StringUtil.Upper( cgiGet( edttbCountry_Internalname));
+                           A14TipoDTE = (short)(NumberUtil.Val( cgiGet( dynTipoDTE_Internalname), "."));
+                           A15Folio = (long)(context.localUtil.CToN( cgiGet( edtFolio_Internalname), ",", "."));
+                           A32RznSocRecep = cgiGet( edtRznSocRecep_Internalname);
+                           n32RznSocRecep = false;
+                           A466GuiaChasis = cgiGet( edtGuiaChasis_Internalname);
+                           n466GuiaChasis = false;
+                           A47MntTotal = (long)(context.localUtil.CToN( cgiGet( edtMntTotal_Internalname), ",", "."));
+                           n47MntTotal = false;
+                           A16FchEmis = context.localUtil.CToD( cgiGet( edtFchEmis_Internalname), 2);
+                           n16FchEmis = false;
+                           A67SiiEstado = cgiGet( cmbSiiEstado_Internalname);
+                           n67SiiEstado = false;
+                           A68SiiUsrCross = StringUtil.Upper( cgiGet( edtSiiUsrCross_Internalname));
+                           n68SiiUsrCross = false;
+                           A506SiiUsrALias = StringUtil.Upper( cgiGet( edtSiiUsrALias_Internalname));
+                           n506SiiUsrALias = false;
+                           CheckSecurityRow1691( sGXsfl_91_idx) ;
+                           if ( GxWebError != 0 )
+                           {
+                              return  ;
+                           }
+                           sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-1));
+                           if ( StringUtil.StrCmp(sEvt, "'MODIFICAR'") == 0 )
+                           {
+                              context.wbHandled = 1;
+                              dynload_actions( ) ;
+                              /* Execute user event: 'MODIFICAR' */
+                              E19162 ();
+                           }
+                           else if ( StringUtil.StrCmp(sEvt, "'ENVIAR A SII'") == 0 )
+                           {
+                              context.wbHandled = 1;
+                              dynload_actions( ) ;
+                              /* Execute user event: 'ENVIAR A SII' */
+                              E18162 ();
+                           }
+                           else if ( StringUtil.StrCmp(sEvt, "'ANULAR'") == 0 )
+                           {
+                              context.wbHandled = 1;
+                              dynload_actions( ) ;
+                              /* Execute user event: 'ANULAR' */
+                              E20162 ();
+                           }
+                        }
+                     }
+                  }
+                  context.wbHandled = 1;
+               }
+            }
+         }
+      }
+
+      protected void WE162( )
+      {
+         if ( ! GxWebStd.gx_redirect( context) )
+         {
+            Rfr0gs = true;
+            Refresh( ) ;
+            if ( ! GxWebStd.gx_redirect( context) )
+            {
+               WB160( ) ;
+            }
+         }
+      }
+
+      /// <summary>
+      /// Writes the page's tables the first time (from the first row sent, or after the load when
+      /// there is none); later calls only walk them, so the grid and the tables' ends are written once
+      /// the rows are all loaded (wbEnd 91).
+      /// </summary>
+      protected void WB160( )
+      {
+         if ( context.isAjaxRequest( ) )
+         {
+            disableOutput();
+         }
+         wb_table1_2_162( ! wbLoad) ;
+         wbLoad = true;
+      }
+
+      protected void define_styles( )
+      {
+         AddThemeStyleSheetFile("", context.GetTheme( )+".css", "?"+GetCacheInvalidationToken( ));
       }
 
       private string AV52tbCountry ;
