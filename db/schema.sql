@@ -19,56 +19,101 @@ CREATE OPERATOR + (LEFTARG = text, RIGHTARG = text, FUNCTION = gx_textcat);
 -- Store Default
 -- ===========================================================================================
 
--- Parameter rows read by the batch jobs: 001 acargapdfsistemas (ParCodigo 2: PDF folder, FTP,
--- and one row per file pattern, ParLinea), 002 acargasmsgsistemas, 009 SmsgXmlImporter
--- (ParCodigo 4), 010 anotificafolios (ParCodigo 1, ParVigFolios). 001's P000Q8 loops over
--- several rows of one (tbCountry, ParCodigo), so ParLinea is part of the key.
--- Also read under this name: 015 documentosexportacion.5 (ParRutaPDFGraba, ParRutaPDFURL,
--- ParSistemaID) and the copy of creacabeceradte__default embedded in 047 creacabeceradte.cs
--- (Emp* columns).
-CREATE TABLE Parametros (
+-- The parameter sets: 024 erpparametros writes them (header, its login images and its output
+-- files), 025 erpparametrossmsg its SMSG subset (ParLineasInvoice, ParLocation*, ParGiro,
+-- ParReferencia). Read under this name by 015 (documentosexportacion, copiapdf, pexpcopiapdf,
+-- pexpcreadtesii, pexpcreacabecera, pexpenviaxml: ParCodigo 1 the PDFs' FTP, 6 the exports' PDF
+-- paths, process folder and SistemaID), 035 enviaxmlgd (3, the XML send's FTP), 040 and 047
+-- (code 1's ParSistemaID); 026 erpsistemasvcom lists a country's sets. ParImagenMenu and
+-- ParImgLogin are images (bytea); ParHTMLLogin, the login page's HTML.
+CREATE TABLE ERPParametros (
     tbCountry            varchar(3)   NOT NULL,
     ParCodigo            smallint     NOT NULL,
-    ParLinea             smallint     NOT NULL DEFAULT 0,
-    ParFTPServer         varchar(100),
-    ParFTPUser           varchar(20),
-    ParFTPPasswd         varchar(20),
-    ParFTPRuta           varchar(150),
-    ParFTPRutaDestino    varchar(150),
-    ParFTPRutaOrigen     varchar(150),
-    ParFTPPdfServer      varchar(100),
-    ParFTPPdfUser        varchar(20),
-    ParFTPPdfPasswd      varchar(20),
+    ParDescripcion       varchar(60),
     ParImpresora         varchar(40),
     ParRutaLectura       varchar(150),
     ParRutaProceso       varchar(150),
+    ParRutaSAPGraba      varchar(150),
+    ParRutaLocalSAP      varchar(150),
+    ParSistemaID         varchar(40),
+    ParFTPServer         varchar(100),
+    ParFTPUser           varchar(20),
+    ParFTPPasswd         varchar(20),
+    ParFTPPdfServer      varchar(100),
+    ParFTPPdfUser        varchar(20),
+    ParFTPPdfPasswd      varchar(20),
+    ParFTPRuta           varchar(150),
+    ParFTPRutaOrigen     varchar(150),
+    ParFTPRutaDestino    varchar(150),
+    ParEmpCod            smallint,
     ParRutaPDFLectura    varchar(150),
     ParRutaPDFGraba      varchar(150),
     ParRutaPDFURL        varchar(150),
     ParRutaSMSG          varchar(150),
+    ParRutaCAF           varchar(150),
+    ParMantencion        varchar(1),
+    ParImagenMenu        bytea,
+    ParImagenExt         varchar(3),
+    ParImageName         varchar(60),
+    ParHTMLLogin         text,
+    ParRutaExcel         varchar(150),
+    ParRutaLinkExcel     varchar(150),
     ParRUTsmsg           varchar(12),
     ParWsSigna           smallint,
     ParVigFolios         smallint,
-    ParSistemaID         varchar(40),
+    ParRUTBoletas        bigint,
+    ParSignaturePassword varchar(100),
+    ParSignatureSuscriber varchar(100),
+    ParSignatureServer   varchar(100),
+    ParSignatureBase     varchar(100),
+    ParSignaturePort     integer,
+    ParSignatureSeguridad smallint,
+    ParSignatureUserName varchar(100),
+    ParSignatureWSUser   varchar(100),
+    ParSignatureWSClave  varchar(100),
+    ParSignatureRuta     varchar(150),
+    ParSignatureSegundos smallint,
+    ParLineasInvoice     smallint,
+    ParLocationHost      varchar(100),
+    ParLocationPort      integer,
+    ParLocationBaseURL   varchar(150),
+    ParGiro              varchar(80),
+    ParReferencia        varchar(100),
+    PRIMARY KEY (tbCountry, ParCodigo)
+);
+
+-- A parameter set's login images (024's first grid).
+CREATE TABLE ERPParametrosImagen (
+    tbCountry            varchar(3)   NOT NULL,
+    ParCodigo            smallint     NOT NULL,
+    ParImgId             smallint     NOT NULL,
+    ParImgLogin          bytea,
+    ParImgExt            varchar(3),
+    ParImName            varchar(60),
+    PRIMARY KEY (tbCountry, ParCodigo, ParImgId)
+);
+
+-- A parameter set's output files, each a name pattern, an extension and a method (XML, SMSG or
+-- PDF): 024's and 025's grid.
+CREATE TABLE ERPParametrosArchivos (
+    tbCountry            varchar(3)   NOT NULL,
+    ParCodigo            smallint     NOT NULL,
+    ParLinea             smallint     NOT NULL,
     ParNombreArchivo     varchar(100),
     ParExtensionArchivo  varchar(5),
     ParMetodo            varchar(10),
-    EmpCod               smallint,
-    EmpNombre            varchar(60),
-    EmpRut               bigint,
-    EmpDig               varchar(1),
-    EmpGiro              varchar(80),
-    EmpDirOrigen         varchar(70),
-    EmpCmnaOrigen        varchar(60),
-    EmpCiuOrigen         varchar(60),
-    EmpActEconomica      integer,
     PRIMARY KEY (tbCountry, ParCodigo, ParLinea)
 );
 
--- 015 (documentosexportacion, copiapdf, pexpcopiapdf, pexpcreadtesii, pexpcreacabecera,
--- pexpenviaxml) and 035 enviaxmlgd read the same parameter rows as ERPParametros: ParCodigo 1 the
--- PDFs' FTP, 6 the exports' (PDF paths, process folder, SistemaID), 3 the XML send's FTP.
-CREATE VIEW ERPParametros AS SELECT * FROM Parametros;
+-- The batch jobs read the parameter sets under the name Parametros, a set's columns with its
+-- output files (ParLinea, ParNombreArchivo, ...): 001 acargapdfsistemas (ParCodigo 2: PDF folder,
+-- FTP, one row per file pattern), 002 acargasmsgsistemas, 009 SmsgXmlImporter (ParCodigo 4), 010
+-- anotificafolios (ParCodigo 1, ParVigFolios), 015 documentosexportacion.5. A set without output
+-- files is still one row.
+CREATE VIEW Parametros AS
+    SELECT P.*, A.ParLinea, A.ParNombreArchivo, A.ParExtensionArchivo, A.ParMetodo
+    FROM ERPParametros P
+    LEFT JOIN ERPParametrosArchivos A ON A.tbCountry = P.tbCountry AND A.ParCodigo = P.ParCodigo;
 
 -- Document types by country: 015 documentosexportacion (type filter, joined with
 -- SIICodigosDocumentos; InvoiceStatus 0 is active).
@@ -83,7 +128,7 @@ CREATE TABLE TiposDocumentos (
 -- 035 creadtesiigd reads the process folder and printer under these names.
 CREATE VIEW SdtPar AS
     SELECT tbCountry, ParCodigo AS Codigo, ParRutaProceso AS RutaProceso, ParImpresora AS Impresora
-    FROM Parametros;
+    FROM ERPParametros;
 
 -- Files seen by the batch jobs: 009 cargaarchivossinprocesar (insert, then update by
 -- ArchivosLinea, which the database assigns), pmarcaestadoarchivo, SmsgXmlImporter.
@@ -109,13 +154,22 @@ CREATE VIEW Archivos AS
     FROM ERPArchivosProcesados;
 
 -- Source systems: 001, 002, 005 dpfoliosall, 006, 009, 010, 011; 045 trnfolios checks the key.
+-- 026 erpsistemasvcom maintains them with their notification addresses: the XML and PDF folders,
+-- SistemaEstado (0 Activo, 1 Bloqueado), SistemaParametro (a parameter set's ParCodigo) and
+-- SistemaEmitidos (0 or 1).
 CREATE TABLE Sistemas (
     tbCountry            varchar(3)   NOT NULL,
     SistemaID            varchar(40)  NOT NULL,
     SistemaDescripcion   varchar(60),
-    SistemaPdfDestino    varchar(150),
+    SistemaRutaOrigen    varchar(150),
     SistemaRutaDestino   varchar(150),
+    SistemaRutaProceso   varchar(150),
+    SistemaPdfOrigen     varchar(150),
+    SistemaPdfDestino    varchar(150),
+    SistemaPdfProceso    varchar(150),
+    SistemaEstado        smallint,
     SistemaParametro     smallint,
+    SistemaEmitidos      smallint,
     PRIMARY KEY (tbCountry, SistemaID)
 );
 
@@ -124,7 +178,8 @@ CREATE TABLE Sistemas (
 -- when the system has no row).
 CREATE VIEW ERPSistemasLanrabex AS SELECT * FROM Sistemas;
 
--- Mail recipients of a system: 001, 002, 010, 011. SistemaTipo holds TO, CC or BCC.
+-- Mail recipients of a system: 001, 002, 010, 011; 026 erpsistemasvcom's grid. SistemaTipo holds
+-- TO, CC or BCC.
 CREATE TABLE SistemasCorreos (
     tbCountry            varchar(3)   NOT NULL,
     SistemaID            varchar(40)  NOT NULL,

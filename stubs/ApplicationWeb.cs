@@ -62,6 +62,7 @@ namespace GeneXus.Application
 		string PathToUrl(string path);
 		string PathToRelativeUrl(string path);
 		string GetImageSrcSet(string url);
+		string GetContentType(string typeOrPath);
 	}
 
 	public partial class GxContext
@@ -178,6 +179,13 @@ namespace GeneXus.Application
 			List<string> stack = HttpContext?.Session?[UrlStack] as List<string>;
 			if (stack != null && stack.Count > 0) stack.RemoveAt(stack.Count - 1);
 			return stack != null && stack.Count > 0 ? stack[stack.Count - 1] : "";
+		}
+
+		// The content type of a file type (an extension) or of a file's name.
+		public string GetContentType(string typeOrPath)
+		{
+			string s = (typeOrPath ?? "").Trim();
+			return MimeMapping.GetMimeMapping(s.Contains(".") ? s : "x." + s);
 		}
 
 		public string getJSONResponse() { return ajaxContext.getJSONResponse(messageList); }
