@@ -19,7 +19,7 @@ namespace GeneXus.Programs.Tests
 		// a folio range, the issuer, the FTP servers of the XML (code 3) and of the signed PDFs (code 1).
 		void Data()
 		{
-			TestDb.Clear("Parametros", "Sistemas", "ERPUsuario", "ERPEmpresa", "FoliosDocumentos", "DTESii", "DTESiiDetalle", "DTESIIEventos", "DTESIIError", "DTESignatureEstructura", "DTESignatureEstructuraInvoice", "SAPDocumentos", "SIICodigosDocumentos");
+			TestDb.Clear("ERPParametros", "Sistemas", "ERPUsuario", "ERPEmpresa", "FoliosDocumentos", "DTESii", "DTESiiDetalle", "DTESIIEventos", "DTESIIError", "DTESignatureEstructura", "DTESignatureEstructuraInvoice", "SAPDocumentos", "SIICodigosDocumentos");
 			proceso = TestDb.Folder("proceso"); pdf = TestDb.Folder("pdf"); ftp = TestDb.Folder("ftp");
 			Directory.CreateDirectory(ftp + "ftp.sii/entrada");
 			Directory.CreateDirectory(ftp + "ftp.pdf/firmados");
@@ -27,8 +27,8 @@ namespace GeneXus.Programs.Tests
 			Environment.SetEnvironmentVariable("PROGRAM_FTP", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ftp.exe"));
 			TestDb.Exec("INSERT INTO ERPUsuario (tbCountry, UsrCod, UsrName) VALUES ('CL', 'ANA', 'Ana Rojas')");
 			TestDb.Exec("INSERT INTO ERPEmpresa (tbCountry, EmpCod, EmpNombre, EmpRut, EmpDig) VALUES ('CL', 1, 'Autos del Sur', 96500000, '1')");
-			TestDb.Exec("INSERT INTO Parametros (tbCountry, ParCodigo, ParSistemaID, ParRutaProceso, ParRutaPDFGraba, ParRutaPDFLectura, ParFTPPdfServer) VALUES ('CL', 1, 'IBS', @p1, @p2, '/firmados', 'ftp.pdf')", proceso, pdf);
-			TestDb.Exec("INSERT INTO Parametros (tbCountry, ParCodigo, ParRutaProceso, ParRutaLectura, ParFTPServer) VALUES ('CL', 3, @p1, '/entrada', 'ftp.sii')", proceso);
+			TestDb.Exec("INSERT INTO ERPParametros (tbCountry, ParCodigo, ParSistemaID, ParRutaProceso, ParRutaPDFGraba, ParRutaPDFLectura, ParFTPPdfServer) VALUES ('CL', 1, 'IBS', @p1, @p2, '/firmados', 'ftp.pdf')", proceso, pdf);
+			TestDb.Exec("INSERT INTO ERPParametros (tbCountry, ParCodigo, ParRutaProceso, ParRutaLectura, ParFTPServer) VALUES ('CL', 3, @p1, '/entrada', 'ftp.sii')", proceso);
 			TestDb.Exec("INSERT INTO Sistemas (tbCountry, SistemaID, SistemaParametro) VALUES ('CL', 'IBS', 3)");
 			TestDb.Exec("INSERT INTO FoliosDocumentos (tbCountry, SistemaID, InvoiceSiglaSII, FolioInicial, FolioFinal, FolioUsado, FolioEstado) VALUES ('CL', 'IBS', 52, 1, 99, 20, 0)");
 			TestDb.Exec("INSERT INTO SIICodigosDocumentos (tbCountry, InvoiceSiglaSII, InvoiceSiglaDescripcion) VALUES ('CL', 52, 'Guia')");
