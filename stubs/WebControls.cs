@@ -140,19 +140,18 @@ namespace GeneXus.WebControls
 
 namespace GeneXus.WebControls
 {
-	// A list of items, each a value and its description.
-	public class GXWebListControl : List<KeyValuePair<string, string>>
+	// A control of the form: its name, tags and whether it is enabled and shown.
+	public class GXWebControl
 	{
-		public void addItem(string value, string description, int index) { Add(new KeyValuePair<string, string>(value, description)); }
-	}
-
-	// A combo box: its items (value and description) and the value chosen.
-	public class GXCombobox
-	{
-		public readonly List<KeyValuePair<string, string>> Items = new List<KeyValuePair<string, string>>();
-		public string Name = "", WebTags = "", CurrentValue = "";
+		public string Name = "", WebTags = "";
 		public GxEnabled Enabled = 1;
 		public int Visible = 1;
+	}
+
+	// A list of items, each a value and its description.
+	public class GXWebListControl : GXWebControl, IEnumerable<KeyValuePair<string, string>>
+	{
+		public readonly List<KeyValuePair<string, string>> Items = new List<KeyValuePair<string, string>>();
 
 		public int ItemCount => Items.Count;
 		// A value already in the list is not added again.
@@ -183,6 +182,15 @@ namespace GeneXus.WebControls
 		{
 			return "[" + string.Join(",", Items.Select(i => "[\"" + GXUtil.EncodeJSConstant(i.Key) + "\",\"" + GXUtil.EncodeJSConstant(i.Value) + "\"]")) + "]";
 		}
+
+		public IEnumerator<KeyValuePair<string, string>> GetEnumerator() { return Items.GetEnumerator(); }
+		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }
+	}
+
+	// A combo box: its items (value and description) and the value chosen.
+	public class GXCombobox : GXWebListControl
+	{
+		public string CurrentValue = "";
 	}
 
 	// A combo box's Enabled: set and read as a number (1 on, 0 off), and taken as a truth value
