@@ -156,7 +156,7 @@ CREATE VIEW Archivos AS
 -- Source systems: 001, 002, 005 dpfoliosall, 006, 009, 010, 011; 045 trnfolios checks the key.
 -- 026 erpsistemasvcom maintains them with their notification addresses: the XML and PDF folders,
 -- SistemaEstado (0 Activo, 1 Bloqueado), SistemaParametro (a parameter set's ParCodigo) and
--- SistemaEmitidos (0 or 1).
+-- SistemaEmitidos (0 or 1); 013 consultadte offers those with 1 as its system filter.
 CREATE TABLE Sistemas (
     tbCountry            varchar(3)   NOT NULL,
     SistemaID            varchar(40)  NOT NULL,
