@@ -2,23 +2,14 @@ using System;
 using System.Web.UI;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Search;
-using GeneXus.Services;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.WebControls;
-using GeneXus.Webservice;
-using GeneXus.Xml;
 namespace GeneXus.Programs
 {
    public partial class erptipoacceso : GXDataArea , System.Web.SessionState.IRequiresSessionState
@@ -624,7 +615,7 @@ namespace GeneXus.Programs
             pr_default.execute(18, new Object[] {A1tbCountry, A76TipoAccCod, A197TipoAccObjCod});
             if ( (pr_default.getStatus(18) != 101) )
             {
-               GX_msglist.addItem(context.GetMessage( "GXM_del", "Objeto"), "CannotDeleteReferencedRecord", 1, "");
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Objeto"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
             pr_default.close(18);
