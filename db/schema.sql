@@ -577,6 +577,7 @@ CREATE TABLE ExportacionesDTE (
     ExpPuertoDestino     smallint,
     MTCodigo             smallint,
     FPCodigo             varchar(10),
+    ExpTasaIVA           smallint,
     PRIMARY KEY (ExpDTETipo, ExpDTEFolio)
 );
 
@@ -617,19 +618,23 @@ CREATE TABLE ExportacionEvento (
     PRIMARY KEY (ExpDTETipo, ExpDTEFolio, ExpEventoID)
 );
 
--- Payment methods ('Forma Pago') and their SII code: 015 pexpcreadtesii.
+-- Payment methods ('Forma Pago') and their SII code: 015 pexpcreadtesii; 029 lists those of FPEstado 0.
 CREATE TABLE FormaPago (
     FPCodigo             varchar(10)  NOT NULL,
     FPDescripcion        varchar(60),
     FPValorSII           smallint,
+    FPEstado             smallint,
     PRIMARY KEY (FPCodigo)
 );
 
--- Ports and their customs country code: 015 pexpcreadtesii.
+-- Ports and their customs country code: 015 pexpcreadtesii; 029 lists those of PuertoEstado 0, the
+-- origin ports of CL and the destination ports of the customer's country.
 CREATE TABLE Puertos (
     PuertoCodigo         smallint     NOT NULL,
     tbCountry            varchar(3),
     tbCountryAduana      smallint,
+    PuertoNombre         varchar(40),
+    PuertoEstado         smallint,
     PRIMARY KEY (PuertoCodigo)
 );
 
@@ -637,18 +642,38 @@ CREATE TABLE Puertos (
 CREATE TABLE MarcaExpo (
     tbFabrikat           varchar(6)   NOT NULL,
     tbFabrikatName       varchar(40),
+    tbFabrikatEstado     smallint,
     PRIMARY KEY (tbFabrikat)
 );
 
--- Currencies: 003 acsvarchivo; as Moneda, 015 documentosexportacion, pexpcreadtesii.
+-- Currencies: 003 acsvarchivo; as Moneda, 015 documentosexportacion, pexpcreadtesii, 029 (MonedaEstado 0 listed).
 CREATE TABLE Monedas (
     MonedaCodigo         varchar(5)   NOT NULL,
     MonedaAbreviatura    varchar(3),
     MonedaNombre         varchar(40),
+    MonedaEstado         smallint,
     PRIMARY KEY (MonedaCodigo)
 );
 
 CREATE VIEW Moneda AS SELECT * FROM Monedas;
+
+-- Exchange rates of a currency by country and day: 031 ptraemoneda (the latest non-zero rate of CL up
+-- to today), 041 moneda.
+CREATE TABLE TablaTCValor (
+    tbCountry            varchar(3)   NOT NULL,
+    MonedaCodigo         varchar(5)   NOT NULL,
+    TCFecha              date         NOT NULL,
+    TCValor              numeric(18,4),
+    PRIMARY KEY (tbCountry, MonedaCodigo, TCFecha)
+);
+
+-- Transport modes ('Medio Transporte') of an export DTE: 029 (MTEstado 0 listed).
+CREATE TABLE MedioTransporte (
+    MTCodigo             smallint     NOT NULL,
+    MTNombre             varchar(40),
+    MTEstado             smallint,
+    PRIMARY KEY (MTCodigo)
+);
 
 -- References of an export DTE: 003 acsvarchivo (notes 111/112 point at their invoice); as
 -- ExportacionReferencia, 015 pexpcreadtesii.
