@@ -7,7 +7,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.SessionState;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;

@@ -10,14 +10,10 @@ using System.Data.SqlClient;
 using GeneXus;
 using GeneXus.Data;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Utils;
-using GeneXus.Graphics;
 using GeneXus.Procedure;
 using GeneXus.Http;
 using GeneXus.WebControls;
-using System.Web.Services;
-using System.Web.Script.Serialization;
 
 
 
@@ -409,6 +405,109 @@ namespace GeneXus.Programs
          // declared for VALID_FOLIOFINAL.
          AssignAttri("", false, "A603FolioCantidad", StringUtil.LTrim( StringUtil.NToC( (decimal)(A603FolioCantidad), 4, 0, ".", "")));
          AssignAttri("", false, "A211FolioFaltante", StringUtil.LTrim( StringUtil.NToC( (decimal)(A211FolioFaltante), 10, 0, ".", "")));
+      }
+
+      /// <summary>
+      /// The client script's request for a dynamic list: INVOICESIGLASII answers the document types
+      /// of the country that follows it.
+      /// </summary>
+      protected void dyncall( string MethodName )
+      {
+         if ( StringUtil.StrCmp(MethodName, "INVOICESIGLASII") == 0 )
+         {
+            A1tbCountry = GetNextPar( );
+            GXDLAINVOICESIGLASII1220( A1tbCountry) ;
+            return  ;
+         }
+      }
+
+      /// <summary>
+      /// The validations of the system, the first folio and the unused folio's fields: as their
+      /// event metadata says, each takes the document type from its list and gives it back as one
+      /// of the list's values.
+      /// </summary>
+      public void Valid_Sistemaid( )
+      {
+         A5InvoiceSiglaSII = (short)(NumberUtil.Val( dynInvoiceSiglaSII.CurrentValue, "."));
+         dynload_actions( ) ;
+         if ( dynInvoiceSiglaSII.ItemCount > 0 )
+         {
+            A5InvoiceSiglaSII = (short)(NumberUtil.Val( dynInvoiceSiglaSII.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A5InvoiceSiglaSII), 3, 0))), "."));
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "A5InvoiceSiglaSII", StringUtil.LTrim( StringUtil.NToC( (decimal)(A5InvoiceSiglaSII), 3, 0, ".", "")));
+         dynInvoiceSiglaSII.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A5InvoiceSiglaSII), 3, 0));
+         AssignProp("", false, dynInvoiceSiglaSII_Internalname, "Values", dynInvoiceSiglaSII.ToJavascriptSource(), true);
+      }
+
+      public void Valid_Folioinicial( )
+      {
+         A5InvoiceSiglaSII = (short)(NumberUtil.Val( dynInvoiceSiglaSII.CurrentValue, "."));
+         dynload_actions( ) ;
+         if ( dynInvoiceSiglaSII.ItemCount > 0 )
+         {
+            A5InvoiceSiglaSII = (short)(NumberUtil.Val( dynInvoiceSiglaSII.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A5InvoiceSiglaSII), 3, 0))), "."));
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "A5InvoiceSiglaSII", StringUtil.LTrim( StringUtil.NToC( (decimal)(A5InvoiceSiglaSII), 3, 0, ".", "")));
+         dynInvoiceSiglaSII.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A5InvoiceSiglaSII), 3, 0));
+         AssignProp("", false, dynInvoiceSiglaSII_Internalname, "Values", dynInvoiceSiglaSII.ToJavascriptSource(), true);
+      }
+
+      public void Valid_Folionousado( )
+      {
+         A5InvoiceSiglaSII = (short)(NumberUtil.Val( dynInvoiceSiglaSII.CurrentValue, "."));
+         dynload_actions( ) ;
+         if ( dynInvoiceSiglaSII.ItemCount > 0 )
+         {
+            A5InvoiceSiglaSII = (short)(NumberUtil.Val( dynInvoiceSiglaSII.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A5InvoiceSiglaSII), 3, 0))), "."));
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "A5InvoiceSiglaSII", StringUtil.LTrim( StringUtil.NToC( (decimal)(A5InvoiceSiglaSII), 3, 0, ".", "")));
+         dynInvoiceSiglaSII.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A5InvoiceSiglaSII), 3, 0));
+         AssignProp("", false, dynInvoiceSiglaSII_Internalname, "Values", dynInvoiceSiglaSII.ToJavascriptSource(), true);
+      }
+
+      public void Valid_Folionomotivo( )
+      {
+         A5InvoiceSiglaSII = (short)(NumberUtil.Val( dynInvoiceSiglaSII.CurrentValue, "."));
+         dynload_actions( ) ;
+         if ( dynInvoiceSiglaSII.ItemCount > 0 )
+         {
+            A5InvoiceSiglaSII = (short)(NumberUtil.Val( dynInvoiceSiglaSII.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A5InvoiceSiglaSII), 3, 0))), "."));
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "A5InvoiceSiglaSII", StringUtil.LTrim( StringUtil.NToC( (decimal)(A5InvoiceSiglaSII), 3, 0, ".", "")));
+         dynInvoiceSiglaSII.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A5InvoiceSiglaSII), 3, 0));
+         AssignProp("", false, dynInvoiceSiglaSII_Internalname, "Values", dynInvoiceSiglaSII.ToJavascriptSource(), true);
+      }
+
+      public void Valid_Folionofecha( )
+      {
+         A5InvoiceSiglaSII = (short)(NumberUtil.Val( dynInvoiceSiglaSII.CurrentValue, "."));
+         dynload_actions( ) ;
+         if ( dynInvoiceSiglaSII.ItemCount > 0 )
+         {
+            A5InvoiceSiglaSII = (short)(NumberUtil.Val( dynInvoiceSiglaSII.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A5InvoiceSiglaSII), 3, 0))), "."));
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "A5InvoiceSiglaSII", StringUtil.LTrim( StringUtil.NToC( (decimal)(A5InvoiceSiglaSII), 3, 0, ".", "")));
+         dynInvoiceSiglaSII.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A5InvoiceSiglaSII), 3, 0));
+         AssignProp("", false, dynInvoiceSiglaSII_Internalname, "Values", dynInvoiceSiglaSII.ToJavascriptSource(), true);
+      }
+
+      public void Valid_Folionoestado( )
+      {
+         A5InvoiceSiglaSII = (short)(NumberUtil.Val( dynInvoiceSiglaSII.CurrentValue, "."));
+         dynload_actions( ) ;
+         if ( dynInvoiceSiglaSII.ItemCount > 0 )
+         {
+            A5InvoiceSiglaSII = (short)(NumberUtil.Val( dynInvoiceSiglaSII.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A5InvoiceSiglaSII), 3, 0))), "."));
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "A5InvoiceSiglaSII", StringUtil.LTrim( StringUtil.NToC( (decimal)(A5InvoiceSiglaSII), 3, 0, ".", "")));
+         dynInvoiceSiglaSII.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A5InvoiceSiglaSII), 3, 0));
+         AssignProp("", false, dynInvoiceSiglaSII_Internalname, "Values", dynInvoiceSiglaSII.ToJavascriptSource(), true);
       }
 
       public override string AjaxOnSessionTimeout( )

@@ -4,7 +4,6 @@ using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Controls;
 using System.Web;
 using System.Web.SessionState;
 using System.Web.UI;

@@ -1,25 +1,17 @@
 using System;
 using GeneXus.Utils;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Utils.Debug;
 using System.Web.SessionState;
 using GeneXus.Http;
-using GeneXus.Programs.Common;
 using GeneXus.Http.Server;
 using System.Security.Authentication;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.WebControls;
 using GeneXus.Programs;
-using GeneXus.Http.Client;
-using GeneXus.Management;
 namespace GeneXus.Programs {
    public partial class trnfolios : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

@@ -4,7 +4,6 @@ using System.Web.SessionState;
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Http;
 using GeneXus.WebControls;
 using GeneXus.Encryption;

@@ -1,14 +1,8 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Forms;
 using GeneXus.Http.Server;
-using GeneXus.Http.Client;
-using GeneXus.Base;
-using GeneXus.Util;
 using GeneXus.Encryption;
 using System;
 using System.Web.UI;
-using GeneXus.Web.Security;
 using System.Xml.Serialization;
 using System.Data.SqlTypes;
 using GeneXus.Procedure;
@@ -16,8 +10,6 @@ using GeneXus.XML;
 using GeneXus.Http;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Search;
-using GeneXus.Storage;
 using System.Web;
 namespace GeneXus.Programs {
     public partial class trnfolios : GXDataArea, System.Web.SessionState.IRequiresSessionState
