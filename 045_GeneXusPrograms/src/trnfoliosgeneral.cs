@@ -20,9 +20,8 @@ namespace GeneXus.Programs
    public partial class trnfolios : GXDataArea, IRequiresSessionState
    {
       /// <summary>
-      /// Hides the navigation, select and delete buttons. If the screen is neither displaying nor
-      /// deleting, delete stays hidden. If it is also not displaying, enter is hidden too and the
-      /// header attributes are disabled.
+      /// Hides the navigation, select and delete buttons. Display and delete modes show the range
+      /// read-only, and display mode has no confirm button either.
       /// </summary>
       protected void disable_std_buttons( )
       {
@@ -54,7 +53,7 @@ namespace GeneXus.Programs
          AssignProp("", false, imgBtn_select_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_select_separator_Visible), 5, 0), true);
          // The delete controls were already hidden above, so this branch only matters for the
          // enter button and for DisableAttributes1220.
-         if ( ! ( IsDsp() || IsDlt() ) )
+         if ( IsDsp() || IsDlt() )
          {
             imgBtn_delete2_Visible = 0;
             AssignProp("", false, imgBtn_delete2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_delete2_Visible), 5, 0), true);
@@ -62,7 +61,7 @@ namespace GeneXus.Programs
             AssignProp("", false, imgBtn_delete2_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_delete2_separator_Visible), 5, 0), true);
             bttBtn_delete_Visible = 0;
             AssignProp("", false, bttBtn_delete_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_delete_Visible), 5, 0), true);
-            if ( ! ( IsDsp() ) )
+            if ( IsDsp() )
             {
                imgBtn_enter2_Visible = 0;
                AssignProp("", false, imgBtn_enter2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_enter2_Visible), 5, 0), true);
