@@ -156,7 +156,7 @@ CREATE VIEW Archivos AS
 -- Source systems: 001, 002, 005 dpfoliosall, 006, 009, 010, 011; 045 trnfolios checks the key.
 -- 026 erpsistemasvcom maintains them with their notification addresses: the XML and PDF folders,
 -- SistemaEstado (0 Activo, 1 Bloqueado), SistemaParametro (a parameter set's ParCodigo) and
--- SistemaEmitidos (0 or 1).
+-- SistemaEmitidos (0 or 1); 013 consultadte offers those with 1 as its system filter.
 CREATE TABLE Sistemas (
     tbCountry            varchar(3)   NOT NULL,
     SistemaID            varchar(40)  NOT NULL,
@@ -460,6 +460,39 @@ CREATE TABLE ERPUsuario (
     UsrTipoNC            smallint,
     UsrUserCoreCodigo    varchar(10),
     PRIMARY KEY (tbCountry, UsrCod)
+);
+
+-- Access types (027 erptipoacceso) and the objects each permits, with name, status and display
+-- order; 038's dpusuarioacceso reads a user's permitted objects from them.
+CREATE TABLE ERPTipoAcceso (
+    tbCountry            varchar(3)   NOT NULL,
+    TipoAccCod           varchar(20)  NOT NULL,
+    TipoAccNom           varchar(40),
+    TipoAccEst           smallint,
+    TipoAccUni           smallint,
+    TipoAccTitle         varchar(60),
+    TipoAccSubTitle      varchar(60),
+    PRIMARY KEY (tbCountry, TipoAccCod)
+);
+
+CREATE TABLE ERPTipoAccesoObjetos (
+    tbCountry            varchar(3)   NOT NULL,
+    TipoAccCod           varchar(20)  NOT NULL,
+    TipoAccObjCod        varchar(30)  NOT NULL,
+    TipoAccObjNom        varchar(60),
+    TipoAccObjEst        smallint,
+    TipoAccObjOrd        smallint,
+    PRIMARY KEY (tbCountry, TipoAccCod, TipoAccObjCod)
+);
+
+-- A user's access to an object of an access type: 027 erptipoacceso keeps an object named here
+-- from being removed (T000B20), 028 erpusuario a user (T000C16). The name is not in the given code.
+CREATE TABLE ERPUsuarioAccesoObjetos (
+    tbCountry            varchar(3)   NOT NULL,
+    UsrCod               varchar(30)  NOT NULL,
+    TipoAccCod           varchar(20)  NOT NULL,
+    TipoAccObjCod        varchar(30)  NOT NULL,
+    PRIMARY KEY (tbCountry, UsrCod, TipoAccCod, TipoAccObjCod)
 );
 
 -- Countries: 008 agente checks tbCountry here (message 'Paises'); the name is the one that
