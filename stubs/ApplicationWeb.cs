@@ -60,6 +60,9 @@ namespace GeneXus.Application
 		string GetImagePath(string id, string ext, string theme);
 		string PathToUrl(string path);
 		string PathToRelativeUrl(string path);
+		string GetImageSrcSet(string url);
+		void setWebReturnParms(object[] parms);
+		void setWebReturnParmsMetadata(object[] names);
 	}
 
 	public partial class GxContext
@@ -213,6 +216,15 @@ namespace GeneXus.Application
 
 		// The theme's images are not part of the program: an image has no path.
 		public string GetImagePath(string id, string ext, string theme) { return ""; }
+		public string GetImageSrcSet(string url) { return ""; }
+
+		// The values a page hands back to the page that called it, and the caller's variables they
+		// go to: the caller is shown again (nUserReturn), where without the client script nothing
+		// reads them.
+		public object[] WebReturnParms { get; private set; } = new object[0];
+		public object[] WebReturnParmsMetadata { get; private set; } = new object[0];
+		public void setWebReturnParms(object[] parms) { WebReturnParms = parms ?? new object[0]; }
+		public void setWebReturnParmsMetadata(object[] names) { WebReturnParmsMetadata = names ?? new object[0]; }
 
 		// A file under the program's folder by its address relative to the program's; another path
 		// as it is.

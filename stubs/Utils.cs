@@ -94,6 +94,8 @@ namespace GeneXus.Utils
 		public static decimal Val(string s) { return Val(s, "."); }
 		public static decimal Round(decimal value, int decimals) { return Math.Round(value, decimals, MidpointRounding.AwayFromZero); }
 		public static long Int(long value) { return value; }
+		// A division; by zero it gives 0.
+		public static decimal Div(decimal a, decimal b) { return b == 0 ? 0 : a / b; }
 		public static decimal Random() { lock (random) return (decimal)random.NextDouble(); }
 	}
 

@@ -2,7 +2,6 @@ using System;
 
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Http;
 using GeneXus.Encryption;
 using System.Web.UI;

@@ -4,12 +4,10 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.WebControls;
 using System.Web.SessionState;
 using GeneXus.Http;
@@ -260,6 +258,48 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
+		/// 'GRABARSDT' puts the page's header values back in the document before it is saved (the
+		/// reverse of 'CARGARSDT'): the issue date, the dispatch and transfer types, the receiver,
+		/// the transport, the destination and the amounts as the Load routine worked them out.
+		/// </summary>
+		protected void S122( )
+		{
+			/* 'GRABARSDT' Routine */
+			returnInSub = false;
+			AV67sdtDTE.gxTpr_Fchemis = AV24FchEmis;
+			AV67sdtDTE.gxTpr_Tipodespacho = AV73TipoDespacho;
+			AV67sdtDTE.gxTpr_Indtraslado = AV39IndTraslado;
+			AV67sdtDTE.gxTpr_Indservicio = AV38IndServicio;
+			AV67sdtDTE.gxTpr_Fmapago = AV28FmaPago;
+			AV67sdtDTE.gxTpr_Vendedor = AV81Vendedor;
+			AV67sdtDTE.gxTpr_Rutrecep = AV61RutRecep;
+			AV67sdtDTE.gxTpr_Rznsocrecep = AV66RznSocRecep;
+			AV67sdtDTE.gxTpr_Girorecep = AV33GiroRecep;
+			AV67sdtDTE.gxTpr_Contacto = AV14Contacto;
+			AV67sdtDTE.gxTpr_Correorecep = AV15CorreoRecep;
+			AV67sdtDTE.gxTpr_Dirrecep = AV20DirRecep;
+			AV67sdtDTE.gxTpr_Cmnarecep = AV12CmnaRecep;
+			AV67sdtDTE.gxTpr_Ciudadrecep = AV9CiudadRecep;
+			AV67sdtDTE.gxTpr_Patente = AV53Patente;
+			AV67sdtDTE.gxTpr_Ruttrans = AV63RutTrans;
+			AV67sdtDTE.gxTpr_Rutchofer = AV59RutChofer;
+			AV67sdtDTE.gxTpr_Nombrechofer = AV51NombreChofer;
+			AV67sdtDTE.gxTpr_Mntneto = AV44MntNeto;
+			AV67sdtDTE.gxTpr_Iva = AV40IVA;
+			AV67sdtDTE.gxTpr_Mnttotal = AV45MntTotal;
+			AV67sdtDTE.gxTpr_Siiusrcross = AV69SiiUsrCross;
+			AV67sdtDTE.gxTpr_Dirdest = AV18DirDest;
+			AV67sdtDTE.gxTpr_Cmnadest = AV10CmnaDest;
+			AV67sdtDTE.gxTpr_Ciudaddest = AV7CiudadDest;
+			AV67sdtDTE.gxTpr_Agentecodigo = AV83CODIGOAGENTE;
+			AV67sdtDTE.gxTpr_Agentelocal = AV82AgenteLocalId;
+			AV67sdtDTE.gxTpr_Patentecarro = AV100PatenteCarro;
+			AV67sdtDTE.gxTpr_Fchsalida = AV98FchSalida;
+			AV67sdtDTE.gxTpr_Hrasalida = AV99HraSalida;
+			AV67sdtDTE.gxTpr_Fchllegada = AV97FchLlegada;
+		}
+
+		/// <summary>
 		/// Load routine. It sends one grid row per document item and rebuilds the quantity, line
 		/// count, net, tax and total from those items.
 		/// </summary>
@@ -324,6 +364,47 @@ namespace GeneXus.Programs
 				sendrow_2952( ) ;
 				sendsecurityrow_2952( ) ;
 				AV107GXV1 = (int)(AV107GXV1+1);
+			}
+		}
+
+		/// <summary>
+		/// Load routine of the reference grid: one row a reference of the document, on the grid's
+		/// page (one reference a page); the references before the page are counted, and one after
+		/// it tells that there is a next page.
+		/// </summary>
+		private void E201C3( )
+		{
+			/* Load Routine */
+			returnInSub = false;
+			AV36ImgRef = context.GetImagePath( "7695fe89-52c9-4b7e-871e-0e11548f823e", "", context.GetTheme( ));
+			AV108Imgref_GXI = GXDbFile.PathToUrl( context.GetImagePath( "7695fe89-52c9-4b7e-871e-0e11548f823e", "", context.GetTheme( )));
+			GRIDDTESII_REFERENCIA_nEOF = 1;
+			subGriddtesii_referencia_Recordcount = AV67sdtDTE.gxTpr_Referencia.Count;
+			AV109GXV2 = 1;
+			while ( AV109GXV2 <= AV67sdtDTE.gxTpr_Referencia.Count )
+			{
+				AV85ItemReferencia = ((SdtsdtDTE_ReferenciaItem)AV67sdtDTE.gxTpr_Referencia.Item(AV109GXV2));
+				AV42LineaRef = AV85ItemReferencia.gxTpr_Linearef;
+				AV77TpoDocRef = AV85ItemReferencia.gxTpr_Tpodocref;
+				AV31FolioRef = AV85ItemReferencia.gxTpr_Folioref;
+				AV25FchRef = AV85ItemReferencia.gxTpr_Fchref;
+				AV13CodRef = AV85ItemReferencia.gxTpr_Codref;
+				AV58RazonRef = AV85ItemReferencia.gxTpr_Razonref;
+				if ( wbStart != -1 )
+				{
+					wbStart = 404;
+				}
+				if ( ( GRIDDTESII_REFERENCIA_nCurrentRecord >= GRIDDTESII_REFERENCIA_nFirstRecordOnPage ) && ( GRIDDTESII_REFERENCIA_nCurrentRecord < GRIDDTESII_REFERENCIA_nFirstRecordOnPage+subGriddtesii_referencia_fnc_Recordsperpage( ) ) )
+				{
+					/* Send data. */
+					sendrow_4043( ) ;
+				}
+				else if ( GRIDDTESII_REFERENCIA_nCurrentRecord >= GRIDDTESII_REFERENCIA_nFirstRecordOnPage+subGriddtesii_referencia_fnc_Recordsperpage( ) )
+				{
+					GRIDDTESII_REFERENCIA_nEOF = 0;
+				}
+				GRIDDTESII_REFERENCIA_nCurrentRecord = (long)(GRIDDTESII_REFERENCIA_nCurrentRecord+1);
+				AV109GXV2 = (int)(AV109GXV2+1);
 			}
 		}
 

@@ -7,18 +7,15 @@ using System.Xml.Serialization;
 using System.Web.SessionState;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.XML;
-using GeneXus.Security;
 namespace GeneXus.Programs {
    public partial class wdteguiadespacho : GXDataArea, IRequiresSessionState
    {

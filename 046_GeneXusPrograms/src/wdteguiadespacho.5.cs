@@ -1,5 +1,4 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Encryption;
 using GeneXus.Http;
@@ -204,6 +203,23 @@ namespace GeneXus.Programs{
 		protected void sendsecurityrow_2952( )
 		{
 			GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( ));
+		}
+
+		/// <summary>
+		/// Names the item grid's controls for the row in sGXsfl_295_idx: a fixed prefix and the
+		/// row's suffix.
+		/// </summary>
+		protected void SubsflControlProps_2952( )
+		{
+			edtavImgdelete_Internalname = "vIMGDELETE_"+sGXsfl_295_idx;
+			edtavNmborden_Internalname = "vNMBORDEN_"+sGXsfl_295_idx;
+			edtavNmbitem_Internalname = "vNMBITEM_"+sGXsfl_295_idx;
+			edtavDscitem_Internalname = "vDSCITEM_"+sGXsfl_295_idx;
+			edtavDscitemadic_Internalname = "vDSCITEMADIC_"+sGXsfl_295_idx;
+			edtavUnmditem_Internalname = "vUNMDITEM_"+sGXsfl_295_idx;
+			edtavQtyitem_Internalname = "vQTYITEM_"+sGXsfl_295_idx;
+			edtavPrcitem_Internalname = "vPRCITEM_"+sGXsfl_295_idx;
+			edtavMontoitem_Internalname = "vMONTOITEM_"+sGXsfl_295_idx;
 		}
 
 		/// <summary>

@@ -3,19 +3,15 @@ namespace GeneXus.Programs {
    using System.Drawing;
    using System.Web;
    using GeneXus.Application;
-   using GeneXus.Storage;
    using GeneXus.Data;
    using GeneXus.Data.NTier;
    using GeneXus.Utils;
    using GeneXus.Configuration;
-   using GeneXus.SecurityApi;
    using System.Security.Principal;
-   using GeneXus.SecurityApi.WebControls;
    using GeneXus.WebControls;
    using GeneXus.Http;
    using GeneXus.Encryption;
    using System.Web.SessionState;
-   using GeneXus.WebSockets;
    public partial class wdteguiadespacho : GXDataArea, IRequiresSessionState
    {
       #pragma warning disable 162
@@ -216,6 +212,82 @@ namespace GeneXus.Programs {
          // GXKey comes from the GX_SESSION_ID cookie, decrypted with the server key. Nothing else
          // is done per row.
          GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( ));
+      }
+
+      /// <summary>
+      /// The document types of the country (SIICodigosDocumentos, cursor H001C2) as the header
+      /// reference's list; its value is kept when it is one of them, else the first is taken.
+      /// </summary>
+      protected void GXVvTPODOCREFP_html1C2( string AV72tbCountry )
+      {
+         int gxdynajaxvalue ;
+         GXDLVvTPODOCREFP_data1C2( AV72tbCountry) ;
+         gxdynajaxindex = 1;
+         if ( ! ( gxdyncontrolsrefreshing && context.isAjaxRequest( ) ) )
+         {
+            dynavTpodocrefp.removeAllItems();
+         }
+         while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
+         {
+            gxdynajaxvalue = (int)(NumberUtil.Val( ((string)gxdynajaxctrlcodr.Item(gxdynajaxindex)), "."));
+            dynavTpodocrefp.addItem(StringUtil.Trim( StringUtil.Str( (decimal)(gxdynajaxvalue), 3, 0)), ((string)gxdynajaxctrldescr.Item(gxdynajaxindex)), 0);
+            gxdynajaxindex = (int)(gxdynajaxindex+1);
+         }
+         if ( dynavTpodocrefp.ItemCount > 0 )
+         {
+            AV93TpoDocRefp = (short)(NumberUtil.Val( dynavTpodocrefp.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV93TpoDocRefp), 3, 0))), "."));
+            AssignAttri("", false, "AV93TpoDocRefp", StringUtil.LTrimStr( (decimal)(AV93TpoDocRefp), 3, 0));
+         }
+      }
+
+      protected void GXDLVvTPODOCREFP_data1C2( string AV72tbCountry )
+      {
+         gxdynajaxctrlcodr.Clear();
+         gxdynajaxctrldescr.Clear();
+         /* Using cursor H001C2 */
+         pr_default.execute(0, new Object[] {AV72tbCountry});
+         while ( (pr_default.getStatus(0) != 101) )
+         {
+            gxdynajaxctrlcodr.Add(StringUtil.LTrimStr( (decimal)(H001C2_A5InvoiceSiglaSII[0]), 3, 0));
+            gxdynajaxctrldescr.Add(StringUtil.RTrim( H001C2_A136InvoiceSiglaDescripcion[0]));
+            pr_default.readNext(0);
+         }
+         pr_default.close(0);
+      }
+
+      /// <summary>
+      /// The document types of the country (cursor H001C3) as the reference grid's list.
+      /// </summary>
+      protected void GXVvTPODOCREF_html1C3( string AV72tbCountry )
+      {
+         int gxdynajaxvalue ;
+         GXDLVvTPODOCREF_data1C3( AV72tbCountry) ;
+         gxdynajaxindex = 1;
+         if ( ! ( gxdyncontrolsrefreshing && context.isAjaxRequest( ) ) )
+         {
+            dynavTpodocref.removeAllItems();
+         }
+         while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
+         {
+            gxdynajaxvalue = (int)(NumberUtil.Val( ((string)gxdynajaxctrlcodr.Item(gxdynajaxindex)), "."));
+            dynavTpodocref.addItem(StringUtil.Trim( StringUtil.Str( (decimal)(gxdynajaxvalue), 3, 0)), ((string)gxdynajaxctrldescr.Item(gxdynajaxindex)), 0);
+            gxdynajaxindex = (int)(gxdynajaxindex+1);
+         }
+      }
+
+      protected void GXDLVvTPODOCREF_data1C3( string AV72tbCountry )
+      {
+         gxdynajaxctrlcodr.Clear();
+         gxdynajaxctrldescr.Clear();
+         /* Using cursor H001C3 */
+         pr_default.execute(1, new Object[] {AV72tbCountry});
+         while ( (pr_default.getStatus(1) != 101) )
+         {
+            gxdynajaxctrlcodr.Add(StringUtil.LTrimStr( (decimal)(H001C3_A5InvoiceSiglaSII[0]), 3, 0));
+            gxdynajaxctrldescr.Add(StringUtil.RTrim( H001C3_A136InvoiceSiglaDescripcion[0]));
+            pr_default.readNext(1);
+         }
+         pr_default.close(1);
       }
 
       protected void init_web_controls( )

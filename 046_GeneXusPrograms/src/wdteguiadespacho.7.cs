@@ -8,7 +8,6 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.WebControls;
@@ -17,6 +16,281 @@ namespace GeneXus.Programs
 {
 	public partial class wdteguiadespacho : GXDataArea, IRequiresSessionState
 	{
+		/// <summary>
+		/// Draws the page once, when both grids' rows are loaded (wbEnd 404, set after the
+		/// reference grid's Load), or from WE1C2 when the grids were not loaded (a return pending);
+		/// the calls made while the rows are being sent draw nothing, as the grids are drawn whole
+		/// from their rows.
+		/// </summary>
+		protected void WB1C0( )
+		{
+			if ( context.isAjaxRequest( ) )
+			{
+				disableOutput();
+			}
+			if ( ! wbLoad && ( ( wbEnd == 404 ) || ( wbStart == 0 ) ) )
+			{
+				wbEnd = 0;
+				DrawControls( ) ;
+				wbLoad = true;
+			}
+		}
+
+		/// <summary>
+		/// The view: the toolbar, the issuer (read-only) with the guide's type, folio, date and
+		/// internal folio; the receiver (agent code and RUT look the receiver up when they change);
+		/// the transport and driver; the line entry and the grid of lines; the destination (the
+		/// agent's branch looks its address up when it changes); the totals; the reference entry and
+		/// the grid of references; the confirm and cancel buttons and the alert control.
+		/// </summary>
+		protected void DrawControls( )
+		{
+			context.WriteHtmlText( "<table id=\""+tblTablemain_Internalname+"\" class=\"Table\"><tbody><tr><td>") ;
+			context.WriteHtmlText( "<div id=\""+tblTabletoolbar_Internalname+"\">") ;
+			GxWebStd.gx_button_ctrl( context, imgBtn_enter2_Internalname, "Confirmar", "EENTER.", imgBtn_enter2_Visible, 1, "ImageHandCenter");
+			GxWebStd.gx_button_ctrl( context, imgBtn_cancel2_Internalname, "Cancelar", "ECANCEL.", 1, 1, "ImageHandCenter");
+			context.WriteHtmlText( "</div><div id=\""+divPp_Internalname+"\">") ;
+			GxWebStd.gx_label_ctrl( context, "", Form.Caption, 1, "TextBlockTitle");
+			context.WriteHtmlText( "</div>") ;
+			context.WriteHtmlText( "<table id=\""+tblTable1_Internalname+"\" class=\"Table\"><tbody><tr><td>") ;
+			/* The issuer */
+			context.WriteHtmlText( "<table id=\""+tblTable11_Internalname+"\" class=\"Table\"><tbody><tr><td>") ;
+			if ( edtavTbcountry_Visible != 0 )
+			{
+				GxWebStd.gx_single_line_edit( context, edtavTbcountry_Internalname, StringUtil.RTrim( AV72tbCountry), 1, 3, "Attribute");
+			}
+			else
+			{
+				GxWebStd.gx_hidden_field( context, edtavTbcountry_Internalname, StringUtil.RTrim( AV72tbCountry));
+			}
+			GxWebStd.gx_single_line_edit( context, edtavRznsocemis_Internalname, StringUtil.RTrim( AV65RznSocEmis), edtavRznsocemis_Enabled, 100, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtavGiroemis_Internalname, StringUtil.RTrim( AV32GiroEmis), edtavGiroemis_Enabled, 80, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtavDirorigen_Internalname, StringUtil.RTrim( AV19DirOrigen), edtavDirorigen_Enabled, 60, "Attribute");
+			GxWebStd.gx_single_line_edit( context, edtavCmnaorigen_Internalname, StringUtil.RTrim( AV11CmnaOrigen), edtavCmnaorigen_Enabled, 20, "Attribute");
+			GxWebStd.gx_single_line_edit( context, edtavCiudadorigen_Internalname, StringUtil.RTrim( AV8CiudadOrigen), edtavCiudadorigen_Enabled, 20, "Attribute");
+			context.WriteHtmlText( "</td></tr></tbody></table>") ;
+			context.WriteHtmlText( "</td><td>") ;
+			context.WriteHtmlText( "<table id=\""+tblTable8_Internalname+"\" class=\"Table\"><tbody><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockrutemisor_Internalname, "R.U.T.", 1, "TextBlock");
+			GxWebStd.gx_single_line_edit( context, edtavRutemisor_Internalname, StringUtil.RTrim( AV60RutEmisor), edtavRutemisor_Enabled, 12, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockrutemisor2_Internalname, "Tipo", 1, "TextBlock");
+			GxWebStd.gx_combobox_ctrl1( context, cmbavTipodte, StringUtil.Trim( StringUtil.Str( (decimal)(AV74TipoDTE), 3, 0)), "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockfolio_Internalname, "N°", 1, "TextBlock");
+			GxWebStd.gx_single_line_edit( context, edtavFolio_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV29Folio), 10, 0, ",", "")), edtavFolio_Enabled, 10, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockfolio2_Internalname, "Fecha Emisión", 1, "TextBlock");
+			GxWebStd.gx_single_line_edit( context, edtavFchemis_Internalname, context.localUtil.Format(AV24FchEmis, "99/99/9999"), edtavFchemis_Enabled, 10, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockfolio3_Internalname, "Folio Interno", 1, "TextBlock");
+			GxWebStd.gx_single_line_edit( context, edtavFoliointerno_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV30FolioInterno), 10, 0, ",", "")), edtavFoliointerno_Enabled, 10, "Attribute");
+			context.WriteHtmlText( "</td></tr></tbody></table>") ;
+			context.WriteHtmlText( "</td></tr></tbody></table>") ;
+			/* The receiver */
+			context.WriteHtmlText( "<table id=\""+tblTable16_Internalname+"\" class=\"Table\"><tbody><tr><td>") ;
+			context.WriteHtmlText( "<table id=\""+tblTable3_Internalname+"\" class=\"Table\"><tbody><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockfmapago6_Internalname, "Código Agente", 1, "TextBlock");
+			context.WriteHtmlText( GxWebStd.EditHtml( edtavCodigoagente_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV83CODIGOAGENTE), 9, 0, ",", "")), edtavCodigoagente_Enabled, 9, "Attribute", " onchange=\"this.form._EventName.value='EVCODIGOAGENTE.ISVALID.';this.form.submit()\"")) ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockfmapago4_Internalname, "R.U.T.", 1, "TextBlock");
+			context.WriteHtmlText( GxWebStd.EditHtml( edtavRutrecep_Internalname, StringUtil.RTrim( AV61RutRecep), edtavRutrecep_Enabled, 12, "Attribute", " onchange=\"this.form._EventName.value='EVRUTRECEP.ISVALID.';this.form.submit()\"")) ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockfmapago5_Internalname, "99999999-9", 1, "TextBlock");
+			context.WriteHtmlText( "</td></tr></tbody></table>") ;
+			context.WriteHtmlText( "<table id=\""+tblTable12_Internalname+"\" class=\"Table\"><tbody><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockvendedor2_Internalname, "Señor(es)", 1, "TextBlock");
+			GxWebStd.gx_single_line_edit( context, edtavRznsocrecep_Internalname, StringUtil.RTrim( AV66RznSocRecep), edtavRznsocrecep_Enabled, 100, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockvendedor3_Internalname, "Dirección", 1, "TextBlock");
+			GxWebStd.gx_single_line_edit( context, edtavDirrecep_Internalname, StringUtil.RTrim( AV20DirRecep), edtavDirrecep_Enabled, 70, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockfmapago2_Internalname, "Giro", 1, "TextBlock");
+			GxWebStd.gx_single_line_edit( context, edtavGirorecep_Internalname, StringUtil.RTrim( AV33GiroRecep), edtavGirorecep_Enabled, 40, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockvendedor_Internalname, "Vendedor", 1, "TextBlock");
+			GxWebStd.gx_single_line_edit( context, edtavVendedor_Internalname, StringUtil.RTrim( AV81Vendedor), edtavVendedor_Enabled, 60, "Attribute");
+			context.WriteHtmlText( "</td></tr></tbody></table>") ;
+			context.WriteHtmlText( "<table id=\""+tblTable13_Internalname+"\" class=\"Table\"><tbody><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockvendedor4_Internalname, "Comuna", 1, "TextBlock");
+			GxWebStd.gx_single_line_edit( context, edtavCmnarecep_Internalname, StringUtil.RTrim( AV12CmnaRecep), edtavCmnarecep_Enabled, 20, "Attribute");
+			GxWebStd.gx_label_ctrl( context, lblTextblockvendedor5_Internalname, "Ciudad", 1, "TextBlock");
+			GxWebStd.gx_single_line_edit( context, edtavCiudadrecep_Internalname, StringUtil.RTrim( AV9CiudadRecep), edtavCiudadrecep_Enabled, 20, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockfmapago3_Internalname, "Contacto", 1, "TextBlock");
+			GxWebStd.gx_single_line_edit( context, edtavContacto_Internalname, StringUtil.RTrim( AV14Contacto), edtavContacto_Enabled, 80, "Attribute");
+			GxWebStd.gx_label_ctrl( context, lblTextblockpatente3_Internalname, "Correo", 1, "TextBlock");
+			GxWebStd.gx_single_line_edit( context, edtavCorreorecep_Internalname, StringUtil.RTrim( AV15CorreoRecep), edtavCorreorecep_Enabled, 80, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockpatente_Internalname, "Patente", 1, "TextBlock");
+			GxWebStd.gx_single_line_edit( context, edtavPatente_Internalname, StringUtil.RTrim( AV53Patente), edtavPatente_Enabled, 8, "Attribute");
+			GxWebStd.gx_label_ctrl( context, lblTextblockpatente2_Internalname, "Patente Carro", 1, "TextBlock");
+			GxWebStd.gx_single_line_edit( context, edtavPatentecarro_Internalname, StringUtil.RTrim( AV100PatenteCarro), edtavPatentecarro_Enabled, 8, "Attribute");
+			context.WriteHtmlText( "</td></tr></tbody></table>") ;
+			context.WriteHtmlText( "</td></tr></tbody></table>") ;
+			/* The transport and the driver */
+			context.WriteHtmlText( "<table id=\""+tblTable14_Internalname+"\" class=\"Table\"><tbody><tr><td colspan=\"2\">") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblocktipodespacho2_Internalname, "Transporte", 1, "TextBlockTitle");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblocktipodespacho_Internalname, "Tipo Despacho", 1, "TextBlock");
+			GxWebStd.gx_combobox_ctrl1( context, cmbavTipodespacho, StringUtil.Trim( StringUtil.Str( (decimal)(AV73TipoDespacho), 1, 0)), "Attribute");
+			GxWebStd.gx_label_ctrl( context, lblTextblock10_Internalname, "Fecha Salida", 1, "TextBlock");
+			GxWebStd.gx_single_line_edit( context, edtavFchsalida_Internalname, context.localUtil.Format(AV98FchSalida, "99/99/9999"), edtavFchsalida_Enabled, 10, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockindtraslado_Internalname, "Traslado", 1, "TextBlock");
+			GxWebStd.gx_combobox_ctrl1( context, cmbavIndtraslado, StringUtil.Trim( StringUtil.Str( (decimal)(AV39IndTraslado), 1, 0)), "Attribute");
+			GxWebStd.gx_label_ctrl( context, lblTextblock11_Internalname, "Hora Salida", 1, "TextBlock");
+			GxWebStd.gx_single_line_edit( context, edtavHrasalida_Internalname, StringUtil.RTrim( AV99HraSalida), edtavHrasalida_Enabled, 8, "Attribute");
+			GxWebStd.gx_label_ctrl( context, lblTextblock12_Internalname, "Fecha Llegada", 1, "TextBlock");
+			GxWebStd.gx_single_line_edit( context, edtavFchllegada_Internalname, context.localUtil.Format(AV97FchLlegada, "99/99/9999"), edtavFchllegada_Enabled, 10, "Attribute");
+			context.WriteHtmlText( "</td></tr></tbody></table>") ;
+			context.WriteHtmlText( "<table id=\""+tblTable15_Internalname+"\" class=\"Table\"><tbody><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockruttrans_Internalname, "RUT Transportista", 1, "TextBlock");
+			GxWebStd.gx_single_line_edit( context, edtavRuttrans_Internalname, StringUtil.RTrim( AV63RutTrans), edtavRuttrans_Enabled, 10, "Attribute");
+			GxWebStd.gx_label_ctrl( context, lblTextblockrutchofer_Internalname, "RUT Chofer", 1, "TextBlock");
+			GxWebStd.gx_single_line_edit( context, edtavRutchofer_Internalname, StringUtil.RTrim( AV59RutChofer), edtavRutchofer_Enabled, 10, "Attribute");
+			GxWebStd.gx_label_ctrl( context, lblTextblocknombrechofer_Internalname, "Nombre Chofer", 1, "TextBlock");
+			GxWebStd.gx_single_line_edit( context, edtavNombrechofer_Internalname, StringUtil.RTrim( AV51NombreChofer), edtavNombrechofer_Enabled, 30, "Attribute");
+			context.WriteHtmlText( "</td></tr></tbody></table>") ;
+			/* The line entry and the lines */
+			context.WriteHtmlText( "<table id=\""+tblTable7_Internalname+"\" class=\"Table\"><tbody><tr><td>") ;
+			if ( tblTbldetalle_Visible != 0 )
+			{
+				context.WriteHtmlText( "<table id=\""+tblTbldetalle_Internalname+"\" class=\"Table\"><tbody><tr><td>") ;
+				GxWebStd.gx_label_ctrl( context, lblTextblock1_Internalname, "Item", 1, "TextBlock");
+				context.WriteHtmlText( "</td><td>") ;
+				GxWebStd.gx_label_ctrl( context, lblTextblock9_Internalname, "Descripción", 1, "TextBlock");
+				context.WriteHtmlText( "</td><td>") ;
+				GxWebStd.gx_label_ctrl( context, lblTextblock13_Internalname, "Unidad", 1, "TextBlock");
+				context.WriteHtmlText( "</td><td>") ;
+				GxWebStd.gx_label_ctrl( context, lblTextblock2_Internalname, "Cantidad", 1, "TextBlock");
+				context.WriteHtmlText( "</td><td>") ;
+				GxWebStd.gx_label_ctrl( context, lblTextblock3_Internalname, "Precio", 1, "TextBlock");
+				context.WriteHtmlText( "</td><td>") ;
+				GxWebStd.gx_label_ctrl( context, lblTextblock4_Internalname, "Monto", 1, "TextBlock");
+				context.WriteHtmlText( "</td><td></td></tr><tr><td>") ;
+				GxWebStd.gx_single_line_edit( context, edtavNmbitemi_Internalname, StringUtil.RTrim( AV95NmbItemI), 1, 80, "Attribute");
+				context.WriteHtmlText( "</td><td>") ;
+				GxWebStd.gx_single_line_edit( context, edtavDscitemi_Internalname, StringUtil.RTrim( AV23DscItemI), 1, 250, "Attribute");
+				context.WriteHtmlText( "</td><td>") ;
+				GxWebStd.gx_single_line_edit( context, edtavUnmditemi_Internalname, StringUtil.RTrim( AV101UnmdItemI), 1, 4, "Attribute");
+				context.WriteHtmlText( "</td><td>") ;
+				GxWebStd.gx_single_line_edit( context, edtavQtyitemi_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV57QtyItemI), 18, 0, ",", "")), 1, 18, "Attribute");
+				context.WriteHtmlText( "</td><td>") ;
+				GxWebStd.gx_single_line_edit( context, edtavPrcitemi_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV55PrcItemI), 18, 0, ",", "")), edtavPrcitemi_Enabled, 18, "Attribute");
+				context.WriteHtmlText( "</td><td>") ;
+				GxWebStd.gx_single_line_edit( context, edtavMontoitemi_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV48MontoItemI), 18, 0, ",", "")), edtavMontoitemi_Enabled, 18, "Attribute");
+				context.WriteHtmlText( "</td><td>") ;
+				GxWebStd.gx_button_ctrl( context, imgImage2_Internalname, "Agregar", "E'AGREGARITEM'.", 1, 1, "ImageHandCenter");
+				context.WriteHtmlText( "</td></tr></tbody></table>") ;
+			}
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			context.WriteHtmlText( "<table id=\""+tblTable18_Internalname+"\" class=\"Table\"><tbody><tr><td>") ;
+			Griddtesii_detalleContainer.SetWrapped(nGXWrapped);
+			StartGridControl295( ) ;
+			nRC_GXsfl_295 = (int)(nGXsfl_295_idx-1);
+			if ( Griddtesii_detalleContainer.GetWrapped() == 1 )
+			{
+				context.WriteHtmlText( "</table>") ;
+				context.WriteHtmlText( "</div>") ;
+			}
+			else
+			{
+				context.httpAjaxContext.ajax_rsp_assign_grid("_Griddtesii_detalle", Griddtesii_detalleContainer, subGriddtesii_detalle_Internalname);
+			}
+			context.WriteHtmlText( "</td></tr></tbody></table>") ;
+			context.WriteHtmlText( "</td></tr></tbody></table>") ;
+			/* The destination */
+			context.WriteHtmlText( "<table id=\""+tblTable4_Internalname+"\" class=\"Table\"><tbody><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockindtraslado4_Internalname, "Local", 1, "TextBlock");
+			context.WriteHtmlText( GxWebStd.EditHtml( edtavAgentelocalid_Internalname, StringUtil.RTrim( AV82AgenteLocalId), edtavAgentelocalid_Enabled, 10, "Attribute", " onchange=\"this.form._EventName.value='EVAGENTELOCALID.ISVALID.';this.form.submit()\"")) ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockindtraslado2_Internalname, "Dirección Destino", 1, "TextBlock");
+			GxWebStd.gx_single_line_edit( context, edtavDirdest_Internalname, StringUtil.RTrim( AV18DirDest), edtavDirdest_Enabled, 70, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockindtraslado3_Internalname, "Comuna Destino", 1, "TextBlock");
+			GxWebStd.gx_single_line_edit( context, edtavCmnadest_Internalname, StringUtil.RTrim( AV10CmnaDest), edtavCmnadest_Enabled, 20, "Attribute");
+			GxWebStd.gx_label_ctrl( context, lblTextblockindtraslado5_Internalname, "Ciudad Destino", 1, "TextBlock");
+			GxWebStd.gx_single_line_edit( context, edtavCiudaddest_Internalname, StringUtil.RTrim( AV7CiudadDest), edtavCiudaddest_Enabled, 20, "Attribute");
+			context.WriteHtmlText( "</td></tr></tbody></table>") ;
+			/* The totals */
+			context.WriteHtmlText( "<table id=\""+tblTable6_Internalname+"\" class=\"Table\"><tbody><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockmntneto_Internalname, "Neto", 1, "TextBlock");
+			GxWebStd.gx_single_line_edit( context, edtavMntneto_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV44MntNeto), 18, 0, ",", "")), edtavMntneto_Enabled, 18, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockiva_Internalname, "IVA %", 1, "TextBlock");
+			GxWebStd.gx_single_line_edit( context, edtavTasaiva_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV71TasaIVA), 5, 0, ",", "")), edtavTasaiva_Enabled, 5, "Attribute");
+			GxWebStd.gx_single_line_edit( context, edtavIva_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV40IVA), 18, 0, ",", "")), edtavIva_Enabled, 18, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockmnttotal_Internalname, "Total", 1, "TextBlock");
+			GxWebStd.gx_single_line_edit( context, edtavMnttotal_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV45MntTotal), 18, 0, ",", "")), edtavMnttotal_Enabled, 18, "Attribute");
+			context.WriteHtmlText( "</td></tr></tbody></table>") ;
+			/* The reference entry and the references */
+			context.WriteHtmlText( "<table id=\""+tblTable9_Internalname+"\" class=\"Table\"><tbody><tr><td>") ;
+			if ( tblTblrefin_Visible != 0 )
+			{
+				context.WriteHtmlText( "<table id=\""+tblTblrefin_Internalname+"\" class=\"Table\"><tbody><tr><td>") ;
+				GxWebStd.gx_label_ctrl( context, lblTextblock5_Internalname, "Referencia", 1, "TextBlock");
+				context.WriteHtmlText( "</td><td>") ;
+				GxWebStd.gx_label_ctrl( context, lblTextblock6_Internalname, "Folio", 1, "TextBlock");
+				context.WriteHtmlText( "</td><td>") ;
+				GxWebStd.gx_label_ctrl( context, lblTextblock7_Internalname, "Fecha", 1, "TextBlock");
+				context.WriteHtmlText( "</td><td>") ;
+				GxWebStd.gx_label_ctrl( context, lblTextblock8_Internalname, "Código", 1, "TextBlock");
+				context.WriteHtmlText( "</td><td>") ;
+				GxWebStd.gx_label_ctrl( context, lblTextblock14_Internalname, "Razón", 1, "TextBlock");
+				context.WriteHtmlText( "</td><td></td></tr><tr><td>") ;
+				GxWebStd.gx_combobox_ctrl1( context, dynavTpodocrefp, StringUtil.Trim( StringUtil.Str( (decimal)(AV93TpoDocRefp), 3, 0)), "Attribute");
+				context.WriteHtmlText( "</td><td>") ;
+				GxWebStd.gx_single_line_edit( context, edtavFoliorefp_Internalname, StringUtil.RTrim( AV92FolioRefp), 1, 20, "Attribute");
+				context.WriteHtmlText( "</td><td>") ;
+				GxWebStd.gx_single_line_edit( context, edtavFecharefp_Internalname, context.localUtil.Format(AV91FechaRefp, "99/99/9999"), 1, 10, "Attribute");
+				context.WriteHtmlText( "</td><td>") ;
+				GxWebStd.gx_combobox_ctrl1( context, cmbavCodrefp, StringUtil.Trim( StringUtil.Str( (decimal)(AV89CodRefp), 1, 0)), "Attribute");
+				context.WriteHtmlText( "</td><td>") ;
+				GxWebStd.gx_single_line_edit( context, edtavRazonrefp_Internalname, StringUtil.RTrim( AV102RazonRefp), 1, 90, "Attribute");
+				context.WriteHtmlText( "</td><td>") ;
+				GxWebStd.gx_button_ctrl( context, imgImage13_Internalname, "Agregar", "E'AGREGARREFERENCIA'.", 1, 1, "ImageHandCenter");
+				context.WriteHtmlText( "</td></tr></tbody></table>") ;
+			}
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			context.WriteHtmlText( "<table id=\""+tblTblref_Internalname+"\" class=\"Table\"><tbody><tr><td>") ;
+			Griddtesii_referenciaContainer.SetWrapped(nGXWrapped);
+			StartGridControl404( ) ;
+			nRC_GXsfl_404 = (int)(nGXsfl_404_idx-1);
+			if ( Griddtesii_referenciaContainer.GetWrapped() == 1 )
+			{
+				context.WriteHtmlText( "</table>") ;
+				context.WriteHtmlText( "</div>") ;
+			}
+			else
+			{
+				context.httpAjaxContext.ajax_rsp_assign_grid("_Griddtesii_referencia", Griddtesii_referenciaContainer, subGriddtesii_referencia_Internalname);
+			}
+			context.WriteHtmlText( "</td></tr></tbody></table>") ;
+			context.WriteHtmlText( "</td></tr></tbody></table>") ;
+			/* The lines' quantity (hidden) and the confirm and cancel buttons */
+			context.WriteHtmlText( "<table id=\""+tblTable5_Internalname+"\" class=\"Table\"><tbody><tr><td>") ;
+			if ( edtavCantidad_Visible != 0 )
+			{
+				GxWebStd.gx_single_line_edit( context, edtavCantidad_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV88cantidad), 4, 0, ",", "")), 1, 4, "Attribute");
+			}
+			else
+			{
+				GxWebStd.gx_hidden_field( context, edtavCantidad_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV88cantidad), 4, 0, ",", "")));
+			}
+			context.WriteHtmlText( "</td></tr></tbody></table>") ;
+			context.WriteHtmlText( "<table id=\""+tblTable17_Internalname+"\" class=\"Table\"><tbody><tr><td>") ;
+			context.WriteHtmlText( "<table id=\""+tblTable2_Internalname+"\" class=\"Table\"><tbody><tr><td>") ;
+			context.WriteHtmlText( "<table id=\""+tblTblconfirmar_Internalname+"\" class=\"Table\" style=\"height:"+StringUtil.LTrimStr( (decimal)(tblTblconfirmar_Height), 9, 0)+"px\"><tbody><tr><td>") ;
+			GxWebStd.gx_button_ctrl( context, bttBtn_enter_Internalname, "Confirmar", "EENTER.", bttBtn_enter_Visible, 1, "BtnEnter");
+			GxWebStd.gx_button_ctrl( context, bttBtn_cancel_Internalname, "Cancelar", "ECANCEL.", 1, 1, "BtnCancel");
+			context.WriteHtmlText( "</td></tr></tbody></table>") ;
+			context.WriteHtmlText( "</td></tr></tbody></table>") ;
+			context.WriteHtmlText( "</td></tr></tbody></table>") ;
+			ucRcoalert1.Render(context, "rcoalert", Rcoalert1_Internalname, "RCOALERT1Container");
+			context.WriteHtmlText( "</td></tr></tbody></table>") ;
+		}
+
 		/// <summary>
 		/// Writes the opening of the reference grid: the table start and title row when wrapped, or
 		/// the container and column properties when not. Either way, rows are added afterwards by

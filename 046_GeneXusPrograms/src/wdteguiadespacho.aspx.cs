@@ -6,17 +6,11 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
-using GeneXus.Messages;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using GeneXus.XML;
-using Artech.Security;
 
 namespace GeneXus.Programs
 {
@@ -396,6 +390,125 @@ namespace GeneXus.Programs
 			AssignAttri("", false, "AV77TpoDocRef", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV77TpoDocRef), 3, 0, ".", "")));
 			dynavTpodocref.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV77TpoDocRef), 3, 0));
 			AssignProp("", false, dynavTpodocref_Internalname, "Values", dynavTpodocref.ToJavascriptSource(), true);
+			AssignAttri("", false, "AV93TpoDocRefp", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV93TpoDocRefp), 3, 0, ".", "")));
+			dynavTpodocrefp.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV93TpoDocRefp), 3, 0));
+			AssignProp("", false, dynavTpodocrefp_Internalname, "Values", dynavTpodocrefp.ToJavascriptSource(), true);
+		}
+
+		/// <summary>
+		/// The lists that hang on the country: the reference grid's document types.
+		/// </summary>
+		protected void dynload_actions( )
+		{
+			GXVvTPODOCREF_html1C3( AV72tbCountry) ;
+			/* End function dynload_actions */
+		}
+
+		/// <summary>
+		/// The validations of the dates, the line's amount and the reference's date and reason: as
+		/// their event metadata says, each takes the header reference's document type from its list
+		/// and gives it back, with the country, as one of the list's values.
+		/// </summary>
+		public void Validv_Fchemis( )
+		{
+			AV93TpoDocRefp = (short)(NumberUtil.Val( dynavTpodocrefp.CurrentValue, "."));
+			dynload_actions( ) ;
+			if ( dynavTpodocrefp.ItemCount > 0 )
+			{
+				AV93TpoDocRefp = (short)(NumberUtil.Val( dynavTpodocrefp.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV93TpoDocRefp), 3, 0))), "."));
+			}
+			/*  Sending validation outputs */
+			AssignAttri("", false, "AV72tbCountry", AV72tbCountry);
+			AssignAttri("", false, "AV93TpoDocRefp", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV93TpoDocRefp), 3, 0, ".", "")));
+			dynavTpodocrefp.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV93TpoDocRefp), 3, 0));
+			AssignProp("", false, dynavTpodocrefp_Internalname, "Values", dynavTpodocrefp.ToJavascriptSource(), true);
+		}
+
+		public void Validv_Fchsalida( )
+		{
+			AV93TpoDocRefp = (short)(NumberUtil.Val( dynavTpodocrefp.CurrentValue, "."));
+			dynload_actions( ) ;
+			if ( dynavTpodocrefp.ItemCount > 0 )
+			{
+				AV93TpoDocRefp = (short)(NumberUtil.Val( dynavTpodocrefp.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV93TpoDocRefp), 3, 0))), "."));
+			}
+			/*  Sending validation outputs */
+			AssignAttri("", false, "AV72tbCountry", AV72tbCountry);
+			AssignAttri("", false, "AV93TpoDocRefp", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV93TpoDocRefp), 3, 0, ".", "")));
+			dynavTpodocrefp.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV93TpoDocRefp), 3, 0));
+			AssignProp("", false, dynavTpodocrefp_Internalname, "Values", dynavTpodocrefp.ToJavascriptSource(), true);
+		}
+
+		public void Validv_Fchllegada( )
+		{
+			AV93TpoDocRefp = (short)(NumberUtil.Val( dynavTpodocrefp.CurrentValue, "."));
+			dynload_actions( ) ;
+			if ( dynavTpodocrefp.ItemCount > 0 )
+			{
+				AV93TpoDocRefp = (short)(NumberUtil.Val( dynavTpodocrefp.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV93TpoDocRefp), 3, 0))), "."));
+			}
+			/*  Sending validation outputs */
+			AssignAttri("", false, "AV72tbCountry", AV72tbCountry);
+			AssignAttri("", false, "AV93TpoDocRefp", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV93TpoDocRefp), 3, 0, ".", "")));
+			dynavTpodocrefp.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV93TpoDocRefp), 3, 0));
+			AssignProp("", false, dynavTpodocrefp_Internalname, "Values", dynavTpodocrefp.ToJavascriptSource(), true);
+		}
+
+		public void Validv_Fecharefp( )
+		{
+			AV93TpoDocRefp = (short)(NumberUtil.Val( dynavTpodocrefp.CurrentValue, "."));
+			dynload_actions( ) ;
+			if ( dynavTpodocrefp.ItemCount > 0 )
+			{
+				AV93TpoDocRefp = (short)(NumberUtil.Val( dynavTpodocrefp.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV93TpoDocRefp), 3, 0))), "."));
+			}
+			/*  Sending validation outputs */
+			AssignAttri("", false, "AV72tbCountry", AV72tbCountry);
+			AssignAttri("", false, "AV93TpoDocRefp", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV93TpoDocRefp), 3, 0, ".", "")));
+			dynavTpodocrefp.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV93TpoDocRefp), 3, 0));
+			AssignProp("", false, dynavTpodocrefp_Internalname, "Values", dynavTpodocrefp.ToJavascriptSource(), true);
+		}
+
+		public void Validv_Montoitem( )
+		{
+			AV93TpoDocRefp = (short)(NumberUtil.Val( dynavTpodocrefp.CurrentValue, "."));
+			dynload_actions( ) ;
+			if ( dynavTpodocrefp.ItemCount > 0 )
+			{
+				AV93TpoDocRefp = (short)(NumberUtil.Val( dynavTpodocrefp.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV93TpoDocRefp), 3, 0))), "."));
+			}
+			/*  Sending validation outputs */
+			AssignAttri("", false, "AV72tbCountry", AV72tbCountry);
+			AssignAttri("", false, "AV93TpoDocRefp", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV93TpoDocRefp), 3, 0, ".", "")));
+			dynavTpodocrefp.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV93TpoDocRefp), 3, 0));
+			AssignProp("", false, dynavTpodocrefp_Internalname, "Values", dynavTpodocrefp.ToJavascriptSource(), true);
+		}
+
+		public void Validv_Fchref( )
+		{
+			AV93TpoDocRefp = (short)(NumberUtil.Val( dynavTpodocrefp.CurrentValue, "."));
+			dynload_actions( ) ;
+			if ( dynavTpodocrefp.ItemCount > 0 )
+			{
+				AV93TpoDocRefp = (short)(NumberUtil.Val( dynavTpodocrefp.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV93TpoDocRefp), 3, 0))), "."));
+			}
+			/*  Sending validation outputs */
+			AssignAttri("", false, "AV72tbCountry", AV72tbCountry);
+			AssignAttri("", false, "AV93TpoDocRefp", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV93TpoDocRefp), 3, 0, ".", "")));
+			dynavTpodocrefp.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV93TpoDocRefp), 3, 0));
+			AssignProp("", false, dynavTpodocrefp_Internalname, "Values", dynavTpodocrefp.ToJavascriptSource(), true);
+		}
+
+		public void Validv_Razonref( )
+		{
+			AV93TpoDocRefp = (short)(NumberUtil.Val( dynavTpodocrefp.CurrentValue, "."));
+			dynload_actions( ) ;
+			if ( dynavTpodocrefp.ItemCount > 0 )
+			{
+				AV93TpoDocRefp = (short)(NumberUtil.Val( dynavTpodocrefp.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV93TpoDocRefp), 3, 0))), "."));
+			}
+			/*  Sending validation outputs */
+			AssignAttri("", false, "AV72tbCountry", AV72tbCountry);
 			AssignAttri("", false, "AV93TpoDocRefp", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV93TpoDocRefp), 3, 0, ".", "")));
 			dynavTpodocrefp.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV93TpoDocRefp), 3, 0));
 			AssignProp("", false, dynavTpodocrefp_Internalname, "Values", dynavTpodocrefp.ToJavascriptSource(), true);
