@@ -52,6 +52,9 @@ namespace GeneXus.Programs {
 		[XmlElement(ElementName = "DirOrigen")]
 		public string gxTpr_Dirorigen { get; set; } = "";
 
+		[XmlElement(ElementName = "CmnaOrigen")]
+		public string gxTpr_Cmnaorigen { get; set; } = "";
+
 		[XmlElement(ElementName = "CiudadOrigen")]
 		public string gxTpr_Ciudadorigen { get; set; } = "";
 

@@ -59,6 +59,7 @@ namespace GeneXus.Programs {
             Gxm2rootcol.gxTpr_Giroemis = P001H2_A23GiroEmis[0];
             Gxm2rootcol.gxTpr_Acteco = P001H2_A24ActEco[0];
             Gxm2rootcol.gxTpr_Dirorigen = P001H2_A25DirOrigen[0];
+            Gxm2rootcol.gxTpr_Cmnaorigen = P001H2_A26CmnaOrigen[0];
             Gxm2rootcol.gxTpr_Ciudadorigen = P001H2_A27CiudadOrigen[0];
             Gxm2rootcol.gxTpr_Foliointerno = P001H2_A28FolioInterno[0];
             Gxm2rootcol.gxTpr_Montoenletras = P001H2_A29MontoEnLetras[0];
@@ -163,6 +164,7 @@ namespace GeneXus.Programs {
          P001H2_A23GiroEmis = new string[] {""} ;
          P001H2_A24ActEco = new int[1] ;
          P001H2_A25DirOrigen = new string[] {""} ;
+         P001H2_A26CmnaOrigen = new string[] {""} ;
          P001H2_A27CiudadOrigen = new string[] {""} ;
          P001H2_A28FolioInterno = new long[1] ;
          P001H2_A29MontoEnLetras = new string[] {""} ;
@@ -214,7 +216,7 @@ namespace GeneXus.Programs {
             new Object[][] {
                 new Object[] {
                P001H2_A16FchEmis, P001H2_A17TipoDespacho, P001H2_A18IndTraslado, P001H2_A19IndServicio, P001H2_A20FmaPago, P001H2_A21RutEmisor, P001H2_A22RznSocEmis, P001H2_A23GiroEmis, P001H2_A24ActEco, P001H2_A25DirOrigen,
-               P001H2_A27CiudadOrigen, P001H2_A28FolioInterno, P001H2_A29MontoEnLetras, P001H2_A30Vendedor, P001H2_A31RutRecep, P001H2_A32RznSocRecep, P001H2_A33GiroRecep, P001H2_A34Contacto, P001H2_A35CorreoRecep, P001H2_A36DirRecep,
+               P001H2_A26CmnaOrigen, P001H2_A27CiudadOrigen, P001H2_A28FolioInterno, P001H2_A29MontoEnLetras, P001H2_A30Vendedor, P001H2_A31RutRecep, P001H2_A32RznSocRecep, P001H2_A33GiroRecep, P001H2_A34Contacto, P001H2_A35CorreoRecep, P001H2_A36DirRecep,
                P001H2_A37CmnaRecep, P001H2_A38CiudadRecep, P001H2_A39Patente, P001H2_A40RutTrans, P001H2_A41RutChofer, P001H2_A42NombreChofer, P001H2_A43MntNeto, P001H2_A44MntExe, P001H2_A45TasaIVA, P001H2_A46IVA,
                P001H2_A47MntTotal, P001H2_A67SiiEstado, P001H2_A68SiiUsrCross, P001H2_A69SiiUsrDealer, P001H2_A463DirDest, P001H2_A464CmnaDest, P001H2_A465CiudadDest, P001H2_A466GuiaChasis, P001H2_A506AgenteCodigo, P001H2_A507AgenteLocal,
                P001H2_A566PatenteCarro, P001H2_A567FchSalida, P001H2_A568HraSalida, P001H2_A569FchLlegada
@@ -246,6 +248,7 @@ namespace GeneXus.Programs {
       private string[] P001H2_A23GiroEmis ;
       private int[] P001H2_A24ActEco ;
       private string[] P001H2_A25DirOrigen ;
+      private string[] P001H2_A26CmnaOrigen ;
       private string[] P001H2_A27CiudadOrigen ;
       private long[] P001H2_A28FolioInterno ;
       private string[] P001H2_A29MontoEnLetras ;

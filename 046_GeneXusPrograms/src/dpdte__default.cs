@@ -44,7 +44,7 @@ namespace GeneXus.Programs {
           new ParDef("@AV7Folio",GXType.Decimal,10,0)
           };
           def =  new CursorDef[] {
-              new CursorDef("P001H2", "SELECT TOP 1 [FchEmis], [TipoDespacho], [IndTraslado], [IndServicio], [FmaPago], [RutEmisor], [RznSocEmis], [GiroEmis], [ActEco], [DirOrigen], [CiudadOrigen], [FolioInterno], [MontoEnLetras], [Vendedor], [RutRecep], [RznSocRecep], [GiroRecep], [Contacto], [CorreoRecep], [DirRecep], [CmnaRecep], [CiudadRecep], [Patente], [RutTrans], [RutChofer], [NombreChofer], [MntNeto], [MntExe], [TasaIVA], [IVA], [MntTotal], [SiiEstado], [SiiUsrCross], [SiiUsrDealer], [DirDest], [CmnaDest], [CiudadDest], [GuiaChasis], [AgenteCodigo], [AgenteLocal], [PatenteCarro], [FchSalida], [HraSalida], [FchLlegada] FROM [DTESii] WITH (NOLOCK) WHERE [tbCountry] = @AV5tbCountry and [TipoDTE] = @AV6TipoDTE and [Folio] = @AV7Folio ORDER BY [tbCountry], [TipoDTE], [Folio] ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001H2,1, GxCacheFrequency.OFF ,false,true )
+              new CursorDef("P001H2", "SELECT TOP 1 [FchEmis], [TipoDespacho], [IndTraslado], [IndServicio], [FmaPago], [RutEmisor], [RznSocEmis], [GiroEmis], [ActEco], [DirOrigen], [CmnaOrigen], [CiudadOrigen], [FolioInterno], [MontoEnLetras], [Vendedor], [RutRecep], [RznSocRecep], [GiroRecep], [Contacto], [CorreoRecep], [DirRecep], [CmnaRecep], [CiudadRecep], [Patente], [RutTrans], [RutChofer], [NombreChofer], [MntNeto], [MntExe], [TasaIVA], [IVA], [MntTotal], [SiiEstado], [SiiUsrCross], [SiiUsrDealer], [DirDest], [CmnaDest], [CiudadDest], [GuiaChasis], [AgenteCodigo], [AgenteLocal], [PatenteCarro], [FchSalida], [HraSalida], [FchLlegada] FROM [DTESii] WITH (NOLOCK) WHERE [tbCountry] = @AV5tbCountry and [TipoDTE] = @AV6TipoDTE and [Folio] = @AV7Folio ORDER BY [tbCountry], [TipoDTE], [Folio] ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001H2,1, GxCacheFrequency.OFF ,false,true )
              ,new CursorDef("P001H3", "SELECT [NmbOrden], [NmbItem], [DscItem], [DscItemAdic], [UnmdItem], [QtyItem], [PrcItem], [MontoItem] FROM [DTESiiDetalle] WITH (NOLOCK) WHERE [tbCountry] = @AV5tbCountry and [TipoDTE] = @AV6TipoDTE and [Folio] = @AV7Folio ORDER BY [tbCountry], [TipoDTE], [Folio], [NmbOrden], [NmbItem] ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001H3,100, GxCacheFrequency.OFF ,false,false )
              ,new CursorDef("P001H4", "SELECT [TpoDocRef], [FolioRef], [FchRef], [CodRef], [RazonRef] FROM [DTESiiReferencia] WITH (NOLOCK) WHERE [tbCountry] = @AV5tbCountry and [TipoDTE] = @AV6TipoDTE and [Folio] = @AV7Folio ORDER BY [tbCountry], [TipoDTE], [Folio], [TpoDocRef], [FolioRef] ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001H4,100, GxCacheFrequency.OFF ,false,false )
           };
@@ -69,8 +69,8 @@ namespace GeneXus.Programs {
                 ((int[]) buf[8])[0] = rslt.getInt(9);
                 ((string[]) buf[9])[0] = rslt.getVarchar(10);
                 ((string[]) buf[10])[0] = rslt.getVarchar(11);
-                ((long[]) buf[11])[0] = rslt.getLong(12);
-                ((string[]) buf[12])[0] = rslt.getVarchar(13);
+                ((string[]) buf[11])[0] = rslt.getVarchar(12);
+                ((long[]) buf[12])[0] = rslt.getLong(13);
                 ((string[]) buf[13])[0] = rslt.getVarchar(14);
                 ((string[]) buf[14])[0] = rslt.getVarchar(15);
                 ((string[]) buf[15])[0] = rslt.getVarchar(16);
@@ -84,24 +84,25 @@ namespace GeneXus.Programs {
                 ((string[]) buf[23])[0] = rslt.getVarchar(24);
                 ((string[]) buf[24])[0] = rslt.getVarchar(25);
                 ((string[]) buf[25])[0] = rslt.getVarchar(26);
-                ((long[]) buf[26])[0] = rslt.getLong(27);
+                ((string[]) buf[26])[0] = rslt.getVarchar(27);
                 ((long[]) buf[27])[0] = rslt.getLong(28);
-                ((int[]) buf[28])[0] = rslt.getInt(29);
-                ((long[]) buf[29])[0] = rslt.getLong(30);
+                ((long[]) buf[28])[0] = rslt.getLong(29);
+                ((int[]) buf[29])[0] = rslt.getInt(30);
                 ((long[]) buf[30])[0] = rslt.getLong(31);
-                ((string[]) buf[31])[0] = rslt.getString(32, 2);
-                ((string[]) buf[32])[0] = rslt.getVarchar(33);
+                ((long[]) buf[31])[0] = rslt.getLong(32);
+                ((string[]) buf[32])[0] = rslt.getString(33, 2);
                 ((string[]) buf[33])[0] = rslt.getVarchar(34);
                 ((string[]) buf[34])[0] = rslt.getVarchar(35);
                 ((string[]) buf[35])[0] = rslt.getVarchar(36);
                 ((string[]) buf[36])[0] = rslt.getVarchar(37);
                 ((string[]) buf[37])[0] = rslt.getVarchar(38);
-                ((int[]) buf[38])[0] = rslt.getInt(39);
-                ((string[]) buf[39])[0] = rslt.getVarchar(40);
+                ((string[]) buf[38])[0] = rslt.getVarchar(39);
+                ((int[]) buf[39])[0] = rslt.getInt(40);
                 ((string[]) buf[40])[0] = rslt.getVarchar(41);
-                ((DateTime[]) buf[41])[0] = rslt.getGXDate(42);
-                ((string[]) buf[42])[0] = rslt.getVarchar(43);
-                ((DateTime[]) buf[43])[0] = rslt.getGXDate(44);
+                ((string[]) buf[41])[0] = rslt.getVarchar(42);
+                ((DateTime[]) buf[42])[0] = rslt.getGXDate(43);
+                ((string[]) buf[43])[0] = rslt.getVarchar(44);
+                ((DateTime[]) buf[44])[0] = rslt.getGXDate(45);
                 return;
              case 1 :
                 ((short[]) buf[0])[0] = rslt.getShort(1);

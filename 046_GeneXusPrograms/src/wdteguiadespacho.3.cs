@@ -176,9 +176,7 @@ namespace GeneXus.Programs
 			AssignAttri("", false, "AV6ActEco", StringUtil.LTrimStr( (decimal)(AV6ActEco), 6, 0));
 			AV19DirOrigen = AV67sdtDTE.gxTpr_Dirorigen;
 			AssignAttri("", false, "AV19DirOrigen", AV19DirOrigen);
-			// The origin commune is filled from the Cmnadest property, the same source used for
-			// AV10CmnaDest below.
-			AV11CmnaOrigen = AV67sdtDTE.gxTpr_Cmnadest;
+			AV11CmnaOrigen = AV67sdtDTE.gxTpr_Cmnaorigen;
 			AssignAttri("", false, "AV11CmnaOrigen", AV11CmnaOrigen);
 			AV8CiudadOrigen = AV67sdtDTE.gxTpr_Ciudadorigen;
 			AssignAttri("", false, "AV8CiudadOrigen", AV8CiudadOrigen);
