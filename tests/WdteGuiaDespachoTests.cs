@@ -1,0 +1,76 @@
+using System;
+using System.Collections.Generic;
+using Xunit;
+
+namespace GeneXus.Programs.Tests
+{
+	public class WdteGuiaDespachoTests
+	{
+		const string Page = "wdteguiadespacho.aspx?CL,52,7001,UPD,gd,2,1";
+
+		// A signed-in user and a dispatch guide as the guide list leaves it: issuer only, state DI.
+		static TestWeb SignedIn()
+		{
+			TestDb.Clear("DTESiiDetalle", "DTESiiReferencia", "DTESIIEventos", "DTESii", "Receptor", "AGENTELOCALES", "AGENTE", "SIICodigosDocumentos", "ERPUsuario");
+			TestDb.Exec("INSERT INTO ERPUsuario (tbCountry, UsrCod, UsrName, UsrXPss, UsrPerfil) VALUES ('CL', 'gd', 'Guias', 'clave', 2)");
+			TestDb.Exec("INSERT INTO SIICodigosDocumentos (tbCountry, InvoiceSiglaSII, InvoiceSiglaDescripcion) VALUES ('CL', 33, 'Factura'), ('CL', 801, 'Orden de Compra')");
+			TestDb.Exec("INSERT INTO DTESii (tbCountry, TipoDTE, Folio, FchEmis, RutEmisor, RznSocEmis, CmnaOrigen, SiiEstado, TasaIVA, SiiUsrCross, TipoDespacho, IndTraslado) VALUES ('CL', 52, 7001, '2026-03-10', '96000000-1', 'Automotora', 'Renca', 'DI', 19, 'gd', 0, 0)");
+			TestWeb web = new TestWeb();
+			web.Post("login.aspx", new Dictionary<string, string> { {"vUSRCOD", "gd"}, {"vPASSWORD", "clave"}, {"_EventName", "EENTER."} });
+			return web;
+		}
+
+		// Posts the page's form, as the user left it with these values, with an event.
+		static TestWeb.Response Post(TestWeb web, string body, string eventName, Dictionary<string, string> values)
+		{
+			Dictionary<string, string> form = TestWeb.Fields(body);
+			foreach (KeyValuePair<string, string> v in values) form[v.Key] = v.Value;
+			form["_EventName"] = eventName;
+			return web.Post(Page, form);
+		}
+
+		[Fact]
+		public void GuideWithReceiverByRutLinesAndAReferenceIsSavedIngresada()
+		{
+			TestWeb web = SignedIn();
+			TestDb.Exec("INSERT INTO Receptor VALUES ('CL', '76543210-3', 'Comercial Sur', 'Repuestos', 'Central 123', 'Maipu', 'Santiago', 'Ana', '')");
+			TestDb.Exec("INSERT INTO AGENTE (tbCountry, CODIGOAGENTE, RutAgenteRecep) VALUES ('CL', 15, '76543210-3')");
+			TestDb.Exec("INSERT INTO AGENTELOCALES (tbCountry, CODIGOAGENTE, AgenteLocalId, AgenteDirDest, AgenteCmnaDest, AgenteCiudadDest) VALUES ('CL', 15, 'L1', 'Bodega 45', 'Quilicura', 'Santiago')");
+			TestWeb.Response r = web.Get(Page);
+			Assert.Contains("name=\"vCMNAORIGEN\" id=\"vCMNAORIGEN\" value=\"Renca\"", r.Body);
+
+			r = Post(web, r.Body, "EVRUTRECEP.ISVALID.", new Dictionary<string, string> { {"vRUTRECEP", "76543210-3"} });
+			Assert.Contains("value=\"Comercial Sur\"", r.Body);
+			r = Post(web, r.Body, "E'AGREGARITEM'.", new Dictionary<string, string> { {"vDSCITEMI", "Motor"}, {"vUNMDITEMI", "UN"}, {"vQTYITEMI", "2"} });
+			r = Post(web, r.Body, "E'AGREGARITEM'.", new Dictionary<string, string> { {"vDSCITEMI", "Radio"}, {"vUNMDITEMI", "UN"}, {"vQTYITEMI", "3"} });
+			r = Post(web, r.Body, "E'ELIMINARITEM'.0001", new Dictionary<string, string>());
+			r = Post(web, r.Body, "E'AGREGARREFERENCIA'.", new Dictionary<string, string> { {"vTPODOCREFP", "801"}, {"vFOLIOREFP", "OC-9"}, {"vFECHAREFP", "05/03/2026"}, {"vRAZONREFP", "Pedido"} });
+			r = Post(web, r.Body, "EVAGENTELOCALID.ISVALID.", new Dictionary<string, string> { {"vCODIGOAGENTE", "15"}, {"vAGENTELOCALID", "L1"} });
+			r = Post(web, r.Body, "EENTER.", new Dictionary<string, string> { {"vTIPODESPACHO", "2"}, {"vINDTRASLADO", "5"}, {"vRUTTRANS", "11111111-1"}, {"vPATENTE", "AB1234"} });
+
+			Assert.Equal(200, r.Status);
+			Assert.Equal("IN|Comercial Sur|Maipu|2|5|11111111-1|AB1234|Bodega 45|Quilicura|15|L1", TestDb.Scalar("SELECT SiiEstado || '|' || RznSocRecep || '|' || CmnaRecep || '|' || TipoDespacho || '|' || IndTraslado || '|' || RutTrans || '|' || Patente || '|' || DirDest || '|' || CmnaDest || '|' || AgenteCodigo || '|' || AgenteLocal FROM DTESii"));
+			Assert.Equal("2:02:Radio:3", TestDb.Scalar("SELECT string_agg(NmbOrden || ':' || NmbItem || ':' || DscItemAdic || ':' || QtyItem, ',') FROM DTESiiDetalle"));
+			Assert.Equal("801|OC-9|2026-03-05|Pedido", TestDb.Scalar("SELECT TpoDocRef || '|' || FolioRef || '|' || FchRef || '|' || RazonRef FROM DTESiiReferencia"));
+		}
+
+		[Fact]
+		public void GuideWithoutLinesOrWithABadCarrierRutIsRefused()
+		{
+			TestWeb web = SignedIn();
+			Dictionary<string, string> guide = new Dictionary<string, string> { {"vRUTRECEP", "76543210-3"}, {"vRZNSOCRECEP", "Comercial Sur"},
+				{"vGIRORECEP", "Repuestos"}, {"vDIRRECEP", "Central 123"}, {"vCMNARECEP", "Maipu"}, {"vCIUDADRECEP", "Santiago"}, {"vDIRDEST", "Bodega 45"}, {"vCMNADEST", "Quilicura"} };
+
+			TestWeb.Response r = Post(web, web.Get(Page).Body, "EENTER.", guide);
+			Assert.Contains("Debe Ingresar por lo Menos una L", r.Body);
+			Assert.DoesNotContain("RUT Transportista Invalido", r.Body);
+
+			r = Post(web, r.Body, "E'AGREGARITEM'.", new Dictionary<string, string> { {"vDSCITEMI", "Motor"}, {"vQTYITEMI", "1"} });
+			guide["vRUTTRANS"] = "11111111-2";
+			r = Post(web, r.Body, "EENTER.", guide);
+			Assert.Contains("RUT Transportista Invalido", r.Body);
+			Assert.DoesNotContain("Debe Ingresar por lo Menos", r.Body);
+			Assert.Equal("DI|", TestDb.Scalar("SELECT SiiEstado || '|' || coalesce(RutRecep, '') FROM DTESii"));
+		}
+	}
+}
