@@ -56,6 +56,7 @@ namespace GeneXus.Application
 		void DispatchAjaxCommands();
 		string GetMessage(string id, object[] args);
 		void NewWindow(GXWindow window);
+		void PopUp(string url, object[] returnParms);
 		void DoAjaxRefresh();
 		string GetImagePath(string id, string ext, string theme);
 		string PathToUrl(string path);
@@ -63,6 +64,7 @@ namespace GeneXus.Application
 		string GetImageSrcSet(string url);
 		void setWebReturnParms(object[] parms);
 		void setWebReturnParmsMetadata(object[] names);
+		string GetContentType(string typeOrPath);
 	}
 
 	public partial class GxContext
@@ -70,7 +72,7 @@ namespace GeneXus.Application
 		HttpContext httpContext;
 		GxHttpResponse webResponse;
 		readonly msglist messageList = new msglist();
-		readonly HttpAjaxContext ajaxContext = new HttpAjaxContext();
+		HttpAjaxContext ajaxContext;
 
 		// A context for another object of the same request: the same data stores (so the same
 		// connections and transaction) and the same HTTP context.
@@ -96,7 +98,7 @@ namespace GeneXus.Application
 		public short wbGlbDoneStart { get; set; }
 		public bool OutputEnabled { get; set; } = true;
 		public msglist GX_msglist => messageList;
-		public HttpAjaxContext httpAjaxContext => ajaxContext;
+		public HttpAjaxContext httpAjaxContext => ajaxContext ?? (ajaxContext = new HttpAjaxContext(this));
 		public GxHttpResponse GX_webresponse => webResponse ?? (webResponse = new GxHttpResponse(this));
 
 		HttpRequest Request => HttpContext?.Request;
@@ -181,6 +183,13 @@ namespace GeneXus.Application
 			return stack != null && stack.Count > 0 ? stack[stack.Count - 1] : "";
 		}
 
+		// The content type of a file type (an extension) or of a file's name.
+		public string GetContentType(string typeOrPath)
+		{
+			string s = (typeOrPath ?? "").Trim();
+			return MimeMapping.GetMimeMapping(s.Contains(".") ? s : "x." + s);
+		}
+
 		public string getJSONResponse() { return ajaxContext.getJSONResponse(messageList); }
 		public void DispatchAjaxCommands() { }
 
@@ -209,6 +218,7 @@ namespace GeneXus.Application
 		// Without the client script the answer can't open a second window: the browser goes to the
 		// window's page instead.
 		public void NewWindow(GXWindow window) { wjLoc = window.Url; }
+		public void PopUp(string url, object[] returnParms) { wjLoc = url; }
 
 		// The client script's refresh of the grid: a plain post is answered with the whole page,
 		// its grid loaded again.
@@ -266,7 +276,10 @@ namespace GeneXus.Http
 	public class HttpAjaxContext
 	{
 		readonly List<string> items = new List<string>();
+		readonly IGxContext context;
 		GXWebRow sendingRow;
+
+		public HttpAjaxContext(IGxContext context) { this.context = context; }
 
 		public void ajax_rsp_assign_attri(string cmpContext, bool isMasterPage, string name, string value)
 		{
@@ -279,6 +292,18 @@ namespace GeneXus.Http
 		}
 
 		public void ajax_sending_grid_row(GXWebRow row) { sendingRow = row; }
+
+		// A structured value of the page: answered to an ajax call, or kept in a hidden field of the
+		// form (its XML) for the next post.
+		public void ajax_rsp_assign_sdt_attri(string cmpContext, bool isMasterPage, string name, object sdt)
+		{
+			ajax_rsp_assign_attri(cmpContext, isMasterPage, name, SdtXml.Write(sdt));
+		}
+
+		public void ajax_rsp_assign_hidden_sdt(string name, object sdt)
+		{
+			GxWebStd.gx_hidden_field(context, name, SdtXml.Write(sdt));
+		}
 
 		// A grid assigned to the answer: the client script's answer gets its data; a full page, which
 		// has no script to draw the grid from its data, gets its table drawn where it stands.

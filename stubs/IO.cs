@@ -69,6 +69,34 @@ namespace GeneXus.Utils
 		}
 
 		public override string ToString() { return FullName; }
+
+		static string BaseFolder => AppDomain.CurrentDomain.BaseDirectory;
+
+		// A new file in the program's folder PublicTempStorage (the web root's, for the pages, which
+		// serve it): a file a column holds or a form posts, its name made unique.
+		internal static string TempFile(string name, string extension)
+		{
+			string dir = Path.Combine(BaseFolder, "PublicTempStorage");
+			Directory.CreateDirectory(dir);
+			return Path.Combine(dir, (string.IsNullOrEmpty(name) ? "" : name + "_") + Guid.NewGuid().ToString("N") + (string.IsNullOrEmpty(extension) ? "" : "." + extension));
+		}
+
+		public bool HasExtension() { return Path.HasExtension(source); }
+		public string GetExtension() { return Path.GetExtension(source).TrimStart('.'); }
+		// Its URL: relative to the program's folder (the web root) when it stands there.
+		public string GetURI()
+		{
+			string root = BaseFolder.TrimEnd('/') + "/";
+			return source.StartsWith(root, StringComparison.Ordinal) ? source.Substring(root.Length) : source;
+		}
+
+		// Gives the file the extension (renamed, when it stands on disk with another one).
+		public void SetExtension(string extension)
+		{
+			if (StringUtil.StrCmp(GetExtension(), extension) == 0) return;
+			string target = Path.ChangeExtension(source, extension);
+			Run(() => { if (File.Exists(FullName)) File.Move(FullName, Path.ChangeExtension(FullName, extension)); source = target; });
+		}
 	}
 
 	public partial class GxDirectory
@@ -137,6 +165,7 @@ namespace GeneXus.Utils
 	public static class GXDbFile
 	{
 		public static string PathToUrl(string path) { return (path ?? "").Replace('\\', '/'); }
+		public static string PathToUrl(string path, object storageProvider) { return PathToUrl(path); }
 	}
 
 	public class GxFileCollection : List<GxFile>

@@ -4,6 +4,7 @@
 // System.Web and System.Security.Cryptography.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Security.Cryptography;
@@ -87,9 +88,28 @@ namespace GeneXus.Http
 		{
 			string v;
 			if (postValues.TryGetValue(name, out v)) return v;
-			string[] values = Request?.Form.GetValues(name);
+			// A file posted by a file control: kept as a file in PublicTempStorage, the value is its path.
+			HttpPostedFile file = PostedFile(name);
+			if (file != null)
+			{
+				v = GxFile.TempFile("", Path.GetExtension(file.FileName).TrimStart('.'));
+				file.SaveAs(v);
+				return postValues[name] = v;
+			}
+			// The page checks its own fields (a mail's body is HTML): read as posted, not validated.
+			string[] values = Request?.Unvalidated.Form.GetValues(name);
 			return values == null ? "" : values.LastOrDefault(x => !string.IsNullOrEmpty(x)) ?? "";
 		}
+
+		HttpPostedFile PostedFile(string name)
+		{
+			HttpPostedFile file = Request?.Files[name];
+			return file != null && file.ContentLength > 0 ? file : null;
+		}
+
+		// The name (without extension) and the type (extension) of the file a file control posted.
+		protected string CGIGetFileName(string name) { HttpPostedFile f = PostedFile(name); return f == null ? "" : Path.GetFileNameWithoutExtension(f.FileName); }
+		protected string CGIGetFileType(string name) { HttpPostedFile f = PostedFile(name); return f == null ? "" : Path.GetExtension(f.FileName).TrimStart('.'); }
 
 		protected void ChangePostValue(string name, string value) { postValues[name] = value ?? ""; }
 		protected void DeletePostValue(string name) { postValues[name] = ""; }
@@ -130,6 +150,16 @@ namespace GeneXus.Http
 		{
 			return Crypto.GetEncryptedHash(value, Crypto.GetSiteKey());
 		}
+
+		protected string GetSecureSignedToken(string cmpContext, object sdt, IGxContext context)
+		{
+			return GetSecureSignedToken(cmpContext, SdtXml.Write(sdt), context);
+		}
+
+		// A structured value posted back in a hidden field (its XML), read into the page's variable.
+		protected void ajax_req_read_hidden_sdt(string value, object sdt) { SdtXml.Read(value, sdt); }
+
+		protected string PadL(string s, int length, string fill) { return StringUtil.PadL(s, length, fill); }
 
 		// A method of a user control that its client script would run: one that shows something (a
 		// message, an alert) shows its arguments among the page's messages.
