@@ -488,5 +488,195 @@ namespace GeneXus.Programs
          // early.
          CloseExtendedTableCursors0H20( ) ;
       }
+
+      /// <summary>
+      /// Saves the changed range under its key, after the same checks, hooks and concurrency check as
+      /// the insert.
+      /// </summary>
+      protected void Update0H20( )
+      {
+         BeforeValidate0H20( ) ;
+         if ( AnyError == 0 )
+         {
+            CheckExtendedTable0H20( ) ;
+         }
+         if ( AnyError == 0 )
+         {
+            CheckOptimisticConcurrency0H20( ) ;
+            if ( AnyError == 0 )
+            {
+               AfterConfirm0H20( ) ;
+               if ( AnyError == 0 )
+               {
+                  BeforeUpdate0H20( ) ;
+                  if ( AnyError == 0 )
+                  {
+                     /* Using cursor T000H12 */
+                     pr_default.execute(10, new Object[] {n509FolioEnvioSap, A509FolioEnvioSap, n99FolioUsado, A99FolioUsado, n206FolioCritico, A206FolioCritico, n207FolioEmitidos, A207FolioEmitidos, n208FolioAnulados, A208FolioAnulados, n100FolioEstado, A100FolioEstado, n210FolioTolerancia, A210FolioTolerancia, n616FolioFechaAsignado, A616FolioFechaAsignado, n618FolioAviso, A618FolioAviso, n592FolioFechaFinal, A592FolioFechaFinal, n593FolioFechaInicial, A593FolioFechaInicial, A1tbCountry, A110SistemaID, A5InvoiceSiglaSII, A141FolioInicial, A98FolioFinal});
+                     pr_default.close(10);
+                     dsDefault.SmartCacheProvider.SetUpdated("FoliosDocumentos");
+                     if ( (pr_default.getStatus(10) == 103) )
+                     {
+                        GX_msglist.addItem(context.GetMessage( "GXM_lock", new   Object[]  {"FoliosDocumentos"}), "RecordIsLocked", 1, "");
+                        AnyError = 1;
+                     }
+                     DeferredUpdate0H20( ) ;
+                  }
+               }
+            }
+            EndLevel0H20( ) ;
+         }
+         CloseExtendedTableCursors0H20( ) ;
+      }
+
+      protected void DeferredUpdate0H20( )
+      {
+      }
+
+      /// <summary>
+      /// Deletes the range, refused while unused folios of it are recorded. The level ends in delete
+      /// mode and the caller's mode is restored afterwards.
+      /// </summary>
+      protected void delete( )
+      {
+         BeforeValidate0H20( ) ;
+         if ( AnyError == 0 )
+         {
+            CheckOptimisticConcurrency0H20( ) ;
+         }
+         if ( AnyError == 0 )
+         {
+            OnDeleteControls0H20( ) ;
+            AfterConfirm0H20( ) ;
+            if ( AnyError == 0 )
+            {
+               BeforeDelete0H20( ) ;
+               if ( AnyError == 0 )
+               {
+                  /* Using cursor T000H13 */
+                  pr_default.execute(11, new Object[] {A1tbCountry, A110SistemaID, A5InvoiceSiglaSII, A141FolioInicial, A98FolioFinal});
+                  pr_default.close(11);
+                  dsDefault.SmartCacheProvider.SetUpdated("FoliosDocumentos");
+               }
+            }
+         }
+         sMode20 = Gx_mode;
+         Gx_mode = "DLT";
+         AssignAttri("", false, "Gx_mode", Gx_mode);
+         EndLevel0H20( ) ;
+         Gx_mode = sMode20;
+         AssignAttri("", false, "Gx_mode", Gx_mode);
+      }
+
+      protected void OnDeleteControls0H20( )
+      {
+         standaloneModal( ) ;
+         if ( AnyError == 0 )
+         {
+            /* Delete mode formulas */
+            A211FolioFaltante = (long)(A98FolioFinal-A99FolioUsado);
+            AssignAttri("", false, "A211FolioFaltante", StringUtil.LTrimStr( (decimal)(A211FolioFaltante), 10, 0));
+         }
+         if ( AnyError == 0 )
+         {
+            /* Using cursor T000H14 */
+            pr_default.execute(12, new Object[] {A1tbCountry, A110SistemaID, A5InvoiceSiglaSII, A141FolioInicial, A98FolioFinal});
+            if ( (pr_default.getStatus(12) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Folios No Usados"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(12);
+         }
+      }
+
+      /// <summary>
+      /// Commits the request's work when no error was recorded, else rolls it back and keeps the user
+      /// on the page to read the messages.
+      /// </summary>
+      protected void EndLevel0H20( )
+      {
+         if ( ! ( IsIns( ) ) )
+         {
+            pr_default.close(0);
+         }
+         if ( AnyError == 0 )
+         {
+            BeforeComplete0H20( ) ;
+         }
+         if ( AnyError == 0 )
+         {
+            pr_default.close(1);
+            context.CommitDataStores("foliosdocumentos",pr_default);
+            trnEnded = 1;
+         }
+         else
+         {
+            pr_default.close(1);
+            context.RollbackDataStores("foliosdocumentos",pr_default);
+         }
+         IsModified = 0;
+         if ( AnyError != 0 )
+         {
+            context.wjLoc = "";
+            context.nUserReturn = 0;
+         }
+      }
+
+      protected void AfterConfirm0H20( )
+      {
+      }
+
+      protected void BeforeInsert0H20( )
+      {
+      }
+
+      protected void BeforeUpdate0H20( )
+      {
+      }
+
+      protected void BeforeDelete0H20( )
+      {
+      }
+
+      protected void BeforeComplete0H20( )
+      {
+      }
+
+      protected void BeforeValidate0H20( )
+      {
+      }
+
+      protected void DisableAttributes0H20( )
+      {
+         edttbCountry_Enabled = 0;
+         AssignProp("", false, edttbCountry_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edttbCountry_Enabled), 5, 0), true);
+         edtSistemaID_Enabled = 0;
+         AssignProp("", false, edtSistemaID_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtSistemaID_Enabled), 5, 0), true);
+         dynInvoiceSiglaSII.Enabled = 0;
+         AssignProp("", false, dynInvoiceSiglaSII_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(dynInvoiceSiglaSII.Enabled), 5, 0), true);
+         edtFolioInicial_Enabled = 0;
+         AssignProp("", false, edtFolioInicial_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtFolioInicial_Enabled), 5, 0), true);
+         edtFolioFinal_Enabled = 0;
+         AssignProp("", false, edtFolioFinal_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtFolioFinal_Enabled), 5, 0), true);
+         edtFolioUsado_Enabled = 0;
+         AssignProp("", false, edtFolioUsado_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtFolioUsado_Enabled), 5, 0), true);
+         edtFolioCritico_Enabled = 0;
+         AssignProp("", false, edtFolioCritico_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtFolioCritico_Enabled), 5, 0), true);
+         edtFolioTolerancia_Enabled = 0;
+         AssignProp("", false, edtFolioTolerancia_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtFolioTolerancia_Enabled), 5, 0), true);
+         cmbFolioEnvioSap.Enabled = 0;
+         AssignProp("", false, cmbFolioEnvioSap_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(cmbFolioEnvioSap.Enabled), 5, 0), true);
+         edtFolioFechaAsignado_Enabled = 0;
+         AssignProp("", false, edtFolioFechaAsignado_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtFolioFechaAsignado_Enabled), 5, 0), true);
+         cmbFolioAviso.Enabled = 0;
+         AssignProp("", false, cmbFolioAviso_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(cmbFolioAviso.Enabled), 5, 0), true);
+         cmbFolioEstado.Enabled = 0;
+         AssignProp("", false, cmbFolioEstado_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(cmbFolioEstado.Enabled), 5, 0), true);
+         edtFolioFechaInicial_Enabled = 0;
+         AssignProp("", false, edtFolioFechaInicial_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtFolioFechaInicial_Enabled), 5, 0), true);
+         edtFolioFechaFinal_Enabled = 0;
+         AssignProp("", false, edtFolioFechaFinal_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtFolioFechaFinal_Enabled), 5, 0), true);
+      }
    }
 }

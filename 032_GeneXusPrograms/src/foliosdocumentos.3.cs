@@ -1,5 +1,6 @@
 using System;
 using GeneXus.Application;
+using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.WebControls;
@@ -8,6 +9,167 @@ namespace GeneXus.Programs
 {
 	public partial class foliosdocumentos : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
+		/// <summary>
+		/// Posts the values read from the database (Z*) alongside the current ones, so the next
+		/// request can tell which fields the user changed, with the mode, the range's key from the URL
+		/// and the values that are not fields of the form.
+		/// </summary>
+		protected void SendCloseFormHiddens( )
+		{
+			/* Send hidden variables. */
+			send_integrity_footer_hashes( ) ;
+			GxWebStd.gx_hidden_field( context, "Z1tbCountry", StringUtil.RTrim( Z1tbCountry));
+			GxWebStd.gx_hidden_field( context, "Z110SistemaID", StringUtil.RTrim( Z110SistemaID));
+			GxWebStd.gx_hidden_field( context, "Z5InvoiceSiglaSII", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z5InvoiceSiglaSII), 3, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "Z141FolioInicial", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z141FolioInicial), 10, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "Z98FolioFinal", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z98FolioFinal), 10, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "Z509FolioEnvioSap", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z509FolioEnvioSap), 1, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "Z99FolioUsado", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z99FolioUsado), 10, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "Z206FolioCritico", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z206FolioCritico), 10, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "Z207FolioEmitidos", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z207FolioEmitidos), 10, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "Z208FolioAnulados", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z208FolioAnulados), 10, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "Z100FolioEstado", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z100FolioEstado), 1, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "Z210FolioTolerancia", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z210FolioTolerancia), 10, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "Z616FolioFechaAsignado", context.localUtil.DToC( Z616FolioFechaAsignado, 0, "/"));
+			GxWebStd.gx_hidden_field( context, "Z618FolioAviso", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z618FolioAviso), 1, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "Z592FolioFechaFinal", context.localUtil.DToC( Z592FolioFechaFinal, 0, "/"));
+			GxWebStd.gx_hidden_field( context, "Z593FolioFechaInicial", context.localUtil.DToC( Z593FolioFechaInicial, 0, "/"));
+			GxWebStd.gx_hidden_field( context, "IsConfirmed", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsConfirmed), 4, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "IsModified", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsModified), 4, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "Mode", StringUtil.RTrim( Gx_mode));
+			GxWebStd.gx_hidden_field( context, "FOLIOFALTANTE", StringUtil.LTrim( StringUtil.NToC( (decimal)(A211FolioFaltante), 10, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "vMODE", StringUtil.RTrim( Gx_mode));
+			GxWebStd.gx_hidden_field( context, "vINVOICESIGLASII", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV10InvoiceSiglaSII), 3, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "vFOLIOINICIAL", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV8FolioInicial), 10, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "vFOLIOFINAL", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV7FolioFinal), 10, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "vGXBSCREEN", StringUtil.LTrim( StringUtil.NToC( (decimal)(Gx_BScreen), 1, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "vTODAY", context.localUtil.DToC( Gx_date, 0, "/"));
+			GxWebStd.gx_hidden_field( context, "vEXISTE", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV11existe), 4, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "FOLIOEMITIDOS", StringUtil.LTrim( StringUtil.NToC( (decimal)(A207FolioEmitidos), 10, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "FOLIOANULADOS", StringUtil.LTrim( StringUtil.NToC( (decimal)(A208FolioAnulados), 10, 0, ",", "")));
+		}
+
+		/// <summary>
+		/// The hash of the values the user may not change, checked when the form comes back: the
+		/// same salt, entries and pictures as the startup reads them.
+		/// </summary>
+		protected void send_integrity_footer_hashes( )
+		{
+			GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( ));
+			forbiddenHiddens = new GXProperties();
+			forbiddenHiddens.Add("hshsalt", "hshFoliosDocumentos");
+			forbiddenHiddens.Add("FolioAviso", context.localUtil.Format( (decimal)(A618FolioAviso), "9"));
+			forbiddenHiddens.Add("Gx_mode", StringUtil.RTrim( context.localUtil.Format( Gx_mode, "@!")));
+			forbiddenHiddens.Add("FolioEmitidos", context.localUtil.Format( (decimal)(A207FolioEmitidos), "ZZZZZZZZZ9"));
+			forbiddenHiddens.Add("FolioAnulados", context.localUtil.Format( (decimal)(A208FolioAnulados), "ZZZZZZZZZ9"));
+			GxWebStd.gx_hidden_field( context, "hsh", GetEncryptedHash( forbiddenHiddens.ToString(), GXKey));
+			GXUtil.WriteLogInfo("foliosdocumentos:[ SendSecurityCheck value for]"+forbiddenHiddens.ToJSonString());
+		}
+
+		public override void RenderHtmlHeaders( )
+		{
+			GxWebStd.gx_html_headers( context, 0, "", "", Form.Meta, Form.Metaequiv, false);
+		}
+
+		public override void RenderHtmlOpenForm( )
+		{
+			context.WriteHtmlText( "<title>") ;
+			context.SendWebValue( Form.Caption) ;
+			context.WriteHtmlTextNl( "</title>") ;
+			if ( StringUtil.Len( sDynURL) > 0 )
+			{
+				context.WriteHtmlText( "<BASE href=\""+sDynURL+"\" />") ;
+			}
+			define_styles();
+			MasterPageObj.master_styles();
+			context.AddJavascriptSource("jquery.js", "?"+context.GetBuildNumber( 2048160), false, true);
+			context.AddJavascriptSource("gxgral.js", "?"+context.GetBuildNumber( 2048160), false, true);
+			context.AddJavascriptSource("gxcfg.js", "?"+GetCacheInvalidationToken( ), false, true);
+			context.WriteHtmlText( Form.Headerrawhtml);
+			context.CloseHtmlHeader();
+			FormProcess = " data-HasEnter=\"true\" data-Skiponenter=\"false\"";
+			context.WriteHtmlText( "<body ");
+			bodyStyle = "background-color:" + context.BuildHTMLColor( Form.Backcolor) + ";color:" + context.BuildHTMLColor( Form.Textcolor) + ";";
+			bodyStyle = bodyStyle + "-moz-opacity:0;opacity:0;";
+			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( Form.Background)) )
+			{
+				bodyStyle = bodyStyle + " background-image:url(" + context.convertURL( Form.Background) + ")";
+			}
+			context.WriteHtmlText( " class=\"Form\" style='"+bodyStyle+"'");
+			context.WriteHtmlText( FormProcess+">") ;
+			context.skipLines(1);
+			context.WriteHtmlTextNl( "<form id=\"MAINFORM\" autocomplete=\"off\" name=\"MAINFORM\" method=\"post\" tabindex=-1  class=\"Form\" data-gx-class=\"Form\" novalidate action=\"" + formatLink("foliosdocumentos.aspx") +"\">") ;
+			GxWebStd.gx_hidden_field( context, "_EventName", "");
+			GxWebStd.gx_hidden_field( context, "_EventGridId", "");
+			GxWebStd.gx_hidden_field( context, "_EventRowId", "");
+			context.WriteHtmlText( "<input type=\"submit\" title=\"submit\" style=\"display:block;height:0;border:0;padding:0\" disabled>");
+			AssignProp("", false, "FORM", "Class", "Form", true);
+			toggleJsOutput = isJsOutputEnabled( );
+		}
+
+		public override void RenderHtmlCloseForm( )
+		{
+			SendCloseFormHiddens( ) ;
+			GxWebStd.gx_hidden_field( context, "GX_FocusControl", GX_FocusControl);
+			SendAjaxEncryptionKey();
+			SendSecurityToken(sPrefix);
+			SendComponentObjects();
+			SendServerCommands();
+			SendState();
+			context.WriteHtmlTextNl( "</form>") ;
+			include_jscripts( ) ;
+		}
+
+		public override short ExecuteStartEvent( )
+		{
+			standaloneStartup( ) ;
+			gxajaxcallmode = (short)((isAjaxCallMode( ) ? 1 : 0));
+			return gxajaxcallmode ;
+		}
+
+		public override void RenderHtmlContent( )
+		{
+			context.WriteHtmlText( "<div") ;
+			GxWebStd.ClassAttribute( context, "gx-ct-body"+" "+(String.IsNullOrEmpty(StringUtil.RTrim( Form.Class)) ? "Form" : Form.Class)+"-fx");
+			context.WriteHtmlText( ">") ;
+			Draw( ) ;
+			context.WriteHtmlText( "</div>") ;
+		}
+
+		public override void DispatchEvents( )
+		{
+			Process( ) ;
+		}
+
+		public override bool HasEnterEvent( )
+		{
+			return true ;
+		}
+
+		public override GXWebForm GetForm( )
+		{
+			return Form ;
+		}
+
+		public override String GetSelfLink( )
+		{
+			return formatLink("foliosdocumentos.aspx", new object[] {UrlEncode(StringUtil.RTrim(A1tbCountry)),UrlEncode(StringUtil.RTrim(A110SistemaID)),UrlEncode(StringUtil.LTrimStr((decimal)(AV10InvoiceSiglaSII),3,0)),UrlEncode(StringUtil.LTrimStr((decimal)(AV8FolioInicial),10,0)),UrlEncode(StringUtil.LTrimStr((decimal)(AV7FolioFinal),10,0)),UrlEncode(StringUtil.RTrim(Gx_mode))}, new string[] {"tbCountry","SistemaID","InvoiceSiglaSII","FolioInicial","FolioFinal","Gx_mode"}) ;
+		}
+
+		public override String GetPgmname( )
+		{
+			return "FoliosDocumentos" ;
+		}
+
+		public override String GetPgmdesc( )
+		{
+			return "Folios Documentos" ;
+		}
+
+		protected void assign_properties_default( )
+		{
+		}
+
 		protected void InitializeNonKey0H20( )
 		{
 			AV11existe = 0 ;

@@ -1,8 +1,6 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Web.Security;
 using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;
@@ -11,11 +9,8 @@ using System.Xml.Serialization;
 using GeneXus.Http;
 using System.Drawing.Imaging;
 using System.Security.Cryptography;
-using GxEncryptionKey=GeneXus.Utils.GxPassword;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Cryptography;
-using GeneXus.Search;
 using System.Data.Common;
 namespace GeneXus.Programs {
 	public partial class foliosdocumentos : GXDataArea, System.Web.SessionState.IRequiresSessionState
@@ -65,6 +60,94 @@ namespace GeneXus.Programs {
 			// reloaded during this call.
 			AssignProp("", false, dynInvoiceSiglaSII_Internalname, "Values", dynInvoiceSiglaSII.ToJavascriptSource(), true);
 			AssignAttri("", false, "AV11existe", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV11existe), 4, 0, ".", "")));
+		}
+
+		/// <summary>
+		/// The client script's request for a dynamic list: the document types depend on the country,
+		/// and are answered to their own call (gxajaxCallCrl_INVOICESIGLASII).
+		/// </summary>
+		protected void dyncall( string MethodName )
+		{
+		}
+
+		/// <summary>
+		/// The validations of the system, the used folio and the dates: as their event metadata says,
+		/// each takes the document type from its list and gives it back, with the country, as one of
+		/// the list's values.
+		/// </summary>
+		public void Valid_Sistemaid( )
+		{
+			A5InvoiceSiglaSII = (short)(NumberUtil.Val( dynInvoiceSiglaSII.CurrentValue, "."));
+			dynload_actions( ) ;
+			if ( dynInvoiceSiglaSII.ItemCount > 0 )
+			{
+				A5InvoiceSiglaSII = (short)(NumberUtil.Val( dynInvoiceSiglaSII.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A5InvoiceSiglaSII), 3, 0))), "."));
+			}
+			/*  Sending validation outputs */
+			AssignAttri("", false, "A1tbCountry", StringUtil.RTrim( A1tbCountry));
+			AssignAttri("", false, "A5InvoiceSiglaSII", StringUtil.LTrim( StringUtil.NToC( (decimal)(A5InvoiceSiglaSII), 3, 0, ".", "")));
+			dynInvoiceSiglaSII.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A5InvoiceSiglaSII), 3, 0));
+			AssignProp("", false, dynInvoiceSiglaSII_Internalname, "Values", dynInvoiceSiglaSII.ToJavascriptSource(), true);
+		}
+
+		public void Valid_Foliousado( )
+		{
+			A5InvoiceSiglaSII = (short)(NumberUtil.Val( dynInvoiceSiglaSII.CurrentValue, "."));
+			dynload_actions( ) ;
+			if ( dynInvoiceSiglaSII.ItemCount > 0 )
+			{
+				A5InvoiceSiglaSII = (short)(NumberUtil.Val( dynInvoiceSiglaSII.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A5InvoiceSiglaSII), 3, 0))), "."));
+			}
+			/*  Sending validation outputs */
+			AssignAttri("", false, "A1tbCountry", StringUtil.RTrim( A1tbCountry));
+			AssignAttri("", false, "A5InvoiceSiglaSII", StringUtil.LTrim( StringUtil.NToC( (decimal)(A5InvoiceSiglaSII), 3, 0, ".", "")));
+			dynInvoiceSiglaSII.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A5InvoiceSiglaSII), 3, 0));
+			AssignProp("", false, dynInvoiceSiglaSII_Internalname, "Values", dynInvoiceSiglaSII.ToJavascriptSource(), true);
+		}
+
+		public void Valid_Foliofechaasignado( )
+		{
+			A5InvoiceSiglaSII = (short)(NumberUtil.Val( dynInvoiceSiglaSII.CurrentValue, "."));
+			dynload_actions( ) ;
+			if ( dynInvoiceSiglaSII.ItemCount > 0 )
+			{
+				A5InvoiceSiglaSII = (short)(NumberUtil.Val( dynInvoiceSiglaSII.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A5InvoiceSiglaSII), 3, 0))), "."));
+			}
+			/*  Sending validation outputs */
+			AssignAttri("", false, "A1tbCountry", StringUtil.RTrim( A1tbCountry));
+			AssignAttri("", false, "A5InvoiceSiglaSII", StringUtil.LTrim( StringUtil.NToC( (decimal)(A5InvoiceSiglaSII), 3, 0, ".", "")));
+			dynInvoiceSiglaSII.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A5InvoiceSiglaSII), 3, 0));
+			AssignProp("", false, dynInvoiceSiglaSII_Internalname, "Values", dynInvoiceSiglaSII.ToJavascriptSource(), true);
+		}
+
+		public void Valid_Foliofechainicial( )
+		{
+			A5InvoiceSiglaSII = (short)(NumberUtil.Val( dynInvoiceSiglaSII.CurrentValue, "."));
+			dynload_actions( ) ;
+			if ( dynInvoiceSiglaSII.ItemCount > 0 )
+			{
+				A5InvoiceSiglaSII = (short)(NumberUtil.Val( dynInvoiceSiglaSII.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A5InvoiceSiglaSII), 3, 0))), "."));
+			}
+			/*  Sending validation outputs */
+			AssignAttri("", false, "A1tbCountry", StringUtil.RTrim( A1tbCountry));
+			AssignAttri("", false, "A5InvoiceSiglaSII", StringUtil.LTrim( StringUtil.NToC( (decimal)(A5InvoiceSiglaSII), 3, 0, ".", "")));
+			dynInvoiceSiglaSII.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A5InvoiceSiglaSII), 3, 0));
+			AssignProp("", false, dynInvoiceSiglaSII_Internalname, "Values", dynInvoiceSiglaSII.ToJavascriptSource(), true);
+		}
+
+		public void Valid_Foliofechafinal( )
+		{
+			A5InvoiceSiglaSII = (short)(NumberUtil.Val( dynInvoiceSiglaSII.CurrentValue, "."));
+			dynload_actions( ) ;
+			if ( dynInvoiceSiglaSII.ItemCount > 0 )
+			{
+				A5InvoiceSiglaSII = (short)(NumberUtil.Val( dynInvoiceSiglaSII.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A5InvoiceSiglaSII), 3, 0))), "."));
+			}
+			/*  Sending validation outputs */
+			AssignAttri("", false, "A1tbCountry", StringUtil.RTrim( A1tbCountry));
+			AssignAttri("", false, "A5InvoiceSiglaSII", StringUtil.LTrim( StringUtil.NToC( (decimal)(A5InvoiceSiglaSII), 3, 0, ".", "")));
+			dynInvoiceSiglaSII.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A5InvoiceSiglaSII), 3, 0));
+			AssignProp("", false, dynInvoiceSiglaSII_Internalname, "Values", dynInvoiceSiglaSII.ToJavascriptSource(), true);
 		}
 
 		protected override bool IsSpaSupported( )
