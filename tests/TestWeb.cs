@@ -47,6 +47,14 @@ namespace GeneXus.Programs.Tests
 			return Run("POST", url, string.Join("&", form.Select(f => HttpUtility.UrlEncode(f.Key) + "=" + HttpUtility.UrlEncode(f.Value ?? ""))));
 		}
 
+		// The client script's call of a field's check (its event in _EventName): the answer is JSON.
+		public Response Ajax(string url, IDictionary<string, string> form)
+		{
+			ajax = true;
+			try { return Post(url, form); } finally { ajax = false; }
+		}
+		bool ajax;
+
 		// The fields a page's form posts, as a browser would: its hidden and text inputs, and each
 		// combo box's selected option (else its first).
 		public static Dictionary<string, string> Fields(string html)
@@ -76,7 +84,7 @@ namespace GeneXus.Programs.Tests
 			int q = url.IndexOf('?');
 			string page = (q < 0 ? url : url.Substring(0, q)).TrimStart('/');
 			Worker w = new Worker(page, q < 0 ? "" : url.Substring(q + 1), method, Encoding.UTF8.GetBytes(body ?? ""),
-				cookies.Count == 0 ? null : string.Join("; ", cookies.Select(c => c.Key + "=" + c.Value)));
+				cookies.Count == 0 ? null : string.Join("; ", cookies.Select(c => c.Key + "=" + c.Value)), ajax);
 			HttpContext ctx = new HttpContext(w);
 			SessionStateUtility.AddHttpSessionStateToContext(ctx, session);
 			Handler(page).ProcessRequest(ctx);
@@ -95,14 +103,17 @@ namespace GeneXus.Programs.Tests
 		{
 			readonly string method, cookie;
 			readonly byte[] body;
+			readonly bool ajax;
 			public readonly Response Result = new Response { Status = 200 };
 			public readonly MemoryStream Output = new MemoryStream();
 
-			public Worker(string page, string query, string method, byte[] body, string cookie)
+			public Worker(string page, string query, string method, byte[] body, string cookie, bool ajax)
 				: base("/", Path.Combine(TestDb.RepoRoot, "web") + "/", page, query, TextWriter.Null)
 			{
-				this.method = method; this.body = body; this.cookie = cookie;
+				this.method = method; this.body = body; this.cookie = cookie; this.ajax = ajax;
 			}
+
+			public override string[][] GetUnknownRequestHeaders() => ajax ? new[] { new[] { "GxAjaxRequest", "1" } } : null;
 
 			public override string GetHttpVerbName() => method;
 			public override byte[] GetPreloadedEntityBody() => body;

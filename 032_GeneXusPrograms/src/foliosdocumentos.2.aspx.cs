@@ -17,8 +17,8 @@ namespace GeneXus.Programs
 	public partial class foliosdocumentos : GXDataArea , System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
-		/// All navigation and delete controls are hidden in every mode; only outside display and
-		/// delete modes are the confirm button hidden and the attributes disabled.
+		/// All navigation and delete controls are hidden in every mode; display and delete modes show
+		/// the range read-only, and display mode has no confirm button either.
 		/// </summary>
 		protected void disable_std_buttons( )
 		{
@@ -48,7 +48,7 @@ namespace GeneXus.Programs
 			AssignProp("", false, imgBtn_select_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_select_Visible), 5, 0), true);
 			imgBtn_select_separator_Visible = 0;
 			AssignProp("", false, imgBtn_select_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_select_separator_Visible), 5, 0), true);
-			if ( ! ( IsDsp( ) || IsDlt( ) ) )
+			if ( IsDsp( ) || IsDlt( ) )
 			{
 				imgBtn_delete2_Visible = 0;
 				AssignProp("", false, imgBtn_delete2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_delete2_Visible), 5, 0), true);
@@ -56,7 +56,7 @@ namespace GeneXus.Programs
 				AssignProp("", false, imgBtn_delete2_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_delete2_separator_Visible), 5, 0), true);
 				bttBtn_delete_Visible = 0;
 				AssignProp("", false, bttBtn_delete_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_delete_Visible), 5, 0), true);
-				if ( ! ( IsDsp( ) ) )
+				if ( IsDsp( ) )
 				{
 					imgBtn_enter2_Visible = 0;
 					AssignProp("", false, imgBtn_enter2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_enter2_Visible), 5, 0), true);
