@@ -56,10 +56,13 @@ namespace GeneXus.Application
 		void DispatchAjaxCommands();
 		string GetMessage(string id, object[] args);
 		void NewWindow(GXWindow window);
+		void PopUp(string url, object[] returnParms);
 		void DoAjaxRefresh();
 		string GetImagePath(string id, string ext, string theme);
 		string PathToUrl(string path);
 		string PathToRelativeUrl(string path);
+		string GetImageSrcSet(string url);
+		string GetContentType(string typeOrPath);
 	}
 
 	public partial class GxContext
@@ -67,7 +70,7 @@ namespace GeneXus.Application
 		HttpContext httpContext;
 		GxHttpResponse webResponse;
 		readonly msglist messageList = new msglist();
-		readonly HttpAjaxContext ajaxContext = new HttpAjaxContext();
+		HttpAjaxContext ajaxContext;
 
 		// A context for another object of the same request: the same data stores (so the same
 		// connections and transaction) and the same HTTP context.
@@ -93,7 +96,7 @@ namespace GeneXus.Application
 		public short wbGlbDoneStart { get; set; }
 		public bool OutputEnabled { get; set; } = true;
 		public msglist GX_msglist => messageList;
-		public HttpAjaxContext httpAjaxContext => ajaxContext;
+		public HttpAjaxContext httpAjaxContext => ajaxContext ?? (ajaxContext = new HttpAjaxContext(this));
 		public GxHttpResponse GX_webresponse => webResponse ?? (webResponse = new GxHttpResponse(this));
 
 		HttpRequest Request => HttpContext?.Request;
@@ -178,6 +181,13 @@ namespace GeneXus.Application
 			return stack != null && stack.Count > 0 ? stack[stack.Count - 1] : "";
 		}
 
+		// The content type of a file type (an extension) or of a file's name.
+		public string GetContentType(string typeOrPath)
+		{
+			string s = (typeOrPath ?? "").Trim();
+			return MimeMapping.GetMimeMapping(s.Contains(".") ? s : "x." + s);
+		}
+
 		public string getJSONResponse() { return ajaxContext.getJSONResponse(messageList); }
 		public void DispatchAjaxCommands() { }
 
@@ -206,6 +216,7 @@ namespace GeneXus.Application
 		// Without the client script the answer can't open a second window: the browser goes to the
 		// window's page instead.
 		public void NewWindow(GXWindow window) { wjLoc = window.Url; }
+		public void PopUp(string url, object[] returnParms) { wjLoc = url; }
 
 		// The client script's refresh of the grid: a plain post is answered with the whole page,
 		// its grid loaded again.
@@ -213,6 +224,7 @@ namespace GeneXus.Application
 
 		// The theme's images are not part of the program: an image has no path.
 		public string GetImagePath(string id, string ext, string theme) { return ""; }
+		public string GetImageSrcSet(string url) { return ""; }
 
 		// A file under the program's folder by its address relative to the program's; another path
 		// as it is.
@@ -254,7 +266,10 @@ namespace GeneXus.Http
 	public class HttpAjaxContext
 	{
 		readonly List<string> items = new List<string>();
+		readonly IGxContext context;
 		GXWebRow sendingRow;
+
+		public HttpAjaxContext(IGxContext context) { this.context = context; }
 
 		public void ajax_rsp_assign_attri(string cmpContext, bool isMasterPage, string name, string value)
 		{
@@ -267,6 +282,18 @@ namespace GeneXus.Http
 		}
 
 		public void ajax_sending_grid_row(GXWebRow row) { sendingRow = row; }
+
+		// A structured value of the page: answered to an ajax call, or kept in a hidden field of the
+		// form (its XML) for the next post.
+		public void ajax_rsp_assign_sdt_attri(string cmpContext, bool isMasterPage, string name, object sdt)
+		{
+			ajax_rsp_assign_attri(cmpContext, isMasterPage, name, SdtXml.Write(sdt));
+		}
+
+		public void ajax_rsp_assign_hidden_sdt(string name, object sdt)
+		{
+			GxWebStd.gx_hidden_field(context, name, SdtXml.Write(sdt));
+		}
 
 		// A grid assigned to the answer: the client script's answer gets its data; a full page, which
 		// has no script to draw the grid from its data, gets its table drawn where it stands.

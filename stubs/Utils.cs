@@ -19,6 +19,9 @@ namespace GeneXus.Utils
 		public static int Len(string s) { return (s ?? "").Length; }
 		public static string NewLine() { return "\r\n"; }
 		public static string Chr(int code) { return ((char)code).ToString(); }
+		// A control's true/false property as it travels in a hidden field.
+		public static string BoolToStr(bool value) { return value ? "true" : "false"; }
+		public static bool StrToBool(string s) { return string.Equals(Trim(s), "true", StringComparison.OrdinalIgnoreCase); }
 
 		// Compares as the language does: trailing blanks don't count.
 		public static int StrCmp(string a, string b) { return string.CompareOrdinal(RTrim(a), RTrim(b)); }
@@ -115,6 +118,9 @@ namespace GeneXus.Utils
 		public static DateTime DAdd(DateTime d, int days) { return d == DateTime.MinValue ? d : d.AddDays(days); }
 		public static DateTime AddMth(DateTime d, int months) { return d == DateTime.MinValue ? d : d.AddMonths(months); }
 		public static int DDiff(DateTime a, DateTime b) { return (int)(a.Date - b.Date).TotalDays; }
+		// A date (time) as a URL parameter, as ParseDateParm reads it: yyyymmdd (hhmmss); the empty date "".
+		public static string FormatDateParm(DateTime d) { return d == DateTime.MinValue ? "" : d.ToString("yyyyMMdd", CultureInfo.InvariantCulture); }
+		public static string FormatDateTimeParm(DateTime d) { return d == DateTime.MinValue ? "" : d.ToString("yyyyMMddHHmmss", CultureInfo.InvariantCulture); }
 	}
 
 	public static partial class GXUtil
