@@ -4,9 +4,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Procedure;
-using GeneXus.Webservice;
-using GeneXus.HTTP;
-using GeneXus.HTTP.Server;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
    /// <summary>

@@ -4,9 +4,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Procedure;
-using GeneXus.Webservice;
-using GeneXus.HTTP;
-using GeneXus.HTTP.Server;
 using GeneXus.Data.NTier;
 
 namespace GeneXus.Programs {
@@ -174,6 +171,7 @@ namespace GeneXus.Programs {
             // The document type is sent as text; for example, 33 becomes "33" after trimming the
             // width-3 conversion.
             AV31TipoDteStr = StringUtil.Trim( StringUtil.Str( (decimal)(AV11TipoDTE), 3, 0));
+            AV30coreEmitidos.setLocation(AV20ParSignatureServer, AV18ParSignaturePort, AV16ParSignatureBase, AV19ParSignatureSeguridad);
             AV27Texto = AV30coreEmitidos.recoverdocument(AV21ParSignatureSuscriber, AV22ParSignatureUserName, AV17ParSignaturePassword, AV31TipoDteStr, "", AV8Folio, "xml");
             AV9sdtRecoverDocument.FromXml(AV27Texto, null, "", "");
             // A return value of 0 means success; any other value sends the provider's error
