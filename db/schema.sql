@@ -610,11 +610,34 @@ CREATE TABLE Puertos (
     PRIMARY KEY (PuertoCodigo)
 );
 
--- Export brands ('Marca Expo'): 015 pexpcreadtesii (name by code).
+-- Export brands ('Marca Expo'): 039 marcaexpo maintains them with their accounting rows
+-- (MarcaExpoTipo); 015 pexpcreadtesii reads the name by code.
 CREATE TABLE MarcaExpo (
     tbFabrikat           varchar(6)   NOT NULL,
     tbFabrikatName       varchar(40),
+    tbFabrikatOrder      smallint,
+    tbFabrikatNameShort  varchar(20),
+    tbFabrikatEstado     smallint,
     PRIMARY KEY (tbFabrikat)
+);
+
+-- A brand's accounting rows (type I/C, order 1-4, account, cost centre, movement and class codes
+-- by document kind), kept by 039 marcaexpo.
+CREATE TABLE MarcaExpoTipo (
+    tbFabrikat           varchar(6)   NOT NULL,
+    tbFabCuenta          varchar(8)   NOT NULL,
+    tbFabEstado          smallint,
+    TbFabTipo            varchar(3),
+    tbFabClaseOrden      smallint,
+    tbFabCtaNombre       varchar(40),
+    tbFabCecos           varchar(8),
+    tbFabMovFAC          varchar(3),
+    tbFabMovND           varchar(3),
+    tbFabMovNC           varchar(3),
+    tbFabClaseFAC        varchar(6),
+    tbFabClaseND         varchar(6),
+    tbFabClaseNC         varchar(6),
+    PRIMARY KEY (tbFabrikat, tbFabCuenta)
 );
 
 -- Currencies: 003 acsvarchivo; as Moneda, 015 documentosexportacion, pexpcreadtesii.
@@ -641,26 +664,15 @@ CREATE TABLE ExportacionesDTERef (
 
 CREATE VIEW ExportacionReferencia AS SELECT * FROM ExportacionesDTERef;
 
--- Accounting codes by brand: 003 acsvarchivo (TOP 1 by tbFabMarca, TbFabTipo, highest
--- tbFabClaseOrden, tbFabEstado = 1); 014 cuentas lists the brands (tbFabrikat with its short
--- name) and checks an account's brand here.
-CREATE TABLE TbFab (
-    tbFabMarca           varchar(50)  NOT NULL,
-    TbFabTipo            varchar(3)   NOT NULL,
-    tbFabClaseOrden      smallint     NOT NULL,
-    tbFabrikat           varchar(6),
-    tbFabEstado          smallint,
-    tbFabClaseFAC        varchar(6),
-    tbFabMovFAC          varchar(3),
-    tbFabClaseNC         varchar(6),
-    tbFabMovNC           varchar(3),
-    tbFabClaseND         varchar(6),
-    tbFabMovND           varchar(3),
-    tbFabCuenta          varchar(8),
-    tbFabCecos           varchar(8),
-    tbFabrikatNameShort  varchar(20),
-    PRIMARY KEY (tbFabMarca, TbFabTipo, tbFabClaseOrden)
-);
+-- The brands with their accounting rows as one list: 003 acsvarchivo (TOP 1 by tbFabMarca, the
+-- brand code an export document keeps in ExpMarca, TbFabTipo, highest tbFabClaseOrden,
+-- tbFabEstado = 1); 014 cuentas lists the brands (tbFabrikat with its short name) and checks an
+-- account's brand here.
+CREATE VIEW TbFab AS
+    SELECT M.tbFabrikat AS tbFabMarca, M.tbFabrikat, M.tbFabrikatName, M.tbFabrikatNameShort,
+           T.TbFabTipo, T.tbFabClaseOrden, T.tbFabEstado, T.tbFabClaseFAC, T.tbFabMovFAC, T.tbFabClaseNC,
+           T.tbFabMovNC, T.tbFabClaseND, T.tbFabMovND, T.tbFabCuenta, T.tbFabCecos
+    FROM MarcaExpo M LEFT JOIN MarcaExpoTipo T ON T.tbFabrikat = M.tbFabrikat;
 
 -- Purchase DTE headers: 004 acsvarchivocompras. Cuenta joins Cw_CC (tb_Id = tbCountry +
 -- convert(char(5), Cuenta)) and Cw_BNC (BncCuenta).

@@ -1,25 +1,15 @@
-using GeneXus;
 using System;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Data.Types;
 using GeneXus.Metadata;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Mail;
-using GeneXus.Mime.Message;
-using GeneXus.Mime.Mail;
-using GeneXus.Mime.Security;
-using GeneXus.Storage;
 namespace GeneXus.Programs {
    public partial class marcaexpo : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

@@ -8,7 +8,7 @@ using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.XML;
-using GeneXus.Search;
+using GeneXus.WebControls;
 namespace GeneXus.Programs {
    public partial class marcaexpo : GXDataArea
    {
@@ -531,6 +531,82 @@ namespace GeneXus.Programs {
          sGXsfl_78_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_78_idx), 4, 0), 4, "0");
          SubsflControlProps_7867( ) ;
          SendRow1A67( ) ;
+      }
+
+      /// <summary>
+      /// Adds the current accounting row to the grid: its account, type, order, account name, cost
+      /// centre, movement and class codes and state, the values read before (Z), the row's flags and
+      /// its cells' enabled states, which the next post reads back by the row's suffix.
+      /// </summary>
+      protected void SendRow1A67( )
+      {
+         Gridmarcaexpo_tipoRow = GXWebRow.GetNew(context);
+         subGridmarcaexpo_tipo_Backstyle = 1;
+         if ( StringUtil.StrCmp(subGridmarcaexpo_tipo_Class, "") != 0 )
+         {
+            subGridmarcaexpo_tipo_Linesclass = subGridmarcaexpo_tipo_Class+"Odd";
+         }
+         subGridmarcaexpo_tipo_Backcolor = (int)(0xFFFFFF);
+         TempTags = " data-gxoch1=\"gx.fn.setControlValue('nIsMod_67_" + sGXsfl_78_idx + "',1);\" ";
+         ROClassString = "Attribute";
+         Gridmarcaexpo_tipoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edttbFabCuenta_Internalname,StringUtil.RTrim( A767tbFabCuenta),(string)"",TempTags+" onchange=\";gx.evt.onchange(this, event)\" ",(string)"'',false,''",(string)"",(string)"",(string)"",(string)"",(string)edttbFabCuenta_Jsonclick,(short)0,(string)"Attribute",(string)"",ROClassString,(string)"",(string)"",(short)-1,(int)edttbFabCuenta_Enabled,(short)0,(string)"text",(string)"",(short)80,(string)"px",(short)17,(string)"px",(short)8,(short)0,(short)0,(short)78,(short)1,(short)-1,(short)-1,(bool)true,(string)"",(string)"left",(bool)true,""});
+         Gridmarcaexpo_tipoRow.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbTbFabTipo,(string)cmbTbFabTipo_Internalname,StringUtil.RTrim( A766TbFabTipo),(short)1,(string)cmbTbFabTipo_Jsonclick,(short)0,(string)"'',false,''",(string)"char",(string)"",(short)-1,cmbTbFabTipo.Enabled,(short)0,(short)0,(short)0,(string)"px",(short)0,(string)"px",(string)"",(string)"Attribute",(string)"",(string)"",(string)(TempTags+" onchange=\";gx.evt.onchange(this, event)\" "),(string)"",(bool)true,(short)1});
+         Gridmarcaexpo_tipoRow.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbtbFabClaseOrden,(string)cmbtbFabClaseOrden_Internalname,StringUtil.Trim( StringUtil.Str( (decimal)(A795tbFabClaseOrden), 1, 0)),(short)1,(string)cmbtbFabClaseOrden_Jsonclick,(short)0,(string)"'',false,''",(string)"int",(string)"",(short)-1,cmbtbFabClaseOrden.Enabled,(short)0,(short)0,(short)0,(string)"px",(short)0,(string)"px",(string)"",(string)"Attribute",(string)"",(string)"",(string)(TempTags+" onchange=\";gx.evt.onchange(this, event)\" "),(string)"",(bool)true,(short)1});
+         Gridmarcaexpo_tipoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edttbFabCtaNombre_Internalname,StringUtil.RTrim( A768tbFabCtaNombre),(string)"",TempTags+" onchange=\";gx.evt.onchange(this, event)\" ",(string)"'',false,''",(string)"",(string)"",(string)"",(string)"",(string)edttbFabCtaNombre_Jsonclick,(short)0,(string)"Attribute",(string)"",ROClassString,(string)"",(string)"",(short)-1,(int)edttbFabCtaNombre_Enabled,(short)0,(string)"text",(string)"",(short)300,(string)"px",(short)17,(string)"px",(short)40,(short)0,(short)0,(short)78,(short)1,(short)-1,(short)-1,(bool)true,(string)"",(string)"left",(bool)true,""});
+         Gridmarcaexpo_tipoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edttbFabCecos_Internalname,StringUtil.RTrim( A769tbFabCecos),(string)"",TempTags+" onchange=\";gx.evt.onchange(this, event)\" ",(string)"'',false,''",(string)"",(string)"",(string)"",(string)"",(string)edttbFabCecos_Jsonclick,(short)0,(string)"Attribute",(string)"",ROClassString,(string)"",(string)"",(short)-1,(int)edttbFabCecos_Enabled,(short)0,(string)"text",(string)"",(short)80,(string)"px",(short)17,(string)"px",(short)8,(short)0,(short)0,(short)78,(short)1,(short)-1,(short)-1,(bool)true,(string)"",(string)"left",(bool)true,""});
+         Gridmarcaexpo_tipoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edttbFabMovFAC_Internalname,StringUtil.RTrim( A770tbFabMovFAC),(string)"",TempTags+" onchange=\";gx.evt.onchange(this, event)\" ",(string)"'',false,''",(string)"",(string)"",(string)"",(string)"",(string)edttbFabMovFAC_Jsonclick,(short)0,(string)"Attribute",(string)"",ROClassString,(string)"",(string)"",(short)-1,(int)edttbFabMovFAC_Enabled,(short)0,(string)"text",(string)"",(short)30,(string)"px",(short)17,(string)"px",(short)3,(short)0,(short)0,(short)78,(short)1,(short)-1,(short)-1,(bool)true,(string)"",(string)"left",(bool)true,""});
+         Gridmarcaexpo_tipoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edttbFabMovND_Internalname,StringUtil.RTrim( A771tbFabMovND),(string)"",TempTags+" onchange=\";gx.evt.onchange(this, event)\" ",(string)"'',false,''",(string)"",(string)"",(string)"",(string)"",(string)edttbFabMovND_Jsonclick,(short)0,(string)"Attribute",(string)"",ROClassString,(string)"",(string)"",(short)-1,(int)edttbFabMovND_Enabled,(short)0,(string)"text",(string)"",(short)30,(string)"px",(short)17,(string)"px",(short)3,(short)0,(short)0,(short)78,(short)1,(short)-1,(short)-1,(bool)true,(string)"",(string)"left",(bool)true,""});
+         Gridmarcaexpo_tipoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edttbFabMovNC_Internalname,StringUtil.RTrim( A772tbFabMovNC),(string)"",TempTags+" onchange=\";gx.evt.onchange(this, event)\" ",(string)"'',false,''",(string)"",(string)"",(string)"",(string)"",(string)edttbFabMovNC_Jsonclick,(short)0,(string)"Attribute",(string)"",ROClassString,(string)"",(string)"",(short)-1,(int)edttbFabMovNC_Enabled,(short)0,(string)"text",(string)"",(short)30,(string)"px",(short)17,(string)"px",(short)3,(short)0,(short)0,(short)78,(short)1,(short)-1,(short)-1,(bool)true,(string)"",(string)"left",(bool)true,""});
+         Gridmarcaexpo_tipoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edttbFabClaseFAC_Internalname,StringUtil.RTrim( A773tbFabClaseFAC),(string)"",TempTags+" onchange=\";gx.evt.onchange(this, event)\" ",(string)"'',false,''",(string)"",(string)"",(string)"",(string)"",(string)edttbFabClaseFAC_Jsonclick,(short)0,(string)"Attribute",(string)"",ROClassString,(string)"",(string)"",(short)-1,(int)edttbFabClaseFAC_Enabled,(short)0,(string)"text",(string)"",(short)60,(string)"px",(short)17,(string)"px",(short)6,(short)0,(short)0,(short)78,(short)1,(short)-1,(short)-1,(bool)true,(string)"",(string)"left",(bool)true,""});
+         Gridmarcaexpo_tipoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edttbFabClaseND_Internalname,StringUtil.RTrim( A774tbFabClaseND),(string)"",TempTags+" onchange=\";gx.evt.onchange(this, event)\" ",(string)"'',false,''",(string)"",(string)"",(string)"",(string)"",(string)edttbFabClaseND_Jsonclick,(short)0,(string)"Attribute",(string)"",ROClassString,(string)"",(string)"",(short)-1,(int)edttbFabClaseND_Enabled,(short)0,(string)"text",(string)"",(short)60,(string)"px",(short)17,(string)"px",(short)6,(short)0,(short)0,(short)78,(short)1,(short)-1,(short)-1,(bool)true,(string)"",(string)"left",(bool)true,""});
+         Gridmarcaexpo_tipoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edttbFabClaseNC_Internalname,StringUtil.RTrim( A775tbFabClaseNC),(string)"",TempTags+" onchange=\";gx.evt.onchange(this, event)\" ",(string)"'',false,''",(string)"",(string)"",(string)"",(string)"",(string)edttbFabClaseNC_Jsonclick,(short)0,(string)"Attribute",(string)"",ROClassString,(string)"",(string)"",(short)-1,(int)edttbFabClaseNC_Enabled,(short)0,(string)"text",(string)"",(short)60,(string)"px",(short)17,(string)"px",(short)6,(short)0,(short)0,(short)78,(short)1,(short)-1,(short)-1,(bool)true,(string)"",(string)"left",(bool)true,""});
+         Gridmarcaexpo_tipoRow.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbtbFabEstado,(string)cmbtbFabEstado_Internalname,StringUtil.Trim( StringUtil.Str( (decimal)(A796tbFabEstado), 1, 0)),(short)1,(string)cmbtbFabEstado_Jsonclick,(short)0,(string)"'',false,''",(string)"int",(string)"",(short)-1,cmbtbFabEstado.Enabled,(short)0,(short)0,(short)0,(string)"px",(short)0,(string)"px",(string)"",(string)"Attribute",(string)"",(string)"",(string)(TempTags+" onchange=\";gx.evt.onchange(this, event)\" "),(string)"",(bool)true,(short)1});
+         context.httpAjaxContext.ajax_sending_grid_row(Gridmarcaexpo_tipoRow);
+         send_integrity_lvl_hashes1A67( ) ;
+         GXCCtl = "Z767tbFabCuenta_" + sGXsfl_78_idx;
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.RTrim( Z767tbFabCuenta));
+         GXCCtl = "Z796tbFabEstado_" + sGXsfl_78_idx;
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z796tbFabEstado), 1, 0, ",", "")));
+         GXCCtl = "Z766TbFabTipo_" + sGXsfl_78_idx;
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.RTrim( Z766TbFabTipo));
+         GXCCtl = "Z795tbFabClaseOrden_" + sGXsfl_78_idx;
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z795tbFabClaseOrden), 1, 0, ",", "")));
+         GXCCtl = "Z768tbFabCtaNombre_" + sGXsfl_78_idx;
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.RTrim( Z768tbFabCtaNombre));
+         GXCCtl = "Z769tbFabCecos_" + sGXsfl_78_idx;
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.RTrim( Z769tbFabCecos));
+         GXCCtl = "Z770tbFabMovFAC_" + sGXsfl_78_idx;
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.RTrim( Z770tbFabMovFAC));
+         GXCCtl = "Z771tbFabMovND_" + sGXsfl_78_idx;
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.RTrim( Z771tbFabMovND));
+         GXCCtl = "Z772tbFabMovNC_" + sGXsfl_78_idx;
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.RTrim( Z772tbFabMovNC));
+         GXCCtl = "Z773tbFabClaseFAC_" + sGXsfl_78_idx;
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.RTrim( Z773tbFabClaseFAC));
+         GXCCtl = "Z774tbFabClaseND_" + sGXsfl_78_idx;
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.RTrim( Z774tbFabClaseND));
+         GXCCtl = "Z775tbFabClaseNC_" + sGXsfl_78_idx;
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.RTrim( Z775tbFabClaseNC));
+         GXCCtl = "nRcdDeleted_67_" + sGXsfl_78_idx;
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_67), 4, 0, ",", "")));
+         GXCCtl = "nRcdExists_67_" + sGXsfl_78_idx;
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdExists_67), 4, 0, ",", "")));
+         GXCCtl = "nIsMod_67_" + sGXsfl_78_idx;
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(nIsMod_67), 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "TBFABCUENTA_"+sGXsfl_78_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edttbFabCuenta_Enabled), 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "TBFABTIPO_"+sGXsfl_78_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(cmbTbFabTipo.Enabled), 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "TBFABCLASEORDEN_"+sGXsfl_78_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(cmbtbFabClaseOrden.Enabled), 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "TBFABCTANOMBRE_"+sGXsfl_78_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edttbFabCtaNombre_Enabled), 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "TBFABCECOS_"+sGXsfl_78_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edttbFabCecos_Enabled), 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "TBFABMOVFAC_"+sGXsfl_78_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edttbFabMovFAC_Enabled), 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "TBFABMOVND_"+sGXsfl_78_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edttbFabMovND_Enabled), 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "TBFABMOVNC_"+sGXsfl_78_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edttbFabMovNC_Enabled), 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "TBFABCLASEFAC_"+sGXsfl_78_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edttbFabClaseFAC_Enabled), 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "TBFABCLASEND_"+sGXsfl_78_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edttbFabClaseND_Enabled), 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "TBFABCLASENC_"+sGXsfl_78_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edttbFabClaseNC_Enabled), 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "TBFABESTADO_"+sGXsfl_78_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(cmbtbFabEstado.Enabled), 5, 0, ".", "")));
+         context.httpAjaxContext.ajax_sending_grid_row(null);
+         Gridmarcaexpo_tipoContainer.AddRow(Gridmarcaexpo_tipoRow);
       }
    }
 }

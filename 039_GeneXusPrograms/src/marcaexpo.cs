@@ -1,5 +1,4 @@
 using GeneXus.Application;
-using GeneXus.Controller;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Encryption;
@@ -291,6 +290,112 @@ namespace GeneXus.Programs
 				// checked against it.
 				fix_multi_value_controls( ) ;
 			}
+		}
+
+		/// <summary>
+		/// The view: the caption, the standard buttons, the brand's fields with their labels, the grid
+		/// of accounting rows (the rows read back on an error, else the stored ones, then blank rows to
+		/// add more outside display and delete modes) and the confirm, cancel and delete buttons.
+		/// </summary>
+		protected void DrawControls( )
+		{
+			GxWebStd.gx_label_ctrl( context, lblTxtsoporte_Internalname, lblTxtsoporte_Caption, 1, "TextBlockTitle");
+			context.WriteHtmlText( "<div id=\""+tblTabletoolbar_Internalname+"\">") ;
+			GxWebStd.gx_button_ctrl( context, imgBtn_first_Internalname, "|<", "EFIRST.", imgBtn_first_Visible, 1, "ImageHandCenter");
+			GxWebStd.gx_button_ctrl( context, imgBtn_previous_Internalname, "<", "EPREVIOUS.", imgBtn_previous_Visible, 1, "ImageHandCenter");
+			GxWebStd.gx_button_ctrl( context, imgBtn_next_Internalname, ">", "ENEXT.", imgBtn_next_Visible, 1, "ImageHandCenter");
+			GxWebStd.gx_button_ctrl( context, imgBtn_last_Internalname, ">|", "ELAST.", imgBtn_last_Visible, 1, "ImageHandCenter");
+			GxWebStd.gx_button_ctrl( context, imgBtn_select_Internalname, "Seleccionar", "ESELECT.", imgBtn_select_Visible, 1, "ImageHandCenter");
+			GxWebStd.gx_button_ctrl( context, imgBtn_enter2_Internalname, "Confirmar", "EENTER.", imgBtn_enter2_Visible, imgBtn_enter2_Enabled, "ImageHandCenter");
+			GxWebStd.gx_button_ctrl( context, imgBtn_cancel2_Internalname, "Cancelar", "ECANCEL.", imgBtn_cancel2_Visible, 1, "ImageHandCenter");
+			GxWebStd.gx_button_ctrl( context, imgBtn_delete2_Internalname, "Eliminar", "EDELETE.", imgBtn_delete2_Visible, imgBtn_delete2_Enabled, "ImageHandCenter");
+			context.WriteHtmlText( "</div>") ;
+			context.WriteHtmlText( "<table id=\""+tblTablemain_Internalname+"\" class=\"Table\"><tbody>") ;
+			context.WriteHtmlText( "<tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblocktbfabrikat_Internalname, "Marca", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edttbFabrikat_Internalname, StringUtil.RTrim( A736tbFabrikat), edttbFabrikat_Enabled, 6, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblocktbfabrikatname_Internalname, "Nombre", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edttbFabrikatName_Internalname, StringUtil.RTrim( A739tbFabrikatName), edttbFabrikatName_Enabled, 40, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblocktbfabrikatorder_Internalname, "Orden", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edttbFabrikatOrder_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A740tbFabrikatOrder), 2, 0, ",", "")), edttbFabrikatOrder_Enabled, 2, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblocktbfabrikatnameshort_Internalname, "Nombre corto", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edttbFabrikatNameShort_Internalname, StringUtil.RTrim( A737tbFabrikatNameShort), edttbFabrikatNameShort_Enabled, 20, "Attribute");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblocktbfabrikatestado_Internalname, "Estado", 1, "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_combobox_ctrl1( context, cmbtbFabrikatEstado, StringUtil.Trim( StringUtil.Str( (decimal)(A738tbFabrikatEstado), 1, 0)), "Attribute");
+			context.WriteHtmlText( "</td></tr>") ;
+			context.WriteHtmlText( "</tbody></table>") ;
+			GxWebStd.gx_label_ctrl( context, lblTitletipo_Internalname, "Cuentas", 1, "TextBlockTitle");
+			/* Grid of accounting rows */
+			StartGridControl78( ) ;
+			nGXsfl_78_idx = 0;
+			if ( ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 ) && ( AnyError != 0 ) )
+			{
+				/* The posted rows, as the user left them. */
+				sMode67 = Gx_mode;
+				while ( nGXsfl_78_idx < nRC_GXsfl_78 )
+				{
+					ReadRow1A67( ) ;
+					Gx_mode = ( ( nRcdExists_67 == 0 ) ? "INS" : sMode67);
+					standaloneModal1A67( ) ;
+					SendRow1A67( ) ;
+				}
+				Gx_mode = sMode67;
+			}
+			else
+			{
+				/* The stored rows of the brand. */
+				ScanStart1A67( ) ;
+				while ( RcdFound67 != 0 )
+				{
+					init_level_properties67( ) ;
+					standaloneModal1A67( ) ;
+					getByPrimaryKey1A67( ) ;
+					nRcdExists_67 = 1;
+					nIsMod_67 = 0;
+					nRcdDeleted_67 = 0;
+					AddRow1A67( ) ;
+					ScanNext1A67( ) ;
+				}
+				ScanEnd1A67( ) ;
+				nBlankRcdCount67 = 5;
+			}
+			if ( ! IsDsp( ) && ! IsDlt( ) )
+			{
+				/* Blank rows to add accounting rows. */
+				sMode67 = Gx_mode;
+				Gx_mode = "INS";
+				InitAll1A67( ) ;
+				init_level_properties67( ) ;
+				nRcdExists_67 = 0;
+				nIsMod_67 = 0;
+				nRcdDeleted_67 = 0;
+				nBlankRcdCount67 = (short)(nBlankRcdUsr67+nBlankRcdCount67);
+				while ( nBlankRcdCount67 > 0 )
+				{
+					standaloneNotModal1A67( ) ;
+					standaloneModal1A67( ) ;
+					AddRow1A67( ) ;
+					nBlankRcdCount67 = (short)(nBlankRcdCount67-1);
+				}
+				Gx_mode = sMode67;
+			}
+			context.WriteHtmlText( "<table id=\""+subGridmarcaexpo_tipo_Internalname+"\" class=\""+subGridmarcaexpo_tipo_Class+"\"><thead><tr><th>Cuenta</th><th>Tipo</th><th>Orden</th><th>Nombre cuenta</th><th>Cecos</th><th>Mov. FAC</th><th>Mov. ND</th><th>Mov. NC</th><th>Clase FAC</th><th>Clase ND</th><th>Clase NC</th><th>Estado</th></tr></thead><tbody>") ;
+			context.WriteHtmlText( Gridmarcaexpo_tipoContainer.ToHtmlRows()) ;
+			context.WriteHtmlText( "</tbody></table>") ;
+			context.WriteHtmlText( "<div id=\""+tblTable4_Internalname+"\">") ;
+			GxWebStd.gx_button_ctrl( context, bttBtn_enter_Internalname, "Confirmar", "EENTER.", bttBtn_enter_Visible, 1, "BtnEnter");
+			GxWebStd.gx_button_ctrl( context, bttBtn_cancel_Internalname, "Cancelar", "ECANCEL.", bttBtn_cancel_Visible, 1, "BtnCancel");
+			GxWebStd.gx_button_ctrl( context, bttBtn_delete_Internalname, "Eliminar", "EDELETE.", bttBtn_delete_Visible, 1, "BtnDelete");
+			context.WriteHtmlText( "</div>") ;
 		}
 
 		private short gxcookieaux ;

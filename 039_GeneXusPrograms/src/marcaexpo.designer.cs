@@ -2,10 +2,7 @@ using System;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
-using GeneXus.Html;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    public partial class marcaexpo : GXDataArea, System.Web.SessionState.IRequiresSessionState
@@ -331,6 +328,13 @@ namespace GeneXus.Programs {
       protected override bool IsSpaSupported( )
       {
          return false ;
+      }
+
+      /// <summary>
+      /// The page has no list filled on the client's request: no method answers.
+      /// </summary>
+      protected void dyncall( string MethodName )
+      {
       }
 
       public override void InitializeDynEvents( )
