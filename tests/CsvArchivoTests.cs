@@ -8,13 +8,14 @@ namespace GeneXus.Programs.Tests
 		[Fact]
 		public void ExportDocumentDownloadsItsAccountingAndCostCsv()
 		{
-			TestDb.Clear("ExportacionesDTE", "ExportacionesDTERef", "Monedas", "TbFab", "Tags");
+			TestDb.Clear("ExportacionesDTE", "ExportacionesDTERef", "Monedas", "MarcaExpoTipo", "MarcaExpo", "Tags");
 			TestDb.Exec("INSERT INTO Monedas VALUES ('USD', 'US$')");
 			TestDb.Exec(@"INSERT INTO ExportacionesDTE (ExpDTETipo, ExpDTEFolio, MonedaCodigo, ExpDTEEstado, ExpDTEFecha, ExpDTEForma, ExpVin, ExpMarca,
 				ExpCosto, ExpCostoAdicional, ExpTipoCambio, ExpTotal, ClienteAcreedor, CuentaCecos, CuentaCodigo, CuentaMovFAC, CuentaClaseFAC, ClienteClaseFAC, ClienteMovFac)
-				VALUES (110, 4521, 'USD', 'AU', '2025-03-14 10:00', 'M', 'WDB12345678901234', 'MERCEDES', 1000.5, 200.25, 950.75, 25000.5, '76123456-7', 'C100', '3101001', '01', 'DR', 'DZ', '09')");
-			TestDb.Exec(@"INSERT INTO TbFab (tbFabMarca, TbFabTipo, tbFabClaseOrden, tbFabrikat, tbFabEstado, tbFabClaseFAC, tbFabMovFAC, tbFabCuenta, tbFabCecos) VALUES
-				('MERCEDES', 'I', 1, 'MB', 1, 'RV', '50', '4101001', 'C200'), ('MERCEDES', 'C', 2, 'MB', 1, 'CV', '41', '5101002', 'C300')");
+				VALUES (110, 4521, 'USD', 'AU', '2025-03-14 10:00', 'M', 'WDB12345678901234', 'MB', 1000.5, 200.25, 950.75, 25000.5, '76123456-7', 'C100', '3101001', '01', 'DR', 'DZ', '09')");
+			TestDb.Exec("INSERT INTO MarcaExpo (tbFabrikat, tbFabrikatName) VALUES ('MB', 'Mercedes')");
+			TestDb.Exec(@"INSERT INTO MarcaExpoTipo (TbFabTipo, tbFabClaseOrden, tbFabrikat, tbFabEstado, tbFabClaseFAC, tbFabMovFAC, tbFabCuenta, tbFabCecos) VALUES
+				('I', 1, 'MB', 1, 'RV', '50', '4101001', 'C200'), ('C', 2, 'MB', 1, 'CV', '41', '5101002', 'C300')");
 			TestDb.Exec("INSERT INTO Tags VALUES ('CL', 'WDB12345678901234', 'M123', 'G1')");
 			TestWeb web = new TestWeb();
 

@@ -21,8 +21,9 @@ namespace GeneXus.Programs.Tests
 
 		static void Start()
 		{
-			TestDb.Clear("DTESii", "ExportacionesDTE", "Cuentas", "TbFab");
-			TestDb.Exec("INSERT INTO TbFab (tbFabMarca, TbFabTipo, tbFabClaseOrden, tbFabrikat, tbFabrikatNameShort) VALUES ('VOLVO', 'I', 1, 'VOL', 'Volvo'), ('VOLVO', 'C', 1, 'VOL', 'Volvo'), ('SCANIA', 'I', 1, 'SCA', 'Scania')");
+			TestDb.Clear("DTESii", "ExportacionesDTE", "Cuentas", "MarcaExpoTipo", "MarcaExpo");
+			TestDb.Exec("INSERT INTO MarcaExpo (tbFabrikat, tbFabrikatNameShort) VALUES ('VOL', 'Volvo'), ('SCA', 'Scania')");
+			TestDb.Exec("INSERT INTO MarcaExpoTipo (tbFabrikat, tbFabCuenta, TbFabTipo) VALUES ('VOL', '4101001', 'I'), ('VOL', '5101001', 'C')");
 		}
 
 		[Fact]
