@@ -692,7 +692,7 @@ CREATE VIEW ExportacionReferencia AS SELECT * FROM ExportacionesDTERef;
 -- tbFabEstado = 1); 014 cuentas lists the brands (tbFabrikat with its short name) and checks an
 -- account's brand here.
 CREATE VIEW TbFab AS
-    SELECT M.tbFabrikat AS tbFabMarca, M.tbFabrikat, M.tbFabrikatName, M.tbFabrikatNameShort,
+    SELECT M.tbFabrikat AS tbFabMarca, M.tbFabrikat, M.tbFabrikatNameShort,
            T.TbFabTipo, T.tbFabClaseOrden, T.tbFabEstado, T.tbFabClaseFAC, T.tbFabMovFAC, T.tbFabClaseNC,
            T.tbFabMovNC, T.tbFabClaseND, T.tbFabMovND, T.tbFabCuenta, T.tbFabCecos
     FROM MarcaExpo M LEFT JOIN MarcaExpoTipo T ON T.tbFabrikat = M.tbFabrikat;
