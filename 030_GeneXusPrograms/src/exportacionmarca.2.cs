@@ -1,11 +1,5 @@
 using GeneXus.Application;
 using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.Procedure;
-using GeneXus.Printer;
-using GeneXus.Reports;
-using GeneXus.Server;
-using GeneXus.Services;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {

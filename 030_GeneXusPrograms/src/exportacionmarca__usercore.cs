@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Data.ADO;
-using GeneXus.Cache;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
