@@ -505,7 +505,8 @@ CREATE TABLE countrys (
 );
 
 -- Bulk dispatch groups ("Grupo GD"): 008 agente's delete checks (by agent and by branch);
--- 048 pcreagrupo inserts all 25 columns, pcambiaestadodtemasivo updates GrupoEstado.
+-- 048 pcreagrupo inserts all 25 columns, pcambiaestadodtemasivo updates GrupoEstado; 040 masivogd
+-- lists them by state (IN, CC chassis' guides made, EN sent, EM issued, AN annulled).
 CREATE TABLE NorreRex (
     tbCountry            varchar(3)   NOT NULL,
     TipoDTE              smallint     NOT NULL,
@@ -533,6 +534,32 @@ CREATE TABLE NorreRex (
     GrupoFchLlegada      date,
     GrupoPatenteCarro    varchar(15),
     PRIMARY KEY (tbCountry, TipoDTE, GrupoFolio)
+);
+
+-- A group's chassis, each with the guide made for it (NorreRexFolio, 0 until 040 pcreachasisgd
+-- makes it; GrupoChasisOk 1 for a chassis found in Vista_GD): 034 norrerex, 036, 040, 048.
+CREATE TABLE NorreRexChasis (
+    tbCountry            varchar(3)   NOT NULL,
+    TipoDTE              smallint     NOT NULL,
+    GrupoFolio           bigint       NOT NULL,
+    TagCHASIS            varchar(17)  NOT NULL,
+    GrupoChasisOk        smallint,
+    NorreRexFolio        bigint,
+    PRIMARY KEY (tbCountry, TipoDTE, GrupoFolio, TagCHASIS)
+);
+
+-- A group's events: 048 pcreaeventomasivo logs each change of its state; 034 norrerex shows them.
+CREATE TABLE NorreRexEventos (
+    tbCountry            varchar(3)   NOT NULL,
+    TipoDTE              smallint     NOT NULL,
+    GrupoFolio           bigint       NOT NULL,
+    GrupoEventoId        smallint     NOT NULL,
+    GrupoEventoUsuario   varchar(30),
+    GrupoEventoFecha     date,
+    GrupoEventoHora      varchar(8),
+    GrupoEventoEstado    varchar(2),
+    GrupoEventoMotivo    varchar(50),
+    PRIMARY KEY (tbCountry, TipoDTE, GrupoFolio, GrupoEventoId)
 );
 
 -- Export DTEs: 003 acsvarchivo (joined with Monedas); under the name Exportacion (the view below)

@@ -26,6 +26,22 @@ namespace GeneXus.Utils
 		// Compares as the language does: trailing blanks don't count.
 		public static int StrCmp(string a, string b) { return string.CompareOrdinal(RTrim(a), RTrim(b)); }
 
+		// SQL's LIKE on the text: '%' any run of characters, '_' any one, the escape character
+		// making the next one plain; trailing blanks don't count.
+		public static bool Like(string s, string pattern, char escape)
+		{
+			StringBuilder re = new StringBuilder("^");
+			string p = RTrim(pattern);
+			for (int i = 0; i < p.Length; i++)
+			{
+				if (p[i] == escape && escape != ' ' && i + 1 < p.Length) re.Append(System.Text.RegularExpressions.Regex.Escape(p[++i].ToString()));
+				else if (p[i] == '%') re.Append(".*");
+				else if (p[i] == '_') re.Append('.');
+				else re.Append(System.Text.RegularExpressions.Regex.Escape(p[i].ToString()));
+			}
+			return System.Text.RegularExpressions.Regex.IsMatch(RTrim(s), re.Append("$").ToString(), System.Text.RegularExpressions.RegexOptions.Singleline);
+		}
+
 		// The number right-aligned in a field of the given length and decimals; '*' when it doesn't fit.
 		public static string Str(decimal value, int length, int decimals)
 		{

@@ -13,14 +13,297 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.WebControls;
-using GeneXus.WebComponents;
 using GeneXus.Configuration;
-using GeneXus.Http.Client;
 using System.Xml.Serialization;
 namespace GeneXus.Programs
 {
 	public partial class masivogd : GXDataArea, IRequiresSessionState
 	{
+		/// <summary>
+		/// The client script's refresh of the grid with the filters it sends; the load starts again at
+		/// the page's first row.
+		/// </summary>
+		protected void gxgrGrid1_refresh( int subGrid1_Rows ,
+		                                  long AV16Folio ,
+		                                  DateTime AV13FchEmis ,
+		                                  DateTime AV14FchEmisHasta ,
+		                                  string AV46RznSocRecep ,
+		                                  string AV67GrupoEstado ,
+		                                  string AV61Usuario ,
+		                                  short AV60UsrPerfil ,
+		                                  short AV57TipoDTE ,
+		                                  string AV54tbCountry ,
+		                                  string AV50SiiEstado )
+		{
+			initialize_formulas( ) ;
+			GxWebStd.set_html_headers( context, 0, "", "");
+			GRID1_nCurrentRecord = 0;
+			RF1D2( ) ;
+		}
+
+		/// <summary>
+		/// Forces the state filter's value to one of its items.
+		/// </summary>
+		protected void fix_multi_value_controls( )
+		{
+			if ( cmbavGrupoestado.ItemCount > 0 )
+			{
+				AV67GrupoEstado = cmbavGrupoestado.getValidValue(AV67GrupoEstado);
+				AssignAttri("", false, "AV67GrupoEstado", AV67GrupoEstado);
+			}
+		}
+
+		protected void dynload_actions( )
+		{
+			/* End function dynload_actions */
+		}
+
+		/// <summary>
+		/// The names of the grid's controls in the row nGXsfl_74_idx: each name with the row's 4-digit
+		/// suffix.
+		/// </summary>
+		protected void SubsflControlProps_742( )
+		{
+			dynTipoDTE_Internalname = "TIPODTE_"+sGXsfl_74_idx;
+			edttbCountry_Internalname = "TBCOUNTRY_"+sGXsfl_74_idx;
+			edtavImgvisualizar_Internalname = "vIMGVISUALIZAR_"+sGXsfl_74_idx;
+			edtavImgsii_Internalname = "vIMGSII_"+sGXsfl_74_idx;
+			edtGrupoFolio_Internalname = "GRUPOFOLIO_"+sGXsfl_74_idx;
+			edtGrupoCantidad_Internalname = "GRUPOCANTIDAD_"+sGXsfl_74_idx;
+			edtavImgagrupa_Internalname = "vIMGAGRUPA_"+sGXsfl_74_idx;
+			edtCODIGOAGENTE_Internalname = "CODIGOAGENTE_"+sGXsfl_74_idx;
+			edtRZAGENTE_Internalname = "RZAGENTE_"+sGXsfl_74_idx;
+			edtavImgsend_Internalname = "vIMGSEND_"+sGXsfl_74_idx;
+			edtAgenteLocalId_Internalname = "AGENTELOCALID_"+sGXsfl_74_idx;
+			edtGrupoFecha_Internalname = "GRUPOFECHA_"+sGXsfl_74_idx;
+			edtGrupoHora_Internalname = "GRUPOHORA_"+sGXsfl_74_idx;
+			cmbGrupoEstado_Internalname = "GRUPOESTADO_"+sGXsfl_74_idx;
+			edtUsrName_Internalname = "USRNAME_"+sGXsfl_74_idx;
+			edtUsrCod_Internalname = "USRCOD_"+sGXsfl_74_idx;
+			edtavImganular_Internalname = "vIMGANULAR_"+sGXsfl_74_idx;
+		}
+
+		/// <summary>
+		/// The client script's rows to add: the rows it asks for, answered as the grid's data.
+		/// </summary>
+		protected void gxnrGrid1_newrow( )
+		{
+			GxWebStd.set_html_headers( context, 0, "", "");
+			SubsflControlProps_742( ) ;
+			while ( nGXsfl_74_idx <= nRC_GXsfl_74 )
+			{
+				sendrow_742( ) ;
+				sendsecurityrow_742( ) ;
+			}
+			AddString( context.httpAjaxContext.getJSONContainerResponse( Grid1Container)) ;
+			/* End function gxnrGrid1_newrow */
+		}
+
+		/// <summary>
+		/// The client script's request for a dynamic list: TIPODTE answers the document types of the
+		/// country that follows.
+		/// </summary>
+		protected void dyncall( string MethodName )
+		{
+			if ( StringUtil.StrCmp(MethodName, "TIPODTE") == 0 )
+			{
+				AV54tbCountry = GetNextPar( );
+				GXDLATIPODTE1D2( AV54tbCountry) ;
+				return  ;
+			}
+		}
+
+		/// <summary>
+		/// The country's document types as JSON, [[{"c":code,"d":description},...]] (",101" after an
+		/// empty list).
+		/// </summary>
+		protected void GXDLATIPODTE1D2( string AV54tbCountry )
+		{
+			if ( ! context.isAjaxRequest( ) )
+			{
+				context.GX_webresponse.AppendHeader("Cache-Control", "no-store");
+			}
+			AddString( "[[") ;
+			gxwrpcisep = "";
+			/* Using cursor H001D2 */
+			pr_default.execute(0, new Object[] {AV54tbCountry});
+			while ( (pr_default.getStatus(0) != 101) )
+			{
+				AddString(gxwrpcisep + "{" + "\"c\":\"" + GXUtil.EncodeJSConstant( StringUtil.Trim( StringUtil.Str( (decimal)(H001D2_A5InvoiceSiglaSII[0]), 3, 0))) + "\",\"d\":\"" + GXUtil.EncodeJSConstant( StringUtil.RTrim( H001D2_A136InvoiceSiglaDescripcion[0])) + "\"" + "}");
+				gxwrpcisep = ",";
+				pr_default.readNext(0);
+			}
+			pr_default.close(0);
+			AddString("]");
+			if ( StringUtil.StrCmp(gxwrpcisep, "") == 0 )
+			{
+				AddString(",101");
+			}
+			AddString("]");
+		}
+
+		/// <summary>
+		/// Fills the rows' document type list with the country's types (kept during the client
+		/// script's refresh of it).
+		/// </summary>
+		protected void GXATIPODTE_html1D2( string AV54tbCountry )
+		{
+			if ( ! ( gxdyncontrolsrefreshing && context.isAjaxRequest( ) ) )
+			{
+				dynTipoDTE.removeAllItems();
+			}
+			/* Using cursor H001D2 */
+			pr_default.execute(0, new Object[] {AV54tbCountry});
+			while ( (pr_default.getStatus(0) != 101) )
+			{
+				dynTipoDTE.addItem(StringUtil.Trim( StringUtil.Str( (decimal)(H001D2_A5InvoiceSiglaSII[0]), 3, 0)), H001D2_A136InvoiceSiglaDescripcion[0], 0);
+				pr_default.readNext(0);
+			}
+			pr_default.close(0);
+		}
+
+		public void Refresh( )
+		{
+			RF1D2( ) ;
+			if ( isFullAjaxMode( ) )
+			{
+				send_integrity_footer_hashes( ) ;
+			}
+		}
+
+		protected void initialize_formulas( )
+		{
+			/* GeneXus formulas. */
+			Gx_date = DateTimeUtil.Today( context);
+			context.Gx_err = 0;
+		}
+
+		/// <summary>
+		/// Adds one row of Grid1 (the groups) for the group just read, at the index nGXsfl_74_idx:
+		/// its type and country (sent hidden), the view, SII, PDF and mail images, the folio and the
+		/// count of chassis, the agent, branch, date, time and state, the user and the annul image.
+		/// Each image posts its event with the row's suffix. sendsecurityrow_742 follows it.
+		/// </summary>
+		protected void sendrow_742( )
+		{
+			SubsflControlProps_742( ) ;
+			WB1D0( ) ;
+			if ( ( nGXsfl_74_idx <= subGrid1_fnc_Recordsperpage( )) )
+			{
+				Grid1Row = GXWebRow.GetNew(context,Grid1Container);
+				if ( subGrid1_Backcolorstyle == 2 )
+				{
+					/* Header style subfile background logic. */
+					subGrid1_Backstyle = 1;
+					if ( StringUtil.StrCmp(subGrid1_Class, "") != 0 )
+					{
+						subGrid1_Linesclass = subGrid1_Class+"Odd";
+					}
+					subGrid1_Backcolor = (int)(0xF0F0F0);
+				}
+				GXATIPODTE_html1D2( AV54tbCountry) ;
+				if ( ( dynTipoDTE.ItemCount == 0 ) && isAjaxCallMode( ) )
+				{
+					GXCCtl = "TIPODTE_" + sGXsfl_74_idx ;
+					dynTipoDTE.Name = GXCCtl;
+					dynTipoDTE.WebTags = "";
+				}
+				Grid1Row.AddColumnProperties("combobox", 0, isAjaxCallMode( ), new Object[] {(GXCombobox)dynTipoDTE,(String)dynTipoDTE_Internalname,StringUtil.Trim( StringUtil.Str( (decimal)(A14TipoDTE), 3, 0)),(short)(1),dynTipoDTE_Jsonclick,(short)(0),"'',false,''","int","",(short)(0),(short)(0),(short)(0),(short)(0),(short)(120),"px",(short)(0),"px","","Attribute","","","","",true,(short)(1)});
+				dynTipoDTE.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A14TipoDTE), 3, 0));
+				AssignProp("", false, dynTipoDTE_Internalname, "Values", dynTipoDTE.ToJavascriptSource(), !bGXsfl_74_Refreshing);
+				ROClassString = "Attribute";
+				Grid1Row.AddColumnProperties("edit", 0, isAjaxCallMode( ), new Object[] {(String)edttbCountry_Internalname,StringUtil.RTrim( A1tbCountry),StringUtil.RTrim( context.localUtil.Format( A1tbCountry, "@!")),"","'',false,''","","","","",edttbCountry_Jsonclick,(short)(0),"Attribute","",ROClassString,"","",(short)(0),(short)(0),(short)(0),"text","",(short)(0),"px",(short)(17),"px",(short)(3),(short)(0),(short)(0),(short)(74),(short)(1),(short)(-1),(short)(-1),true,"","left",true,""});
+				/* Static Bitmap Variable */
+				ClassString = "Image";
+				StyleString = "";
+				AV23ImgVisualizar_IsBlob = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( AV23ImgVisualizar))&&String.IsNullOrEmpty(StringUtil.RTrim( AV81Imgvisualizar_GXI)))||!String.IsNullOrEmpty(StringUtil.RTrim( AV23ImgVisualizar)));
+				sImgUrl = (String.IsNullOrEmpty(StringUtil.RTrim( AV23ImgVisualizar)) ? AV81Imgvisualizar_GXI : context.PathToRelativeUrl( AV23ImgVisualizar));
+				// The view image has no event of its own in the page's code: it posts none.
+				Grid1Row.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(String)edtavImgvisualizar_Internalname,(String)sImgUrl,"","","",context.GetTheme( ),(short)(-1),(short)(1),(String)"Ver",(String)"",(short)(0),(short)(1),(short)(16),"px",(short)(16),"px",(short)(0),(short)(0),(short)(5),(String)edtavImgvisualizar_Jsonclick,"",(String)StyleString,(String)ClassString,"","","","","","","",(short)(1),(bool)AV23ImgVisualizar_IsBlob,false,context.GetImageSrcSet( sImgUrl)});
+				AV22ImgSII_IsBlob = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( AV22ImgSII))&&String.IsNullOrEmpty(StringUtil.RTrim( AV80Imgsii_GXI)))||!String.IsNullOrEmpty(StringUtil.RTrim( AV22ImgSII)));
+				sImgUrl = (String.IsNullOrEmpty(StringUtil.RTrim( AV22ImgSII)) ? AV80Imgsii_GXI : context.PathToRelativeUrl( AV22ImgSII));
+				Grid1Row.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(String)edtavImgsii_Internalname,(String)sImgUrl,"","","",context.GetTheme( ),(short)(-1),(short)(edtavImgsii_Enabled),(String)"SII",(String)edtavImgsii_Tooltiptext,(short)(0),(short)(1),(short)(16),"px",(short)(16),"px",(short)(0),(short)(0),(short)(5),(String)edtavImgsii_Jsonclick,"'',false,'E\\'IMPRIMIRPDF\\'."+sGXsfl_74_idx+"'",(String)StyleString,(String)ClassString,"","","","","","","",(short)(1),(bool)AV22ImgSII_IsBlob,false,context.GetImageSrcSet( sImgUrl)});
+				Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtGrupoFolio_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A499GrupoFolio), 10, 0, ",", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A499GrupoFolio), "ZZZZZZZZZ9"))," inputmode=\"numeric\" pattern=\"[0-9]*\"","'',false,''","","","","",edtGrupoFolio_Jsonclick,(short)(0),"Attribute","",ROClassString,"","",(short)(-1),(short)(0),(short)(0),"text","1",(short)(0),"px",(short)(17),"px",(short)(10),(short)(0),(short)(0),(short)(74),(short)(1),(short)(-1),(short)(0),true,"","right",false,""});
+				Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtGrupoCantidad_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A504GrupoCantidad), 4, 0, ",", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A504GrupoCantidad), "ZZZ9"))," inputmode=\"numeric\" pattern=\"[0-9]*\"","'',false,''","","","","",edtGrupoCantidad_Jsonclick,(short)(0),"Attribute","",ROClassString,"","",(short)(-1),(short)(0),(short)(0),"text","1",(short)(0),"px",(short)(17),"px",(short)(4),(short)(0),(short)(0),(short)(74),(short)(1),(short)(-1),(short)(0),true,"","right",false,""});
+				AV73ImgAgrupa_IsBlob = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( AV73ImgAgrupa))&&String.IsNullOrEmpty(StringUtil.RTrim( AV78Imgagrupa_GXI)))||!String.IsNullOrEmpty(StringUtil.RTrim( AV73ImgAgrupa)));
+				sImgUrl = (String.IsNullOrEmpty(StringUtil.RTrim( AV73ImgAgrupa)) ? AV78Imgagrupa_GXI : context.PathToRelativeUrl( AV73ImgAgrupa));
+				Grid1Row.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(String)edtavImgagrupa_Internalname,(String)sImgUrl,"","","",context.GetTheme( ),(short)(-1),(short)(edtavImgagrupa_Enabled),(String)"PDF",(String)edtavImgagrupa_Tooltiptext,(short)(0),(short)(1),(short)(16),"px",(short)(16),"px",(short)(0),(short)(0),(short)(5),(String)edtavImgagrupa_Jsonclick,"'',false,'E\\'DOJUNTAPDF\\'."+sGXsfl_74_idx+"'",(String)StyleString,(String)ClassString,"","","","","","","",(short)(1),(bool)AV73ImgAgrupa_IsBlob,false,context.GetImageSrcSet( sImgUrl)});
+				Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtCODIGOAGENTE_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A478CODIGOAGENTE), 9, 0, ",", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A478CODIGOAGENTE), "ZZZZZZZZ9"))," inputmode=\"numeric\" pattern=\"[0-9]*\"","'',false,''","","","","",edtCODIGOAGENTE_Jsonclick,(short)(0),"Attribute","",ROClassString,"","",(short)(-1),(short)(0),(short)(0),"text","1",(short)(0),"px",(short)(17),"px",(short)(9),(short)(0),(short)(0),(short)(74),(short)(1),(short)(-1),(short)(0),true,"","right",false,""});
+				Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtRZAGENTE_Internalname,StringUtil.RTrim( A486RZAGENTE),StringUtil.RTrim( context.localUtil.Format( A486RZAGENTE, "@!")),"","'',false,''","","","","",edtRZAGENTE_Jsonclick,(short)(0),"Attribute","",ROClassString,"","",(short)(-1),(short)(0),(short)(0),"text","",(short)(250),"px",(short)(17),"px",(short)(80),(short)(0),(short)(0),(short)(74),(short)(1),(short)(-1),(short)(-1),true,"","left",true,""});
+				AV72ImgSend_IsBlob = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( AV72ImgSend))&&String.IsNullOrEmpty(StringUtil.RTrim( AV82Imgsend_GXI)))||!String.IsNullOrEmpty(StringUtil.RTrim( AV72ImgSend)));
+				sImgUrl = (String.IsNullOrEmpty(StringUtil.RTrim( AV72ImgSend)) ? AV82Imgsend_GXI : context.PathToRelativeUrl( AV72ImgSend));
+				Grid1Row.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(String)edtavImgsend_Internalname,(String)sImgUrl,"","","",context.GetTheme( ),(short)(-1),(short)(edtavImgsend_Enabled),(String)"Mail",(String)edtavImgsend_Tooltiptext,(short)(0),(short)(1),(short)(16),"px",(short)(16),"px",(short)(0),(short)(0),(short)(5),(String)edtavImgsend_Jsonclick,"'',false,'E\\'DOVERDETALLE\\'."+sGXsfl_74_idx+"'",(String)StyleString,(String)ClassString,"","","","","","","",(short)(1),(bool)AV72ImgSend_IsBlob,false,context.GetImageSrcSet( sImgUrl)});
+				Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtAgenteLocalId_Internalname,StringUtil.RTrim( A475AgenteLocalId),StringUtil.RTrim( context.localUtil.Format( A475AgenteLocalId, "@!")),"","'',false,''","","","","",edtAgenteLocalId_Jsonclick,(short)(0),"Attribute","",ROClassString,"","",(short)(-1),(short)(0),(short)(0),"text","",(short)(0),"px",(short)(17),"px",(short)(10),(short)(0),(short)(0),(short)(74),(short)(1),(short)(-1),(short)(-1),true,"","left",true,""});
+				Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtGrupoFecha_Internalname,context.localUtil.Format(A500GrupoFecha, "99/99/9999"),context.localUtil.Format( A500GrupoFecha, "99/99/9999"),"","'',false,''","","","","",edtGrupoFecha_Jsonclick,(short)(0),"Attribute","",ROClassString,"","",(short)(-1),(short)(0),(short)(0),"text","",(short)(0),"px",(short)(17),"px",(short)(10),(short)(0),(short)(0),(short)(74),(short)(1),(short)(-1),(short)(0),true,"","right",false,""});
+				Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtGrupoHora_Internalname,StringUtil.RTrim( A501GrupoHora),"","","'',false,''","","","","",edtGrupoHora_Jsonclick,(short)(0),"Attribute","",ROClassString,"","",(short)(-1),(short)(0),(short)(0),"text","",(short)(0),"px",(short)(17),"px",(short)(8),(short)(0),(short)(0),(short)(74),(short)(1),(short)(-1),(short)(-1),true,"","left",true,""});
+				if ( ( cmbGrupoEstado.ItemCount == 0 ) && isAjaxCallMode( ) )
+				{
+					GXCCtl = "GRUPOESTADO_" + sGXsfl_74_idx ;
+					cmbGrupoEstado.Name = GXCCtl;
+					cmbGrupoEstado.WebTags = "";
+					cmbGrupoEstado.addItem("IN", "Ingresada", 0);
+					cmbGrupoEstado.addItem("CC", "Chasis Creados", 0);
+					cmbGrupoEstado.addItem("EN", "Enviada", 0);
+					cmbGrupoEstado.addItem("EM", "Emitida", 0);
+					cmbGrupoEstado.addItem("AN", "Anulada", 0);
+				}
+				Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbGrupoEstado,(String)cmbGrupoEstado_Internalname,StringUtil.RTrim( A487GrupoEstado),(short)(1),cmbGrupoEstado_Jsonclick,(short)(0),"'',false,''","char","",(short)(-1),(short)(0),(short)(0),(short)(0),(short)(0),"px",(short)(0),"px","","Attribute","","","","",true,(short)(1)});
+				cmbGrupoEstado.CurrentValue = StringUtil.RTrim( A487GrupoEstado);
+				AssignProp("", false, cmbGrupoEstado_Internalname, "Values", cmbGrupoEstado.ToJavascriptSource(), !bGXsfl_74_Refreshing);
+				Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtUsrName_Internalname,StringUtil.RTrim( A72UsrName),StringUtil.RTrim( context.localUtil.Format( A72UsrName, "@!")),"","'',false,''","","","","",edtUsrName_Jsonclick,(short)(0),"Attribute","",ROClassString,"","",(short)(-1),(short)(0),(short)(0),"text","",(short)(0),"px",(short)(17),"px",(short)(80),(short)(0),(short)(0),(short)(74),(short)(1),(short)(-1),(short)(-1),true,"","left",true,""});
+				Grid1Row.AddColumnProperties("edit", 0, isAjaxCallMode( ), new Object[] {(String)edtUsrCod_Internalname,StringUtil.RTrim( A71UsrCod),StringUtil.RTrim( context.localUtil.Format( A71UsrCod, "@!")),"","'',false,''","","","","",edtUsrCod_Jsonclick,(short)(0),"Attribute","",ROClassString,"","",(short)(0),(short)(0),(short)(0),"text","",(short)(0),"px",(short)(17),"px",(short)(30),(short)(0),(short)(0),(short)(74),(short)(1),(short)(-1),(short)(-1),true,"","left",true,""});
+				AV21ImgAnular_IsBlob = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( AV21ImgAnular))&&String.IsNullOrEmpty(StringUtil.RTrim( AV79Imganular_GXI)))||!String.IsNullOrEmpty(StringUtil.RTrim( AV21ImgAnular)));
+				sImgUrl = (String.IsNullOrEmpty(StringUtil.RTrim( AV21ImgAnular)) ? AV79Imganular_GXI : context.PathToRelativeUrl( AV21ImgAnular));
+				// Shown to profiles 1 and 2 only (the Start event). Its tooltip tells the step back it
+				// takes: EN to CC, CC to IN, any other state but AN annulled.
+				Grid1Row.AddColumnProperties("bitmap", edtavImganular_Visible, isAjaxCallMode( ), new Object[] {(String)edtavImganular_Internalname,(String)sImgUrl,"","","",context.GetTheme( ),edtavImganular_Visible,(short)(edtavImganular_Enabled),(String)"Anular",(String)"Enviada a Chasis Creados; Chasis Creados a Ingresada; otra Anulada",(short)(0),(short)(-1),(short)(0),"px",(short)(0),"px",(short)(0),(short)(0),(short)(5),(String)edtavImganular_Jsonclick,"'',false,'E\\'DOCAMBIARAENVIADO\\'."+sGXsfl_74_idx+"'",(String)StyleString,(String)ClassString,"","","","","","","",(short)(1),(bool)AV21ImgAnular_IsBlob,false,context.GetImageSrcSet( sImgUrl)});
+				send_integrity_lvl_hashes1D2( ) ;
+				Grid1Container.AddRow(Grid1Row);
+			}
+			/* End function sendrow_742 */
+		}
+
+		/// <summary>
+		/// The row's hash, of the hidden value its actions rest on (the group's state;
+		/// CheckSecurityRow1D74 checks it when the row posts an action); then the index moves to the
+		/// next row.
+		/// </summary>
+		protected void sendsecurityrow_742( )
+		{
+			GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( ));
+			forbiddenHiddens = new GXProperties();
+			forbiddenHiddens.Add("hshsalt", "hsh"+"_74_" + sGXsfl_74_idx+"MasivoGD");
+			forbiddenHiddens.Add("GrupoEstado", StringUtil.RTrim( context.localUtil.Format( A487GrupoEstado, "")));
+			GxWebStd.gx_hidden_field( context, "hsh_74_"+sGXsfl_74_idx, GetEncryptedHash( forbiddenHiddens.ToString(), GXKey));
+			nGXsfl_74_idx = ((subGrid1_Islastpage==1)&&(nGXsfl_74_idx+1>subGrid1_fnc_Recordsperpage( )) ? 1 : nGXsfl_74_idx+1);
+			sGXsfl_74_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_74_idx), 4, 0), 4, "0");
+			SubsflControlProps_742( ) ;
+			/* End function sendsecurityrow_742 */
+		}
+
+		/// <summary>
+		/// The grid's properties and its columns' titles, in the order of the row's cells (the cells
+		/// that the rows send hidden are hidden columns).
+		/// </summary>
+		protected void StartGridControl74( )
+		{
+			Grid1Container.AddObjectProperty("GridName", "Grid1");
+			Grid1Container.AddObjectProperty("Header", subGrid1_Header);
+			Grid1Container.AddObjectProperty("Class", "WorkWith");
+			Grid1Container.AddObjectProperty("Backcolorstyle", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGrid1_Backcolorstyle), 1, 0, ".", "")));
+			Grid1Container.AddObjectProperty("CmpContext", "");
+			Grid1Container.AddObjectProperty("InMasterPage", "false");
+			string[] titles = new string[] {"", "", "Ver", "SII", "Grupo", "Cant.", "PDF", "Agente", "Nombre", "Mail", "Local", "Fecha", "Hora", "Estado", "Usuario", "", "Anular"};
+			int[] visible = new int[] {0, 0, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 0, edtavImganular_Visible};
+			for ( int i = 0 ; i < titles.Length ; i++ )
+			{
+				Grid1Column = GXWebColumn.GetNew(isAjaxCallMode( ));
+				Grid1Column.AddObjectProperty("Title", titles[i]);
+				Grid1Column.AddObjectProperty("Visible", StringUtil.LTrimStr( (decimal)(visible[i]), 5, 0));
+				Grid1Container.AddColumnProperties(Grid1Column);
+			}
+		}
+
 		protected void RF1D2( )
 		{
 			if ( isAjaxCallMode( ) )

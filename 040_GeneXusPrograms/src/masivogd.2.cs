@@ -614,6 +614,103 @@ namespace GeneXus.Programs {
             wb_table5_55_1D2e( false) ;
          }
       }
+
+      /// <summary>
+      /// The buttons above the grid: a new group (the Enter event, E111D2).
+      /// </summary>
+      protected void wb_table7_58_1D2( bool wbgen )
+      {
+         if ( wbgen )
+         {
+            sStyleString = "";
+            GxWebStd.gx_table_start( context, tblTable4_Internalname, tblTable4_Internalname, "", "Table", 0, "", "", 0, 0, sStyleString, "", "", 0);
+            context.WriteHtmlText( "<tbody>") ;
+            context.WriteHtmlText( "<tr>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_button_ctrl( context, bttButton2_Internalname, "Nuevo Grupo", "EENTER.", 1, 1, "BtnEnter");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "</tr>") ;
+            context.WriteHtmlText( "</tbody>") ;
+            context.WriteHtmlText( "</table>") ;
+            wb_table7_58_1D2e( true) ;
+         }
+         else
+         {
+            wb_table7_58_1D2e( false) ;
+         }
+      }
+
+      /// <summary>
+      /// The filters: folio, dates from and to, the agent's name and the state, and the button that
+      /// lists them ('DoListar', E121D2).
+      /// </summary>
+      protected void wb_table4_18_1D2( bool wbgen )
+      {
+         if ( wbgen )
+         {
+            sStyleString = "";
+            GxWebStd.gx_table_start( context, tblTable3_Internalname, tblTable3_Internalname, "", "Table", 0, "", "", 0, 0, sStyleString, "", "", 0);
+            context.WriteHtmlText( "<tbody><tr><td>") ;
+            GxWebStd.gx_label_ctrl( context, lblTextblock2_Internalname, "Grupo", 1, "TextBlock");
+            context.WriteHtmlText( "</td><td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavFolio_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV16Folio), 10, 0, ",", "")), 1, 10, "Attribute");
+            context.WriteHtmlText( "</td></tr><tr><td>") ;
+            GxWebStd.gx_label_ctrl( context, lblTextblock5_Internalname, "Desde Fecha", 1, "TextBlock");
+            context.WriteHtmlText( "</td><td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavFchemis_Internalname, context.localUtil.Format(AV13FchEmis, "99/99/9999"), 1, 10, "Attribute");
+            context.WriteHtmlText( "</td></tr><tr><td>") ;
+            GxWebStd.gx_label_ctrl( context, lblTextblock1_Internalname, "Hasta Fecha", 1, "TextBlock");
+            context.WriteHtmlText( "</td><td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavFchemishasta_Internalname, context.localUtil.Format(AV14FchEmisHasta, "99/99/9999"), 1, 10, "Attribute");
+            context.WriteHtmlText( "</td></tr><tr><td>") ;
+            GxWebStd.gx_label_ctrl( context, lblTextblock3_Internalname, "Agente", 1, "TextBlock");
+            context.WriteHtmlText( "</td><td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavRznsocrecep_Internalname, AV46RznSocRecep, 1, 100, "Attribute");
+            context.WriteHtmlText( "</td></tr><tr><td>") ;
+            GxWebStd.gx_label_ctrl( context, lblTextblock4_Internalname, "Estado", 1, "TextBlock");
+            context.WriteHtmlText( "</td><td>") ;
+            GxWebStd.gx_combobox_ctrl1( context, cmbavGrupoestado, StringUtil.RTrim( AV67GrupoEstado), "Attribute");
+            context.WriteHtmlText( "</td></tr><tr><td></td><td>") ;
+            GxWebStd.gx_button_ctrl( context, bttButton1_Internalname, "Buscar", "E'DOLISTAR'.", 1, 1, "BtnEnter");
+            context.WriteHtmlText( "</td></tr></tbody>") ;
+            context.WriteHtmlText( "</table>") ;
+            wb_table4_18_1D2e( true) ;
+         }
+         else
+         {
+            wb_table4_18_1D2e( false) ;
+         }
+      }
+
+      /// <summary>
+      /// The page's title.
+      /// </summary>
+      protected void wb_table2_5_1D2( bool wbgen )
+      {
+         if ( wbgen )
+         {
+            sStyleString = "";
+            GxWebStd.gx_table_start( context, tblTable2_Internalname, tblTable2_Internalname, "", "Table", 0, "", "", 0, 0, sStyleString, "", "", 0);
+            context.WriteHtmlText( "<tbody><tr><td>") ;
+            GxWebStd.gx_label_ctrl( context, lblTxtsoporte_Internalname, Form.Caption, 1, "TextBlockTitle");
+            context.WriteHtmlText( "</td></tr></tbody>") ;
+            context.WriteHtmlText( "</table>") ;
+            wb_table2_5_1D2e( true) ;
+         }
+         else
+         {
+            wb_table2_5_1D2e( false) ;
+         }
+      }
+
+      protected void wb_table1_2_1D2e( bool wbgen )
+      {
+         if ( wbgen )
+         {
+            /* The page's tables end here (wb_table3_14_1D2e closes the outer one); the saved values
+               follow, before the form's end. */
+         }
+      }
    }
 
 }

@@ -1,19 +1,9 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.Management;
-using GeneXus.P2P;
-using GeneXus.Reorg;
-using GeneXus.Search;
-using GeneXus.Secure;
-using GeneXus.Services;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.XML;
 using System.Xml.Serialization;
 using System.Web.SessionState;
@@ -24,7 +14,6 @@ using GeneXus.Encryption;
 using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Web;
 using GeneXus.Programs;
 namespace GeneXus.Programs
 {
@@ -397,6 +386,566 @@ namespace GeneXus.Programs
 		protected void send_integrity_footer_hashes( )
 		{
 			GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( ));
+		}
+
+		/// <summary>
+		/// The saved values: the filters as drawn (a filter changed since makes the grid start again
+		/// at its first page), the grid's row count and paging, the profile, the parameters and the
+		/// user controls' properties that the post reads back; then the hashes, and the form's end.
+		/// </summary>
+		public override void RenderHtmlCloseForm( )
+		{
+			GxWebStd.gx_hidden_field( context, "GXH_vFOLIO", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV16Folio), 10, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "GXH_vFCHEMIS", context.localUtil.Format(AV13FchEmis, "99/99/9999"));
+			GxWebStd.gx_hidden_field( context, "GXH_vFCHEMISHASTA", context.localUtil.Format(AV14FchEmisHasta, "99/99/9999"));
+			GxWebStd.gx_hidden_field( context, "GXH_vRZNSOCRECEP", AV46RznSocRecep);
+			GxWebStd.gx_hidden_field( context, "GXH_vGRUPOESTADO", StringUtil.RTrim( AV67GrupoEstado));
+			GxWebStd.gx_hidden_field( context, "nRC_GXsfl_74", StringUtil.LTrim( StringUtil.NToC( (decimal)(nRC_GXsfl_74), 8, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "GRID1_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID1_nFirstRecordOnPage), 15, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "GRID1_nEOF", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID1_nEOF), 1, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "vUSRPERFIL", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV60UsrPerfil), 1, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "vTBCOUNTRY", StringUtil.RTrim( AV54tbCountry));
+			GxWebStd.gx_hidden_field( context, "vDONDE", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV8donde), 4, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "SCAMESSAGE1_Messagetype", StringUtil.RTrim( Scamessage1_Messagetype));
+			GxWebStd.gx_hidden_field( context, "SCAMESSAGE1_Niftydefaultmessagetitle", StringUtil.RTrim( Scamessage1_Niftydefaultmessagetitle));
+			GxWebStd.gx_hidden_field( context, "SCAMESSAGE1_Niftybuttontext", StringUtil.RTrim( Scamessage1_Niftybuttontext));
+			GxWebStd.gx_hidden_field( context, "LOADER1_Loader", StringUtil.RTrim( Loader1_Loader));
+			GxWebStd.gx_hidden_field( context, "GX_FocusControl", GX_FocusControl);
+			send_integrity_footer_hashes( ) ;
+			SendAjaxEncryptionKey();
+			SendSecurityToken(sPrefix);
+			SendComponentObjects();
+			SendServerCommands();
+			SendState();
+			context.WriteHtmlTextNl( "</form>") ;
+		}
+
+		/// <summary>
+		/// The page's body: the grid loaded again (the Load event for each group) and the page drawn
+		/// around it.
+		/// </summary>
+		public override void RenderHtmlContent( )
+		{
+			gxajaxcallmode = (short)((isAjaxCallMode( ) ? 1 : 0));
+			if ( ( gxajaxcallmode == 0 ) && ( GxWebError == 0 ) )
+			{
+				context.WriteHtmlText( "<div") ;
+				GxWebStd.ClassAttribute( context, "gx-ct-body"+" "+(String.IsNullOrEmpty(StringUtil.RTrim( Form.Class)) ? "Form" : Form.Class)+"-fx");
+				context.WriteHtmlText( ">") ;
+				WE1D2( ) ;
+				context.WriteHtmlText( "</div>") ;
+			}
+		}
+
+		public override void DispatchEvents( )
+		{
+			EVT1D2( ) ;
+		}
+
+		public override GXWebForm GetForm( )
+		{
+			return Form ;
+		}
+
+		/// <summary>
+		/// Once a request: the session cookie (made when missing) and its key, and the controls'
+		/// names and lists.
+		/// </summary>
+		protected void PA1D2( )
+		{
+			if ( nDonePA == 0 )
+			{
+				if ( String.IsNullOrEmpty(StringUtil.RTrim( context.GetCookie( "GX_SESSION_ID"))) )
+				{
+					gxcookieaux = context.SetCookie( "GX_SESSION_ID", Encrypt64( Crypto.GetEncryptionKey( ), Crypto.GetServerKey( )), "", DateTime.MinValue, "", (int)(context.GetHttpSecure( )));
+				}
+				GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( ));
+				init_web_controls( ) ;
+				if ( ! context.isAjaxRequest( ) )
+				{
+					GX_FocusControl = edtavFolio_Internalname;
+					AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+				}
+				nDonePA = 1;
+			}
+		}
+
+		/// <summary>
+		/// The page's start: its description, no redirect or return pending, then the Start event and
+		/// the posted filters (STRUP1D0).
+		/// </summary>
+		protected void START1D2( )
+		{
+			wbLoad = false;
+			wbEnd = 0;
+			wbStart = 0;
+			Form.Meta.addItem("description", "Guias Masivas", 0) ;
+			context.wjLoc = "";
+			context.nUserReturn = 0;
+			context.wbHandled = 0;
+			wbErr = false;
+			STRUP1D0( ) ;
+		}
+
+		/// <summary>
+		/// Runs the event the form was posted with (_EventName): a button's ("E", its name and "."),
+		/// or a group row's, whose name ends with the row's 4-digit suffix ("E'IMPRIMIRPDF'.0001"). A
+		/// row's event first reads that row's posted values and checks its hash. The row's SII image
+		/// runs 'ImprimirPDF' (E151D2), its PDF image 'DoJuntaPDF' (E171D2), its mail image
+		/// 'DoVerDetalle' (E181D2) and its annul image 'DoCambiarAEnviado' (E161D2).
+		/// </summary>
+		protected void EVT1D2( )
+		{
+			if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
+			{
+				if ( ! context.WillRedirect( ) && ( context.nUserReturn != 1 ) && ! wbErr )
+				{
+					/* Read Web Panel buttons. */
+					sEvt = cgiGet( "_EventName");
+					EvtGridId = cgiGet( "_EventGridId");
+					EvtRowId = cgiGet( "_EventRowId");
+					if ( StringUtil.Len( sEvt) > 0 )
+					{
+						sEvtType = StringUtil.Left( sEvt, 1);
+						sEvt = StringUtil.Right( sEvt, (short)(StringUtil.Len( sEvt)-1));
+						if ( StringUtil.StrCmp(sEvtType, "E") == 0 )
+						{
+							sEvtType = StringUtil.Right( sEvt, 1);
+							if ( StringUtil.StrCmp(sEvtType, ".") == 0 )
+							{
+								sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-1));
+								if ( StringUtil.StrCmp(sEvt, "RFR") == 0 )
+								{
+									context.wbHandled = 1;
+									dynload_actions( ) ;
+								}
+								else if ( StringUtil.StrCmp(sEvt, "ENTER") == 0 )
+								{
+									context.wbHandled = 1;
+									dynload_actions( ) ;
+									/* Execute user event: Enter */
+									E111D2 ();
+								}
+								else if ( StringUtil.StrCmp(sEvt, "'DOLISTAR'") == 0 )
+								{
+									context.wbHandled = 1;
+									dynload_actions( ) ;
+									/* Execute user event: 'DoListar' */
+									E121D2 ();
+								}
+							}
+							else
+							{
+								sEvtType = StringUtil.Right( sEvt, 4);
+								sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-4));
+								if ( ( StringUtil.StrCmp(sEvt, "'IMPRIMIRPDF'.") == 0 ) || ( StringUtil.StrCmp(sEvt, "'DOJUNTAPDF'.") == 0 ) || ( StringUtil.StrCmp(sEvt, "'DOVERDETALLE'.") == 0 ) || ( StringUtil.StrCmp(sEvt, "'DOCAMBIARAENVIADO'.") == 0 ) )
+								{
+									nGXsfl_74_idx = (int)(NumberUtil.Val( sEvtType, "."));
+									sGXsfl_74_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_74_idx), 4, 0), 4, "0");
+									SubsflControlProps_742( ) ;
+									dynTipoDTE.Name = dynTipoDTE_Internalname;
+									dynTipoDTE.CurrentValue = cgiGet( dynTipoDTE_Internalname);
+									A14TipoDTE = (short)(NumberUtil.Val( cgiGet( dynTipoDTE_Internalname), "."));
+									A1tbCountry = StringUtil.Upper( cgiGet( edttbCountry_Internalname));
+									A499GrupoFolio = (long)(context.localUtil.CToN( cgiGet( edtGrupoFolio_Internalname), ",", "."));
+									A504GrupoCantidad = (short)(context.localUtil.CToN( cgiGet( edtGrupoCantidad_Internalname), ",", "."));
+									n504GrupoCantidad = false;
+									A478CODIGOAGENTE = (int)(context.localUtil.CToN( cgiGet( edtCODIGOAGENTE_Internalname), ",", "."));
+									n478CODIGOAGENTE = false;
+									A486RZAGENTE = StringUtil.Upper( cgiGet( edtRZAGENTE_Internalname));
+									n486RZAGENTE = false;
+									A475AgenteLocalId = StringUtil.Upper( cgiGet( edtAgenteLocalId_Internalname));
+									n475AgenteLocalId = false;
+									A500GrupoFecha = context.localUtil.CToD( cgiGet( edtGrupoFecha_Internalname), 2);
+									n500GrupoFecha = false;
+									A501GrupoHora = cgiGet( edtGrupoHora_Internalname);
+									n501GrupoHora = false;
+									cmbGrupoEstado.Name = cmbGrupoEstado_Internalname;
+									cmbGrupoEstado.CurrentValue = cgiGet( cmbGrupoEstado_Internalname);
+									A487GrupoEstado = cgiGet( cmbGrupoEstado_Internalname);
+									n487GrupoEstado = false;
+									A72UsrName = StringUtil.Upper( cgiGet( edtUsrName_Internalname));
+									n72UsrName = false;
+									A71UsrCod = StringUtil.Upper( cgiGet( edtUsrCod_Internalname));
+									n71UsrCod = false;
+									CheckSecurityRow1D74( sGXsfl_74_idx) ;
+									if ( GxWebError != 0 )
+									{
+										return  ;
+									}
+									sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-1));
+									if ( StringUtil.StrCmp(sEvt, "'IMPRIMIRPDF'") == 0 )
+									{
+										context.wbHandled = 1;
+										dynload_actions( ) ;
+										/* Execute user event: 'ImprimirPDF' */
+										E151D2 ();
+									}
+									else if ( StringUtil.StrCmp(sEvt, "'DOJUNTAPDF'") == 0 )
+									{
+										context.wbHandled = 1;
+										dynload_actions( ) ;
+										/* Execute user event: 'DoJuntaPDF' */
+										E171D2 ();
+									}
+									else if ( StringUtil.StrCmp(sEvt, "'DOVERDETALLE'") == 0 )
+									{
+										context.wbHandled = 1;
+										dynload_actions( ) ;
+										/* Execute user event: 'DoVerDetalle' */
+										E181D2 ();
+									}
+									else if ( StringUtil.StrCmp(sEvt, "'DOCAMBIARAENVIADO'") == 0 )
+									{
+										context.wbHandled = 1;
+										dynload_actions( ) ;
+										/* Execute user event: 'DoCambiarAEnviado' */
+										E161D2 ();
+									}
+								}
+							}
+						}
+						context.wbHandled = 1;
+					}
+				}
+			}
+		}
+
+		protected void WE1D2( )
+		{
+			if ( ! GxWebStd.gx_redirect( context) )
+			{
+				Rfr0gs = true;
+				Refresh( ) ;
+				if ( ! GxWebStd.gx_redirect( context) )
+				{
+					WB1D0( ) ;
+				}
+			}
+		}
+
+		/// <summary>
+		/// Writes the page's tables the first time (from the first row sent, or after the load when
+		/// there is none); later calls only walk them, so the grid and the tables' ends are written
+		/// once the rows are all loaded (wbEnd 74).
+		/// </summary>
+		protected void WB1D0( )
+		{
+			if ( context.isAjaxRequest( ) )
+			{
+				disableOutput();
+			}
+			wb_table1_2_1D2( ! wbLoad) ;
+			wbLoad = true;
+		}
+
+		protected void define_styles( )
+		{
+			AddThemeStyleSheetFile("", context.GetTheme( )+".css", "?"+GetCacheInvalidationToken( ));
+		}
+
+		/// <summary>
+		/// The controls' names and the lists of the fixed values: the filter's group states (an empty
+		/// one for all, as the list's query takes it) and the rows' states, as the group page (034)
+		/// lists them.
+		/// </summary>
+		protected void init_web_controls( )
+		{
+			cmbavGrupoestado.Name = "vGRUPOESTADO";
+			cmbavGrupoestado.WebTags = "";
+			cmbavGrupoestado.addItem("", "Todos", 0);
+			cmbavGrupoestado.addItem("IN", "Ingresada", 0);
+			cmbavGrupoestado.addItem("CC", "Chasis Creados", 0);
+			cmbavGrupoestado.addItem("EN", "Enviada", 0);
+			cmbavGrupoestado.addItem("EM", "Emitida", 0);
+			cmbavGrupoestado.addItem("AN", "Anulada", 0);
+			GXCCtl = "TIPODTE_" + sGXsfl_74_idx;
+			dynTipoDTE.Name = GXCCtl;
+			dynTipoDTE.WebTags = "";
+			GXCCtl = "GRUPOESTADO_" + sGXsfl_74_idx;
+			cmbGrupoEstado.Name = GXCCtl;
+			cmbGrupoEstado.WebTags = "";
+			cmbGrupoEstado.addItem("IN", "Ingresada", 0);
+			cmbGrupoEstado.addItem("CC", "Chasis Creados", 0);
+			cmbGrupoEstado.addItem("EN", "Enviada", 0);
+			cmbGrupoEstado.addItem("EM", "Emitida", 0);
+			cmbGrupoEstado.addItem("AN", "Anulada", 0);
+		}
+
+		/// <summary>
+		/// Maps each control to the name it takes in the rendered form; posted values and events are
+		/// matched by these names.
+		/// </summary>
+		protected void init_default_properties( )
+		{
+			lblTxtsoporte_Internalname = "TXTSOPORTE";
+			tblTable2_Internalname = "TABLE2";
+			lblTextblock2_Internalname = "TEXTBLOCK2";
+			lblTextblock5_Internalname = "TEXTBLOCK5";
+			lblTextblock1_Internalname = "TEXTBLOCK1";
+			lblTextblock3_Internalname = "TEXTBLOCK3";
+			lblTextblock4_Internalname = "TEXTBLOCK4";
+			edtavFolio_Internalname = "vFOLIO";
+			edtavFchemis_Internalname = "vFCHEMIS";
+			edtavFchemishasta_Internalname = "vFCHEMISHASTA";
+			edtavRznsocrecep_Internalname = "vRZNSOCRECEP";
+			cmbavGrupoestado_Internalname = "vGRUPOESTADO";
+			bttButton1_Internalname = "BUTTON1";
+			tblTable3_Internalname = "TABLE3";
+			grpGroup2_Internalname = "GROUP2";
+			bttButton2_Internalname = "BUTTON2";
+			tblTable4_Internalname = "TABLE4";
+			tblTable7_Internalname = "TABLE7";
+			Scamessage1_Internalname = "SCAMESSAGE1";
+			tblTable5_Internalname = "TABLE5";
+			tblTable6_Internalname = "TABLE6";
+			Loader1_Internalname = "LOADER1";
+			tblTable1_Internalname = "TABLE1";
+			Form.Internalname = "FORM";
+			subGrid1_Internalname = "GRID1";
+		}
+
+		/// <summary>
+		/// Sets the theme, control names and display defaults before the page renders.
+		/// </summary>
+		public override void initialize_properties( )
+		{
+			context.SetDefaultTheme("Bravarex");
+			init_default_properties( );
+			subGrid1_Allowselection = 1;
+			subGrid1_Header = "";
+			subGrid1_Class = "WorkWith";
+			subGrid1_Backcolorstyle = 2;
+			edtavImganular_Visible = -1;
+			edtavImganular_Enabled = 1;
+			edtavImgsend_Visible = -1;
+			edtavImgsend_Enabled = 1;
+			edtavImgsend_Tooltiptext = "";
+			edtavImgagrupa_Visible = -1;
+			edtavImgagrupa_Enabled = 1;
+			edtavImgagrupa_Tooltiptext = "";
+			edtavImgsii_Visible = -1;
+			edtavImgsii_Enabled = 1;
+			edtavImgsii_Tooltiptext = "";
+			edtavImgvisualizar_Visible = -1;
+			edtavImgvisualizar_Enabled = 1;
+			Form.Headerrawhtml = "";
+			Form.Background = "";
+			Form.Textcolor = 0;
+			Form.Backcolor = (int)(0xFFFFFF) ;
+			Form.Caption = "Guias Masivas";
+			subGrid1_Rows = 25;
+			context.GX_msglist.DisplayMode = 2;
+		}
+
+		/// <summary>
+		/// Closes the connections only when this page is the main program, so a caller that embeds it
+		/// keeps its own open.
+		/// </summary>
+		public override void cleanup( )
+		{
+			base.flushBuffer();
+			CloseOpenCursors();
+			if ( IsMain )
+			{
+				context.CloseConnections() ;
+			}
+		}
+
+		protected void CloseOpenCursors( )
+		{
+		}
+
+		/// <summary>
+		/// Resets every field to a non-null starting value and wires the data stores before any
+		/// event handler runs. The buffer groups are handed over positionally: the document types,
+		/// the groups, the parameter row, the group's joined PDF and the group's guides (Default);
+		/// the agent's name (Lanrabex).
+		/// </summary>
+		public override void initialize( )
+		{
+			wcpOAV54tbCountry = "";
+			gxfirstwebparm = "";
+			gxfirstwebparm_bkp = "";
+			AV13FchEmis = DateTime.MinValue;
+			AV14FchEmisHasta = DateTime.MinValue;
+			AV46RznSocRecep = "";
+			AV67GrupoEstado = "";
+			AV61Usuario = "";
+			AV50SiiEstado = "";
+			GXKey = "";
+			sDynURL = "";
+			FormProcess = "";
+			bodyStyle = "";
+			GX_FocusControl = "";
+			Form = new GXWebForm();
+			sPrefix = "";
+			Grid1Container = new GXWebGrid( context);
+			sStyleString = "";
+			sEvt = "";
+			EvtGridId = "";
+			EvtRowId = "";
+			sEvtType = "";
+			A1tbCountry = "";
+			AV23ImgVisualizar = "";
+			AV22ImgSII = "";
+			AV73ImgAgrupa = "";
+			AV72ImgSend = "";
+			AV21ImgAnular = "";
+			A486RZAGENTE = "";
+			A475AgenteLocalId = "";
+			A500GrupoFecha = DateTime.MinValue;
+			A501GrupoHora = "";
+			A487GrupoEstado = "";
+			A72UsrName = "";
+			A71UsrCod = "";
+			gxdynajaxctrlcodr = new GxStringCollection();
+			gxdynajaxctrldescr = new GxStringCollection();
+			gxwrpcisep = "";
+			scmdbuf = "";
+			H001D2_A5InvoiceSiglaSII = new short[1] ;
+			H001D2_A136InvoiceSiglaDescripcion = new string[] {""} ;
+			H001D2_n136InvoiceSiglaDescripcion = new bool[] {false} ;
+			H001D2_A1tbCountry = new string[] {""} ;
+			Gx_date = DateTime.MinValue;
+			H001D4_A1tbCountry = new string[] {""} ;
+			H001D4_A14TipoDTE = new short[1] ;
+			H001D4_A71UsrCod = new string[] {""} ;
+			H001D4_n71UsrCod = new bool[] {false} ;
+			H001D4_A72UsrName = new string[] {""} ;
+			H001D4_n72UsrName = new bool[] {false} ;
+			H001D4_A487GrupoEstado = new string[] {""} ;
+			H001D4_n487GrupoEstado = new bool[] {false} ;
+			H001D4_A501GrupoHora = new string[] {""} ;
+			H001D4_n501GrupoHora = new bool[] {false} ;
+			H001D4_A500GrupoFecha = new DateTime[] {DateTime.MinValue} ;
+			H001D4_n500GrupoFecha = new bool[] {false} ;
+			H001D4_A475AgenteLocalId = new string[] {""} ;
+			H001D4_n475AgenteLocalId = new bool[] {false} ;
+			H001D4_A478CODIGOAGENTE = new int[1] ;
+			H001D4_n478CODIGOAGENTE = new bool[] {false} ;
+			H001D4_A499GrupoFolio = new long[1] ;
+			H001D4_A504GrupoCantidad = new short[1] ;
+			H001D4_n504GrupoCantidad = new bool[] {false} ;
+			H001D5_A486RZAGENTE = new string[] {""} ;
+			H001D5_n486RZAGENTE = new bool[] {false} ;
+			forbiddenHiddens = new GXProperties();
+			hsh = "";
+			AV48sdtAcceso = new SdtSdtAcceso(context);
+			AV62WebSession = context.GetSession();
+			AV38ParRutaPDFGraba = "";
+			AV39ParRutaPDFLectura = "";
+			AV40ParRutaPDFURL = "";
+			AV41ParRutaProceso = "";
+			AV5ParSistemaID = "";
+			H001D6_A2ParCodigo = new short[1] ;
+			H001D6_A1tbCountry = new string[] {""} ;
+			H001D6_A145ParRutaPDFGraba = new string[] {""} ;
+			H001D6_n145ParRutaPDFGraba = new bool[] {false} ;
+			H001D6_A144ParRutaPDFLectura = new string[] {""} ;
+			H001D6_n144ParRutaPDFLectura = new bool[] {false} ;
+			H001D6_A146ParRutaPDFURL = new string[] {""} ;
+			H001D6_n146ParRutaPDFURL = new bool[] {false} ;
+			H001D6_A3ParRutaProceso = new string[] {""} ;
+			H001D6_n3ParRutaProceso = new bool[] {false} ;
+			H001D6_A111ParSistemaID = new string[] {""} ;
+			H001D6_n111ParSistemaID = new bool[] {false} ;
+			A145ParRutaPDFGraba = "";
+			A144ParRutaPDFLectura = "";
+			A146ParRutaPDFURL = "";
+			A3ParRutaProceso = "";
+			A111ParSistemaID = "";
+			AV78Imgagrupa_GXI = "";
+			AV79Imganular_GXI = "";
+			AV80Imgsii_GXI = "";
+			AV81Imgvisualizar_GXI = "";
+			AV82Imgsend_GXI = "";
+			AV58URL = "";
+			AV69InvoiceNumber = "";
+			AV71InvoiceType = "";
+			H001D7_A4SAPNumber = new string[] {""} ;
+			H001D7_A113InvoiceNumber = new string[] {""} ;
+			H001D7_A96InvoiceType = new string[] {""} ;
+			H001D7_A1tbCountry = new string[] {""} ;
+			H001D7_A150SAPSIIXML = new string[] {""} ;
+			H001D7_n150SAPSIIXML = new bool[] {false} ;
+			H001D7_A154SAPSIGPDF = new string[] {""} ;
+			H001D7_n154SAPSIGPDF = new bool[] {false} ;
+			A4SAPNumber = "";
+			A113InvoiceNumber = "";
+			A96InvoiceType = "";
+			A150SAPSIIXML = "";
+			A154SAPSIGPDF = "";
+			AV63window = new GeneXus.Application.GXWindow();
+			H001D8_A354TagCHASIS = new string[] {""} ;
+			H001D8_A503NorreRexFolio = new long[1] ;
+			H001D8_n503NorreRexFolio = new bool[] {false} ;
+			H001D8_A502GrupoChasisOk = new short[1] ;
+			H001D8_n502GrupoChasisOk = new bool[] {false} ;
+			H001D8_A499GrupoFolio = new long[1] ;
+			H001D8_A14TipoDTE = new short[1] ;
+			H001D8_A1tbCountry = new string[] {""} ;
+			AV47SAPSIIXML = "";
+			AV32Nombre = "";
+			AV51SiiEstadop = "";
+			GXt_char1 = "";
+			GXt_char2 = "";
+			GXt_char3 = "";
+			GXt_char4 = "";
+			ucLoader1 = new GXUserControl();
+			ucScamessage1 = new GXUserControl();
+			Scamessage1_Messagetype = "";
+			Scamessage1_Niftydefaultmessagetitle = "";
+			Scamessage1_Niftybuttontext = "";
+			Loader1_Loader = "";
+			ClassString = "";
+			StyleString = "";
+			TempTags = "";
+			bttButton2_Jsonclick = "";
+			lblTextblock2_Jsonclick = "";
+			lblTextblock5_Jsonclick = "";
+			lblTextblock1_Jsonclick = "";
+			lblTextblock3_Jsonclick = "";
+			lblTextblock4_Jsonclick = "";
+			bttButton1_Jsonclick = "";
+			lblTxtsoporte_Jsonclick = "";
+			BackMsgLst = new msglist();
+			LclMsgLst = new msglist();
+			Grid1Row = new GXWebRow();
+			subGrid1_Linesclass = "";
+			ROClassString = "";
+			GXCCtl = "";
+			sImgUrl = "";
+			Grid1Column = new GXWebColumn();
+			pr_default = new DataStoreProvider(context, new GeneXus.Programs.masivogd__default(),
+				new Object[][] {
+					new Object[] {
+					H001D2_A5InvoiceSiglaSII, H001D2_A136InvoiceSiglaDescripcion, H001D2_n136InvoiceSiglaDescripcion, H001D2_A1tbCountry
+					}
+					, new Object[] {
+					H001D4_A1tbCountry, H001D4_A14TipoDTE, H001D4_A71UsrCod, H001D4_n71UsrCod, H001D4_A72UsrName, H001D4_n72UsrName, H001D4_A487GrupoEstado, H001D4_n487GrupoEstado, H001D4_A501GrupoHora, H001D4_n501GrupoHora,
+					H001D4_A500GrupoFecha, H001D4_n500GrupoFecha, H001D4_A475AgenteLocalId, H001D4_n475AgenteLocalId, H001D4_A478CODIGOAGENTE, H001D4_n478CODIGOAGENTE, H001D4_A499GrupoFolio, H001D4_A504GrupoCantidad, H001D4_n504GrupoCantidad
+					}
+					, new Object[] {
+					H001D6_A2ParCodigo, H001D6_A1tbCountry, H001D6_A145ParRutaPDFGraba, H001D6_n145ParRutaPDFGraba, H001D6_A144ParRutaPDFLectura, H001D6_n144ParRutaPDFLectura, H001D6_A146ParRutaPDFURL, H001D6_n146ParRutaPDFURL, H001D6_A3ParRutaProceso, H001D6_n3ParRutaProceso,
+					H001D6_A111ParSistemaID, H001D6_n111ParSistemaID
+					}
+					, new Object[] {
+					H001D7_A4SAPNumber, H001D7_A113InvoiceNumber, H001D7_A96InvoiceType, H001D7_A1tbCountry, H001D7_A150SAPSIIXML, H001D7_n150SAPSIIXML, H001D7_A154SAPSIGPDF, H001D7_n154SAPSIGPDF
+					}
+					, new Object[] {
+					H001D8_A354TagCHASIS, H001D8_A503NorreRexFolio, H001D8_n503NorreRexFolio, H001D8_A502GrupoChasisOk, H001D8_n502GrupoChasisOk, H001D8_A499GrupoFolio, H001D8_A14TipoDTE, H001D8_A1tbCountry
+					}
+				}
+			);
+			pr_lanrabex = new DataStoreProvider(context, new GeneXus.Programs.masivogd__lanrabex(),
+				new Object[][] {
+					new Object[] {
+					H001D5_A486RZAGENTE, H001D5_n486RZAGENTE
+					}
+				}
+			);
+			context.Gx_err = 0;
 		}
 
 		private short AV8donde ;

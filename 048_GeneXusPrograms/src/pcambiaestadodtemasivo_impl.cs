@@ -8,11 +8,8 @@ using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.WebControls;
-using GeneXus.Webservice;
 using GeneXus.Http;
 using System.Xml.Serialization;
-using System.Web.Services;
-using System.Web.Services.Protocols;
 
 namespace GeneXus.Programs {
    /// <summary>
