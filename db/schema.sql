@@ -627,6 +627,16 @@ CREATE TABLE Monedas (
 
 CREATE VIEW Moneda AS SELECT * FROM Monedas;
 
+-- Exchange rates of a currency by country and day: 031 ptraemoneda (the latest non-zero rate up
+-- to today), 041 moneda.
+CREATE TABLE TablaTCValor (
+    tbCountry            varchar(3)   NOT NULL,
+    MonedaCodigo         varchar(5)   NOT NULL,
+    TCFecha              date         NOT NULL,
+    TCValor              numeric(18,4),
+    PRIMARY KEY (tbCountry, MonedaCodigo, TCFecha)
+);
+
 -- References of an export DTE: 003 acsvarchivo (notes 111/112 point at their invoice); as
 -- ExportacionReferencia, 015 pexpcreadtesii.
 CREATE TABLE ExportacionesDTERef (
