@@ -529,7 +529,7 @@ CREATE TABLE ExportacionesDTE (
     ExpTipoCambio        numeric(18,4),
     ExpTotal             numeric(18,4),
     ClienteAcreedor      varchar(13),
-    CuentaCecos          varchar(5),
+    CuentaCecos          varchar(10),
     CuentaCodigo         varchar(30),
     CuentaMovND          varchar(12),
     CuentaMovNC          varchar(12),
@@ -554,6 +554,7 @@ CREATE TABLE ExportacionesDTE (
     ExpPuertoDestino     smallint,
     MTCodigo             smallint,
     FPCodigo             varchar(10),
+    ExpTasaIVA           smallint,
     PRIMARY KEY (ExpDTETipo, ExpDTEFolio)
 );
 
@@ -594,34 +595,51 @@ CREATE TABLE ExportacionEvento (
     PRIMARY KEY (ExpDTETipo, ExpDTEFolio, ExpEventoID)
 );
 
--- Payment methods ('Forma Pago') and their SII code: 015 pexpcreadtesii.
+-- Payment methods ('Forma Pago') and their SII code: 015 pexpcreadtesii; 029, 031 list the active
+-- ones (state 0).
 CREATE TABLE FormaPago (
     FPCodigo             varchar(10)  NOT NULL,
     FPDescripcion        varchar(60),
     FPValorSII           smallint,
+    FPEstado             smallint,
     PRIMARY KEY (FPCodigo)
 );
 
--- Ports and their customs country code: 015 pexpcreadtesii.
+-- Ports and their customs country code: 015 pexpcreadtesii; 031 lists the active ones (state 0),
+-- the origin ports of CL and the destination ports of the customer's country.
 CREATE TABLE Puertos (
     PuertoCodigo         smallint     NOT NULL,
     tbCountry            varchar(3),
     tbCountryAduana      smallint,
+    PuertoNombre         varchar(40),
+    PuertoEstado         smallint,
     PRIMARY KEY (PuertoCodigo)
 );
 
--- Export brands ('Marca Expo'): 015 pexpcreadtesii (name by code).
+-- Export brands ('Marca Expo'): 015 pexpcreadtesii (name by code); 029, 031 list the active ones
+-- (state 0: Activo, 1: Bloqueado).
 CREATE TABLE MarcaExpo (
     tbFabrikat           varchar(6)   NOT NULL,
     tbFabrikatName       varchar(40),
+    tbFabrikatEstado     smallint,
     PRIMARY KEY (tbFabrikat)
 );
 
--- Currencies: 003 acsvarchivo; as Moneda, 015 documentosexportacion, pexpcreadtesii.
+-- Means of transport ('Medio Transporte') of an export DTE: 029, 031 (the active ones, state 0).
+CREATE TABLE MedioTransporte (
+    MTCodigo             smallint     NOT NULL,
+    MTNombre             varchar(40),
+    MTEstado             smallint,
+    PRIMARY KEY (MTCodigo)
+);
+
+-- Currencies: 003 acsvarchivo; as Moneda, 015 documentosexportacion, pexpcreadtesii; 029, 031 list
+-- the active ones (state 0).
 CREATE TABLE Monedas (
     MonedaCodigo         varchar(5)   NOT NULL,
     MonedaAbreviatura    varchar(3),
     MonedaNombre         varchar(40),
+    MonedaEstado         smallint,
     PRIMARY KEY (MonedaCodigo)
 );
 

@@ -1,11 +1,9 @@
 namespace GeneXus.Programs
 {
 	using System;
-	using GeneXus.Mime;
 	using System.Web;
 	using System.Web.SessionState;
 	using GeneXus.Http;
-	using com.genexus.reports;
 	using GeneXus.Utils;
 	using GeneXus.Data.NTier;
 	using GeneXus.Data.NTier.ADO;

@@ -126,6 +126,564 @@ namespace GeneXus.Programs {
          AssignAttri("", false, "A778CuentaNombre", StringUtil.RTrim( A778CuentaNombre));
       }
 
+      /// <summary>
+      /// The validations of the other fields: as their event metadata says, each takes the header's
+      /// lists (customer, brand, transport, currency, ports, payment) as the screen has them, with
+      /// no check of its own, and gives them back with the destination ports of the customer's
+      /// country and the document type as one of its list's values.
+      /// </summary>
+      public void Valid_Expdtetipo( )
+      {
+         n698ClienteAcreedor = false;
+         A698ClienteAcreedor = dynClienteAcreedor.CurrentValue;
+         n698ClienteAcreedor = false;
+         n714ExpMarca = false;
+         A714ExpMarca = dynExpMarca.CurrentValue;
+         n714ExpMarca = false;
+         n729MTCodigo = false;
+         A729MTCodigo = (short)(NumberUtil.Val( dynMTCodigo.CurrentValue, "."));
+         n729MTCodigo = false;
+         n403MonedaCodigo = false;
+         A403MonedaCodigo = dynMonedaCodigo.CurrentValue;
+         n403MonedaCodigo = false;
+         n719ExpPuertoOrigen = false;
+         A719ExpPuertoOrigen = (short)(NumberUtil.Val( dynExpPuertoOrigen.CurrentValue, "."));
+         n719ExpPuertoOrigen = false;
+         n212FPCodigo = false;
+         A212FPCodigo = dynFPCodigo.CurrentValue;
+         n212FPCodigo = false;
+         n744ClientePais = false;
+         n718ExpPuertoDestino = false;
+         A718ExpPuertoDestino = (short)(NumberUtil.Val( dynExpPuertoDestino.CurrentValue, "."));
+         n718ExpPuertoDestino = false;
+         /*  Sending validation outputs */
+         dynload_actions( ) ;
+         if ( cmbExpDTETipo.ItemCount > 0 )
+         {
+            A706ExpDTETipo = (short)(NumberUtil.Val( cmbExpDTETipo.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A706ExpDTETipo), 3, 0))), "."));
+         }
+      }
+
+      public void Valid_Expdtefolio( )
+      {
+         n698ClienteAcreedor = false;
+         A698ClienteAcreedor = dynClienteAcreedor.CurrentValue;
+         n698ClienteAcreedor = false;
+         n714ExpMarca = false;
+         A714ExpMarca = dynExpMarca.CurrentValue;
+         n714ExpMarca = false;
+         n729MTCodigo = false;
+         A729MTCodigo = (short)(NumberUtil.Val( dynMTCodigo.CurrentValue, "."));
+         n729MTCodigo = false;
+         n403MonedaCodigo = false;
+         A403MonedaCodigo = dynMonedaCodigo.CurrentValue;
+         n403MonedaCodigo = false;
+         n719ExpPuertoOrigen = false;
+         A719ExpPuertoOrigen = (short)(NumberUtil.Val( dynExpPuertoOrigen.CurrentValue, "."));
+         n719ExpPuertoOrigen = false;
+         n212FPCodigo = false;
+         A212FPCodigo = dynFPCodigo.CurrentValue;
+         n212FPCodigo = false;
+         n744ClientePais = false;
+         n718ExpPuertoDestino = false;
+         A718ExpPuertoDestino = (short)(NumberUtil.Val( dynExpPuertoDestino.CurrentValue, "."));
+         n718ExpPuertoDestino = false;
+         /*  Sending validation outputs */
+         dynload_actions( ) ;
+         if ( cmbExpDTETipo.ItemCount > 0 )
+         {
+            A706ExpDTETipo = (short)(NumberUtil.Val( cmbExpDTETipo.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A706ExpDTETipo), 3, 0))), "."));
+         }
+      }
+
+      public void Valid_Expdtefecha( )
+      {
+         n698ClienteAcreedor = false;
+         A698ClienteAcreedor = dynClienteAcreedor.CurrentValue;
+         n698ClienteAcreedor = false;
+         n714ExpMarca = false;
+         A714ExpMarca = dynExpMarca.CurrentValue;
+         n714ExpMarca = false;
+         n729MTCodigo = false;
+         A729MTCodigo = (short)(NumberUtil.Val( dynMTCodigo.CurrentValue, "."));
+         n729MTCodigo = false;
+         n403MonedaCodigo = false;
+         A403MonedaCodigo = dynMonedaCodigo.CurrentValue;
+         n403MonedaCodigo = false;
+         n719ExpPuertoOrigen = false;
+         A719ExpPuertoOrigen = (short)(NumberUtil.Val( dynExpPuertoOrigen.CurrentValue, "."));
+         n719ExpPuertoOrigen = false;
+         n212FPCodigo = false;
+         A212FPCodigo = dynFPCodigo.CurrentValue;
+         n212FPCodigo = false;
+         n744ClientePais = false;
+         n718ExpPuertoDestino = false;
+         A718ExpPuertoDestino = (short)(NumberUtil.Val( dynExpPuertoDestino.CurrentValue, "."));
+         n718ExpPuertoDestino = false;
+         /*  Sending validation outputs */
+         dynload_actions( ) ;
+         if ( cmbExpDTETipo.ItemCount > 0 )
+         {
+            A706ExpDTETipo = (short)(NumberUtil.Val( cmbExpDTETipo.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A706ExpDTETipo), 3, 0))), "."));
+         }
+      }
+
+      public void Valid_Expnave( )
+      {
+         n698ClienteAcreedor = false;
+         A698ClienteAcreedor = dynClienteAcreedor.CurrentValue;
+         n698ClienteAcreedor = false;
+         n714ExpMarca = false;
+         A714ExpMarca = dynExpMarca.CurrentValue;
+         n714ExpMarca = false;
+         n729MTCodigo = false;
+         A729MTCodigo = (short)(NumberUtil.Val( dynMTCodigo.CurrentValue, "."));
+         n729MTCodigo = false;
+         n403MonedaCodigo = false;
+         A403MonedaCodigo = dynMonedaCodigo.CurrentValue;
+         n403MonedaCodigo = false;
+         n719ExpPuertoOrigen = false;
+         A719ExpPuertoOrigen = (short)(NumberUtil.Val( dynExpPuertoOrigen.CurrentValue, "."));
+         n719ExpPuertoOrigen = false;
+         n212FPCodigo = false;
+         A212FPCodigo = dynFPCodigo.CurrentValue;
+         n212FPCodigo = false;
+         n744ClientePais = false;
+         n718ExpPuertoDestino = false;
+         A718ExpPuertoDestino = (short)(NumberUtil.Val( dynExpPuertoDestino.CurrentValue, "."));
+         n718ExpPuertoDestino = false;
+         /*  Sending validation outputs */
+         dynload_actions( ) ;
+         if ( cmbExpDTETipo.ItemCount > 0 )
+         {
+            A706ExpDTETipo = (short)(NumberUtil.Val( cmbExpDTETipo.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A706ExpDTETipo), 3, 0))), "."));
+         }
+      }
+
+      public void Valid_Exppuertoorigen( )
+      {
+         n698ClienteAcreedor = false;
+         A698ClienteAcreedor = dynClienteAcreedor.CurrentValue;
+         n698ClienteAcreedor = false;
+         n714ExpMarca = false;
+         A714ExpMarca = dynExpMarca.CurrentValue;
+         n714ExpMarca = false;
+         n729MTCodigo = false;
+         A729MTCodigo = (short)(NumberUtil.Val( dynMTCodigo.CurrentValue, "."));
+         n729MTCodigo = false;
+         n403MonedaCodigo = false;
+         A403MonedaCodigo = dynMonedaCodigo.CurrentValue;
+         n403MonedaCodigo = false;
+         n719ExpPuertoOrigen = false;
+         A719ExpPuertoOrigen = (short)(NumberUtil.Val( dynExpPuertoOrigen.CurrentValue, "."));
+         n719ExpPuertoOrigen = false;
+         n212FPCodigo = false;
+         A212FPCodigo = dynFPCodigo.CurrentValue;
+         n212FPCodigo = false;
+         n744ClientePais = false;
+         n718ExpPuertoDestino = false;
+         A718ExpPuertoDestino = (short)(NumberUtil.Val( dynExpPuertoDestino.CurrentValue, "."));
+         n718ExpPuertoDestino = false;
+         /*  Sending validation outputs */
+         dynload_actions( ) ;
+         if ( cmbExpDTETipo.ItemCount > 0 )
+         {
+            A706ExpDTETipo = (short)(NumberUtil.Val( cmbExpDTETipo.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A706ExpDTETipo), 3, 0))), "."));
+         }
+      }
+
+      public void Valid_Exppesoneto( )
+      {
+         n698ClienteAcreedor = false;
+         A698ClienteAcreedor = dynClienteAcreedor.CurrentValue;
+         n698ClienteAcreedor = false;
+         n714ExpMarca = false;
+         A714ExpMarca = dynExpMarca.CurrentValue;
+         n714ExpMarca = false;
+         n729MTCodigo = false;
+         A729MTCodigo = (short)(NumberUtil.Val( dynMTCodigo.CurrentValue, "."));
+         n729MTCodigo = false;
+         n403MonedaCodigo = false;
+         A403MonedaCodigo = dynMonedaCodigo.CurrentValue;
+         n403MonedaCodigo = false;
+         n719ExpPuertoOrigen = false;
+         A719ExpPuertoOrigen = (short)(NumberUtil.Val( dynExpPuertoOrigen.CurrentValue, "."));
+         n719ExpPuertoOrigen = false;
+         n212FPCodigo = false;
+         A212FPCodigo = dynFPCodigo.CurrentValue;
+         n212FPCodigo = false;
+         n744ClientePais = false;
+         n718ExpPuertoDestino = false;
+         A718ExpPuertoDestino = (short)(NumberUtil.Val( dynExpPuertoDestino.CurrentValue, "."));
+         n718ExpPuertoDestino = false;
+         /*  Sending validation outputs */
+         dynload_actions( ) ;
+         if ( cmbExpDTETipo.ItemCount > 0 )
+         {
+            A706ExpDTETipo = (short)(NumberUtil.Val( cmbExpDTETipo.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A706ExpDTETipo), 3, 0))), "."));
+         }
+      }
+
+      public void Valid_Expfechaembarque( )
+      {
+         n698ClienteAcreedor = false;
+         A698ClienteAcreedor = dynClienteAcreedor.CurrentValue;
+         n698ClienteAcreedor = false;
+         n714ExpMarca = false;
+         A714ExpMarca = dynExpMarca.CurrentValue;
+         n714ExpMarca = false;
+         n729MTCodigo = false;
+         A729MTCodigo = (short)(NumberUtil.Val( dynMTCodigo.CurrentValue, "."));
+         n729MTCodigo = false;
+         n403MonedaCodigo = false;
+         A403MonedaCodigo = dynMonedaCodigo.CurrentValue;
+         n403MonedaCodigo = false;
+         n719ExpPuertoOrigen = false;
+         A719ExpPuertoOrigen = (short)(NumberUtil.Val( dynExpPuertoOrigen.CurrentValue, "."));
+         n719ExpPuertoOrigen = false;
+         n212FPCodigo = false;
+         A212FPCodigo = dynFPCodigo.CurrentValue;
+         n212FPCodigo = false;
+         n744ClientePais = false;
+         n718ExpPuertoDestino = false;
+         A718ExpPuertoDestino = (short)(NumberUtil.Val( dynExpPuertoDestino.CurrentValue, "."));
+         n718ExpPuertoDestino = false;
+         /*  Sending validation outputs */
+         dynload_actions( ) ;
+         if ( cmbExpDTETipo.ItemCount > 0 )
+         {
+            A706ExpDTETipo = (short)(NumberUtil.Val( cmbExpDTETipo.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A706ExpDTETipo), 3, 0))), "."));
+         }
+      }
+
+      public void Valid_Exptipocambio( )
+      {
+         n698ClienteAcreedor = false;
+         A698ClienteAcreedor = dynClienteAcreedor.CurrentValue;
+         n698ClienteAcreedor = false;
+         n714ExpMarca = false;
+         A714ExpMarca = dynExpMarca.CurrentValue;
+         n714ExpMarca = false;
+         n729MTCodigo = false;
+         A729MTCodigo = (short)(NumberUtil.Val( dynMTCodigo.CurrentValue, "."));
+         n729MTCodigo = false;
+         n403MonedaCodigo = false;
+         A403MonedaCodigo = dynMonedaCodigo.CurrentValue;
+         n403MonedaCodigo = false;
+         n719ExpPuertoOrigen = false;
+         A719ExpPuertoOrigen = (short)(NumberUtil.Val( dynExpPuertoOrigen.CurrentValue, "."));
+         n719ExpPuertoOrigen = false;
+         n212FPCodigo = false;
+         A212FPCodigo = dynFPCodigo.CurrentValue;
+         n212FPCodigo = false;
+         n744ClientePais = false;
+         n718ExpPuertoDestino = false;
+         A718ExpPuertoDestino = (short)(NumberUtil.Val( dynExpPuertoDestino.CurrentValue, "."));
+         n718ExpPuertoDestino = false;
+         /*  Sending validation outputs */
+         dynload_actions( ) ;
+         if ( cmbExpDTETipo.ItemCount > 0 )
+         {
+            A706ExpDTETipo = (short)(NumberUtil.Val( cmbExpDTETipo.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A706ExpDTETipo), 3, 0))), "."));
+         }
+      }
+
+      public void Valid_Exppuertodestino( )
+      {
+         n698ClienteAcreedor = false;
+         A698ClienteAcreedor = dynClienteAcreedor.CurrentValue;
+         n698ClienteAcreedor = false;
+         n714ExpMarca = false;
+         A714ExpMarca = dynExpMarca.CurrentValue;
+         n714ExpMarca = false;
+         n729MTCodigo = false;
+         A729MTCodigo = (short)(NumberUtil.Val( dynMTCodigo.CurrentValue, "."));
+         n729MTCodigo = false;
+         n403MonedaCodigo = false;
+         A403MonedaCodigo = dynMonedaCodigo.CurrentValue;
+         n403MonedaCodigo = false;
+         n719ExpPuertoOrigen = false;
+         A719ExpPuertoOrigen = (short)(NumberUtil.Val( dynExpPuertoOrigen.CurrentValue, "."));
+         n719ExpPuertoOrigen = false;
+         n212FPCodigo = false;
+         A212FPCodigo = dynFPCodigo.CurrentValue;
+         n212FPCodigo = false;
+         n744ClientePais = false;
+         n718ExpPuertoDestino = false;
+         A718ExpPuertoDestino = (short)(NumberUtil.Val( dynExpPuertoDestino.CurrentValue, "."));
+         n718ExpPuertoDestino = false;
+         /*  Sending validation outputs */
+         dynload_actions( ) ;
+         if ( cmbExpDTETipo.ItemCount > 0 )
+         {
+            A706ExpDTETipo = (short)(NumberUtil.Val( cmbExpDTETipo.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A706ExpDTETipo), 3, 0))), "."));
+         }
+      }
+
+      public void Valid_Exppesobruto( )
+      {
+         n698ClienteAcreedor = false;
+         A698ClienteAcreedor = dynClienteAcreedor.CurrentValue;
+         n698ClienteAcreedor = false;
+         n714ExpMarca = false;
+         A714ExpMarca = dynExpMarca.CurrentValue;
+         n714ExpMarca = false;
+         n729MTCodigo = false;
+         A729MTCodigo = (short)(NumberUtil.Val( dynMTCodigo.CurrentValue, "."));
+         n729MTCodigo = false;
+         n403MonedaCodigo = false;
+         A403MonedaCodigo = dynMonedaCodigo.CurrentValue;
+         n403MonedaCodigo = false;
+         n719ExpPuertoOrigen = false;
+         A719ExpPuertoOrigen = (short)(NumberUtil.Val( dynExpPuertoOrigen.CurrentValue, "."));
+         n719ExpPuertoOrigen = false;
+         n212FPCodigo = false;
+         A212FPCodigo = dynFPCodigo.CurrentValue;
+         n212FPCodigo = false;
+         n744ClientePais = false;
+         n718ExpPuertoDestino = false;
+         A718ExpPuertoDestino = (short)(NumberUtil.Val( dynExpPuertoDestino.CurrentValue, "."));
+         n718ExpPuertoDestino = false;
+         /*  Sending validation outputs */
+         dynload_actions( ) ;
+         if ( cmbExpDTETipo.ItemCount > 0 )
+         {
+            A706ExpDTETipo = (short)(NumberUtil.Val( cmbExpDTETipo.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A706ExpDTETipo), 3, 0))), "."));
+         }
+      }
+
+      public void Valid_Cuentacodigo( )
+      {
+         n698ClienteAcreedor = false;
+         A698ClienteAcreedor = dynClienteAcreedor.CurrentValue;
+         n698ClienteAcreedor = false;
+         n714ExpMarca = false;
+         A714ExpMarca = dynExpMarca.CurrentValue;
+         n714ExpMarca = false;
+         n729MTCodigo = false;
+         A729MTCodigo = (short)(NumberUtil.Val( dynMTCodigo.CurrentValue, "."));
+         n729MTCodigo = false;
+         n403MonedaCodigo = false;
+         A403MonedaCodigo = dynMonedaCodigo.CurrentValue;
+         n403MonedaCodigo = false;
+         n719ExpPuertoOrigen = false;
+         A719ExpPuertoOrigen = (short)(NumberUtil.Val( dynExpPuertoOrigen.CurrentValue, "."));
+         n719ExpPuertoOrigen = false;
+         n212FPCodigo = false;
+         A212FPCodigo = dynFPCodigo.CurrentValue;
+         n212FPCodigo = false;
+         n744ClientePais = false;
+         n718ExpPuertoDestino = false;
+         A718ExpPuertoDestino = (short)(NumberUtil.Val( dynExpPuertoDestino.CurrentValue, "."));
+         n718ExpPuertoDestino = false;
+         /*  Sending validation outputs */
+         dynload_actions( ) ;
+         if ( cmbExpDTETipo.ItemCount > 0 )
+         {
+            A706ExpDTETipo = (short)(NumberUtil.Val( cmbExpDTETipo.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A706ExpDTETipo), 3, 0))), "."));
+         }
+      }
+
+      public void Valid_Exptotal( )
+      {
+         n698ClienteAcreedor = false;
+         A698ClienteAcreedor = dynClienteAcreedor.CurrentValue;
+         n698ClienteAcreedor = false;
+         n714ExpMarca = false;
+         A714ExpMarca = dynExpMarca.CurrentValue;
+         n714ExpMarca = false;
+         n729MTCodigo = false;
+         A729MTCodigo = (short)(NumberUtil.Val( dynMTCodigo.CurrentValue, "."));
+         n729MTCodigo = false;
+         n403MonedaCodigo = false;
+         A403MonedaCodigo = dynMonedaCodigo.CurrentValue;
+         n403MonedaCodigo = false;
+         n719ExpPuertoOrigen = false;
+         A719ExpPuertoOrigen = (short)(NumberUtil.Val( dynExpPuertoOrigen.CurrentValue, "."));
+         n719ExpPuertoOrigen = false;
+         n212FPCodigo = false;
+         A212FPCodigo = dynFPCodigo.CurrentValue;
+         n212FPCodigo = false;
+         n744ClientePais = false;
+         n718ExpPuertoDestino = false;
+         A718ExpPuertoDestino = (short)(NumberUtil.Val( dynExpPuertoDestino.CurrentValue, "."));
+         n718ExpPuertoDestino = false;
+         /*  Sending validation outputs */
+         dynload_actions( ) ;
+         if ( cmbExpDTETipo.ItemCount > 0 )
+         {
+            A706ExpDTETipo = (short)(NumberUtil.Val( cmbExpDTETipo.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A706ExpDTETipo), 3, 0))), "."));
+         }
+      }
+
+      public void Valid_Explinnro( )
+      {
+         n698ClienteAcreedor = false;
+         A698ClienteAcreedor = dynClienteAcreedor.CurrentValue;
+         n698ClienteAcreedor = false;
+         n714ExpMarca = false;
+         A714ExpMarca = dynExpMarca.CurrentValue;
+         n714ExpMarca = false;
+         n729MTCodigo = false;
+         A729MTCodigo = (short)(NumberUtil.Val( dynMTCodigo.CurrentValue, "."));
+         n729MTCodigo = false;
+         n403MonedaCodigo = false;
+         A403MonedaCodigo = dynMonedaCodigo.CurrentValue;
+         n403MonedaCodigo = false;
+         n719ExpPuertoOrigen = false;
+         A719ExpPuertoOrigen = (short)(NumberUtil.Val( dynExpPuertoOrigen.CurrentValue, "."));
+         n719ExpPuertoOrigen = false;
+         n212FPCodigo = false;
+         A212FPCodigo = dynFPCodigo.CurrentValue;
+         n212FPCodigo = false;
+         n744ClientePais = false;
+         n718ExpPuertoDestino = false;
+         A718ExpPuertoDestino = (short)(NumberUtil.Val( dynExpPuertoDestino.CurrentValue, "."));
+         n718ExpPuertoDestino = false;
+         /*  Sending validation outputs */
+         dynload_actions( ) ;
+         if ( cmbExpDTETipo.ItemCount > 0 )
+         {
+            A706ExpDTETipo = (short)(NumberUtil.Val( cmbExpDTETipo.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A706ExpDTETipo), 3, 0))), "."));
+         }
+      }
+
+      public void Valid_Explincantidad( )
+      {
+         n698ClienteAcreedor = false;
+         A698ClienteAcreedor = dynClienteAcreedor.CurrentValue;
+         n698ClienteAcreedor = false;
+         n714ExpMarca = false;
+         A714ExpMarca = dynExpMarca.CurrentValue;
+         n714ExpMarca = false;
+         n729MTCodigo = false;
+         A729MTCodigo = (short)(NumberUtil.Val( dynMTCodigo.CurrentValue, "."));
+         n729MTCodigo = false;
+         n403MonedaCodigo = false;
+         A403MonedaCodigo = dynMonedaCodigo.CurrentValue;
+         n403MonedaCodigo = false;
+         n719ExpPuertoOrigen = false;
+         A719ExpPuertoOrigen = (short)(NumberUtil.Val( dynExpPuertoOrigen.CurrentValue, "."));
+         n719ExpPuertoOrigen = false;
+         n212FPCodigo = false;
+         A212FPCodigo = dynFPCodigo.CurrentValue;
+         n212FPCodigo = false;
+         n744ClientePais = false;
+         n718ExpPuertoDestino = false;
+         A718ExpPuertoDestino = (short)(NumberUtil.Val( dynExpPuertoDestino.CurrentValue, "."));
+         n718ExpPuertoDestino = false;
+         /*  Sending validation outputs */
+         dynload_actions( ) ;
+         if ( cmbExpDTETipo.ItemCount > 0 )
+         {
+            A706ExpDTETipo = (short)(NumberUtil.Val( cmbExpDTETipo.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A706ExpDTETipo), 3, 0))), "."));
+         }
+      }
+
+      public void Valid_Explindescripcion( )
+      {
+         n698ClienteAcreedor = false;
+         A698ClienteAcreedor = dynClienteAcreedor.CurrentValue;
+         n698ClienteAcreedor = false;
+         n714ExpMarca = false;
+         A714ExpMarca = dynExpMarca.CurrentValue;
+         n714ExpMarca = false;
+         n729MTCodigo = false;
+         A729MTCodigo = (short)(NumberUtil.Val( dynMTCodigo.CurrentValue, "."));
+         n729MTCodigo = false;
+         n403MonedaCodigo = false;
+         A403MonedaCodigo = dynMonedaCodigo.CurrentValue;
+         n403MonedaCodigo = false;
+         n719ExpPuertoOrigen = false;
+         A719ExpPuertoOrigen = (short)(NumberUtil.Val( dynExpPuertoOrigen.CurrentValue, "."));
+         n719ExpPuertoOrigen = false;
+         n212FPCodigo = false;
+         A212FPCodigo = dynFPCodigo.CurrentValue;
+         n212FPCodigo = false;
+         n744ClientePais = false;
+         n718ExpPuertoDestino = false;
+         A718ExpPuertoDestino = (short)(NumberUtil.Val( dynExpPuertoDestino.CurrentValue, "."));
+         n718ExpPuertoDestino = false;
+         /*  Sending validation outputs */
+         dynload_actions( ) ;
+         if ( cmbExpDTETipo.ItemCount > 0 )
+         {
+            A706ExpDTETipo = (short)(NumberUtil.Val( cmbExpDTETipo.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A706ExpDTETipo), 3, 0))), "."));
+         }
+      }
+
+      public void Valid_Explinpreciounitario( )
+      {
+         n698ClienteAcreedor = false;
+         A698ClienteAcreedor = dynClienteAcreedor.CurrentValue;
+         n698ClienteAcreedor = false;
+         n714ExpMarca = false;
+         A714ExpMarca = dynExpMarca.CurrentValue;
+         n714ExpMarca = false;
+         n729MTCodigo = false;
+         A729MTCodigo = (short)(NumberUtil.Val( dynMTCodigo.CurrentValue, "."));
+         n729MTCodigo = false;
+         n403MonedaCodigo = false;
+         A403MonedaCodigo = dynMonedaCodigo.CurrentValue;
+         n403MonedaCodigo = false;
+         n719ExpPuertoOrigen = false;
+         A719ExpPuertoOrigen = (short)(NumberUtil.Val( dynExpPuertoOrigen.CurrentValue, "."));
+         n719ExpPuertoOrigen = false;
+         n212FPCodigo = false;
+         A212FPCodigo = dynFPCodigo.CurrentValue;
+         n212FPCodigo = false;
+         n744ClientePais = false;
+         n718ExpPuertoDestino = false;
+         A718ExpPuertoDestino = (short)(NumberUtil.Val( dynExpPuertoDestino.CurrentValue, "."));
+         n718ExpPuertoDestino = false;
+         /*  Sending validation outputs */
+         dynload_actions( ) ;
+         if ( cmbExpDTETipo.ItemCount > 0 )
+         {
+            A706ExpDTETipo = (short)(NumberUtil.Val( cmbExpDTETipo.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A706ExpDTETipo), 3, 0))), "."));
+         }
+      }
+
+      public void Valid_Explinsubtotal( )
+      {
+         n698ClienteAcreedor = false;
+         A698ClienteAcreedor = dynClienteAcreedor.CurrentValue;
+         n698ClienteAcreedor = false;
+         n714ExpMarca = false;
+         A714ExpMarca = dynExpMarca.CurrentValue;
+         n714ExpMarca = false;
+         n729MTCodigo = false;
+         A729MTCodigo = (short)(NumberUtil.Val( dynMTCodigo.CurrentValue, "."));
+         n729MTCodigo = false;
+         n403MonedaCodigo = false;
+         A403MonedaCodigo = dynMonedaCodigo.CurrentValue;
+         n403MonedaCodigo = false;
+         n719ExpPuertoOrigen = false;
+         A719ExpPuertoOrigen = (short)(NumberUtil.Val( dynExpPuertoOrigen.CurrentValue, "."));
+         n719ExpPuertoOrigen = false;
+         n212FPCodigo = false;
+         A212FPCodigo = dynFPCodigo.CurrentValue;
+         n212FPCodigo = false;
+         n744ClientePais = false;
+         n718ExpPuertoDestino = false;
+         A718ExpPuertoDestino = (short)(NumberUtil.Val( dynExpPuertoDestino.CurrentValue, "."));
+         n718ExpPuertoDestino = false;
+         /*  Sending validation outputs */
+         dynload_actions( ) ;
+         if ( cmbExpDTETipo.ItemCount > 0 )
+         {
+            A706ExpDTETipo = (short)(NumberUtil.Val( cmbExpDTETipo.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A706ExpDTETipo), 3, 0))), "."));
+         }
+      }
+
+      /// <summary>
+      /// The client script's request for a server call by name: the page's lists answer under their
+      /// own markers (gxajaxCallCrl_), so there is none to answer here.
+      /// </summary>
+      protected void dyncall( string MethodName )
+      {
+      }
+
       public override string AjaxOnSessionTimeout( )
       {
          return "Warn";

@@ -1,7 +1,5 @@
 using System.Xml.Serialization;
 using System.Web;
-using System.Web.Services;
-using System.Web.Services.Protocols;
 using System.Web.SessionState;
 using System.Web.UI;
 using System.Web.UI.WebControls;

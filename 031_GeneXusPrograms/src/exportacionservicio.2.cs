@@ -2,14 +2,11 @@ namespace GeneXus.Programs {
    using System;
    using GeneXus.Application;
    using GeneXus.Utils;
-   using GeneXus.Resources;
    using GeneXus.Procedure;
    using GeneXus.XML;
    using System.Xml.Serialization;
    using GeneXus.Encryption;
    using GeneXus.Http;
-   using GeneXus.Http.Client;
-   using GeneXus.Cryptography;
    public partial class exportacionservicio : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       protected void UserMain(  )

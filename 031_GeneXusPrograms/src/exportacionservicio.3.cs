@@ -1,7 +1,6 @@
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Cache;
 using GeneXus.Http;
 using System;
 using System.Drawing.Printing;
@@ -10,7 +9,6 @@ using System.Web.SessionState;
 using System.Xml.Serialization;
 using System.Web.Security;
 using System.Security.Principal;
-using System.Web.Services.Protocols;
 using GeneXus.Programs;
 namespace GeneXus.Programs
 {
@@ -427,7 +425,7 @@ namespace GeneXus.Programs
 			// The rest of this routine still runs on the same request.
 			if ( String.IsNullOrEmpty(StringUtil.RTrim( AV8sdtAcceso.gxTpr_Usrcod)) )
 			{
-				CallWebObject(formatLink("teldeza_login.aspx", new object[] {UrlEncode(StringUtil.RTrim(""))}, new string[] {"acceso"}) );
+				CallWebObject(formatLink("login.aspx", new object[] {UrlEncode(StringUtil.RTrim(""))}, new string[] {"acceso"}) );
 				context.wjLocDisableFrm = 1;
 			}
 			AV10UsrPerfil = AV8sdtAcceso.gxTpr_Usrperfil;

@@ -2,7 +2,6 @@ using GeneXus.Data ;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using System;
 using System.Security.Principal;
 using System.Web;

@@ -6,9 +6,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using GeneXus.Application;
 using GeneXus.Http;
-using GeneXus.Reorg;
 using GeneXus.Utils;
-using GeneXus.Db;
 using GeneXus.WebControls;
 
 namespace GeneXus.Programs {
