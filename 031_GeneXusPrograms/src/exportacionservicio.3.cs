@@ -420,7 +420,7 @@ namespace GeneXus.Programs
 			/* Start Routine */
 			returnInSub = false;
 			// The access data is read back from the "Acceso" session entry.
-			AV8sdtAcceso.FromXml(AV9Websession.Get("Acceso"), null, "SdtAcceso", "TeldeZa");
+			AV8sdtAcceso.FromXml(AV9Websession.Get("Acceso"), null, "", "");
 			// Without a user code, the browser is sent to the login page and the form is disabled.
 			// The rest of this routine still runs on the same request.
 			if ( String.IsNullOrEmpty(StringUtil.RTrim( AV8sdtAcceso.gxTpr_Usrcod)) )
