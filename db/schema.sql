@@ -618,8 +618,7 @@ CREATE TABLE ExportacionEvento (
     PRIMARY KEY (ExpDTETipo, ExpDTEFolio, ExpEventoID)
 );
 
--- Payment methods ('Forma Pago') and their SII code: 015 pexpcreadtesii; 029, 031 list the active
--- ones (state 0).
+-- Payment methods ('Forma Pago') and their SII code: 015 pexpcreadtesii; 029, 031 list those of FPEstado 0.
 CREATE TABLE FormaPago (
     FPCodigo             varchar(10)  NOT NULL,
     FPDescripcion        varchar(60),
@@ -628,8 +627,8 @@ CREATE TABLE FormaPago (
     PRIMARY KEY (FPCodigo)
 );
 
--- Ports and their customs country code: 015 pexpcreadtesii; 031 lists the active ones (state 0),
--- the origin ports of CL and the destination ports of the customer's country.
+-- Ports and their customs country code: 015 pexpcreadtesii; 029, 031 list those of PuertoEstado 0, the
+-- origin ports of CL and the destination ports of the customer's country.
 CREATE TABLE Puertos (
     PuertoCodigo         smallint     NOT NULL,
     tbCountry            varchar(3),
@@ -639,25 +638,37 @@ CREATE TABLE Puertos (
     PRIMARY KEY (PuertoCodigo)
 );
 
--- Export brands ('Marca Expo'): 015 pexpcreadtesii (name by code); 029, 031 list the active ones
--- (state 0: Activo, 1: Bloqueado).
+-- Export brands ('Marca Expo'): 039 marcaexpo maintains them with their accounting rows
+-- (MarcaExpoTipo); 015 pexpcreadtesii reads the name by code; 029, 031 list those of state 0.
 CREATE TABLE MarcaExpo (
     tbFabrikat           varchar(6)   NOT NULL,
     tbFabrikatName       varchar(40),
+    tbFabrikatOrder      smallint,
+    tbFabrikatNameShort  varchar(20),
     tbFabrikatEstado     smallint,
     PRIMARY KEY (tbFabrikat)
 );
 
--- Means of transport ('Medio Transporte') of an export DTE: 029, 031 (the active ones, state 0).
-CREATE TABLE MedioTransporte (
-    MTCodigo             smallint     NOT NULL,
-    MTNombre             varchar(40),
-    MTEstado             smallint,
-    PRIMARY KEY (MTCodigo)
+-- A brand's accounting rows (type I/C, order 1-4, account, cost centre, movement and class codes
+-- by document kind), kept by 039 marcaexpo.
+CREATE TABLE MarcaExpoTipo (
+    tbFabrikat           varchar(6)   NOT NULL,
+    tbFabCuenta          varchar(8)   NOT NULL,
+    tbFabEstado          smallint,
+    TbFabTipo            varchar(3),
+    tbFabClaseOrden      smallint,
+    tbFabCtaNombre       varchar(40),
+    tbFabCecos           varchar(8),
+    tbFabMovFAC          varchar(3),
+    tbFabMovND           varchar(3),
+    tbFabMovNC           varchar(3),
+    tbFabClaseFAC        varchar(6),
+    tbFabClaseND         varchar(6),
+    tbFabClaseNC         varchar(6),
+    PRIMARY KEY (tbFabrikat, tbFabCuenta)
 );
 
--- Currencies: 003 acsvarchivo; as Moneda, 015 documentosexportacion, pexpcreadtesii; 029, 031 list
--- the active ones (state 0).
+-- Currencies: 003 acsvarchivo; as Moneda, 015 documentosexportacion, pexpcreadtesii, 029, 031 (MonedaEstado 0 listed).
 CREATE TABLE Monedas (
     MonedaCodigo         varchar(5)   NOT NULL,
     MonedaAbreviatura    varchar(3),
@@ -668,7 +679,7 @@ CREATE TABLE Monedas (
 
 CREATE VIEW Moneda AS SELECT * FROM Monedas;
 
--- Exchange rates of a currency by country and day: 031 ptraemoneda (the latest non-zero rate up
+-- Exchange rates of a currency by country and day: 031 ptraemoneda (the latest non-zero rate of CL up
 -- to today), 041 moneda.
 CREATE TABLE TablaTCValor (
     tbCountry            varchar(3)   NOT NULL,
@@ -676,6 +687,14 @@ CREATE TABLE TablaTCValor (
     TCFecha              date         NOT NULL,
     TCValor              numeric(18,4),
     PRIMARY KEY (tbCountry, MonedaCodigo, TCFecha)
+);
+
+-- Transport modes ('Medio Transporte') of an export DTE: 029, 031 (MTEstado 0 listed).
+CREATE TABLE MedioTransporte (
+    MTCodigo             smallint     NOT NULL,
+    MTNombre             varchar(40),
+    MTEstado             smallint,
+    PRIMARY KEY (MTCodigo)
 );
 
 -- References of an export DTE: 003 acsvarchivo (notes 111/112 point at their invoice); as
@@ -692,26 +711,15 @@ CREATE TABLE ExportacionesDTERef (
 
 CREATE VIEW ExportacionReferencia AS SELECT * FROM ExportacionesDTERef;
 
--- Accounting codes by brand: 003 acsvarchivo (TOP 1 by tbFabMarca, TbFabTipo, highest
--- tbFabClaseOrden, tbFabEstado = 1); 014 cuentas lists the brands (tbFabrikat with its short
--- name) and checks an account's brand here.
-CREATE TABLE TbFab (
-    tbFabMarca           varchar(50)  NOT NULL,
-    TbFabTipo            varchar(3)   NOT NULL,
-    tbFabClaseOrden      smallint     NOT NULL,
-    tbFabrikat           varchar(6),
-    tbFabEstado          smallint,
-    tbFabClaseFAC        varchar(6),
-    tbFabMovFAC          varchar(3),
-    tbFabClaseNC         varchar(6),
-    tbFabMovNC           varchar(3),
-    tbFabClaseND         varchar(6),
-    tbFabMovND           varchar(3),
-    tbFabCuenta          varchar(8),
-    tbFabCecos           varchar(8),
-    tbFabrikatNameShort  varchar(20),
-    PRIMARY KEY (tbFabMarca, TbFabTipo, tbFabClaseOrden)
-);
+-- The brands with their accounting rows as one list: 003 acsvarchivo (TOP 1 by tbFabMarca, the
+-- brand code an export document keeps in ExpMarca, TbFabTipo, highest tbFabClaseOrden,
+-- tbFabEstado = 1); 014 cuentas lists the brands (tbFabrikat with its short name) and checks an
+-- account's brand here.
+CREATE VIEW TbFab AS
+    SELECT M.tbFabrikat AS tbFabMarca, M.tbFabrikat, M.tbFabrikatNameShort,
+           T.TbFabTipo, T.tbFabClaseOrden, T.tbFabEstado, T.tbFabClaseFAC, T.tbFabMovFAC, T.tbFabClaseNC,
+           T.tbFabMovNC, T.tbFabClaseND, T.tbFabMovND, T.tbFabCuenta, T.tbFabCecos
+    FROM MarcaExpo M LEFT JOIN MarcaExpoTipo T ON T.tbFabrikat = M.tbFabrikat;
 
 -- Purchase DTE headers: 004 acsvarchivocompras. Cuenta joins Cw_CC (tb_Id = tbCountry +
 -- convert(char(5), Cuenta)) and Cw_BNC (BncCuenta).

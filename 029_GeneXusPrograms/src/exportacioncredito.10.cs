@@ -11,8 +11,6 @@ using GeneXus.Http;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Reorg;
 using GeneXus.Http.Server;
 using System.Xml.Serialization;
 using GeneXus.WebControls;
@@ -267,6 +265,58 @@ namespace GeneXus.Programs
 				pr_default.readNext(45);
 			}
 			pr_default.close(45);
+		}
+
+		/// <summary>
+		/// The client script's request for a dynamic list, by its control's name: the destination
+		/// ports take the customer's country and the reference types the country of the note, each as
+		/// the next parameter.
+		/// </summary>
+		protected void dyncall( string MethodName )
+		{
+			if ( StringUtil.StrCmp(MethodName, "CLIENTEACREEDOR") == 0 )
+			{
+				GXDLACLIENTEACREEDOR1I53( ) ;
+				return  ;
+			}
+			else if ( StringUtil.StrCmp(MethodName, "EXPMARCA") == 0 )
+			{
+				GXDLAEXPMARCA1I53( ) ;
+				return  ;
+			}
+			else if ( StringUtil.StrCmp(MethodName, "MTCODIGO") == 0 )
+			{
+				GXDLAMTCODIGO1I53( ) ;
+				return  ;
+			}
+			else if ( StringUtil.StrCmp(MethodName, "MONEDACODIGO") == 0 )
+			{
+				GXDLAMONEDACODIGO1I53( ) ;
+				return  ;
+			}
+			else if ( StringUtil.StrCmp(MethodName, "EXPPUERTOORIGEN") == 0 )
+			{
+				GXDLAEXPPUERTOORIGEN1I53( ) ;
+				return  ;
+			}
+			else if ( StringUtil.StrCmp(MethodName, "FPCODIGO") == 0 )
+			{
+				GXDLAFPCODIGO1I53( ) ;
+				return  ;
+			}
+			else if ( StringUtil.StrCmp(MethodName, "EXPPUERTODESTINO") == 0 )
+			{
+				A744ClientePais = GetNextPar( );
+				n744ClientePais = false;
+				GXDLAEXPPUERTODESTINO1I53( A744ClientePais) ;
+				return  ;
+			}
+			else if ( StringUtil.StrCmp(MethodName, "EXPREFTIPO") == 0 )
+			{
+				AV9tbCountry = GetNextPar( );
+				GXDLAEXPREFTIPO1I55( AV9tbCountry) ;
+				return  ;
+			}
 		}
 
 		/// <summary>
