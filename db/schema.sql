@@ -552,7 +552,7 @@ CREATE TABLE ExportacionesDTE (
     ExpTipoCambio        numeric(18,4),
     ExpTotal             numeric(18,4),
     ClienteAcreedor      varchar(13),
-    CuentaCecos          varchar(5),
+    CuentaCecos          varchar(10),
     CuentaCodigo         varchar(30),
     CuentaMovND          varchar(12),
     CuentaMovNC          varchar(12),
@@ -618,7 +618,7 @@ CREATE TABLE ExportacionEvento (
     PRIMARY KEY (ExpDTETipo, ExpDTEFolio, ExpEventoID)
 );
 
--- Payment methods ('Forma Pago') and their SII code: 015 pexpcreadtesii; 029 lists those of FPEstado 0.
+-- Payment methods ('Forma Pago') and their SII code: 015 pexpcreadtesii; 029, 031 list those of FPEstado 0.
 CREATE TABLE FormaPago (
     FPCodigo             varchar(10)  NOT NULL,
     FPDescripcion        varchar(60),
@@ -627,7 +627,7 @@ CREATE TABLE FormaPago (
     PRIMARY KEY (FPCodigo)
 );
 
--- Ports and their customs country code: 015 pexpcreadtesii; 029 lists those of PuertoEstado 0, the
+-- Ports and their customs country code: 015 pexpcreadtesii; 029, 031 list those of PuertoEstado 0, the
 -- origin ports of CL and the destination ports of the customer's country.
 CREATE TABLE Puertos (
     PuertoCodigo         smallint     NOT NULL,
@@ -639,7 +639,7 @@ CREATE TABLE Puertos (
 );
 
 -- Export brands ('Marca Expo'): 039 marcaexpo maintains them with their accounting rows
--- (MarcaExpoTipo); 015 pexpcreadtesii reads the name by code.
+-- (MarcaExpoTipo); 015 pexpcreadtesii reads the name by code; 029, 031 list those of state 0.
 CREATE TABLE MarcaExpo (
     tbFabrikat           varchar(6)   NOT NULL,
     tbFabrikatName       varchar(40),
@@ -668,7 +668,7 @@ CREATE TABLE MarcaExpoTipo (
     PRIMARY KEY (tbFabrikat, tbFabCuenta)
 );
 
--- Currencies: 003 acsvarchivo; as Moneda, 015 documentosexportacion, pexpcreadtesii, 029 (MonedaEstado 0 listed).
+-- Currencies: 003 acsvarchivo; as Moneda, 015 documentosexportacion, pexpcreadtesii, 029, 031 (MonedaEstado 0 listed).
 CREATE TABLE Monedas (
     MonedaCodigo         varchar(5)   NOT NULL,
     MonedaAbreviatura    varchar(3),
@@ -689,7 +689,7 @@ CREATE TABLE TablaTCValor (
     PRIMARY KEY (tbCountry, MonedaCodigo, TCFecha)
 );
 
--- Transport modes ('Medio Transporte') of an export DTE: 029 (MTEstado 0 listed).
+-- Transport modes ('Medio Transporte') of an export DTE: 029, 031 (MTEstado 0 listed).
 CREATE TABLE MedioTransporte (
     MTCodigo             smallint     NOT NULL,
     MTNombre             varchar(40),
