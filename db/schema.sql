@@ -579,7 +579,7 @@ CREATE TABLE ExportacionesDTE (
     ExpTipoCambio        numeric(18,4),
     ExpTotal             numeric(18,4),
     ClienteAcreedor      varchar(13),
-    CuentaCecos          varchar(5),
+    CuentaCecos          varchar(10),
     CuentaCodigo         varchar(30),
     CuentaMovND          varchar(12),
     CuentaMovNC          varchar(12),
@@ -604,6 +604,7 @@ CREATE TABLE ExportacionesDTE (
     ExpPuertoDestino     smallint,
     MTCodigo             smallint,
     FPCodigo             varchar(10),
+    ExpTasaIVA           smallint,
     PRIMARY KEY (ExpDTETipo, ExpDTEFolio)
 );
 
@@ -644,38 +645,84 @@ CREATE TABLE ExportacionEvento (
     PRIMARY KEY (ExpDTETipo, ExpDTEFolio, ExpEventoID)
 );
 
--- Payment methods ('Forma Pago') and their SII code: 015 pexpcreadtesii.
+-- Payment methods ('Forma Pago') and their SII code: 015 pexpcreadtesii; 029, 031 list those of FPEstado 0.
 CREATE TABLE FormaPago (
     FPCodigo             varchar(10)  NOT NULL,
     FPDescripcion        varchar(60),
     FPValorSII           smallint,
+    FPEstado             smallint,
     PRIMARY KEY (FPCodigo)
 );
 
--- Ports and their customs country code: 015 pexpcreadtesii.
+-- Ports and their customs country code: 015 pexpcreadtesii; 029, 031 list those of PuertoEstado 0, the
+-- origin ports of CL and the destination ports of the customer's country.
 CREATE TABLE Puertos (
     PuertoCodigo         smallint     NOT NULL,
     tbCountry            varchar(3),
     tbCountryAduana      smallint,
+    PuertoNombre         varchar(40),
+    PuertoEstado         smallint,
     PRIMARY KEY (PuertoCodigo)
 );
 
--- Export brands ('Marca Expo'): 015 pexpcreadtesii (name by code).
+-- Export brands ('Marca Expo'): 039 marcaexpo maintains them with their accounting rows
+-- (MarcaExpoTipo); 015 pexpcreadtesii reads the name by code; 029, 031 list those of state 0.
 CREATE TABLE MarcaExpo (
     tbFabrikat           varchar(6)   NOT NULL,
     tbFabrikatName       varchar(40),
+    tbFabrikatOrder      smallint,
+    tbFabrikatNameShort  varchar(20),
+    tbFabrikatEstado     smallint,
     PRIMARY KEY (tbFabrikat)
 );
 
--- Currencies: 003 acsvarchivo; as Moneda, 015 documentosexportacion, pexpcreadtesii.
+-- A brand's accounting rows (type I/C, order 1-4, account, cost centre, movement and class codes
+-- by document kind), kept by 039 marcaexpo.
+CREATE TABLE MarcaExpoTipo (
+    tbFabrikat           varchar(6)   NOT NULL,
+    tbFabCuenta          varchar(8)   NOT NULL,
+    tbFabEstado          smallint,
+    TbFabTipo            varchar(3),
+    tbFabClaseOrden      smallint,
+    tbFabCtaNombre       varchar(40),
+    tbFabCecos           varchar(8),
+    tbFabMovFAC          varchar(3),
+    tbFabMovND           varchar(3),
+    tbFabMovNC           varchar(3),
+    tbFabClaseFAC        varchar(6),
+    tbFabClaseND         varchar(6),
+    tbFabClaseNC         varchar(6),
+    PRIMARY KEY (tbFabrikat, tbFabCuenta)
+);
+
+-- Currencies: 003 acsvarchivo; as Moneda, 015 documentosexportacion, pexpcreadtesii, 029, 031 (MonedaEstado 0 listed).
 CREATE TABLE Monedas (
     MonedaCodigo         varchar(5)   NOT NULL,
     MonedaAbreviatura    varchar(3),
     MonedaNombre         varchar(40),
+    MonedaEstado         smallint,
     PRIMARY KEY (MonedaCodigo)
 );
 
 CREATE VIEW Moneda AS SELECT * FROM Monedas;
+
+-- Exchange rates of a currency by country and day: 031 ptraemoneda (the latest non-zero rate of CL up
+-- to today), 041 moneda.
+CREATE TABLE TablaTCValor (
+    tbCountry            varchar(3)   NOT NULL,
+    MonedaCodigo         varchar(5)   NOT NULL,
+    TCFecha              date         NOT NULL,
+    TCValor              numeric(18,4),
+    PRIMARY KEY (tbCountry, MonedaCodigo, TCFecha)
+);
+
+-- Transport modes ('Medio Transporte') of an export DTE: 029, 031 (MTEstado 0 listed).
+CREATE TABLE MedioTransporte (
+    MTCodigo             smallint     NOT NULL,
+    MTNombre             varchar(40),
+    MTEstado             smallint,
+    PRIMARY KEY (MTCodigo)
+);
 
 -- References of an export DTE: 003 acsvarchivo (notes 111/112 point at their invoice); as
 -- ExportacionReferencia, 015 pexpcreadtesii.
@@ -691,26 +738,15 @@ CREATE TABLE ExportacionesDTERef (
 
 CREATE VIEW ExportacionReferencia AS SELECT * FROM ExportacionesDTERef;
 
--- Accounting codes by brand: 003 acsvarchivo (TOP 1 by tbFabMarca, TbFabTipo, highest
--- tbFabClaseOrden, tbFabEstado = 1); 014 cuentas lists the brands (tbFabrikat with its short
--- name) and checks an account's brand here.
-CREATE TABLE TbFab (
-    tbFabMarca           varchar(50)  NOT NULL,
-    TbFabTipo            varchar(3)   NOT NULL,
-    tbFabClaseOrden      smallint     NOT NULL,
-    tbFabrikat           varchar(6),
-    tbFabEstado          smallint,
-    tbFabClaseFAC        varchar(6),
-    tbFabMovFAC          varchar(3),
-    tbFabClaseNC         varchar(6),
-    tbFabMovNC           varchar(3),
-    tbFabClaseND         varchar(6),
-    tbFabMovND           varchar(3),
-    tbFabCuenta          varchar(8),
-    tbFabCecos           varchar(8),
-    tbFabrikatNameShort  varchar(20),
-    PRIMARY KEY (tbFabMarca, TbFabTipo, tbFabClaseOrden)
-);
+-- The brands with their accounting rows as one list: 003 acsvarchivo (TOP 1 by tbFabMarca, the
+-- brand code an export document keeps in ExpMarca, TbFabTipo, highest tbFabClaseOrden,
+-- tbFabEstado = 1); 014 cuentas lists the brands (tbFabrikat with its short name) and checks an
+-- account's brand here.
+CREATE VIEW TbFab AS
+    SELECT M.tbFabrikat AS tbFabMarca, M.tbFabrikat, M.tbFabrikatNameShort,
+           T.TbFabTipo, T.tbFabClaseOrden, T.tbFabEstado, T.tbFabClaseFAC, T.tbFabMovFAC, T.tbFabClaseNC,
+           T.tbFabMovNC, T.tbFabClaseND, T.tbFabMovND, T.tbFabCuenta, T.tbFabCecos
+    FROM MarcaExpo M LEFT JOIN MarcaExpoTipo T ON T.tbFabrikat = M.tbFabrikat;
 
 -- Purchase DTE headers: 004 acsvarchivocompras. Cuenta joins Cw_CC (tb_Id = tbCountry +
 -- convert(char(5), Cuenta)) and Cw_BNC (BncCuenta).
