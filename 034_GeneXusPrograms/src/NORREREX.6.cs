@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Utils;
-using GeneXus.Search;
 using GeneXus.Data;
 #pragma warning disable GX0120
 #pragma warning disable GX0240

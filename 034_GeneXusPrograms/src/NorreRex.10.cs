@@ -1,14 +1,10 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using System.Web.Services;
 using GeneXus.Programs;
 
 namespace GeneXus.Programs

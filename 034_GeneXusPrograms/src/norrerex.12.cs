@@ -8,10 +8,8 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs
@@ -139,6 +137,15 @@ namespace GeneXus.Programs
       protected bool IsDsp( )
       {
          return (StringUtil.StrCmp(Gx_mode, "DSP")==0) ;
+      }
+
+      /// <summary>
+      /// The client script's request for a dynamic list: the page has none (its lists, the type, the
+      /// dispatch and transfer kinds, the service and the states, are fixed), so no call is answered.
+      /// </summary>
+      protected void dyncall( string MethodName )
+      {
+         /* End function dyncall */
       }
 
       /// <summary>

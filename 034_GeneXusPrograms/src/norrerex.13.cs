@@ -1,5 +1,4 @@
 using System;
-using GeneXus.DataAccess;
 using GeneXus.Utils;
 using System.Web;
 using System.Web.UI;

@@ -1,15 +1,12 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Encryption;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Security;
 using GeneXus.Metadata;
 using GeneXus.WebControls;
 using GeneXus.Programs;
@@ -467,6 +464,284 @@ namespace GeneXus.Programs
             // against them.
             fix_multi_value_controls( ) ;
          }
+      }
+   
+
+      /// <summary>
+      /// The view: the caption, the standard buttons, the group's key, agent and branch, transport,
+      /// date, user, state and text lines with their labels, the grid of chassis and the grid of
+      /// events (the rows read back on an error, else the stored ones, then blank rows to add more
+      /// outside display and delete modes) and the confirm, cancel and delete buttons.
+      /// </summary>
+      protected void DrawControls( )
+      {
+         GxWebStd.gx_label_ctrl( context, lblTxtsoporte_Internalname, lblTxtsoporte_Caption, 1, "TextBlockTitle");
+         context.WriteHtmlText( "<div id=\""+tblTabletoolbar_Internalname+"\">") ;
+         GxWebStd.gx_button_ctrl( context, imgBtn_first_Internalname, "|<", "EFIRST.", imgBtn_first_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_previous_Internalname, "<", "EPREVIOUS.", imgBtn_previous_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_next_Internalname, ">", "ENEXT.", imgBtn_next_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_last_Internalname, ">|", "ELAST.", imgBtn_last_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_select_Internalname, "Seleccionar", "ESELECT.", imgBtn_select_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_enter2_Internalname, "Confirmar", "EENTER.", imgBtn_enter2_Visible, imgBtn_enter2_Enabled, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_cancel2_Internalname, "Cancelar", "ECANCEL.", imgBtn_cancel2_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_delete2_Internalname, "Eliminar", "EDELETE.", imgBtn_delete2_Visible, imgBtn_delete2_Enabled, "ImageHandCenter");
+         context.WriteHtmlText( "</div>") ;
+         context.WriteHtmlText( "<table id=\""+tblTablemain_Internalname+"\" class=\"Table\"><tbody>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblocktbcountry_Internalname, "País", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edttbCountry_Internalname, StringUtil.RTrim( A1tbCountry), edttbCountry_Enabled, 3, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblocktipodte_Internalname, "Tipo", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_combobox_ctrl1( context, cmbTipoDTE, StringUtil.Trim( StringUtil.Str( (decimal)(A14TipoDTE), 3, 0)), "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockgrupofolio_Internalname, "Grupo", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtGrupoFolio_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A499GrupoFolio), 10, 0, ",", "")), edtGrupoFolio_Enabled, 10, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockcodigoagente_Internalname, "Agente", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtCODIGOAGENTE_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A478CODIGOAGENTE), 9, 0, ",", "")), edtCODIGOAGENTE_Enabled, 9, "Attribute");
+         GxWebStd.gx_single_line_edit( context, edtRZAGENTE_Internalname, StringUtil.RTrim( A486RZAGENTE), edtRZAGENTE_Enabled, 80, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockagentelocalid_Internalname, "Local", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtAgenteLocalId_Internalname, StringUtil.RTrim( A475AgenteLocalId), edtAgenteLocalId_Enabled, 10, "Attribute");
+         GxWebStd.gx_single_line_edit( context, edtAgenteDirDest_Internalname, StringUtil.RTrim( A472AgenteDirDest), edtAgenteDirDest_Enabled, 70, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "</tbody></table>") ;
+         /* Transport */
+         context.WriteHtmlText( "<table id=\""+tblTable5_Internalname+"\" class=\"Table\"><tbody>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock6_Internalname, "Tipo Despacho", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_combobox_ctrl1( context, cmbGrupoTipoDespacho, StringUtil.Trim( StringUtil.Str( (decimal)(A828GrupoTipoDespacho), 1, 0)), "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock7_Internalname, "Traslado", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_combobox_ctrl1( context, cmbGrupoIndTraslado, StringUtil.Trim( StringUtil.Str( (decimal)(A829GrupoIndTraslado), 1, 0)), "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock8_Internalname, "Servicio", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_combobox_ctrl1( context, cmbGrupoIndServicio, StringUtil.Trim( StringUtil.Str( (decimal)(A830GrupoIndServicio), 1, 0)), "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock9_Internalname, "Patente", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtGrupoPatente_Internalname, StringUtil.RTrim( A831GrupoPatente), edtGrupoPatente_Enabled, 15, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock16_Internalname, "Patente Carro", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtGrupoPatenteCarro_Internalname, StringUtil.RTrim( A838GrupoPatenteCarro), edtGrupoPatenteCarro_Enabled, 15, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock18_Internalname, "RUT Transportista", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtGrupoRutTrans_Internalname, StringUtil.RTrim( A832GrupoRutTrans), edtGrupoRutTrans_Enabled, 10, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock11_Internalname, "RUT Chofer", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtGrupoRutChofer_Internalname, StringUtil.RTrim( A833GrupoRutChofer), edtGrupoRutChofer_Enabled, 10, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock12_Internalname, "Nombre Chofer", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtGrupoNombreChofer_Internalname, StringUtil.RTrim( A834GrupoNombreChofer), edtGrupoNombreChofer_Enabled, 100, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock13_Internalname, "Fecha Salida", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtGrupoFchSalida_Internalname, context.localUtil.Format(A835GrupoFchSalida, "99/99/9999"), edtGrupoFchSalida_Enabled, 10, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock14_Internalname, "Hora Salida", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtGrupoHraSalida_Internalname, StringUtil.RTrim( A836GrupoHraSalida), edtGrupoHraSalida_Enabled, 5, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock15_Internalname, "Fecha Llegada", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtGrupoFchLlegada_Internalname, context.localUtil.Format(A837GrupoFchLlegada, "99/99/9999"), edtGrupoFchLlegada_Enabled, 10, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "</tbody></table>") ;
+         context.WriteHtmlText( "<table id=\""+tblTable15_Internalname+"\" class=\"Table\"><tbody>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockgrupofecha_Internalname, "Fecha", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtGrupoFecha_Internalname, context.localUtil.Format(A500GrupoFecha, "99/99/9999"), edtGrupoFecha_Enabled, 10, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockgrupohora_Internalname, "Hora", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtGrupoHora_Internalname, StringUtil.RTrim( A501GrupoHora), edtGrupoHora_Enabled, 8, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockusrcod_Internalname, "Usuario", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtUsrCod_Internalname, StringUtil.RTrim( A71UsrCod), edtUsrCod_Enabled, 30, "Attribute");
+         GxWebStd.gx_single_line_edit( context, edtUsrName_Internalname, StringUtil.RTrim( A72UsrName), edtUsrName_Enabled, 80, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockgrupoestado_Internalname, "Estado", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_combobox_ctrl1( context, cmbGrupoEstado, StringUtil.RTrim( A487GrupoEstado), "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock1_Internalname, "Línea 1", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtGrupoLinea1_Internalname, StringUtil.RTrim( A494GrupoLinea1), edtGrupoLinea1_Enabled, 60, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock2_Internalname, "Línea 2", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtGrupoLinea2_Internalname, StringUtil.RTrim( A495GrupoLinea2), edtGrupoLinea2_Enabled, 60, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock3_Internalname, "Línea 3", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtGrupoLinea3_Internalname, StringUtil.RTrim( A496GrupoLinea3), edtGrupoLinea3_Enabled, 60, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock4_Internalname, "Línea 4", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtGrupoLinea4_Internalname, StringUtil.RTrim( A497GrupoLinea4), edtGrupoLinea4_Enabled, 60, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock5_Internalname, "Línea 5", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtGrupoLinea5_Internalname, StringUtil.RTrim( A498GrupoLinea5), edtGrupoLinea5_Enabled, 60, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "</tbody></table>") ;
+         /* Grid of chassis */
+         GxWebStd.gx_label_ctrl( context, lblTitlechasis2_Internalname, "Chasis", 1, "TextBlockTitle");
+         StartGridControl218( ) ;
+         nGXsfl_218_idx = 0;
+         if ( ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 ) && ( AnyError != 0 ) )
+         {
+            /* The posted rows, as the user left them. */
+            sMode40 = Gx_mode;
+            while ( nGXsfl_218_idx < nRC_GXsfl_218 )
+            {
+               ReadRow0X40( ) ;
+               Gx_mode = ( ( nRcdExists_40 == 0 ) ? "INS" : sMode40);
+               standaloneModal0X40( ) ;
+               SendRow0X40( ) ;
+            }
+            Gx_mode = sMode40;
+         }
+         else
+         {
+            /* The stored rows of the group. */
+            ScanStart0X40( ) ;
+            while ( RcdFound40 != 0 )
+            {
+               init_level_properties40( ) ;
+               standaloneModal0X40( ) ;
+               getByPrimaryKey0X40( ) ;
+               nRcdExists_40 = 1;
+               nIsMod_40 = 0;
+               nRcdDeleted_40 = 0;
+               AddRow0X40( ) ;
+               ScanNext0X40( ) ;
+            }
+            ScanEnd0X40( ) ;
+            nBlankRcdCount40 = 5;
+         }
+         if ( ! IsDsp( ) && ! IsDlt( ) )
+         {
+            /* Blank rows to add more. */
+            sMode40 = Gx_mode;
+            Gx_mode = "INS";
+            InitAll0X40( ) ;
+            init_level_properties40( ) ;
+            nRcdExists_40 = 0;
+            nIsMod_40 = 0;
+            nRcdDeleted_40 = 0;
+            nBlankRcdCount40 = (short)(nBlankRcdUsr40+nBlankRcdCount40);
+            while ( nBlankRcdCount40 > 0 )
+            {
+               standaloneNotModal0X40( ) ;
+               standaloneModal0X40( ) ;
+               AddRow0X40( ) ;
+               nBlankRcdCount40 = (short)(nBlankRcdCount40-1);
+            }
+            Gx_mode = sMode40;
+         }
+         context.WriteHtmlText( "<table id=\""+subGridnorrerex_chasis_Internalname+"\" class=\""+subGridnorrerex_chasis_Class+"\"><thead><tr><th>Chasis</th><th>Folio GD</th><th>OK</th></tr></thead><tbody>") ;
+         context.WriteHtmlText( Gridnorrerex_chasisContainer.ToHtmlRows()) ;
+         context.WriteHtmlText( "</tbody></table>") ;
+         /* Grid of events */
+         GxWebStd.gx_label_ctrl( context, lblTitleeventos2_Internalname, "Eventos", 1, "TextBlockTitle");
+         StartGridControl227( ) ;
+         nGXsfl_227_idx = 0;
+         if ( ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 ) && ( AnyError != 0 ) )
+         {
+            /* The posted rows, as the user left them. */
+            sMode41 = Gx_mode;
+            while ( nGXsfl_227_idx < nRC_GXsfl_227 )
+            {
+               ReadRow0X41( ) ;
+               Gx_mode = ( ( nRcdExists_41 == 0 ) ? "INS" : sMode41);
+               standaloneModal0X41( ) ;
+               SendRow0X41( ) ;
+            }
+            Gx_mode = sMode41;
+         }
+         else
+         {
+            /* The stored rows of the group. */
+            ScanStart0X41( ) ;
+            while ( RcdFound41 != 0 )
+            {
+               init_level_properties41( ) ;
+               standaloneModal0X41( ) ;
+               getByPrimaryKey0X41( ) ;
+               nRcdExists_41 = 1;
+               nIsMod_41 = 0;
+               nRcdDeleted_41 = 0;
+               AddRow0X41( ) ;
+               ScanNext0X41( ) ;
+            }
+            ScanEnd0X41( ) ;
+            nBlankRcdCount41 = 5;
+         }
+         if ( ! IsDsp( ) && ! IsDlt( ) )
+         {
+            /* Blank rows to add more. */
+            sMode41 = Gx_mode;
+            Gx_mode = "INS";
+            InitAll0X41( ) ;
+            init_level_properties41( ) ;
+            nRcdExists_41 = 0;
+            nIsMod_41 = 0;
+            nRcdDeleted_41 = 0;
+            nBlankRcdCount41 = (short)(nBlankRcdUsr41+nBlankRcdCount41);
+            while ( nBlankRcdCount41 > 0 )
+            {
+               standaloneNotModal0X41( ) ;
+               standaloneModal0X41( ) ;
+               AddRow0X41( ) ;
+               nBlankRcdCount41 = (short)(nBlankRcdCount41-1);
+            }
+            Gx_mode = sMode41;
+         }
+         context.WriteHtmlText( "<table id=\""+subGridnorrerexdummy_eventos_Internalname+"\" class=\""+subGridnorrerexdummy_eventos_Class+"\"><thead><tr><th>Evento</th><th>Usuario</th><th>Fecha</th><th>Hora</th><th>Estado</th><th>Motivo</th></tr></thead><tbody>") ;
+         context.WriteHtmlText( Gridnorrerexdummy_eventosContainer.ToHtmlRows()) ;
+         context.WriteHtmlText( "</tbody></table>") ;
+         context.WriteHtmlText( "<div id=\""+tblTable14_Internalname+"\">") ;
+         GxWebStd.gx_button_ctrl( context, bttBtn_enter_Internalname, "Confirmar", "EENTER.", bttBtn_enter_Visible, 1, "BtnEnter");
+         GxWebStd.gx_button_ctrl( context, bttBtn_cancel_Internalname, "Cancelar", "ECANCEL.", bttBtn_cancel_Visible, 1, "BtnCancel");
+         GxWebStd.gx_button_ctrl( context, bttBtn_delete_Internalname, "Eliminar", "EDELETE.", bttBtn_delete_Visible, 1, "BtnDelete");
+         context.WriteHtmlText( "</div>") ;
       }
    }
 

@@ -407,5 +407,239 @@ namespace GeneXus.Programs {
             }
          }
       }
+   
+
+      /// <summary>
+      /// Runs the event the form was posted with (_EventName: "E", the event's name and "." for a
+      /// standard event). Enter and delete do nothing in display mode; cancel returns to the caller.
+      /// </summary>
+      protected void Process( )
+      {
+         if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
+         {
+            /* Read Subfile selected row values. */
+            /* Read hidden variables. */
+            sEvt = cgiGet( "_EventName");
+            EvtGridId = cgiGet( "_EventGridId");
+            EvtRowId = cgiGet( "_EventRowId");
+            if ( StringUtil.Len( sEvt) > 0 )
+            {
+               sEvtType = StringUtil.Left( sEvt, 1);
+               sEvt = StringUtil.Right( sEvt, (short)(StringUtil.Len( sEvt)-1));
+               if ( StringUtil.StrCmp(sEvtType, "M") != 0 )
+               {
+                  if ( StringUtil.StrCmp(sEvtType, "E") == 0 )
+                  {
+                     sEvtType = StringUtil.Right( sEvt, 1);
+                     if ( StringUtil.StrCmp(sEvtType, ".") == 0 )
+                     {
+                        sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-1));
+                        if ( StringUtil.StrCmp(sEvt, "START") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           dynload_actions( ) ;
+                           /* Execute user event: Start */
+                           E110X2 ();
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "ENTER") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           if ( ! IsDsp( ) )
+                           {
+                              /* Enter Routine */
+                              btn_enter( ) ;
+                           }
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "FIRST") == 0 )
+                        {
+                           context.wbHandled = 1;
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "PREVIOUS") == 0 )
+                        {
+                           context.wbHandled = 1;
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "NEXT") == 0 )
+                        {
+                           context.wbHandled = 1;
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "LAST") == 0 )
+                        {
+                           context.wbHandled = 1;
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "SELECT") == 0 )
+                        {
+                           context.wbHandled = 1;
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "DELETE") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           if ( ! IsDsp( ) )
+                           {
+                              /* Delete Routine */
+                              btn_delete( ) ;
+                           }
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "CANCEL") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           context.nUserReturn = 1;
+                        }
+                     }
+                     else
+                     {
+                        sEvtType = StringUtil.Right( sEvt, 4);
+                        sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-4));
+                     }
+                  }
+                  context.wbHandled = 1;
+               }
+            }
+         }
+      }
+
+      /// <summary>
+      /// The start event: the title is the session's TITULO and the mode's name.
+      /// </summary>
+      protected void E110X2( )
+      {
+         /* 'DoLoadMode' Routine */
+         returnInSub = false;
+         if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+         {
+            Gx_msg = "Ingreso";
+            AssignAttri("", false, "Gx_msg", Gx_msg);
+         }
+         else if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+         {
+            Gx_msg = "Actualización";
+            AssignAttri("", false, "Gx_msg", Gx_msg);
+         }
+         else if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
+         {
+            Gx_msg = "Eliminar";
+            AssignAttri("", false, "Gx_msg", Gx_msg);
+         }
+         else if ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 )
+         {
+            Gx_msg = "Visualizar";
+            AssignAttri("", false, "Gx_msg", Gx_msg);
+         }
+         lblTxtsoporte_Caption = AV7WebSession.Get("TITULO")+" > "+Gx_msg;
+         AssignProp("", false, lblTxtsoporte_Internalname, "Caption", lblTxtsoporte_Caption, true);
+      }
+
+      /// <summary>
+      /// Checks the group before it is deleted (its descriptions read back) or saved, and marks it
+      /// confirmed. Its one caller, the opening of a group in delete mode, posts no grid rows.
+      /// </summary>
+      protected void CONFIRM_0X0( )
+      {
+         BeforeValidate0X39( ) ;
+         if ( AnyError == 0 )
+         {
+            if ( IsDlt( ) )
+            {
+               OnDeleteControls0X39( ) ;
+            }
+            else
+            {
+               CheckExtendedTable0X39( ) ;
+               CloseExtendedTableCursors0X39( ) ;
+            }
+         }
+         if ( AnyError == 0 )
+         {
+            IsConfirmed = 1;
+            AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+         }
+      }
+
+      /// <summary>
+      /// Once the transaction ended, its message is shown; in insert mode the form is cleared for the
+      /// next group.
+      /// </summary>
+      protected void AfterTrn( )
+      {
+         if ( trnEnded == 1 )
+         {
+            if ( StringUtil.Len( StringUtil.RTrim( endTrnMsgTxt)) > 0 )
+            {
+               GX_msglist.addItem(endTrnMsgTxt, endTrnMsgCod, 0, "", true);
+            }
+            trnEnded = 0;
+            standaloneNotModal( ) ;
+            standaloneModal( ) ;
+            if ( IsIns( ) )
+            {
+               /* Clear variables for new insertion. */
+               InitAll0X39( ) ;
+               standaloneNotModal( ) ;
+               standaloneModal( ) ;
+            }
+         }
+         endTrnMsgTxt = "";
+      }
+
+      /// <summary>
+      /// The navigation and delete buttons are hidden in every mode. Display and delete modes show the
+      /// group read-only, and display mode has no confirm button either.
+      /// </summary>
+      protected void disable_std_buttons( )
+      {
+         imgBtn_delete2_Visible = 0;
+         AssignProp("", false, imgBtn_delete2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_delete2_Visible), 5, 0), true);
+         imgBtn_delete2_separator_Visible = 0;
+         AssignProp("", false, imgBtn_delete2_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_delete2_separator_Visible), 5, 0), true);
+         bttBtn_delete_Visible = 0;
+         AssignProp("", false, bttBtn_delete_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_delete_Visible), 5, 0), true);
+         imgBtn_first_Visible = 0;
+         AssignProp("", false, imgBtn_first_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_first_Visible), 5, 0), true);
+         imgBtn_first_separator_Visible = 0;
+         AssignProp("", false, imgBtn_first_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_first_separator_Visible), 5, 0), true);
+         imgBtn_previous_Visible = 0;
+         AssignProp("", false, imgBtn_previous_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_previous_Visible), 5, 0), true);
+         imgBtn_previous_separator_Visible = 0;
+         AssignProp("", false, imgBtn_previous_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_previous_separator_Visible), 5, 0), true);
+         imgBtn_next_Visible = 0;
+         AssignProp("", false, imgBtn_next_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_next_Visible), 5, 0), true);
+         imgBtn_next_separator_Visible = 0;
+         AssignProp("", false, imgBtn_next_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_next_separator_Visible), 5, 0), true);
+         imgBtn_last_Visible = 0;
+         AssignProp("", false, imgBtn_last_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_last_Visible), 5, 0), true);
+         imgBtn_last_separator_Visible = 0;
+         AssignProp("", false, imgBtn_last_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_last_separator_Visible), 5, 0), true);
+         imgBtn_select_Visible = 0;
+         AssignProp("", false, imgBtn_select_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_select_Visible), 5, 0), true);
+         imgBtn_select_separator_Visible = 0;
+         AssignProp("", false, imgBtn_select_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_select_separator_Visible), 5, 0), true);
+         if ( IsDsp( ) || IsDlt( ) )
+         {
+            if ( IsDsp( ) )
+            {
+               imgBtn_enter2_Visible = 0;
+               AssignProp("", false, imgBtn_enter2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_enter2_Visible), 5, 0), true);
+               imgBtn_enter2_separator_Visible = 0;
+               AssignProp("", false, imgBtn_enter2_separator_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgBtn_enter2_separator_Visible), 5, 0), true);
+               bttBtn_enter_Visible = 0;
+               AssignProp("", false, bttBtn_enter_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_enter_Visible), 5, 0), true);
+            }
+            DisableAttributes0X39( ) ;
+         }
+      }
+
+      protected void set_caption( )
+      {
+         if ( ( IsConfirmed == 1 ) && ( AnyError == 0 ) )
+         {
+            if ( IsDlt( ) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_confdelete", ""), 0, "", true);
+            }
+            else
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_mustconfirm", ""), 0, "", true);
+            }
+         }
+      }
    }
 }

@@ -7,11 +7,8 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Encryption;
 namespace GeneXus.Programs {
    public partial class norrerex : GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -9,7 +9,6 @@ using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using System.Xml.Serialization;
 using GeneXus.Programs.wwpbaseobjects;
 

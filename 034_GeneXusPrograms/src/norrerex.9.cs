@@ -4,13 +4,9 @@ namespace GeneXus.Programs {
    using GeneXus.Encryption;
    using GeneXus.Http;
    using GeneXus.Utils;
-   using GeneXus.Web;
    using GeneXus.WebControls;
    using GeneXus.Procedure;
    using GeneXus.XML;
-   using GeneXus.Search;
-   using GxReal=GeneXus.Litenum.GxReal;
-   using GxRegex=GeneXus.Utils.GxRegex;
    using System.Web.SessionState;
 
    public partial class norrerex : GXDataArea, IRequiresSessionState

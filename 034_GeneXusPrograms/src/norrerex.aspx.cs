@@ -8,10 +8,8 @@ using System.Web.UI.WebControls.WebParts;
 using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Application;
-using GeneXus.Web.Security;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 
 namespace GeneXus.Programs {
    public partial class norrerex : GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -1,5 +1,3 @@
-using GeneXus.Mime;
-using GeneXus.ServiceObject;
 using System;
 using System.Web;
 using System.Web.SessionState;
@@ -9,7 +7,6 @@ using GeneXus.Http;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    public partial class norrerex : GXDataArea, IRequiresSessionState
