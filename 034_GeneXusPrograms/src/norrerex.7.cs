@@ -55,9 +55,8 @@ public partial class norrerex : GXDataArea, IRequiresSessionState
          Gx_mode = sMode40;
          AssignAttri("", false, "Gx_mode", Gx_mode);
       }
-      // Fields stay editable only while displaying or deleting. In any other mode they are locked
-      // after a read.
-      if ( ! ( IsDsp() || IsDlt() ) )
+      // A row read while displaying or deleting is shown read-only.
+      if ( IsDsp() || IsDlt() )
       {
          DisableAttributes0X40( ) ;
       }
@@ -570,7 +569,7 @@ public partial class norrerex : GXDataArea, IRequiresSessionState
          Gx_mode = sMode41;
          AssignAttri("", false, "Gx_mode", Gx_mode);
       }
-      if ( ! ( IsDsp() || IsDlt() ) )
+      if ( IsDsp() || IsDlt() )
       {
          DisableAttributes0X41( ) ;
       }
