@@ -536,8 +536,9 @@ CREATE TABLE NorreRex (
     PRIMARY KEY (tbCountry, TipoDTE, GrupoFolio)
 );
 
--- A group's chassis, each with the guide made for it (NorreRexFolio, 0 until 040 pcreachasisgd
--- makes it; GrupoChasisOk 1 for a chassis found in Vista_GD): 034 norrerex, 036, 040, 048.
+-- A group's chassis (034 norrerex's grid; GrupoCantidad is the sum of GrupoChasisOk) and its events;
+-- 048 pcreagrupo inserts the chassis, pcambiaestadodtemasivo reads their guides' folios
+-- (NorreRexFolio, 0 until 040 pcreachasisgd makes the guide), pcreaeventomasivo adds an event.
 CREATE TABLE NorreRexChasis (
     tbCountry            varchar(3)   NOT NULL,
     TipoDTE              smallint     NOT NULL,
@@ -548,7 +549,6 @@ CREATE TABLE NorreRexChasis (
     PRIMARY KEY (tbCountry, TipoDTE, GrupoFolio, TagCHASIS)
 );
 
--- A group's events: 048 pcreaeventomasivo logs each change of its state; 034 norrerex shows them.
 CREATE TABLE NorreRexEventos (
     tbCountry            varchar(3)   NOT NULL,
     TipoDTE              smallint     NOT NULL,
@@ -973,7 +973,7 @@ CREATE VIEW SdtDTESiiRefer AS
 -- Store Lanrabex
 -- ===========================================================================================
 
--- Vehicle tags: 003 acsvarchivo (model and group by chassis).
+-- Vehicle tags: 003 acsvarchivo (model and group by chassis); 034 norrerex as Vista_GD (below).
 CREATE TABLE Tags (
     tbCountry            varchar(3)   NOT NULL,
     TagCHASIS            varchar(30)  NOT NULL,
@@ -981,6 +981,11 @@ CREATE TABLE Tags (
     TagGrupo             varchar(3),
     PRIMARY KEY (tbCountry, TagCHASIS)
 );
+
+-- The vehicles a bulk guide may carry: 034 norrerex checks a group's chassis here (its message names
+-- the tags table, 'Tages Tab'), 048's wingresomasivo__lanrabex too; the tags under the names that SQL uses.
+CREATE VIEW Vista_GD AS
+    SELECT tbCountry AS Pais, TagCHASIS AS vin FROM Tags;
 
 -- Creditors' accounting codes: 004 acsvarchivocompras reads the customers (Clientes) as
 -- Lanrabex1.dbo.acreedores.

@@ -17,8 +17,9 @@ namespace GeneXus.Programs {
       /// <summary>
       /// The groups of the country and type made from FchEmis on; up to FchEmisHasta, of the folio
       /// and the state when those are set. A dealer profile (3 to 6, as in the guide list) sees only
-      /// its user's groups. The user's name is ERPUsuario's; GrupoCantidad counts the group's chassis.
-      /// The agent's name filter is applied by the page as it reads the rows.
+      /// its user's groups. The user's name is ERPUsuario's; GrupoCantidad, the group's valid
+      /// chassis (the sum of GrupoChasisOk, as the group page 034 has it). The agent's name filter
+      /// is applied by the page as it reads the rows.
       /// </summary>
       protected Object[] conditional_H001D4( IGxContext context ,
                                              String AV67GrupoEstado ,
@@ -30,7 +31,7 @@ namespace GeneXus.Programs {
          String scmdbuf;
          short[] GXv_int1 = new short[7];
          String sSelectString = " T1.[tbCountry], T1.[TipoDTE], T1.[UsrCod], T2.[UsrName], T1.[GrupoEstado], T1.[GrupoHora], T1.[GrupoFecha], T1.[AgenteLocalId], T1.[CODIGOAGENTE], T1.[GrupoFolio], COALESCE( T3.[GrupoCantidad], 0) AS GrupoCantidad";
-         String sFromString = " FROM (([NorreRex] T1 WITH (NOLOCK) LEFT JOIN [ERPUsuario] T2 WITH (NOLOCK) ON T2.[tbCountry] = T1.[tbCountry] AND T2.[UsrCod] = T1.[UsrCod]) LEFT JOIN (SELECT COUNT(*) AS GrupoCantidad, [tbCountry], [TipoDTE], [GrupoFolio] FROM [NorreRexChasis] WITH (NOLOCK) GROUP BY [tbCountry], [TipoDTE], [GrupoFolio] ) T3 ON T3.[tbCountry] = T1.[tbCountry] AND T3.[TipoDTE] = T1.[TipoDTE] AND T3.[GrupoFolio] = T1.[GrupoFolio])";
+         String sFromString = " FROM (([NorreRex] T1 WITH (NOLOCK) LEFT JOIN [ERPUsuario] T2 WITH (NOLOCK) ON T2.[tbCountry] = T1.[tbCountry] AND T2.[UsrCod] = T1.[UsrCod]) LEFT JOIN (SELECT SUM([GrupoChasisOk]) AS GrupoCantidad, [tbCountry], [TipoDTE], [GrupoFolio] FROM [NorreRexChasis] WITH (NOLOCK) GROUP BY [tbCountry], [TipoDTE], [GrupoFolio] ) T3 ON T3.[tbCountry] = T1.[tbCountry] AND T3.[TipoDTE] = T1.[TipoDTE] AND T3.[GrupoFolio] = T1.[GrupoFolio])";
          AddWhere(sWhereString, "(T1.[tbCountry] = @AV54tbCountry and T1.[TipoDTE] = @AV57TipoDTE)");
          AddWhere(sWhereString, "(T1.[GrupoFecha] >= @AV13FchEmis)");
          if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV67GrupoEstado)) )
