@@ -535,6 +535,32 @@ CREATE TABLE NorreRex (
     PRIMARY KEY (tbCountry, TipoDTE, GrupoFolio)
 );
 
+-- A group's chassis (034 norrerex's grid; GrupoCantidad is the sum of GrupoChasisOk) and its events;
+-- 048 pcreagrupo inserts the chassis, pcambiaestadodtemasivo reads their guides' folios
+-- (NorreRexFolio), pcreaeventomasivo adds an event.
+CREATE TABLE NorreRexChasis (
+    tbCountry            varchar(3)   NOT NULL,
+    TipoDTE              smallint     NOT NULL,
+    GrupoFolio           bigint       NOT NULL,
+    TagCHASIS            varchar(17)  NOT NULL,
+    GrupoChasisOk        smallint,
+    NorreRexFolio        bigint,
+    PRIMARY KEY (tbCountry, TipoDTE, GrupoFolio, TagCHASIS)
+);
+
+CREATE TABLE NorreRexEventos (
+    tbCountry            varchar(3)   NOT NULL,
+    TipoDTE              smallint     NOT NULL,
+    GrupoFolio           bigint       NOT NULL,
+    GrupoEventoId        smallint     NOT NULL,
+    GrupoEventoUsuario   varchar(30),
+    GrupoEventoFecha     date,
+    GrupoEventoHora      varchar(8),
+    GrupoEventoEstado    varchar(2),
+    GrupoEventoMotivo    varchar(50),
+    PRIMARY KEY (tbCountry, TipoDTE, GrupoFolio, GrupoEventoId)
+);
+
 -- Export DTEs: 003 acsvarchivo (joined with Monedas); under the name Exportacion (the view below)
 -- 015 documentosexportacion, pexpcreadtesii, pexpcreacabecera, pexpcambiaestadodte, 029-031.
 CREATE TABLE ExportacionesDTE (
@@ -946,7 +972,7 @@ CREATE VIEW SdtDTESiiRefer AS
 -- Store Lanrabex
 -- ===========================================================================================
 
--- Vehicle tags: 003 acsvarchivo (model and group by chassis).
+-- Vehicle tags: 003 acsvarchivo (model and group by chassis); 034 norrerex as Vista_GD (below).
 CREATE TABLE Tags (
     tbCountry            varchar(3)   NOT NULL,
     TagCHASIS            varchar(30)  NOT NULL,
@@ -954,6 +980,11 @@ CREATE TABLE Tags (
     TagGrupo             varchar(3),
     PRIMARY KEY (tbCountry, TagCHASIS)
 );
+
+-- The vehicles a bulk guide may carry: 034 norrerex checks a group's chassis here (its message names
+-- the tags table, 'Tages Tab'), 048's wingresomasivo__lanrabex too; the tags under the names that SQL uses.
+CREATE VIEW Vista_GD AS
+    SELECT tbCountry AS Pais, TagCHASIS AS vin FROM Tags;
 
 -- Creditors' accounting codes: 004 acsvarchivocompras reads the customers (Clientes) as
 -- Lanrabex1.dbo.acreedores.

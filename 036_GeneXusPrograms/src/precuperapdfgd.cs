@@ -1,18 +1,13 @@
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Mail;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using System;
-using System.Web.Services;
 using System.Xml.Serialization;
 namespace GeneXus.Programs
 {
