@@ -1141,20 +1141,6 @@ namespace GeneXus.Programs {
          context.WriteHtmlText( "</div>") ;
       }
 
-      protected void UserMain(  )
-      {
-         standaloneStartup();
-      }
-
-      protected void UserMainFullajax( )
-      {
-         INITENV();
-         INITTRN();
-         this.UserMain();
-         this.Draw();
-         SendCloseFormHiddens( ) ;
-      }
-
       protected void standaloneStartup( )
       {
          standaloneStartupServer( ) ;
@@ -1593,16 +1579,6 @@ namespace GeneXus.Programs {
          endTrnMsgTxt = "";
       }
 
-      public override String ToString( )
-      {
-         return "" ;
-      }
-
-      public GeneXus.Utils.GxContentInfo GetContentInfo( )
-      {
-         return null;
-      }
-
       protected void disable_std_buttons( )
       {
          imgBtn_delete2_Visible = 0;
@@ -1825,10 +1801,6 @@ namespace GeneXus.Programs {
          O724ExpTotal = s724ExpTotal;
          n724ExpTotal = false;
          AssignAttri("", false, "A724ExpTotal", StringUtil.LTrimStr( A724ExpTotal, 12, 2));
-      }
-
-      protected void ResetCaption1H0( )
-      {
       }
 
       protected void ZM1H53( short GX_JID )
@@ -2766,33 +2738,6 @@ namespace GeneXus.Programs {
          }
       }
 
-      public void ScanStart1H53( )
-      {
-         /* Scan By routine */
-         pr_default.execute(24, new Object[] {A706ExpDTETipo, A705ExpDTEFolio});
-         RcdFound53 = 0;
-         if ( pr_default.getStatus(24) != 101 )
-         {
-            RcdFound53 = 1;
-         }
-      }
-
-      protected void ScanNext1H53( )
-      {
-         /* Scan next routine */
-         pr_default.readNext(24);
-         RcdFound53 = 0;
-         if ( pr_default.getStatus(24) != 101 )
-         {
-            RcdFound53 = 1;
-         }
-      }
-
-      protected void ScanEnd1H53( )
-      {
-         pr_default.close(24);
-      }
-
       protected void AfterConfirm1H53( )
       {
       }
@@ -3013,10 +2958,6 @@ namespace GeneXus.Programs {
       }
 
       protected void CloseExtendedTableCursors1H54( )
-      {
-      }
-
-      protected void enableDisable1H54( )
       {
       }
 
@@ -3351,10 +3292,6 @@ namespace GeneXus.Programs {
       {
       }
 
-      protected void BeforeComplete1H54( )
-      {
-      }
-
       protected void BeforeValidate1H54( )
       {
       }
@@ -3373,10 +3310,6 @@ namespace GeneXus.Programs {
       {
       }
 
-      protected void send_integrity_lvl_hashes1H53( )
-      {
-      }
-
       protected void SubsflControlProps_18554( )
       {
          cmbExpLinNro_Internalname = "EXPLINNRO_"+sGXsfl_185_idx;
@@ -3385,16 +3318,6 @@ namespace GeneXus.Programs {
          edtExpLinDescripcion_Internalname = "EXPLINDESCRIPCION_"+sGXsfl_185_idx;
          edtExpLinPrecioUnitario_Internalname = "EXPLINPRECIOUNITARIO_"+sGXsfl_185_idx;
          edtExpLinSubTotal_Internalname = "EXPLINSUBTOTAL_"+sGXsfl_185_idx;
-      }
-
-      protected void SubsflControlProps_fel_18554( )
-      {
-         cmbExpLinNro_Internalname = "EXPLINNRO_"+sGXsfl_185_fel_idx;
-         edtExpLinCodigo_Internalname = "EXPLINCODIGO_"+sGXsfl_185_fel_idx;
-         edtExpLinCantidad_Internalname = "EXPLINCANTIDAD_"+sGXsfl_185_fel_idx;
-         edtExpLinDescripcion_Internalname = "EXPLINDESCRIPCION_"+sGXsfl_185_fel_idx;
-         edtExpLinPrecioUnitario_Internalname = "EXPLINPRECIOUNITARIO_"+sGXsfl_185_fel_idx;
-         edtExpLinSubTotal_Internalname = "EXPLINSUBTOTAL_"+sGXsfl_185_fel_idx;
       }
 
       protected void AddRow1H54( )
@@ -5351,7 +5274,6 @@ namespace GeneXus.Programs {
 
       private int nGXsfl_185_idx=1 ;
       private string sGXsfl_185_idx="0001" ;
-      private string sGXsfl_185_fel_idx="0001" ;
       private bool bGXsfl_185_Refreshing=false ;
       private int A708ExpLinCantidad ;
       private int Z708ExpLinCantidad ;
