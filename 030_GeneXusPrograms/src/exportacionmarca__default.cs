@@ -12,7 +12,8 @@ namespace GeneXus.Programs {
    /// document (0 and 2 to lock it before a change), 4-7, 10-13, 20 and 38-41 check the customer,
    /// transport, currency and payment, 8 the lines' total, 9 loads the document, 14 its key, 15 and
    /// 16 the next and previous document, 17-19 and 27-29 insert, update and delete, 21-23 the errors,
-   /// events and references, 24 and 30 scan, 25 and 26 load a line and find its key, 31-37 the lists.
+   /// events and references that keep a document from being deleted, 24 scans the document (nothing
+   /// runs it), 25 and 26 load a line and find its key, 30 scans the lines, 31-37 the lists.
    /// </summary>
    public class exportacionmarca__default : DataStoreHelperBase, IDataStoreHelper
    {
