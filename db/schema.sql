@@ -115,8 +115,8 @@ CREATE VIEW Parametros AS
     FROM ERPParametros P
     LEFT JOIN ERPParametrosArchivos A ON A.tbCountry = P.tbCountry AND A.ParCodigo = P.ParCodigo;
 
--- Document types by country: 015 documentosexportacion (type filter, joined with
--- SIICodigosDocumentos; InvoiceStatus 0 is active).
+-- Document types by country: 015 documentosexportacion and 016 documentoslocales (type filter,
+-- joined with SIICodigosDocumentos; InvoiceStatus 0 is active).
 CREATE TABLE TiposDocumentos (
     tbCountry            varchar(3)   NOT NULL,
     InvoiceType          varchar(20)  NOT NULL,
@@ -125,7 +125,16 @@ CREATE TABLE TiposDocumentos (
     PRIMARY KEY (tbCountry, InvoiceType)
 );
 
--- 035 creadtesiigd reads the process folder and printer under these names.
+-- Equivalences, a code with its letter and its form without letter: 016 documentoslocales lists
+-- them.
+CREATE TABLE Equivalencias (
+    EquiValor            smallint     NOT NULL,
+    EquiLetra            varchar(20),
+    EquiSinLetra         varchar(20),
+    PRIMARY KEY (EquiValor)
+);
+
+-- 035 creadtesiigd (and 016 creadtesii) reads the process folder and printer under these names.
 CREATE VIEW SdtPar AS
     SELECT tbCountry, ParCodigo AS Codigo, ParRutaProceso AS RutaProceso, ParImpresora AS Impresora
     FROM ERPParametros;

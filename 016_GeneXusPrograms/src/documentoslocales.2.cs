@@ -1,9 +1,9 @@
 using System;
-using com.genexus;
 using System.Xml.Serialization;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Application;
+using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.WebControls;
 using GeneXus.Http;
@@ -239,7 +239,7 @@ namespace GeneXus.Programs
 					AssignAttri("", false, "AV32Nombre", AV32Nombre);
 				}
 				// An error flag of 1 marks the row ER; any other value marks it EN, and only in
-				// that case is the XML sent and the state change recorded.
+				// that case is the XML sent. The state is recorded either way.
 				if ( AV24InvoiceError == 1 )
 				{
 					AV51SiiEstadop = "ER";
@@ -269,11 +269,9 @@ namespace GeneXus.Programs
 							AssignAttri("", false, "AV47SAPSIIXML", AV47SAPSIIXML);
 						}
 					}
-					// The state change is written only on success, after the send, so an ER
-					// outcome is never recorded through this call.
-					new cambiaestadodte(context ).execute( ref  A1tbCountry, ref  A14TipoDTE, ref  A15Folio, ref  AV51SiiEstadop, ref  AV60Usuario) ;
-					AssignAttri("", false, "AV60Usuario", AV60Usuario);
 				}
+				new cambiaestadodte(context ).execute( ref  A1tbCountry, ref  A14TipoDTE, ref  A15Folio, ref  AV51SiiEstadop, ref  AV60Usuario) ;
+				AssignAttri("", false, "AV60Usuario", AV60Usuario);
 			}
 			else
 			{
@@ -331,6 +329,31 @@ namespace GeneXus.Programs
 					context.DoAjaxRefresh();
 				}
 			}
+		}
+
+		/// <summary>
+		/// Sets AV68existe to 1 when the document (country, type name, number and SII number) has a
+		/// row in SAPDocumentos, where its PDF is kept, and 0 otherwise.
+		/// </summary>
+		protected void S112( )
+		{
+			/* 'BUSCAPDF' Routine */
+			returnInSub = false;
+			AV68existe = 0;
+			/* Using cursor H00089 */
+			pr_default.execute(7, new Object[] {AV52tbCountry, AV7InvoiceType, AV5InvoiceNumber, AV6InvoiceNumberSII});
+			while ( (pr_default.getStatus(7) != 101) )
+			{
+				A4SAPNumber = H00089_A4SAPNumber[0];
+				A113InvoiceNumber = H00089_A113InvoiceNumber[0];
+				A96InvoiceType = H00089_A96InvoiceType[0];
+				A1tbCountry = H00089_A1tbCountry[0];
+				A150SAPSIIXML = H00089_A150SAPSIIXML[0];
+				n150SAPSIIXML = H00089_n150SAPSIIXML[0];
+				AV68existe = 1;
+				break;
+			}
+			pr_default.close(7);
 		}
 
 		/// <summary>
@@ -501,6 +524,208 @@ namespace GeneXus.Programs
 		private string[] H00088_A154SAPSIGPDF ;
 		private bool[] H00088_n154SAPSIGPDF ;
 		private GXWindow AV62window ;
+		private short AV11donde ;
+		private short GRID1_nEOF ;
+		private short GxWebError ;
+		private short nGotPars ;
+		private short initialized ;
+		private short gxajaxcallmode ;
+		private short wbEnd ;
+		private short wbStart ;
+		private short nDonePA ;
+		private short gxcookieaux ;
+		private short subGrid1_Backcolorstyle ;
+		private short nGXWrapped ;
+		private short A5InvoiceSiglaSII ;
+		private short A124InvoiceStatus ;
+		private short A2ParCodigo ;
+		private short A13EquiValor ;
+		private int nRC_GXsfl_64 ;
+		private int nGXsfl_64_idx=1 ;
+		private int edtavExiste_Enabled ;
+		private int edtavImgingreso_Visible ;
+		private int bttBtn_pdf_Visible ;
+		private int bttBtnarchivo_Visible ;
+		private long GRID1_nRecordCount ;
+		private long A47MntTotal ;
+		private string gxfirstwebparm ;
+		private string gxfirstwebparm_bkp ;
+		private string GXKey ;
+		private string sDynURL ;
+		private string FormProcess ;
+		private string bodyStyle ;
+		private string GX_FocusControl ;
+		private string sPrefix ;
+		private string sStyleString ;
+		private string sEvt ;
+		private string EvtGridId ;
+		private string EvtRowId ;
+		private string sEvtType ;
+		private string hsh ;
+		private string AV46RznSocRecep ;
+		private string AV50SiiEstado ;
+		private string A32RznSocRecep ;
+		private string A68SiiUsrCross ;
+		private string A506SiiUsrALias ;
+		private string A69SiiUsrDealer ;
+		private string AV38ParRutaPDFGraba ;
+		private string AV39ParRutaPDFLectura ;
+		private string AV40ParRutaPDFURL ;
+		private string AV41ParRutaProceso ;
+		private string AV8ParSistemaID ;
+		private string A145ParRutaPDFGraba ;
+		private string A144ParRutaPDFLectura ;
+		private string A146ParRutaPDFURL ;
+		private string A3ParRutaProceso ;
+		private string A111ParSistemaID ;
+		private string A12EquiLetra ;
+		private string A135EquiSinLetra ;
+		private string A136InvoiceSiglaDescripcion ;
+		private string Gxui_message1_Title ;
+		private string ClassString ;
+		private string StyleString ;
+		private string ROClassString ;
+		private string GXCCtl ;
+		private string sImgUrl ;
+		private string subGrid1_Internalname ;
+		private string cmbavTipodte_Internalname ;
+		private string edtavFolio_Internalname ;
+		private string edtavFchemis_Internalname ;
+		private string edtavRznsocrecep_Internalname ;
+		private string cmbavSiiestado_Internalname ;
+		private string edtavExiste_Internalname ;
+		private string edtFolioInterno_Internalname ;
+		private string edttbCountry_Internalname ;
+		private string edtavImgvisualizar_Internalname ;
+		private string edtavImgsii_Internalname ;
+		private string dynTipoDTE_Internalname ;
+		private string edtFolio_Internalname ;
+		private string edtRznSocRecep_Internalname ;
+		private string edtMntTotal_Internalname ;
+		private string edtavImgsigna_Internalname ;
+		private string edtFchEmis_Internalname ;
+		private string cmbSiiEstado_Internalname ;
+		private string edtavImganular_Internalname ;
+		private string edtSiiUsrCross_Internalname ;
+		private string edtSiiUsrALias_Internalname ;
+		private string edtSiiCode_Internalname ;
+		private string edtavImgingreso_Internalname ;
+		private string bttBtn_pdf_Internalname ;
+		private string bttBtnarchivo_Internalname ;
+		private string bttBtnadd_Internalname ;
+		private string bttButton1_Internalname ;
+		private string lblTxtsoporte_Internalname ;
+		private string lblTextblock1_Internalname ;
+		private string lblTextblock2_Internalname ;
+		private string lblTextblock3_Internalname ;
+		private string lblTextblock4_Internalname ;
+		private string lblTextblock5_Internalname ;
+		private string tblTable1_Internalname ;
+		private string tblTable3_Internalname ;
+		private string grpGroup1_Internalname ;
+		private DateTime AV15FchEmis ;
+		private DateTime Gx_date ;
+		private bool entryPointCalled ;
+		private bool toggleJsOutput ;
+		private bool wbLoad ;
+		private bool wbErr ;
+		private bool Rfr0gs ;
+		private bool gxdyncontrolsrefreshing ;
+		private bool bGXsfl_64_Refreshing ;
+		private bool n5InvoiceSiglaSII ;
+		private bool n124InvoiceStatus ;
+		private bool n136InvoiceSiglaDescripcion ;
+		private bool n145ParRutaPDFGraba ;
+		private bool n144ParRutaPDFLectura ;
+		private bool n146ParRutaPDFURL ;
+		private bool n3ParRutaProceso ;
+		private bool n111ParSistemaID ;
+		private bool n13EquiValor ;
+		private bool n12EquiLetra ;
+		private bool n135EquiSinLetra ;
+		private bool n16FchEmis ;
+		private bool n28FolioInterno ;
+		private bool n32RznSocRecep ;
+		private bool n47MntTotal ;
+		private bool n67SiiEstado ;
+		private bool n68SiiUsrCross ;
+		private bool n506SiiUsrALias ;
+		private bool n596SiiCode ;
+		private bool n69SiiUsrDealer ;
+		private GXWebGrid Grid1Container ;
+		private GXWebRow Grid1Row ;
+		private GXWebColumn Grid1Column ;
+		private GXCombobox cmbavTipodte ;
+		private GXCombobox cmbavSiiestado ;
+		private GXCombobox dynTipoDTE ;
+		private GXCombobox cmbSiiEstado ;
+		private GXProperties forbiddenHiddens ;
+		private IGxDataStore dsAppBravarex ;
+		private IGxDataStore dsLanrabex ;
+		private IGxDataStore dsUserCore ;
+		private IGxDataStore dsDefault ;
+		private SdtSdtAcceso AV67sdtAcceso ;
+		private GXBaseCollection<SdtSDTEquivalentes_SDTEquivalentesItem> AV9SDTEquivalentes ;
+		private SdtSDTEquivalentes_SDTEquivalentesItem AV28ItemEQUI ;
+		private GXWebForm Form ;
+		private short[] H00082_A5InvoiceSiglaSII ;
+		private short[] H00083_A596SiiCode ;
+		private short[] H00083_A14TipoDTE ;
+		private short[] H00085_A2ParCodigo ;
+		private short[] H00086_A13EquiValor ;
+		private short[] H00087_A5InvoiceSiglaSII ;
+		private short[] H00087_A124InvoiceStatus ;
+		private long[] H00083_A47MntTotal ;
+		private long[] H00083_A15Folio ;
+		private long[] H00083_A28FolioInterno ;
+		private long[] H00084_AGRID1_nRecordCount ;
+		private DateTime[] H00083_A16FchEmis ;
+		private string[] H00082_A136InvoiceSiglaDescripcion ;
+		private string[] H00082_A1tbCountry ;
+		private string[] H00083_A69SiiUsrDealer ;
+		private string[] H00083_A506SiiUsrALias ;
+		private string[] H00083_A68SiiUsrCross ;
+		private string[] H00083_A67SiiEstado ;
+		private string[] H00083_A32RznSocRecep ;
+		private string[] H00083_A1tbCountry ;
+		private string[] H00085_A1tbCountry ;
+		private string[] H00085_A145ParRutaPDFGraba ;
+		private string[] H00085_A144ParRutaPDFLectura ;
+		private string[] H00085_A146ParRutaPDFURL ;
+		private string[] H00085_A3ParRutaProceso ;
+		private string[] H00085_A111ParSistemaID ;
+		private string[] H00086_A12EquiLetra ;
+		private string[] H00086_A135EquiSinLetra ;
+		private string[] H00087_A1tbCountry ;
+		private string[] H00087_A136InvoiceSiglaDescripcion ;
+		private string[] H00089_A4SAPNumber ;
+		private string[] H00089_A113InvoiceNumber ;
+		private string[] H00089_A96InvoiceType ;
+		private string[] H00089_A1tbCountry ;
+		private string[] H00089_A150SAPSIIXML ;
+		private bool[] H00082_n136InvoiceSiglaDescripcion ;
+		private bool[] H00083_n69SiiUsrDealer ;
+		private bool[] H00083_n596SiiCode ;
+		private bool[] H00083_n506SiiUsrALias ;
+		private bool[] H00083_n68SiiUsrCross ;
+		private bool[] H00083_n67SiiEstado ;
+		private bool[] H00083_n16FchEmis ;
+		private bool[] H00083_n47MntTotal ;
+		private bool[] H00083_n32RznSocRecep ;
+		private bool[] H00083_n28FolioInterno ;
+		private bool[] H00085_n145ParRutaPDFGraba ;
+		private bool[] H00085_n144ParRutaPDFLectura ;
+		private bool[] H00085_n146ParRutaPDFURL ;
+		private bool[] H00085_n3ParRutaProceso ;
+		private bool[] H00085_n111ParSistemaID ;
+		private bool[] H00086_n13EquiValor ;
+		private bool[] H00086_n12EquiLetra ;
+		private bool[] H00086_n135EquiSinLetra ;
+		private bool[] H00087_n5InvoiceSiglaSII ;
+		private bool[] H00087_n124InvoiceStatus ;
+		private bool[] H00087_n136InvoiceSiglaDescripcion ;
+		private bool[] H00089_n150SAPSIIXML ;
+		private string sGXsfl_64_idx="0001" ;
 	}
 
 }
