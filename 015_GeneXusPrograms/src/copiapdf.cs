@@ -103,9 +103,9 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// This runs on a new instance in the background. The ref arguments are copied back from this
-      /// instance, not from the submitted one, so they do not reflect the result of the background
-      /// run.
+      /// This runs on a new instance in the background. The ref arguments are copied back from the
+      /// submitted instance, which holds them as they were passed (this instance holds none), so they
+      /// do not reflect the result of the background run.
       /// </summary>
       public void executeSubmit( ref String aP0_tbCountry ,
                                  ref String aP1_InvoiceType ,
@@ -129,14 +129,14 @@ namespace GeneXus.Programs
          objcopiapdf.context.SetSubmitInitialConfig(context);
          objcopiapdf.initialize();
          Submit( executePrivateCatch,objcopiapdf);
-         aP0_tbCountry=this.AV30tbCountry;
-         aP1_InvoiceType=this.AV19InvoiceType;
-         aP2_InvoiceNumber=this.AV16InvoiceNumber;
-         aP3_InvoiceNumberSII=this.AV17InvoiceNumberSII;
-         aP4_InvoiceSiglaSII=this.AV18InvoiceSiglaSII;
-         aP5_FchEmis=this.AV36FchEmis;
-         aP6_usrcod=this.AV41usrcod;
-         aP7_InvoiceEstado=this.AV8InvoiceEstado;
+         aP0_tbCountry=objcopiapdf.AV30tbCountry;
+         aP1_InvoiceType=objcopiapdf.AV19InvoiceType;
+         aP2_InvoiceNumber=objcopiapdf.AV16InvoiceNumber;
+         aP3_InvoiceNumberSII=objcopiapdf.AV17InvoiceNumberSII;
+         aP4_InvoiceSiglaSII=objcopiapdf.AV18InvoiceSiglaSII;
+         aP5_FchEmis=objcopiapdf.AV36FchEmis;
+         aP6_usrcod=objcopiapdf.AV41usrcod;
+         aP7_InvoiceEstado=objcopiapdf.AV8InvoiceEstado;
       }
 
       /// <summary>

@@ -495,7 +495,7 @@ namespace GeneXus.Programs
 
       /// <summary>
       /// The grid's properties and its columns' titles, in the order of the row's cells (the cells
-      /// that the rows send hidden have none).
+      /// that the rows send hidden have none and are hidden; the intake file's as its cells are).
       /// </summary>
       protected void StartGridControl64( )
       {
@@ -505,6 +505,7 @@ namespace GeneXus.Programs
          {
             Grid1Column = GXWebColumn.GetNew(isAjaxCallMode( ));
             Grid1Column.AddObjectProperty("Title", title);
+            Grid1Column.AddObjectProperty("Visible", ((StringUtil.StrCmp(title, "")==0) ? "0" : ((StringUtil.StrCmp(title, "Ingreso")==0) ? StringUtil.LTrimStr( (decimal)(edtavImgingreso_Visible), 5, 0) : "1")));
             Grid1Container.AddColumnProperties(Grid1Column);
          }
       }
