@@ -9,6 +9,7 @@ using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Web;
+using System.Xml.Linq;
 using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Utils;
@@ -43,13 +44,18 @@ namespace GeneXus.WebControls
 		public string ToHtmlRows() { return string.Concat(Rows.Select(r => r.ToHtml())); }
 
 		// The grid as a table: the columns' titles (a column with Visible 0 is hidden, its cells still
-		// posted), then the rows.
+		// posted), then the rows. A grid that allows selection starts each row with a radio button
+		// that posts the row's number in <grid>_ROW, the row the page reads as selected.
 		public string ToHtml(string id)
 		{
-			StringBuilder sb = new StringBuilder("<table id=\"" + HttpUtility.HtmlAttributeEncode(id) + "\" class=\"" + HttpUtility.HtmlAttributeEncode(Properties.Get("Class")) + "\"><thead><tr>");
+			bool select = Properties.Get("Allowselection") == "1";
+			StringBuilder sb = new StringBuilder("<table id=\"" + HttpUtility.HtmlAttributeEncode(id) + "\" class=\"" + HttpUtility.HtmlAttributeEncode(Properties.Get("Class")) + "\"><thead><tr>" + (select ? "<th></th>" : ""));
 			foreach (GXWebColumn c in Columns)
 				sb.Append(c.Properties.Get("Visible") == "0" ? "<th style=\"display:none\"></th>" : "<th>" + c.Properties.Get("Title") + "</th>");
-			return sb.Append("</tr></thead><tbody>\n").Append(ToHtmlRows()).Append("</tbody></table>\n").ToString();
+			sb.Append("</tr></thead><tbody>\n");
+			for (int i = 0; i < Rows.Count; i++)
+				sb.Append(select ? Rows[i].ToHtml().Insert(4, "<td><input type=\"radio\" name=\"" + HttpUtility.HtmlAttributeEncode(id) + "_ROW\" value=\"" + (i + 1) + "\"/></td>") : Rows[i].ToHtml());
+			return sb.Append("</tbody></table>\n").ToString();
 		}
 
 		public string ToJSonString()
@@ -221,7 +227,8 @@ namespace GeneXus.WebControls
 	{
 		public readonly GXProperties Properties = new GXProperties();
 
-		public void SetProperty(string name, object value) { Properties.Set(name, Convert.ToString(value)); }
+		// A structured value (a toolbar's data) is kept as its XML.
+		public void SetProperty(string name, object value) { Properties.Set(name, value is GxUserType sdt ? sdt.ToXml() : Convert.ToString(value)); }
 
 		public void SendProperty(IGxContext context, string cmpContext, bool isMasterPage, string control, string property, string value)
 		{
@@ -229,9 +236,21 @@ namespace GeneXus.WebControls
 			if (context.isAjaxRequest()) context.httpAjaxContext.ajax_rsp_assign_prop(cmpContext, isMasterPage, control, property, value);
 		}
 
+		// A toolbar (gxui.toolbar, its Data's buttons each an Id and a Text) draws its buttons: each
+		// posts the toolbar's ButtonPressed event with its id in <control>_Buttonpressedid. The event
+		// is a hidden _EventName; a button further down the form posts its own after it, the one read
+		// (the last value), so a page draws its toolbar before its other buttons.
 		public void Render(IGxContext context, string type, string internalName, string containerName)
 		{
-			context.WriteHtmlText("<div id=\"" + HttpUtility.HtmlAttributeEncode(containerName) + "\" class=\"" + HttpUtility.HtmlAttributeEncode(type) + "\"></div>");
+			context.WriteHtmlText("<div id=\"" + HttpUtility.HtmlAttributeEncode(containerName) + "\" class=\"" + HttpUtility.HtmlAttributeEncode(type) + "\">");
+			string data = Properties.Get("Data");
+			if (type == "gxui.toolbar" && data.Length > 0)
+			{
+				context.WriteHtmlText("<input type=\"hidden\" name=\"_EventName\" value=\"E" + HttpUtility.HtmlAttributeEncode(internalName) + ".BUTTONPRESSED.\"/>");
+				foreach (XElement b in XDocument.Parse(data).Descendants().Where(e => e.Element("Id") != null))
+					context.WriteHtmlText("<button type=\"submit\" name=\"" + HttpUtility.HtmlAttributeEncode(internalName) + "_Buttonpressedid\" value=\"" + HttpUtility.HtmlAttributeEncode((string)b.Element("Id")) + "\">" + HttpUtility.HtmlEncode((string)b.Element("Text") ?? "") + "</button>");
+			}
+			context.WriteHtmlText("</div>");
 		}
 	}
 }

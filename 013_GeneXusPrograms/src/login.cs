@@ -121,6 +121,13 @@ namespace GeneXus.Programs {
                AV9sdtAcceso.gxTpr_Usrperfil = H000B2_A289UsrPerfil[0];
                AV9sdtAcceso.gxTpr_Usrtiponc = H000B2_A290UsrTipoNC[0];
                AV9sdtAcceso.gxTpr_Usrgdabiertas = H000B2_A347UsrGDAbiertas[0];
+               /* Using cursor H000B3: the user's access type, that of the user's objects */
+               pr_default.execute(1, new Object[] {H000B2_A1tbCountry[0], H000B2_A9UsrCod[0]});
+               if ( (pr_default.getStatus(1) != 101) )
+               {
+                  AV9sdtAcceso.gxTpr_Tipoacccod = StringUtil.RTrim( H000B3_A76TipoAccCod[0]);
+               }
+               pr_default.close(1);
             }
             pr_default.readNext(0);
          }
@@ -252,10 +259,14 @@ namespace GeneXus.Programs {
          H000B2_A289UsrPerfil = new short[1] ;
          H000B2_A290UsrTipoNC = new short[1] ;
          H000B2_A347UsrGDAbiertas = new short[1] ;
+         H000B3_A76TipoAccCod = new string[] {""} ;
          pr_default = new DataStoreProvider(context, new login__default(),
             new Object[][] {
                 new Object[] {
                H000B2_A1tbCountry, H000B2_A9UsrCod, H000B2_A192UsrXPss, H000B2_A289UsrPerfil, H000B2_A290UsrTipoNC, H000B2_A347UsrGDAbiertas
+               }
+               , new Object[] {
+               H000B3_A76TipoAccCod
                }
             }
          );
@@ -291,6 +302,7 @@ namespace GeneXus.Programs {
       private short[] H000B2_A289UsrPerfil ;
       private short[] H000B2_A290UsrTipoNC ;
       private short[] H000B2_A347UsrGDAbiertas ;
+      private string[] H000B3_A76TipoAccCod ;
    }
 
 }

@@ -8,6 +8,293 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs {
    public partial class mantenedorfolios : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
+      /// <summary>
+      /// The names the controls are drawn and posted under.
+      /// </summary>
+      protected void init_default_properties( )
+      {
+         lblTxtsoporte_Internalname = "TXTSOPORTE";
+         Gxui_toolbar1_Internalname = "GXUI_TOOLBAR1";
+         lblTextblock1_Internalname = "TEXTBLOCK1";
+         cmbavSistemaid_Internalname = "vSISTEMAID";
+         lblTextblock2_Internalname = "TEXTBLOCK2";
+         dynavInvoicesiglasii_Internalname = "vINVOICESIGLASII";
+         lblTextblock3_Internalname = "TEXTBLOCK3";
+         cmbavSistemaestado_Internalname = "vSISTEMAESTADO";
+         bttButton1_Internalname = "BUTTON1";
+         tblTable2_Internalname = "TABLE2";
+         Gxui_message1_Internalname = "GXUI_MESSAGE1";
+         tblTable1_Internalname = "TABLE1";
+         Form.Internalname = "FORM";
+         subGrid1_Internalname = "GRID1";
+      }
+
+      public override void initialize_properties( )
+      {
+         context.SetDefaultTheme("Bravarex");
+         init_default_properties( ) ;
+         subGrid1_Allowselection = 1;
+         edtavImgeliminar_Visible = -1;
+         edtFolioCantidad_Visible = -1;
+         Gxui_message1_Title = "Title";
+         Gxui_message1_Icon = "info";
+         Form.Headerrawhtml = "";
+         Form.Background = "";
+         Form.Textcolor = 0;
+         Form.Backcolor = (int)(0xFFFFFF);
+         Form.Caption = "Mantenedor Folios";
+         subGrid1_Rows = 10;
+      }
+
+      /// <summary>
+      /// The controls' names and the lists of the fixed values: the folio states (as 032
+      /// foliosdocumentos has them) of the state filter and of the rows.
+      /// </summary>
+      protected void init_web_controls( )
+      {
+         cmbavSistemaid.Name = "vSISTEMAID";
+         cmbavSistemaid.WebTags = "";
+         dynavInvoicesiglasii.Name = "vINVOICESIGLASII";
+         dynavInvoicesiglasii.WebTags = "";
+         cmbavSistemaestado.Name = "vSISTEMAESTADO";
+         cmbavSistemaestado.WebTags = "";
+         cmbavSistemaestado.addItem("0", "Activo", 0);
+         cmbavSistemaestado.addItem("1", "Bloqueado", 0);
+         cmbavSistemaestado.addItem("2", "Sin Uso", 0);
+         cmbavSistemaestado.addItem("3", "Cerrado", 0);
+         GXCCtl = "INVOICESIGLASII_" + sGXsfl_43_idx;
+         dynInvoiceSiglaSII.Name = GXCCtl;
+         dynInvoiceSiglaSII.WebTags = "";
+         GXCCtl = "FOLIOESTADO_" + sGXsfl_43_idx;
+         cmbFolioEstado.Name = GXCCtl;
+         cmbFolioEstado.WebTags = "";
+         cmbFolioEstado.addItem("0", "Activo", 0);
+         cmbFolioEstado.addItem("1", "Bloqueado", 0);
+         cmbFolioEstado.addItem("2", "Sin Uso", 0);
+         cmbFolioEstado.addItem("3", "Cerrado", 0);
+      }
+
+      protected void dynload_actions( )
+      {
+         /* End function dynload_actions */
+      }
+
+      /// <summary>
+      /// Forces each filter's value to one of its list's items.
+      /// </summary>
+      protected void fix_multi_value_controls( )
+      {
+         if ( cmbavSistemaid.ItemCount > 0 )
+         {
+            AV17SistemaId = cmbavSistemaid.getValidValue(AV17SistemaId);
+            AssignAttri("", false, "AV17SistemaId", AV17SistemaId);
+         }
+         if ( dynavInvoicesiglasii.ItemCount > 0 )
+         {
+            AV16InvoiceSiglasii = (short)(NumberUtil.Val( dynavInvoicesiglasii.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV16InvoiceSiglasii), 3, 0))), "."));
+            AssignAttri("", false, "AV16InvoiceSiglasii", StringUtil.LTrimStr( (decimal)(AV16InvoiceSiglasii), 3, 0));
+         }
+         if ( cmbavSistemaestado.ItemCount > 0 )
+         {
+            AV18Sistemaestado = (short)(NumberUtil.Val( cmbavSistemaestado.getValidValue(StringUtil.Str( (decimal)(AV18Sistemaestado), 1, 0)), "."));
+            AssignAttri("", false, "AV18Sistemaestado", StringUtil.Str( (decimal)(AV18Sistemaestado), 1, 0));
+         }
+      }
+
+      /// <summary>
+      /// The document types of the type filter, "Todos" (0) first.
+      /// </summary>
+      protected void GXDLVvINVOICESIGLASII_data0G2( )
+      {
+         gxdynajaxctrlcodr.Clear();
+         gxdynajaxctrldescr.Clear();
+         gxdynajaxctrlcodr.Add(StringUtil.Str( (decimal)(0), 1, 0));
+         gxdynajaxctrldescr.Add("Todos");
+         /* Using cursor H000G8 */
+         pr_default.execute(4);
+         while ( (pr_default.getStatus(4) != 101) )
+         {
+            gxdynajaxctrlcodr.Add(StringUtil.LTrimStr( (decimal)(H000G8_A5InvoiceSiglaSII[0]), 3, 0));
+            gxdynajaxctrldescr.Add(StringUtil.RTrim( H000G8_A333InvoiceSiglaDescShort[0]));
+            pr_default.readNext(4);
+         }
+         pr_default.close(4);
+      }
+
+      /// <summary>
+      /// Fills the type filter's list (kept during the client script's refresh of it).
+      /// </summary>
+      protected void GXVvINVOICESIGLASII_html0G2( )
+      {
+         GXDLVvINVOICESIGLASII_data0G2( ) ;
+         gxdynajaxindex = 1;
+         if ( ! ( gxdyncontrolsrefreshing && context.isAjaxRequest( ) ) )
+         {
+            dynavInvoicesiglasii.removeAllItems();
+         }
+         while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
+         {
+            dynavInvoicesiglasii.addItem(gxdynajaxctrlcodr.Item(gxdynajaxindex), gxdynajaxctrldescr.Item(gxdynajaxindex), 0);
+            gxdynajaxindex = (int)(gxdynajaxindex+1);
+         }
+      }
+
+      /// <summary>
+      /// Fills the list of the rows' type column.
+      /// </summary>
+      protected void GXAINVOICESIGLASII_html0G2( )
+      {
+         dynInvoiceSiglaSII.removeAllItems();
+         /* Using cursor H000G2 */
+         pr_default.execute(0);
+         while ( (pr_default.getStatus(0) != 101) )
+         {
+            dynInvoiceSiglaSII.addItem(StringUtil.LTrimStr( (decimal)(H000G2_A5InvoiceSiglaSII[0]), 3, 0), StringUtil.RTrim( H000G2_A333InvoiceSiglaDescShort[0]), 0);
+            pr_default.readNext(0);
+         }
+         pr_default.close(0);
+      }
+
+      /// <summary>
+      /// The count of the ranges that the filters select, by the grid's own statement.
+      /// </summary>
+      protected int subGrid1_fnc_Recordcount( )
+      {
+         pr_default.dynParam(2, new Object[]{ new Object[]{
+         AV17SistemaId ,
+         AV16InvoiceSiglasii ,
+         A110SistemaID ,
+         A5InvoiceSiglaSII ,
+         AV18Sistemaestado ,
+         A100FolioEstado ,
+         A609InvoiceSiglaValidoSII ,
+         AV11tbCountry ,
+         A1tbCountry } ,
+         new int[]{
+         2, 2, 2, 2, 2, 2, 2, 2
+         }
+         } );
+         /* Using cursor H000G6 */
+         pr_default.execute(2, new Object[] {AV11tbCountry, AV18Sistemaestado, AV17SistemaId, AV16InvoiceSiglasii});
+         GRID1_nRecordCount = H000G6_AGRID1_nRecordCount[0];
+         pr_default.close(2);
+         return (int)(GRID1_nRecordCount) ;
+      }
+
+      protected int subGrid1_fnc_Recordsperpage( )
+      {
+         return 10 ;
+      }
+
+      /// <summary>
+      /// The validations of the rows' fields: as their event metadata says, each takes the type
+      /// filter from its list and gives it back as one of the list's values.
+      /// </summary>
+      public void Valid_Sistemaid( )
+      {
+         AV16InvoiceSiglasii = (short)(NumberUtil.Val( dynavInvoicesiglasii.CurrentValue, "."));
+         GXVvINVOICESIGLASII_html0G2( ) ;
+         dynload_actions( ) ;
+         if ( dynavInvoicesiglasii.ItemCount > 0 )
+         {
+            AV16InvoiceSiglasii = (short)(NumberUtil.Val( dynavInvoicesiglasii.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV16InvoiceSiglasii), 3, 0))), "."));
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "AV16InvoiceSiglasii", StringUtil.LTrimStr( (decimal)(AV16InvoiceSiglasii), 3, 0));
+         dynavInvoicesiglasii.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV16InvoiceSiglasii), 3, 0));
+         AssignProp("", false, dynavInvoicesiglasii_Internalname, "Values", dynavInvoicesiglasii.ToJavascriptSource(), true);
+      }
+
+      public void Valid_Tbcountry( )
+      {
+         AV16InvoiceSiglasii = (short)(NumberUtil.Val( dynavInvoicesiglasii.CurrentValue, "."));
+         GXVvINVOICESIGLASII_html0G2( ) ;
+         dynload_actions( ) ;
+         if ( dynavInvoicesiglasii.ItemCount > 0 )
+         {
+            AV16InvoiceSiglasii = (short)(NumberUtil.Val( dynavInvoicesiglasii.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV16InvoiceSiglasii), 3, 0))), "."));
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "AV16InvoiceSiglasii", StringUtil.LTrimStr( (decimal)(AV16InvoiceSiglasii), 3, 0));
+         dynavInvoicesiglasii.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV16InvoiceSiglasii), 3, 0));
+         AssignProp("", false, dynavInvoicesiglasii_Internalname, "Values", dynavInvoicesiglasii.ToJavascriptSource(), true);
+      }
+
+      public void Valid_Invoicesiglasii( )
+      {
+         AV16InvoiceSiglasii = (short)(NumberUtil.Val( dynavInvoicesiglasii.CurrentValue, "."));
+         GXVvINVOICESIGLASII_html0G2( ) ;
+         dynload_actions( ) ;
+         if ( dynavInvoicesiglasii.ItemCount > 0 )
+         {
+            AV16InvoiceSiglasii = (short)(NumberUtil.Val( dynavInvoicesiglasii.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV16InvoiceSiglasii), 3, 0))), "."));
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "AV16InvoiceSiglasii", StringUtil.LTrimStr( (decimal)(AV16InvoiceSiglasii), 3, 0));
+         dynavInvoicesiglasii.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV16InvoiceSiglasii), 3, 0));
+         AssignProp("", false, dynavInvoicesiglasii_Internalname, "Values", dynavInvoicesiglasii.ToJavascriptSource(), true);
+      }
+
+      public void Valid_Folioinicial( )
+      {
+         AV16InvoiceSiglasii = (short)(NumberUtil.Val( dynavInvoicesiglasii.CurrentValue, "."));
+         GXVvINVOICESIGLASII_html0G2( ) ;
+         dynload_actions( ) ;
+         if ( dynavInvoicesiglasii.ItemCount > 0 )
+         {
+            AV16InvoiceSiglasii = (short)(NumberUtil.Val( dynavInvoicesiglasii.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV16InvoiceSiglasii), 3, 0))), "."));
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "AV16InvoiceSiglasii", StringUtil.LTrimStr( (decimal)(AV16InvoiceSiglasii), 3, 0));
+         dynavInvoicesiglasii.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV16InvoiceSiglasii), 3, 0));
+         AssignProp("", false, dynavInvoicesiglasii_Internalname, "Values", dynavInvoicesiglasii.ToJavascriptSource(), true);
+      }
+
+      public void Valid_Foliofinal( )
+      {
+         AV16InvoiceSiglasii = (short)(NumberUtil.Val( dynavInvoicesiglasii.CurrentValue, "."));
+         GXVvINVOICESIGLASII_html0G2( ) ;
+         dynload_actions( ) ;
+         if ( dynavInvoicesiglasii.ItemCount > 0 )
+         {
+            AV16InvoiceSiglasii = (short)(NumberUtil.Val( dynavInvoicesiglasii.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV16InvoiceSiglasii), 3, 0))), "."));
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "AV16InvoiceSiglasii", StringUtil.LTrimStr( (decimal)(AV16InvoiceSiglasii), 3, 0));
+         dynavInvoicesiglasii.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV16InvoiceSiglasii), 3, 0));
+         AssignProp("", false, dynavInvoicesiglasii_Internalname, "Values", dynavInvoicesiglasii.ToJavascriptSource(), true);
+      }
+
+      public void Valid_Foliousado( )
+      {
+         AV16InvoiceSiglasii = (short)(NumberUtil.Val( dynavInvoicesiglasii.CurrentValue, "."));
+         GXVvINVOICESIGLASII_html0G2( ) ;
+         dynload_actions( ) ;
+         if ( dynavInvoicesiglasii.ItemCount > 0 )
+         {
+            AV16InvoiceSiglasii = (short)(NumberUtil.Val( dynavInvoicesiglasii.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV16InvoiceSiglasii), 3, 0))), "."));
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "AV16InvoiceSiglasii", StringUtil.LTrimStr( (decimal)(AV16InvoiceSiglasii), 3, 0));
+         dynavInvoicesiglasii.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV16InvoiceSiglasii), 3, 0));
+         AssignProp("", false, dynavInvoicesiglasii_Internalname, "Values", dynavInvoicesiglasii.ToJavascriptSource(), true);
+      }
+
+      public void Valid_Foliocantidad( )
+      {
+         AV16InvoiceSiglasii = (short)(NumberUtil.Val( dynavInvoicesiglasii.CurrentValue, "."));
+         GXVvINVOICESIGLASII_html0G2( ) ;
+         dynload_actions( ) ;
+         if ( dynavInvoicesiglasii.ItemCount > 0 )
+         {
+            AV16InvoiceSiglasii = (short)(NumberUtil.Val( dynavInvoicesiglasii.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV16InvoiceSiglasii), 3, 0))), "."));
+         }
+         /*  Sending validation outputs */
+         AssignAttri("", false, "AV16InvoiceSiglasii", StringUtil.LTrimStr( (decimal)(AV16InvoiceSiglasii), 3, 0));
+         dynavInvoicesiglasii.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV16InvoiceSiglasii), 3, 0));
+         AssignProp("", false, dynavInvoicesiglasii_Internalname, "Values", dynavInvoicesiglasii.ToJavascriptSource(), true);
+      }
+
       public override void InitializeDynEvents( )
       {
          // Each event is registered by two calls. The first opens the metadata with the handler

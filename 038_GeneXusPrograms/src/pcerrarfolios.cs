@@ -1,17 +1,11 @@
 namespace GeneXus.Programs {
 using System;
-   using GeneXus.Reorg;
    using GeneXus.Procedure;
    using GeneXus.Utils;
-   using GeneXus.Resources;
    using GeneXus.Application;
    using GeneXus.Metadata;
-   using GeneXus.Cryptography;
-   using GeneXus.Reports;
-   using GeneXus.Search;
    using GeneXus.Data;
    using GeneXus.Data.NTier;
-   using System.Web.Services.Protocols;
    using GeneXus.Programs;
 
 /// <summary>
