@@ -505,7 +505,8 @@ CREATE TABLE countrys (
 );
 
 -- Bulk dispatch groups ("Grupo GD"): 008 agente's delete checks (by agent and by branch);
--- 048 pcreagrupo inserts all 25 columns, pcambiaestadodtemasivo updates GrupoEstado.
+-- 048 pcreagrupo inserts all 25 columns, pcambiaestadodtemasivo updates GrupoEstado; 040 masivogd
+-- lists them by state (IN, CC chassis' guides made, EN sent, EM issued, AN annulled).
 CREATE TABLE NorreRex (
     tbCountry            varchar(3)   NOT NULL,
     TipoDTE              smallint     NOT NULL,
@@ -537,7 +538,7 @@ CREATE TABLE NorreRex (
 
 -- A group's chassis (034 norrerex's grid; GrupoCantidad is the sum of GrupoChasisOk) and its events;
 -- 048 pcreagrupo inserts the chassis, pcambiaestadodtemasivo reads their guides' folios
--- (NorreRexFolio), pcreaeventomasivo adds an event.
+-- (NorreRexFolio, 0 until 040 pcreachasisgd makes the guide), pcreaeventomasivo adds an event.
 CREATE TABLE NorreRexChasis (
     tbCountry            varchar(3)   NOT NULL,
     TipoDTE              smallint     NOT NULL,
