@@ -130,6 +130,10 @@ CREATE VIEW SdtPar AS
     SELECT tbCountry, ParCodigo AS Codigo, ParRutaProceso AS RutaProceso, ParImpresora AS Impresora
     FROM ERPParametros;
 
+-- 048 pcreagrupo reads a country's system (ParSistemaID, whose FoliosDocumentos range gives a bulk
+-- group its folio) under this name.
+CREATE VIEW Scparams AS SELECT * FROM ERPParametros;
+
 -- Files seen by the batch jobs: 009 cargaarchivossinprocesar (insert, then update by
 -- ArchivosLinea, which the database assigns), pmarcaestadoarchivo, SmsgXmlImporter.
 CREATE TABLE ERPArchivosProcesados (

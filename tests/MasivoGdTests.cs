@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
+using GeneXus.Application;
+using GeneXus.Utils;
 using PdfSharp.Pdf;
 using PdfSharp.Pdf.IO;
 using Xunit;
@@ -111,6 +113,33 @@ namespace GeneXus.Programs.Tests
 			Post(web, todos, "E'DOCAMBIARAENVIADO'.0001");
 			Assert.Equal("CC|41:EN,42:EN|CC Crea GD x Chasis,EN Envio Masivo,CC Vuelve a Crea Chasis", Estado(7) + "|" + Guias(7) + "|" + Eventos(7));
 			Assert.Equal("AN|31:AN,32:AN|AN Anula Grupo y GD", Estado(8) + "|" + Guias(8) + "|" + Eventos(8));
+		}
+
+		// 048 pcreagrupo as the new group's page (wingresomasivo, left out) would call it: the chassis
+		// given, found (1) or not (0).
+		static void CreaGrupo(GxContext context, params string[] chasis)
+		{
+			GXBaseCollection<SdtSDTChasis_SDTChasisItem> items = new GXBaseCollection<SdtSDTChasis_SDTChasisItem>();
+			foreach (string vin in chasis)
+				items.Add(new SdtSDTChasis_SDTChasisItem(context) { gxTpr_Chasis = vin.TrimStart('!'), gxTpr_Existe = (short)(vin.StartsWith("!") ? 0 : 1) });
+			string c = "CL", local = "L1", usr = "ANA", l1 = "Camioneta 4x4", vacia = "", pat = "AB1234", rut = "76111222-3", chofer = "Pedro Soto", hora = "08:30";
+			short tipo = 666, despacho = 2, traslado = 5, servicio = 0; int agente = 123; DateTime salida = DateTime.Today, llegada = DateTime.Today.AddDays(1);
+			new pcreagrupo(context).execute(ref c, ref tipo, ref agente, ref local, ref items, ref usr, ref l1, ref vacia, ref vacia, ref vacia, ref vacia, ref despacho, ref traslado, ref servicio, ref pat, ref vacia, ref rut, ref rut, ref chofer, ref salida, ref hora, ref llegada);
+		}
+
+		[Fact]
+		public void ANewGroupTakesItsFolioFromTheSystemsRangeMadeWhenMissingAndIsListedIN()
+		{
+			TestDb.Clear("ERPParametros", "FoliosDocumentos", "NorreRex", "NorreRexChasis", "NorreRexEventos");
+			TestDb.Exec("INSERT INTO ERPParametros (tbCountry, ParCodigo, ParSistemaID) VALUES ('CL', 1, 'IBS')");
+			GxContext context = new GxContext();
+			CreaGrupo(context, "VIN0101", "!VIN0102");
+			CreaGrupo(context, "VIN0201", "VIN0202");
+			context.CloseConnections();
+			Assert.Equal("IBS 1-99999999 2 AUTO", TestDb.Scalar("SELECT SistemaID || ' ' || FolioInicial || '-' || FolioFinal || ' ' || FolioUsado || ' ' || tbUserLog FROM FoliosDocumentos WHERE InvoiceSiglaSII = 666"));
+			Assert.Equal("1:VIN0101:1,1:VIN0102:0,2:VIN0201:1,2:VIN0202:1", TestDb.Scalar("SELECT string_agg(GrupoFolio || ':' || TagCHASIS || ':' || GrupoChasisOk, ',' ORDER BY GrupoFolio, TagCHASIS) FROM NorreRexChasis"));
+			Assert.Equal("IN|IN Crea GD Masivo|123 L1 ANA AB1234 08:30", Estado(2) + "|" + Eventos(2) + "|" + TestDb.Scalar("SELECT CODIGOAGENTE || ' ' || AgenteLocalId || ' ' || UsrCod || ' ' || GrupoPatente || ' ' || GrupoHraSalida FROM NorreRex WHERE GrupoFolio = 2"));
+			Assert.Equal("2,1", Grupos(SignedIn(1).Get(Page)));
 		}
 
 		[Fact]

@@ -5,12 +5,12 @@ using System.Web;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
+using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Procedure;
 using GeneXus.Http;
-using GeneXus.Configuracion;
 using GeneXus.Programs;
-using GeneXus.Reports;
-using GxClasses.Data;
 namespace GeneXus.Programs
 {
    /// <summary>
@@ -734,90 +734,61 @@ namespace GeneXus.Programs
           };
           Object[] prmP001G4;
           prmP001G4 = new Object[] {
-          new ParDef("n99FolioUsado",GXType.Byte,1,0) ,
-          new ParDef("A99FolioUsado",GXType.Int64,8,0) ,
-          new ParDef("A1tbCountry",GXType.NChar,2,0) ,
-          new ParDef("A110SistemaID",GXType.Char,5,0) ,
-          new ParDef("A5InvoiceSiglaSII",GXType.Int16,4,0) ,
-          new ParDef("A141FolioInicial",GXType.Int64,8,0) ,
-          new ParDef("A98FolioFinal",GXType.Int64,8,0)
+          new ParDef("@FolioUsado",GXType.Int64,8,0){Nullable=true} ,
+          new ParDef("@tbCountry",GXType.NChar,2,0) ,
+          new ParDef("@SistemaID",GXType.Char,5,0) ,
+          new ParDef("@InvoiceSiglaSII",GXType.Int16,4,0) ,
+          new ParDef("@FolioInicial",GXType.Int64,8,0) ,
+          new ParDef("@FolioFinal",GXType.Int64,8,0)
           };
           Object[] prmP001G5;
           prmP001G5 = new Object[] {
-          new ParDef("A1tbCountry",GXType.NChar,2,0) ,
-          new ParDef("A110SistemaID",GXType.Char,5,0) ,
-          new ParDef("A5InvoiceSiglaSII",GXType.Int16,4,0) ,
-          new ParDef("A141FolioInicial",GXType.Int64,8,0) ,
-          new ParDef("A98FolioFinal",GXType.Int64,8,0) ,
-          new ParDef("n99FolioUsado",GXType.Byte,1,0) ,
-          new ParDef("A99FolioUsado",GXType.Int64,8,0) ,
-          new ParDef("n100FolioEstado",GXType.Byte,1,0) ,
-          new ParDef("A100FolioEstado",GXType.Int16,4,0) ,
-          new ParDef("n509FolioEnvioSap",GXType.Byte,1,0) ,
-          new ParDef("A509FolioEnvioSap",GXType.Int16,4,0) ,
-          new ParDef("n618FolioAviso",GXType.Byte,1,0) ,
-          new ParDef("A618FolioAviso",GXType.Int16,4,0)
+          new ParDef("@tbCountry",GXType.NChar,2,0) ,
+          new ParDef("@SistemaID",GXType.Char,5,0) ,
+          new ParDef("@InvoiceSiglaSII",GXType.Int16,4,0) ,
+          new ParDef("@FolioInicial",GXType.Int64,8,0) ,
+          new ParDef("@FolioFinal",GXType.Int64,8,0) ,
+          new ParDef("@FolioUsado",GXType.Int64,8,0){Nullable=true} ,
+          new ParDef("@FolioEstado",GXType.Int16,4,0){Nullable=true} ,
+          new ParDef("@FolioEnvioSap",GXType.Int16,4,0){Nullable=true} ,
+          new ParDef("@FolioAviso",GXType.Int16,4,0){Nullable=true}
           };
           Object[] prmP001G6;
           prmP001G6 = new Object[] {
-          new ParDef("A1tbCountry",GXType.NChar,2,0) ,
-          new ParDef("A14TipoDTE",GXType.Int16,4,0) ,
-          new ParDef("A499GrupoFolio",GXType.Int64,8,0) ,
-          new ParDef("n478CODIGOAGENTE",GXType.Byte,1,0) ,
-          new ParDef("A478CODIGOAGENTE",GXType.Int32,6,0) ,
-          new ParDef("n475AgenteLocalId",GXType.Byte,1,0) ,
-          new ParDef("A475AgenteLocalId",GXType.NChar,100,0) ,
-          new ParDef("n500GrupoFecha",GXType.Byte,1,0) ,
-          new ParDef("A500GrupoFecha",GXType.Date,8,0) ,
-          new ParDef("n501GrupoHora",GXType.Byte,1,0) ,
-          new ParDef("A501GrupoHora",GXType.Char,8,0) ,
-          new ParDef("n71UsrCod",GXType.Byte,1,0) ,
-          new ParDef("A71UsrCod",GXType.Char,10,0) ,
-          new ParDef("n487GrupoEstado",GXType.Byte,1,0) ,
-          new ParDef("A487GrupoEstado",GXType.Char,2,0) ,
-          new ParDef("n494GrupoLinea1",GXType.Byte,1,0) ,
-          new ParDef("A494GrupoLinea1",GXType.Char,60,0) ,
-          new ParDef("n495GrupoLinea2",GXType.Byte,1,0) ,
-          new ParDef("A495GrupoLinea2",GXType.Char,60,0) ,
-          new ParDef("n496GrupoLinea3",GXType.Byte,1,0) ,
-          new ParDef("A496GrupoLinea3",GXType.Char,60,0) ,
-          new ParDef("n497GrupoLinea4",GXType.Byte,1,0) ,
-          new ParDef("A497GrupoLinea4",GXType.Char,60,0) ,
-          new ParDef("n498GrupoLinea5",GXType.Byte,1,0) ,
-          new ParDef("A498GrupoLinea5",GXType.Char,60,0) ,
-          new ParDef("n828GrupoTipoDespacho",GXType.Byte,1,0) ,
-          new ParDef("A828GrupoTipoDespacho",GXType.Int16,4,0) ,
-          new ParDef("n829GrupoIndTraslado",GXType.Byte,1,0) ,
-          new ParDef("A829GrupoIndTraslado",GXType.Int16,4,0) ,
-          new ParDef("n830GrupoIndServicio",GXType.Byte,1,0) ,
-          new ParDef("A830GrupoIndServicio",GXType.Int16,4,0) ,
-          new ParDef("n831GrupoPatente",GXType.Byte,1,0) ,
-          new ParDef("A831GrupoPatente",GXType.Char,15,0) ,
-          new ParDef("n832GrupoRutTrans",GXType.Byte,1,0) ,
-          new ParDef("A832GrupoRutTrans",GXType.Char,10,0) ,
-          new ParDef("n833GrupoRutChofer",GXType.Byte,1,0) ,
-          new ParDef("A833GrupoRutChofer",GXType.Char,10,0) ,
-          new ParDef("n834GrupoNombreChofer",GXType.Byte,1,0) ,
-          new ParDef("A834GrupoNombreChofer",GXType.Char,100,0) ,
-          new ParDef("n835GrupoFchSalida",GXType.Byte,1,0) ,
-          new ParDef("A835GrupoFchSalida",GXType.Date,8,0) ,
-          new ParDef("n836GrupoHraSalida",GXType.Byte,1,0) ,
-          new ParDef("A836GrupoHraSalida",GXType.Char,5,0) ,
-          new ParDef("n837GrupoFchLlegada",GXType.Byte,1,0) ,
-          new ParDef("A837GrupoFchLlegada",GXType.Date,8,0) ,
-          new ParDef("n838GrupoPatenteCarro",GXType.Byte,1,0) ,
-          new ParDef("A838GrupoPatenteCarro",GXType.Char,15,0)
+          new ParDef("@tbCountry",GXType.NChar,2,0) ,
+          new ParDef("@TipoDTE",GXType.Int16,4,0) ,
+          new ParDef("@GrupoFolio",GXType.Int64,8,0) ,
+          new ParDef("@CODIGOAGENTE",GXType.Int32,6,0){Nullable=true} ,
+          new ParDef("@AgenteLocalId",GXType.NChar,100,0){Nullable=true} ,
+          new ParDef("@GrupoFecha",GXType.Date,8,0){Nullable=true} ,
+          new ParDef("@GrupoHora",GXType.Char,8,0){Nullable=true} ,
+          new ParDef("@UsrCod",GXType.Char,10,0){Nullable=true} ,
+          new ParDef("@GrupoEstado",GXType.Char,2,0){Nullable=true} ,
+          new ParDef("@GrupoLinea1",GXType.Char,60,0){Nullable=true} ,
+          new ParDef("@GrupoLinea2",GXType.Char,60,0){Nullable=true} ,
+          new ParDef("@GrupoLinea3",GXType.Char,60,0){Nullable=true} ,
+          new ParDef("@GrupoLinea4",GXType.Char,60,0){Nullable=true} ,
+          new ParDef("@GrupoLinea5",GXType.Char,60,0){Nullable=true} ,
+          new ParDef("@GrupoTipoDespacho",GXType.Int16,4,0){Nullable=true} ,
+          new ParDef("@GrupoIndTraslado",GXType.Int16,4,0){Nullable=true} ,
+          new ParDef("@GrupoIndServicio",GXType.Int16,4,0){Nullable=true} ,
+          new ParDef("@GrupoPatente",GXType.Char,15,0){Nullable=true} ,
+          new ParDef("@GrupoRutTrans",GXType.Char,10,0){Nullable=true} ,
+          new ParDef("@GrupoRutChofer",GXType.Char,10,0){Nullable=true} ,
+          new ParDef("@GrupoNombreChofer",GXType.Char,100,0){Nullable=true} ,
+          new ParDef("@GrupoFchSalida",GXType.Date,8,0){Nullable=true} ,
+          new ParDef("@GrupoHraSalida",GXType.Char,5,0){Nullable=true} ,
+          new ParDef("@GrupoFchLlegada",GXType.Date,8,0){Nullable=true} ,
+          new ParDef("@GrupoPatenteCarro",GXType.Char,15,0){Nullable=true}
           };
           Object[] prmP001G7;
           prmP001G7 = new Object[] {
-          new ParDef("A1tbCountry",GXType.NChar,2,0) ,
-          new ParDef("A14TipoDTE",GXType.Int16,4,0) ,
-          new ParDef("A499GrupoFolio",GXType.Int64,8,0) ,
-          new ParDef("A354TagCHASIS",GXType.Char,17,0) ,
-          new ParDef("n502GrupoChasisOk",GXType.Byte,1,0) ,
-          new ParDef("A502GrupoChasisOk",GXType.Int16,4,0) ,
-          new ParDef("n503NorreRexFolio",GXType.Byte,1,0) ,
-          new ParDef("A503NorreRexFolio",GXType.Int64,8,0)
+          new ParDef("@tbCountry",GXType.NChar,2,0) ,
+          new ParDef("@TipoDTE",GXType.Int16,4,0) ,
+          new ParDef("@GrupoFolio",GXType.Int64,8,0) ,
+          new ParDef("@TagCHASIS",GXType.Char,17,0) ,
+          new ParDef("@GrupoChasisOk",GXType.Int16,4,0){Nullable=true} ,
+          new ParDef("@NorreRexFolio",GXType.Int64,8,0){Nullable=true}
           };
           def= new CursorDef[] {
               new CursorDef("P001G2", "SELECT [tbCountry], [ParCodigo], [ParSistemaID] FROM [Scparams] WITH (UPDLOCK) WHERE [tbCountry] = ( @AV14tbCountry) ORDER BY [tbCountry] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001G2,100, GxCacheFrequency.OFF ,false,true )
