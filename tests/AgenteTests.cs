@@ -8,18 +8,6 @@ namespace GeneXus.Programs.Tests
 	{
 		static long Count(string sql) { return Convert.ToInt64(TestDb.Scalar(sql)); }
 
-		// Opens the page, fills its form as a user (and the client script, which flags a changed
-		// grid row in nIsMod) would, and posts it with the confirm button.
-		static TestWeb.Response Confirm(TestWeb web, string url, Dictionary<string, string> values)
-		{
-			TestWeb.Response page = web.Get(url);
-			Assert.Equal(200, page.Status);
-			Dictionary<string, string> form = TestWeb.Fields(page.Body);
-			foreach (KeyValuePair<string, string> v in values) form[v.Key] = v.Value;
-			form["_EventName"] = "EENTER.";
-			return web.Post("agente.aspx", form);
-		}
-
 		[Fact]
 		public void AgentWithBranchesIsInsertedUpdatedShownAndDeleted()
 		{
@@ -28,7 +16,7 @@ namespace GeneXus.Programs.Tests
 			TestDb.Exec("INSERT INTO Giros VALUES (1, 'Comercio'), (2, 'Transporte')");
 			TestWeb web = new TestWeb();
 
-			TestWeb.Response r = Confirm(web, "agente.aspx?CL,0,INS", new Dictionary<string, string> {
+			TestWeb.Response r = web.Confirm("agente.aspx?CL,0,INS", new Dictionary<string, string> {
 				{"CODIGOAGENTE", "123"}, {"RZAGENTE", "Agente Norte"}, {"GDAGENTE", "1"}, {"AGENTECIUDAD", "Santiago"}, {"GIROCODIGO", "2"},
 				{"AGENTELOCALID_0001", "l1"}, {"AGENTEDIRDEST_0001", "calle 1"}, {"nIsMod_43_0001", "1"},
 				{"AGENTELOCALID_0002", "L2"}, {"AGENTEDIRDEST_0002", "calle 2"}, {"nIsMod_43_0002", "1"} });
@@ -36,7 +24,7 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal("Agente Norte|1|Santiago|2", TestDb.Scalar("SELECT RZAGENTE || '|' || GDAgente || '|' || AgenteCiudad || '|' || GiroCodigo FROM AGENTE WHERE tbCountry = 'CL' AND CODIGOAGENTE = 123"));
 			Assert.Equal("L1:CALLE 1,L2:CALLE 2", TestDb.Scalar("SELECT string_agg(AgenteLocalId || ':' || AgenteDirDest, ',' ORDER BY AgenteLocalId) FROM AGENTELOCALES WHERE CODIGOAGENTE = 123"));
 
-			Confirm(web, "agente.aspx?CL,123,UPD", new Dictionary<string, string> {
+			web.Confirm("agente.aspx?CL,123,UPD", new Dictionary<string, string> {
 				{"RZAGENTE", "Agente Sur"}, {"AGENTEDIRDEST_0001", "calle 9"}, {"nIsMod_43_0001", "1"}, {"nRcdDeleted_43_0002", "1"} });
 			Assert.Equal("Agente Sur", TestDb.Scalar("SELECT RZAGENTE FROM AGENTE WHERE CODIGOAGENTE = 123"));
 			Assert.Equal("L1:CALLE 9", TestDb.Scalar("SELECT string_agg(AgenteLocalId || ':' || AgenteDirDest, ',') FROM AGENTELOCALES WHERE CODIGOAGENTE = 123"));
@@ -47,11 +35,11 @@ namespace GeneXus.Programs.Tests
 
 			// A dispatch group that names the agent keeps it from being deleted.
 			TestDb.Exec("INSERT INTO NorreRex (tbCountry, TipoDTE, GrupoFolio, CODIGOAGENTE) VALUES ('CL', 52, 1, 123)");
-			r = Confirm(web, "agente.aspx?CL,123,DLT", new Dictionary<string, string>());
+			r = web.Confirm("agente.aspx?CL,123,DLT", new Dictionary<string, string>());
 			Assert.Contains("Grupo GD", r.Body);
 			Assert.Equal(1L, Count("SELECT count(*) FROM AGENTE"));
 			TestDb.Clear("NorreRex");
-			Confirm(web, "agente.aspx?CL,123,DLT", new Dictionary<string, string>());
+			web.Confirm("agente.aspx?CL,123,DLT", new Dictionary<string, string>());
 			Assert.Equal(0L, Count("SELECT count(*) FROM AGENTE") + Count("SELECT count(*) FROM AGENTELOCALES"));
 		}
 
@@ -63,9 +51,9 @@ namespace GeneXus.Programs.Tests
 			TestDb.Exec("INSERT INTO Giros VALUES (1, 'Comercio')");
 			TestWeb web = new TestWeb();
 
-			TestWeb.Response r = Confirm(web, "agente.aspx?XX,0,INS", new Dictionary<string, string> { {"CODIGOAGENTE", "7"}, {"RZAGENTE", "Sin pais"} });
+			TestWeb.Response r = web.Confirm("agente.aspx?XX,0,INS", new Dictionary<string, string> { {"CODIGOAGENTE", "7"}, {"RZAGENTE", "Sin pais"} });
 			Assert.Contains("No existe &#39;Paises&#39;.", r.Body);
-			r = Confirm(web, "agente.aspx?CL,0,INS", new Dictionary<string, string> { {"CODIGOAGENTE", "8"}, {"GIROCODIGO", "9"},
+			r = web.Confirm("agente.aspx?CL,0,INS", new Dictionary<string, string> { {"CODIGOAGENTE", "8"}, {"GIROCODIGO", "9"},
 				{"AGENTELOCALID_0001", "L1"}, {"nIsMod_43_0001", "1"} });
 			Assert.Contains("No existe &#39;Giros&#39;.", r.Body);
 			// The form comes back with what the user typed.

@@ -8,17 +8,6 @@ namespace GeneXus.Programs.Tests
 	{
 		static long Count(string sql) { return Convert.ToInt64(TestDb.Scalar(sql)); }
 
-		// Opens the page, fills its form as a user would and posts it with the confirm button.
-		static TestWeb.Response Confirm(TestWeb web, string url, Dictionary<string, string> values)
-		{
-			TestWeb.Response page = web.Get(url);
-			Assert.Equal(200, page.Status);
-			Dictionary<string, string> form = TestWeb.Fields(page.Body);
-			foreach (KeyValuePair<string, string> v in values) form[v.Key] = v.Value;
-			form["_EventName"] = "EENTER.";
-			return web.Post("cuentas.aspx?" + url.Split('?')[1], form);
-		}
-
 		static void Start()
 		{
 			TestDb.Clear("DTESii", "ExportacionesDTE", "Cuentas", "MarcaExpoTipo", "MarcaExpo");
@@ -33,20 +22,20 @@ namespace GeneXus.Programs.Tests
 			TestWeb web = new TestWeb();
 			TestWeb.Response r = web.Get("cuentas.aspx?,,INS");
 			Assert.Contains("<option value=\"\" selected>(Ninguno)</option><option value=\"SCA\">Scania</option><option value=\"VOL\">Volvo</option></select>", r.Body);
-			Confirm(web, "cuentas.aspx?,,INS", new Dictionary<string, string> {
+			web.Confirm("cuentas.aspx?,,INS", new Dictionary<string, string> {
 				{"CUENTACODIGO", "4101001"}, {"CUENTANOMBRE", "Ventas exportación"}, {"CUENTATIPO", "I"}, {"TBFABRIKAT", "VOL"}, {"CUENTACECOS", "CC01"},
 				{"CUENTAMOVFAC", "40"}, {"CUENTACLASEFAC", "K1"}, {"CUENTAMOVCMP", "31"}, {"CUENTACLASECMP", "K"} });
 			Assert.Equal("Ventas exportación|I|VOL|40|K1|31|K", TestDb.Scalar("SELECT CuentaNombre || '|' || CuentaTipo || '|' || tbFabrikat || '|' || CuentaMovFAC || '|' || CuentaClaseFAC || '|' || CuentaMovCMP || '|' || CuentaClaseCMP FROM Cuentas WHERE CuentaCodigo = '4101001' AND CuentaCecos = 'CC01'"));
 
-			Confirm(web, "cuentas.aspx?4101001,CC01,UPD", new Dictionary<string, string> { {"CUENTANOMBRE", "Ventas Scania"}, {"TBFABRIKAT", "SCA"}, {"CUENTAMOVND", "41"} });
+			web.Confirm("cuentas.aspx?4101001,CC01,UPD", new Dictionary<string, string> { {"CUENTANOMBRE", "Ventas Scania"}, {"TBFABRIKAT", "SCA"}, {"CUENTAMOVND", "41"} });
 			Assert.Equal("Ventas Scania|SCA|41|40", TestDb.Scalar("SELECT CuentaNombre || '|' || tbFabrikat || '|' || CuentaMovND || '|' || CuentaMovFAC FROM Cuentas"));
 
 			TestDb.Exec("INSERT INTO DTESii (tbCountry, TipoDTE, Folio, CuentaCodigo, CuentaCecos) VALUES ('CL', 33, 5001, '4101001', 'CC01')");
-			r = Confirm(web, "cuentas.aspx?4101001,CC01,DLT", new Dictionary<string, string>());
+			r = web.Confirm("cuentas.aspx?4101001,CC01,DLT", new Dictionary<string, string>());
 			Assert.Contains("DTESii refers to this record", r.Body);
 			Assert.Equal(1L, Count("SELECT count(*) FROM Cuentas"));
 			TestDb.Clear("DTESii");
-			Confirm(web, "cuentas.aspx?4101001,CC01,DLT", new Dictionary<string, string>());
+			web.Confirm("cuentas.aspx?4101001,CC01,DLT", new Dictionary<string, string>());
 			Assert.Equal(0L, Count("SELECT count(*) FROM Cuentas"));
 		}
 
@@ -56,10 +45,10 @@ namespace GeneXus.Programs.Tests
 			Start();
 			TestDb.Exec("INSERT INTO Cuentas (CuentaCodigo, CuentaCecos, CuentaNombre) VALUES ('4101001', 'CC01', 'Ventas')");
 			TestWeb web = new TestWeb();
-			Assert.Contains("Debe ingresar Nombre Cuenta", Confirm(web, "cuentas.aspx?,,INS", new Dictionary<string, string> { {"CUENTACODIGO", "1"}, {"CUENTACECOS", "CC01"} }).Body);
-			Assert.Contains("Debe ingresar Cecos", Confirm(web, "cuentas.aspx?,,INS", new Dictionary<string, string> { {"CUENTACODIGO", "2"}, {"CUENTANOMBRE", "Costos"} }).Body);
-			Assert.Contains("No existe &#39;Marca Expo&#39;.", Confirm(web, "cuentas.aspx?,,INS", new Dictionary<string, string> { {"CUENTACODIGO", "3"}, {"CUENTANOMBRE", "Costos"}, {"CUENTACECOS", "CC01"}, {"TBFABRIKAT", "XX"} }).Body);
-			Assert.Contains("The record already exists", Confirm(web, "cuentas.aspx?,,INS", new Dictionary<string, string> { {"CUENTACODIGO", "4101001"}, {"CUENTANOMBRE", "Otra"}, {"CUENTACECOS", "CC01"} }).Body);
+			Assert.Contains("Debe ingresar Nombre Cuenta", web.Confirm("cuentas.aspx?,,INS", new Dictionary<string, string> { {"CUENTACODIGO", "1"}, {"CUENTACECOS", "CC01"} }).Body);
+			Assert.Contains("Debe ingresar Cecos", web.Confirm("cuentas.aspx?,,INS", new Dictionary<string, string> { {"CUENTACODIGO", "2"}, {"CUENTANOMBRE", "Costos"} }).Body);
+			Assert.Contains("No existe &#39;Marca Expo&#39;.", web.Confirm("cuentas.aspx?,,INS", new Dictionary<string, string> { {"CUENTACODIGO", "3"}, {"CUENTANOMBRE", "Costos"}, {"CUENTACECOS", "CC01"}, {"TBFABRIKAT", "XX"} }).Body);
+			Assert.Contains("The record already exists", web.Confirm("cuentas.aspx?,,INS", new Dictionary<string, string> { {"CUENTACODIGO", "4101001"}, {"CUENTANOMBRE", "Otra"}, {"CUENTACECOS", "CC01"} }).Body);
 			Assert.Equal("Ventas", TestDb.Scalar("SELECT string_agg(CuentaNombre, ',') FROM Cuentas"));
 		}
 	}

@@ -18,18 +18,6 @@ namespace GeneXus.Programs.Tests
 			return new TestWeb();
 		}
 
-		// Opens the page, fills its form as a user (and the client script, which flags a changed
-		// grid row in nIsMod) would, and posts it with the confirm button.
-		static TestWeb.Response Confirm(TestWeb web, string url, Dictionary<string, string> values)
-		{
-			TestWeb.Response page = web.Get(url);
-			Assert.Equal(200, page.Status);
-			Dictionary<string, string> form = TestWeb.Fields(page.Body);
-			foreach (KeyValuePair<string, string> v in values) form[v.Key] = v.Value;
-			form["_EventName"] = "EENTER.";
-			return web.Post(url, form);
-		}
-
 		static Dictionary<string, string> Invoice(params string[] more)
 		{
 			Dictionary<string, string> d = new Dictionary<string, string> {
@@ -46,7 +34,7 @@ namespace GeneXus.Programs.Tests
 		public void PurchaseInvoiceWithTwoLinesIsSavedWithItsTotalsAndTheSupplierAsReceiverThenUpdated()
 		{
 			TestWeb web = Setup();
-			TestWeb.Response r = Confirm(web, Ins, Invoice());
+			TestWeb.Response r = web.Confirm(Ins, Invoice());
 			Assert.Contains("Data has been successfully added", r.Body);
 			// Net 3000 + 12345; VAT round(15345 x 19 / 100); withholding round(15345 x 10 / 100).
 			Assert.Equal("15345|2916|1535|16726", Header("MntNeto || '|' || IVA || '|' || RetMonto || '|' || MntTotal"));
@@ -54,7 +42,7 @@ namespace GeneXus.Programs.Tests
 				Header("RutRecep || '|' || RznSocRecep || '|' || GiroRecep || '|' || DirRecep || '|' || CmnaRecep || '|' || CiudadRecep || '|' || Contacto || '|' || SiiUsrCross"));
 			Assert.Equal("A100:3000,B200:12345", TestDb.Scalar("SELECT string_agg(NmbItem || ':' || MontoItem, ',' ORDER BY NmbItem) FROM DTESiiDetalle"));
 
-			Confirm(web, "dtecompras.aspx?CL,46,0,UPD,compras1,1,1", new Dictionary<string, string> { {"QTYITEM_0001", "3"}, {"nIsMod_68_0001", "1"}, {"MNTEXE", "1000"}, {"RETPORC", "0"} });
+			web.Confirm("dtecompras.aspx?CL,46,0,UPD,compras1,1,1", new Dictionary<string, string> { {"QTYITEM_0001", "3"}, {"nIsMod_68_0001", "1"}, {"MNTEXE", "1000"}, {"RETPORC", "0"} });
 			Assert.Equal("16845|3201|0|21046", Header("MntNeto || '|' || IVA || '|' || RetMonto || '|' || MntTotal"));
 		}
 
@@ -63,9 +51,9 @@ namespace GeneXus.Programs.Tests
 		{
 			TestWeb web = Setup();
 			Dictionary<string, string> noLines = Invoice("nIsMod_68_0001", "0", "nIsMod_68_0002", "0");
-			Assert.Contains("Debe Ingresar por lo Menos una L&#237;nea", Confirm(web, Ins, noLines).Body);
-			Assert.Contains("ERROR: Monto Total no puede ser cero", Confirm(web, Ins, Invoice("PRCITEM_0001", "0", "PRCITEM_0002", "0")).Body);
-			Assert.Contains("ERROR: Debe Cuenta y Cecos, si corresponde", Confirm(web, Ins, Invoice("CUENTACODIGO", "", "CUENTACECOS", "")).Body);
+			Assert.Contains("Debe Ingresar por lo Menos una L&#237;nea", web.Confirm(Ins, noLines).Body);
+			Assert.Contains("ERROR: Monto Total no puede ser cero", web.Confirm(Ins, Invoice("PRCITEM_0001", "0", "PRCITEM_0002", "0")).Body);
+			Assert.Contains("ERROR: Debe Cuenta y Cecos, si corresponde", web.Confirm(Ins, Invoice("CUENTACODIGO", "", "CUENTACECOS", "")).Body);
 			Assert.Equal(0L, Convert.ToInt64(TestDb.Scalar("SELECT (SELECT count(*) FROM DTESii) + (SELECT count(*) FROM DTESiiDetalle)")));
 		}
 

@@ -25,23 +25,11 @@ namespace GeneXus.Programs.Tests
 			return web;
 		}
 
-		// Opens the page, fills its form as a user (and the client script, which flags a changed
-		// grid row in nIsMod) would, and posts it with the confirm button.
-		static TestWeb.Response Confirm(TestWeb web, string url, Dictionary<string, string> values)
-		{
-			TestWeb.Response page = web.Get(url);
-			Assert.Equal(200, page.Status);
-			Dictionary<string, string> form = TestWeb.Fields(page.Body);
-			foreach (KeyValuePair<string, string> v in values) form[v.Key] = v.Value;
-			form["_EventName"] = "EENTER.";
-			return web.Post(url, form);
-		}
-
 		[Fact]
 		public void IssuedInvoiceIsRepairedWithLinesAndReference()
 		{
 			TestWeb web = SignedIn(33, 5001);
-			Confirm(web, "dteemitidos.aspx?CL,33,5001,UPD,finanzas,dealer", new Dictionary<string, string> {
+			web.Confirm("dteemitidos.aspx?CL,33,5001,UPD,finanzas,dealer", new Dictionary<string, string> {
 				{"MNTNETO", "10003"},
 				{"NMBORDEN_0001", "1"}, {"NMBITEM_0001", "R-100"}, {"DSCITEM_0001", "Filtro"}, {"QTYITEM_0001", "2"}, {"PRCITEM_0001", "3000"}, {"nIsMod_68_0001", "1"},
 				{"NMBORDEN_0002", "2"}, {"NMBITEM_0002", "R-200"}, {"DSCITEM_0002", "Pastillas"}, {"QTYITEM_0002", "1"}, {"PRCITEM_0002", "4500"}, {"DESCUENTOMONTO_0002", "500"}, {"nIsMod_68_0002", "1"},
@@ -57,14 +45,14 @@ namespace GeneXus.Programs.Tests
 		public void ZeroTotalIsRefusedOnAnInvoiceOnly()
 		{
 			TestWeb web = SignedIn(33, 5002);
-			TestWeb.Response r = Confirm(web, "dteemitidos.aspx?CL,33,5002,UPD,finanzas,dealer", new Dictionary<string, string>());
+			TestWeb.Response r = web.Confirm("dteemitidos.aspx?CL,33,5002,UPD,finanzas,dealer", new Dictionary<string, string>());
 			Assert.Contains("ERROR: Monto Total no puede ser cero", r.Body);
 			Assert.Equal("RE", TestDb.Scalar("SELECT SiiEstado FROM DTESii WHERE Folio = 5002"));
 			Assert.Equal(0L, Count("SELECT count(*) FROM DTESIIEventos"));
 
 			// A dispatch guide may carry no amount, and no type but 33 carries VAT.
 			TestDb.Exec("UPDATE DTESii SET TipoDTE = 52, TasaIVA = 0 WHERE Folio = 5002");
-			r = Confirm(web, "dteemitidos.aspx?CL,52,5002,UPD,finanzas,dealer", new Dictionary<string, string> { {"MNTNETO", "5000"} });
+			r = web.Confirm("dteemitidos.aspx?CL,52,5002,UPD,finanzas,dealer", new Dictionary<string, string> { {"MNTNETO", "5000"} });
 			Assert.DoesNotContain("ERROR", r.Body);
 			Assert.Equal("IN|0|0|0", TestDb.Scalar("SELECT SiiEstado || '|' || TasaIVA || '|' || IVA || '|' || MntTotal FROM DTESii WHERE Folio = 5002"));
 		}
@@ -77,12 +65,12 @@ namespace GeneXus.Programs.Tests
 			TestDb.Exec("INSERT INTO DTESiiReferencia (tbCountry, TipoDTE, Folio, TpoDocRef, FolioRef, CodRef) VALUES ('CL', 33, 5003, 801, 'OC-1', 0)");
 			TestDb.Exec("INSERT INTO DTESIIEventos (tbCountry, TipoDTE, Folio, DTEEventoID, DTEEventoMotivo) VALUES ('CL', 33, 5003, 1, 'Emitido')");
 
-			TestWeb.Response r = Confirm(web, "dteemitidos.aspx?CL,33,5003,DLT,finanzas,dealer", new Dictionary<string, string>());
+			TestWeb.Response r = web.Confirm("dteemitidos.aspx?CL,33,5003,DLT,finanzas,dealer", new Dictionary<string, string>());
 			Assert.Contains("Eventos de DTE", r.Body);
 			Assert.Equal(4L, Count("SELECT (SELECT count(*) FROM DTESii) + (SELECT count(*) FROM DTESiiDetalle) + (SELECT count(*) FROM DTESiiReferencia)"));
 
 			TestDb.Clear("DTESIIEventos");
-			Confirm(web, "dteemitidos.aspx?CL,33,5003,DLT,finanzas,dealer", new Dictionary<string, string>());
+			web.Confirm("dteemitidos.aspx?CL,33,5003,DLT,finanzas,dealer", new Dictionary<string, string>());
 			Assert.Equal(0L, Count("SELECT (SELECT count(*) FROM DTESii) + (SELECT count(*) FROM DTESiiDetalle) + (SELECT count(*) FROM DTESiiReferencia)"));
 		}
 	}

@@ -13,18 +13,6 @@ namespace GeneXus.Programs.Tests
 		// The rules as the XML builders read them.
 		static string Rules() { return (string)TestDb.Scalar("SELECT string_agg(InvoiceSiglaSII || ':' || DTESiglaEstado || DTEObligatorio || DTEMandatorio || DTEAceptaVacio, ',' ORDER BY InvoiceSiglaSII) FROM SdtTipoDTEDefinicion WHERE tbCountry = 'CL' AND DTEName = 'RUTRecep'"); }
 
-		// Opens the page, fills its form as a user (and the client script, which flags a changed
-		// grid row in nIsMod) would, and posts it with the confirm button.
-		static TestWeb.Response Confirm(TestWeb web, string url, Dictionary<string, string> values)
-		{
-			TestWeb.Response page = web.Get(url);
-			Assert.Equal(200, page.Status);
-			Dictionary<string, string> form = TestWeb.Fields(page.Body);
-			foreach (KeyValuePair<string, string> v in values) form[v.Key] = v.Value;
-			form["_EventName"] = "EENTER.";
-			return web.Post(Page, form);
-		}
-
 		static void Setup()
 		{
 			TestDb.Clear("DTESignatureEstructuraInvoice", "DTESignatureEstructura", "DTESIIError", "SIICodigosDocumentos", "countrys");
@@ -38,7 +26,7 @@ namespace GeneXus.Programs.Tests
 			Setup();
 			TestWeb web = new TestWeb();
 
-			TestWeb.Response r = Confirm(web, Page + "?CL,,INS", new Dictionary<string, string> {
+			TestWeb.Response r = web.Confirm(Page + "?CL,,INS", new Dictionary<string, string> {
 				{"DTENAME", "RUTRecep"}, {"DTEMANDATORIO", "S"}, {"DTELARGO", "10"},
 				{"INVOICESIGLASII_0001", "33"}, {"DTEOBLIGATORIO_0001", "S"}, {"nIsMod_3_0001", "1"},
 				{"INVOICESIGLASII_0002", "52"}, {"DTESIGLAESTADO_0002", "1"}, {"nIsMod_3_0002", "1"} });
@@ -47,11 +35,11 @@ namespace GeneXus.Programs.Tests
 
 			r = web.Get(Page + "?CL,RUTRecep,UPD");
 			Assert.Contains("value=\"Guia\"", r.Body);
-			Confirm(web, Page + "?CL,RUTRecep,UPD", new Dictionary<string, string> {
+			web.Confirm(Page + "?CL,RUTRecep,UPD", new Dictionary<string, string> {
 				{"DTEACEPTAVACIO", "1"}, {"DTEOBLIGATORIO_0002", "S"}, {"nIsMod_3_0002", "1"} });
 			Assert.Equal("33:0SS1,52:1SS1", Rules());
 
-			Confirm(web, Page + "?CL,RUTRecep,DLT", new Dictionary<string, string>());
+			web.Confirm(Page + "?CL,RUTRecep,DLT", new Dictionary<string, string>());
 			Assert.Equal(0L, Count("SELECT count(*) FROM DTESignatureEstructura") + Count("SELECT count(*) FROM DTESignatureEstructuraInvoice"));
 		}
 
@@ -61,7 +49,7 @@ namespace GeneXus.Programs.Tests
 			Setup();
 			TestWeb web = new TestWeb();
 
-			TestWeb.Response r = Confirm(web, Page + "?CL,,INS", new Dictionary<string, string> {
+			TestWeb.Response r = web.Confirm(Page + "?CL,,INS", new Dictionary<string, string> {
 				{"DTENAME", "RUTRecep"}, {"INVOICESIGLASII_0001", "33"}, {"nIsMod_3_0001", "1"},
 				{"INVOICESIGLASII_0002", "99"}, {"nIsMod_3_0002", "1"} });
 			Assert.Contains("No existe &#39;SIICodigos Documentos&#39;.", r.Body);
@@ -69,10 +57,10 @@ namespace GeneXus.Programs.Tests
 			Assert.Contains("value=\"99\"", r.Body);
 			Assert.Equal(0L, Count("SELECT count(*) FROM DTESignatureEstructura") + Count("SELECT count(*) FROM DTESignatureEstructuraInvoice"));
 
-			Confirm(web, Page + "?CL,,INS", new Dictionary<string, string> {
+			web.Confirm(Page + "?CL,,INS", new Dictionary<string, string> {
 				{"DTENAME", "RUTRecep"}, {"INVOICESIGLASII_0001", "33"}, {"nIsMod_3_0001", "1"} });
 			TestDb.Exec("INSERT INTO DTESIIError VALUES ('CL', 33, 1001, 'RUTRecep', 1)");
-			r = Confirm(web, Page + "?CL,RUTRecep,DLT", new Dictionary<string, string>());
+			r = web.Confirm(Page + "?CL,RUTRecep,DLT", new Dictionary<string, string>());
 			Assert.Contains("DTESIIError refers to this record", r.Body);
 			Assert.Equal(2L, Count("SELECT count(*) FROM DTESignatureEstructura") + Count("SELECT count(*) FROM DTESignatureEstructuraInvoice"));
 		}

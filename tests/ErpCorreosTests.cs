@@ -15,15 +15,6 @@ namespace GeneXus.Programs.Tests
 			return web;
 		}
 
-		// Opens the page, fills its form as the user would and posts it with the confirm button.
-		static TestWeb.Response Confirm(TestWeb web, string url, Dictionary<string, string> values)
-		{
-			Dictionary<string, string> form = TestWeb.Fields(web.Get(url).Body);
-			foreach (KeyValuePair<string, string> v in values) form[v.Key] = v.Value;
-			form["_EventName"] = "EENTER.";
-			return web.Post("erpcorreos.aspx", form);
-		}
-
 		static Dictionary<string, string> Profile(int port)
 		{
 			return new Dictionary<string, string> { {"CORREOSCODIGO", "5"}, {"CORREOSDESCRIPCION", "Avisos de folios"}, {"CORREOSSERVIDOR", "127.0.0.1"},
@@ -48,7 +39,7 @@ namespace GeneXus.Programs.Tests
 			using (SmtpCapture smtp = new SmtpCapture())
 			{
 				TestWeb web = SignedIn("admin", 1);
-				Assert.Contains("Data has been successfully added", Confirm(web, "erpcorreos.aspx?CL,5,INS", Profile(smtp.Port)).Body);
+				Assert.Contains("Data has been successfully added", web.Confirm("erpcorreos.aspx?CL,5,INS", Profile(smtp.Port)).Body);
 
 				Assert.Equal(0, anotificafolios.Main(new[] { "CL" }));
 				Assert.Single(smtp.Messages);
@@ -63,8 +54,8 @@ namespace GeneXus.Programs.Tests
 		{
 			Start();
 			TestWeb admin = SignedIn("admin", 1);
-			Confirm(admin, "erpcorreos.aspx?CL,5,INS", Profile(25));
-			Confirm(admin, "erpcorreos.aspx?CL,5,UPD", new Dictionary<string, string> { {"CORREOSSERVIDOR", "smtp.empresa.cl"}, {"CORREOSAUTENTIFICACION", "1"} });
+			admin.Confirm("erpcorreos.aspx?CL,5,INS", Profile(25));
+			admin.Confirm("erpcorreos.aspx?CL,5,UPD", new Dictionary<string, string> { {"CORREOSSERVIDOR", "smtp.empresa.cl"}, {"CORREOSAUTENTIFICACION", "1"} });
 			Assert.Equal("smtp.empresa.cl|1|Avisos de folios", TestDb.Scalar("SELECT CorreosServidor || '|' || CorreosAutentificacion || '|' || CorreosDescripcion FROM tbscorreos"));
 
 			TestWeb.Response r = SignedIn("consulta", 2).Get("erpcorreos.aspx?CL,5,UPD");
@@ -88,11 +79,11 @@ namespace GeneXus.Programs.Tests
 			TestWeb web = SignedIn("admin", 1);
 			Dictionary<string, string> profile = Profile(25);
 			profile["CORREOSSERVIDOR"] = "";
-			Assert.Contains("Debe Ingresar Servidor", Confirm(web, "erpcorreos.aspx?CL,5,INS", profile).Body);
+			Assert.Contains("Debe Ingresar Servidor", web.Confirm("erpcorreos.aspx?CL,5,INS", profile).Body);
 			Assert.Equal(0L, Convert.ToInt64(TestDb.Scalar("SELECT count(*) FROM tbscorreos")));
 
-			Confirm(web, "erpcorreos.aspx?CL,5,INS", Profile(25));
-			Assert.Contains("The record already exists", Confirm(web, "erpcorreos.aspx?CL,5,INS", Profile(26)).Body);
+			web.Confirm("erpcorreos.aspx?CL,5,INS", Profile(25));
+			Assert.Contains("The record already exists", web.Confirm("erpcorreos.aspx?CL,5,INS", Profile(26)).Body);
 			Assert.Equal(25, TestDb.Scalar("SELECT CorreosPort FROM tbscorreos"));
 		}
 	}

@@ -22,18 +22,6 @@ namespace GeneXus.Programs.Tests
 			return web;
 		}
 
-		// Opens the page, fills its form as a user (and the client script, which flags a changed
-		// grid row in nIsMod) would, and posts it with the confirm button.
-		static TestWeb.Response Confirm(TestWeb web, string url, Dictionary<string, string> values)
-		{
-			TestWeb.Response page = web.Get(url);
-			Assert.Equal(200, page.Status);
-			Dictionary<string, string> form = TestWeb.Fields(page.Body);
-			foreach (KeyValuePair<string, string> v in values) form[v.Key] = v.Value;
-			form["_EventName"] = "EENTER.";
-			return web.Post(Page, form);
-		}
-
 		static void Setup()
 		{
 			TestDb.Clear("SistemasCorreos", "Sistemas", "ERPParametros", "ERPUsuario", "countrys");
@@ -48,7 +36,7 @@ namespace GeneXus.Programs.Tests
 			Setup();
 			TestWeb web = SignedIn("admin");
 
-			TestWeb.Response r = Confirm(web, Page + "?CL,,INS", new Dictionary<string, string> {
+			TestWeb.Response r = web.Confirm(Page + "?CL,,INS", new Dictionary<string, string> {
 				{"SISTEMAID", "IBS"}, {"SISTEMADESCRIPCION", "Sistema IBS"}, {"SISTEMARUTAORIGEN", "c:\\ibs\\xml"}, {"SISTEMAPDFORIGEN", "c:\\ibs\\pdf"},
 				{"SISTEMAPARAMETRO", "2"}, {"SISTEMAEMITIDOS", "1"},
 				{"SISTEMALINEA_0001", "1"}, {"SISTEMATIPO_0001", "TO"}, {"SISTEMAMAIL_0001", "folios@example.cl"}, {"nIsMod_48_0001", "1"},
@@ -76,7 +64,7 @@ namespace GeneXus.Programs.Tests
 			r = web.Get(Page + "?CL,IBS,UPD");
 			Assert.Contains("value=\"Sistema IBS\" maxlength=\"60\" readonly", r.Body);
 			Assert.Contains("<select id=\"SISTEMAPARAMETRO\" disabled", r.Body);
-			Confirm(web, Page + "?CL,IBS,UPD", new Dictionary<string, string> { {"SISTEMAEMITIDOS", "1"},
+			web.Confirm(Page + "?CL,IBS,UPD", new Dictionary<string, string> { {"SISTEMAEMITIDOS", "1"},
 				{"SISTEMALINEA_0002", "2"}, {"SISTEMATIPO_0002", "BCC"}, {"SISTEMAMAIL_0002", "auditor@example.cl"}, {"nIsMod_48_0002", "1"} });
 			Assert.Equal("1:TO:folios@example.cl,2:BCC:auditor@example.cl", Addresses());
 			Assert.Equal("Sistema IBS|0|1|1", TestDb.Scalar("SELECT SistemaDescripcion || '|' || SistemaEstado || '|' || SistemaParametro || '|' || SistemaEmitidos FROM Sistemas"));

@@ -12,24 +12,12 @@ namespace GeneXus.Programs.Tests
 
 		static string Objects() { return (string)TestDb.Scalar("SELECT string_agg(TipoAccObjCod || ':' || TipoAccObjNom || ':' || TipoAccObjEst || ':' || TipoAccObjOrd, ',' ORDER BY TipoAccObjCod) FROM ERPTipoAccesoObjetos WHERE tbCountry = 'CL' AND TipoAccCod = 'FIN'"); }
 
-		// Opens the page, fills its form as a user (and the client script, which flags a changed or
-		// removed grid row) would, and posts it to the form's action with the confirm button.
-		static TestWeb.Response Confirm(TestWeb web, string url, Dictionary<string, string> values)
-		{
-			TestWeb.Response page = web.Get(url);
-			Assert.Equal(200, page.Status);
-			Dictionary<string, string> form = TestWeb.Fields(page.Body);
-			foreach (KeyValuePair<string, string> v in values) form[v.Key] = v.Value;
-			form["_EventName"] = "EENTER.";
-			return web.Post(HttpUtility.HtmlDecode(Regex.Match(page.Body, "<form [^>]*action=\"([^\"]*)\"").Groups[1].Value), form);
-		}
-
 		static TestWeb Setup()
 		{
 			TestDb.Clear("ERPUsuarioAccesoObjetos", "ERPTipoAccesoObjetos", "ERPTipoAcceso", "countrys");
 			TestDb.Exec("INSERT INTO countrys VALUES ('CL', 'Chile', 1)");
 			TestWeb web = new TestWeb();
-			Confirm(web, Page + "?CL,,INS", new Dictionary<string, string> {
+			web.Confirm(Page + "?CL,,INS", new Dictionary<string, string> {
 				{"TIPOACCCOD", "FIN"}, {"TIPOACCNOM", "Finanzas"},
 				{"TIPOACCOBJCOD_0001", "BTN_DELFOLIO"}, {"TIPOACCOBJNOM_0001", "Eliminar folio"}, {"TIPOACCOBJORD_0001", "1"}, {"nIsMod_32_0001", "1"},
 				{"TIPOACCOBJCOD_0002", "BTN_JUSTIFICA"}, {"TIPOACCOBJNOM_0002", "Justificar"}, {"TIPOACCOBJORD_0002", "2"}, {"TIPOACCOBJEST_0002", "1"}, {"nIsMod_32_0002", "1"} });
@@ -43,7 +31,7 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal("Finanzas", TestDb.Scalar("SELECT TipoAccNom FROM ERPTipoAcceso WHERE tbCountry = 'CL' AND TipoAccCod = 'FIN'"));
 			Assert.Equal("BTN_DELFOLIO:Eliminar folio:0:1,BTN_JUSTIFICA:Justificar:1:2", Objects());
 
-			Confirm(web, Page + "?CL,FIN,UPD", new Dictionary<string, string> { {"nRcdDeleted_32_0002", "1"} });
+			web.Confirm(Page + "?CL,FIN,UPD", new Dictionary<string, string> { {"nRcdDeleted_32_0002", "1"} });
 			Assert.Equal("BTN_DELFOLIO:Eliminar folio:0:1", Objects());
 		}
 
@@ -52,17 +40,17 @@ namespace GeneXus.Programs.Tests
 		{
 			TestWeb web = Setup();
 			TestDb.Exec("INSERT INTO ERPUsuarioAccesoObjetos VALUES ('CL', 'ANA', 'FIN', 'BTN_DELFOLIO')");
-			TestWeb.Response r = Confirm(web, Page + "?CL,FIN,UPD", new Dictionary<string, string> {
+			TestWeb.Response r = web.Confirm(Page + "?CL,FIN,UPD", new Dictionary<string, string> {
 				{"nRcdDeleted_32_0001", "1"}, {"nRcdDeleted_32_0002", "1"} });
 			Assert.Contains("Can&#39;t delete: Objeto refers to this record", r.Body);
 			Assert.Equal(2L, Convert.ToInt64(TestDb.Scalar("SELECT count(*) FROM ERPTipoAccesoObjetos")));
 
 			Assert.Contains("No se Permite Eliminar", web.Get(Page + "?CL,FIN,DLT").Body);
-			Confirm(web, Page + "?CL,FIN,DLT", new Dictionary<string, string>());
+			web.Confirm(Page + "?CL,FIN,DLT", new Dictionary<string, string>());
 			Assert.Equal(1L, Convert.ToInt64(TestDb.Scalar("SELECT count(*) FROM ERPTipoAcceso")));
 
 			// A row with an order out of range undoes the whole submit: the new type and its good row too.
-			r = Confirm(web, Page + "?CL,,INS", new Dictionary<string, string> {
+			r = web.Confirm(Page + "?CL,,INS", new Dictionary<string, string> {
 				{"TIPOACCCOD", "OPE"}, {"TIPOACCOBJCOD_0001", "BTN_A"}, {"nIsMod_32_0001", "1"},
 				{"TIPOACCOBJCOD_0002", "BTN_B"}, {"TIPOACCOBJORD_0002", "123"}, {"nIsMod_32_0002", "1"} });
 			Assert.Contains("Invalid number", r.Body);

@@ -8,17 +8,6 @@ namespace GeneXus.Programs.Tests
 	{
 		static long Count(string sql) { return Convert.ToInt64(TestDb.Scalar(sql)); }
 
-		// Opens the page, fills its form as a user would and posts it with the confirm button.
-		static TestWeb.Response Confirm(TestWeb web, string url, Dictionary<string, string> values)
-		{
-			TestWeb.Response page = web.Get(url);
-			Assert.Equal(200, page.Status);
-			Dictionary<string, string> form = TestWeb.Fields(page.Body);
-			foreach (KeyValuePair<string, string> v in values) form[v.Key] = v.Value;
-			form["_EventName"] = "EENTER.";
-			return web.Post("erpusuario.aspx", form);
-		}
-
 		static void Start()
 		{
 			TestDb.Clear("ERPUsuario", "ERPUsuarioAccesoObjetos", "NorreRex", "DTESii", "countrys");
@@ -30,7 +19,7 @@ namespace GeneXus.Programs.Tests
 		{
 			Start();
 			TestWeb web = new TestWeb();
-			TestWeb.Response r = Confirm(web, "erpusuario.aspx?CL,,INS", new Dictionary<string, string> {
+			TestWeb.Response r = web.Confirm("erpusuario.aspx?CL,,INS", new Dictionary<string, string> {
 				{"USRCOD", "jrojas"}, {"USRNAME", "Juana Rojas"}, {"USREMAIL", "jrojas@example.cl"}, {"USRPERFIL", "2"}, {"USRGDABIERTAS", "5"}, {"USRTIPONC", "3"} });
 			Assert.Contains("Data has been successfully added", r.Body);
 			Assert.Equal("Juana Rojas|jrojas@example.cl|0|2|5|3", TestDb.Scalar("SELECT UsrName || '|' || UsrEMail || '|' || UsrEst || '|' || UsrPerfil || '|' || UsrGDAbiertas || '|' || UsrTipoNC FROM ERPUsuario WHERE tbCountry = 'CL' AND UsrCod = 'jrojas'"));
@@ -42,10 +31,10 @@ namespace GeneXus.Programs.Tests
 			Assert.True(acceso.FromXml((string)web.Session["Acceso"], null, "", ""));
 			Assert.Equal(2, acceso.gxTpr_Usrperfil);
 
-			Confirm(web, "erpusuario.aspx?CL,jrojas,UPD", new Dictionary<string, string> { {"USRNAME", "Juana Soto"}, {"USREST", "1"} });
+			web.Confirm("erpusuario.aspx?CL,jrojas,UPD", new Dictionary<string, string> { {"USRNAME", "Juana Soto"}, {"USREST", "1"} });
 			Assert.Equal("Juana Soto|1|jrojas@example.cl", TestDb.Scalar("SELECT UsrName || '|' || UsrEst || '|' || UsrEMail FROM ERPUsuario WHERE UsrCod = 'jrojas'"));
 
-			Confirm(web, "erpusuario.aspx?CL,jrojas,DLT", new Dictionary<string, string>());
+			web.Confirm("erpusuario.aspx?CL,jrojas,DLT", new Dictionary<string, string>());
 			Assert.Equal(0L, Count("SELECT count(*) FROM ERPUsuario"));
 		}
 
@@ -55,12 +44,12 @@ namespace GeneXus.Programs.Tests
 			Start();
 			TestDb.Exec("INSERT INTO ERPUsuario (tbCountry, UsrCod, UsrName, UsrXPss, UsrPerfil) VALUES ('CL', 'admin', 'Admin', 'clave', 1)");
 			TestWeb web = new TestWeb();
-			Assert.Contains("Debe Ingresar Codigo/Rut", Confirm(web, "erpusuario.aspx?CL,,INS", new Dictionary<string, string> { {"USRNAME", "Sin codigo"} }).Body);
-			Assert.Contains("No existe &#39;Paises&#39;.", Confirm(web, "erpusuario.aspx?CL,,INS", new Dictionary<string, string> { {"TBCOUNTRY", "XX"}, {"USRCOD", "a"} }).Body);
-			Assert.Contains("No existe &#39;User Core&#39;.", Confirm(web, "erpusuario.aspx?CL,,INS", new Dictionary<string, string> { {"USRCOD", "b"}, {"USRUSERCORECODIGO", "nadie"} }).Body);
-			Assert.Contains("The record already exists", Confirm(web, "erpusuario.aspx?CL,,INS", new Dictionary<string, string> { {"USRCOD", "admin"} }).Body);
+			Assert.Contains("Debe Ingresar Codigo/Rut", web.Confirm("erpusuario.aspx?CL,,INS", new Dictionary<string, string> { {"USRNAME", "Sin codigo"} }).Body);
+			Assert.Contains("No existe &#39;Paises&#39;.", web.Confirm("erpusuario.aspx?CL,,INS", new Dictionary<string, string> { {"TBCOUNTRY", "XX"}, {"USRCOD", "a"} }).Body);
+			Assert.Contains("No existe &#39;User Core&#39;.", web.Confirm("erpusuario.aspx?CL,,INS", new Dictionary<string, string> { {"USRCOD", "b"}, {"USRUSERCORECODIGO", "nadie"} }).Body);
+			Assert.Contains("The record already exists", web.Confirm("erpusuario.aspx?CL,,INS", new Dictionary<string, string> { {"USRCOD", "admin"} }).Body);
 			// The stored password travels in a hidden field that the page's hash keeps from being changed.
-			Assert.Equal(403, Confirm(web, "erpusuario.aspx?CL,admin,UPD", new Dictionary<string, string> { {"USRXPSS", "otra"} }).Status);
+			Assert.Equal(403, web.Confirm("erpusuario.aspx?CL,admin,UPD", new Dictionary<string, string> { {"USRXPSS", "otra"} }).Status);
 			Assert.Equal("1|clave", TestDb.Scalar("SELECT count(*) || '|' || max(UsrXPss) FROM ERPUsuario"));
 
 			// A DTE, an access type or a dispatch group that names the user keeps it.
@@ -70,7 +59,7 @@ namespace GeneXus.Programs.Tests
 				"INSERT INTO NorreRex (tbCountry, TipoDTE, GrupoFolio, UsrCod) VALUES ('CL', 52, 1, 'admin')" })
 			{
 				TestDb.Exec(use);
-				Assert.Contains("refers to this record", Confirm(web, "erpusuario.aspx?CL,admin,DLT", new Dictionary<string, string>()).Body);
+				Assert.Contains("refers to this record", web.Confirm("erpusuario.aspx?CL,admin,DLT", new Dictionary<string, string>()).Body);
 				TestDb.Clear("DTESii", "ERPUsuarioAccesoObjetos", "NorreRex");
 			}
 			Assert.Equal(1L, Count("SELECT count(*) FROM ERPUsuario"));

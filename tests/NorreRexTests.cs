@@ -8,18 +8,6 @@ namespace GeneXus.Programs.Tests
 	{
 		static string Scalar(string sql) { return Convert.ToString(TestDb.Scalar(sql)); }
 
-		// Opens the page, fills its form as a user (and the client script, which flags a changed
-		// grid row in nIsMod) would, and posts it with the confirm button.
-		static TestWeb.Response Confirm(TestWeb web, string url, Dictionary<string, string> values)
-		{
-			TestWeb.Response page = web.Get(url);
-			Assert.Equal(200, page.Status);
-			Dictionary<string, string> form = TestWeb.Fields(page.Body);
-			foreach (KeyValuePair<string, string> v in values) form[v.Key] = v.Value;
-			form["_EventName"] = "EENTER.";
-			return web.Post(url, form);
-		}
-
 		static void Data()
 		{
 			TestDb.Clear("NorreRexEventos", "NorreRexChasis", "NorreRex", "AGENTELOCALES", "AGENTE", "Tags", "ERPUsuario", "countrys");
@@ -42,12 +30,12 @@ namespace GeneXus.Programs.Tests
 				{"TAGCHASIS_0002", "VIN00000000000009"}, {"GRUPOCHASISOK_0002", "1"}, {"nIsMod_40_0002", "1"} };
 
 			// A chassis that Vista_GD does not hold refuses the whole group.
-			TestWeb.Response r = Confirm(web, "norrerex.aspx?CL,666,1001,INS", group);
+			TestWeb.Response r = web.Confirm("norrerex.aspx?CL,666,1001,INS", group);
 			Assert.Contains("No existe &#39;Tages Tab&#39;.", r.Body);
 			Assert.Equal("00", Scalar("SELECT count(*) FROM NorreRex") + Scalar("SELECT count(*) FROM NorreRexChasis"));
 
 			group["TAGCHASIS_0002"] = "VIN00000000000002";
-			Confirm(web, "norrerex.aspx?CL,666,1001,INS", group);
+			web.Confirm("norrerex.aspx?CL,666,1001,INS", group);
 			Assert.Equal("501|L01|2|5|BXTR-45|Pedro Soto|2026-12-14|MROJAS|IN", Scalar("SELECT CODIGOAGENTE || '|' || AgenteLocalId || '|' || GrupoTipoDespacho || '|' || GrupoIndTraslado || '|' || GrupoPatente || '|' || GrupoNombreChofer || '|' || GrupoFchSalida || '|' || UsrCod || '|' || GrupoEstado FROM NorreRex WHERE tbCountry = 'CL' AND TipoDTE = 666 AND GrupoFolio = 1001"));
 			Assert.Equal("VIN00000000000001:1,VIN00000000000002:1", Scalar("SELECT string_agg(TagCHASIS || ':' || GrupoChasisOk, ',' ORDER BY TagCHASIS) FROM NorreRexChasis"));
 
@@ -55,7 +43,7 @@ namespace GeneXus.Programs.Tests
 			r = web.Get("norrerex.aspx?CL,666,1001,UPD");
 			Assert.Contains("value=\"VIN00000000000002\" maxlength=\"17\" readonly", r.Body);
 			Assert.Contains("name=\"GRUPOCHASISOK_0002\" id=\"GRUPOCHASISOK_0002\" value=\"1\" maxlength=\"1\" class", r.Body);
-			Confirm(web, "norrerex.aspx?CL,666,1001,UPD", new Dictionary<string, string> {
+			web.Confirm("norrerex.aspx?CL,666,1001,UPD", new Dictionary<string, string> {
 				{"GRUPONOMBRECHOFER", "Juan Perez"}, {"GRUPOCHASISOK_0002", "0"}, {"nIsMod_40_0002", "1"} });
 			Assert.Equal("Juan Perez", Scalar("SELECT GrupoNombreChofer FROM NorreRex"));
 			Assert.Equal("VIN00000000000001:1,VIN00000000000002:", Scalar("SELECT string_agg(TagCHASIS || ':' || COALESCE(GrupoChasisOk::text, ''), ',' ORDER BY TagCHASIS) FROM NorreRexChasis"));
@@ -74,19 +62,19 @@ namespace GeneXus.Programs.Tests
 		{
 			Data();
 			TestWeb web = new TestWeb();
-			TestWeb.Response r = Confirm(web, "norrerex.aspx?CL,666,7,INS", new Dictionary<string, string> {
+			TestWeb.Response r = web.Confirm("norrerex.aspx?CL,666,7,INS", new Dictionary<string, string> {
 				{"CODIGOAGENTE", "999"}, {"AGENTELOCALID", "L09"}, {"USRCOD", "NADIE"} });
 			Assert.Contains("No existe &#39;Usuario&#39;.", r.Body);
 			Assert.Contains("No existe &#39;AGENTE&#39;.", r.Body);
 			Assert.Contains("No existe &#39;Local&#39;.", r.Body);
-			r = Confirm(web, "norrerex.aspx?CL,666,7,INS", new Dictionary<string, string> { {"CODIGOAGENTE", "501"}, {"AGENTELOCALID", "L02"} });
+			r = web.Confirm("norrerex.aspx?CL,666,7,INS", new Dictionary<string, string> { {"CODIGOAGENTE", "501"}, {"AGENTELOCALID", "L02"} });
 			Assert.Contains("No existe &#39;Local&#39;.", r.Body);
 			Assert.Equal("0", Scalar("SELECT count(*) FROM NorreRex"));
 
 			TestDb.Exec("INSERT INTO NorreRex (tbCountry, TipoDTE, GrupoFolio, CODIGOAGENTE, AgenteLocalId, GrupoEstado) VALUES ('CL', 666, 7, 501, 'L01', 'CC')");
 			TestDb.Exec("INSERT INTO NorreRexChasis VALUES ('CL', 666, 7, 'VIN00000000000001', 1, 0)");
 			TestDb.Exec("INSERT INTO NorreRexEventos VALUES ('CL', 666, 7, 1, 'MROJAS', '2026-12-13', '10:20:00', 'IN', 'Grupo ingresado')");
-			Confirm(web, "norrerex.aspx?CL,666,7,DLT", new Dictionary<string, string>());
+			web.Confirm("norrerex.aspx?CL,666,7,DLT", new Dictionary<string, string>());
 			Assert.Equal("000", Scalar("SELECT count(*) FROM NorreRex") + Scalar("SELECT count(*) FROM NorreRexChasis") + Scalar("SELECT count(*) FROM NorreRexEventos"));
 		}
 	}

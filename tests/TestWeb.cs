@@ -47,6 +47,18 @@ namespace GeneXus.Programs.Tests
 			return Run("POST", url, Encoding.UTF8.GetBytes(string.Join("&", form.Select(f => HttpUtility.UrlEncode(f.Key) + "=" + HttpUtility.UrlEncode(f.Value ?? "")))), "application/x-www-form-urlencoded");
 		}
 
+		// Opens the page, fills its form as a user (and the client script, which flags a changed or
+		// removed grid row) would, and posts it to the form's action with the confirm button.
+		public Response Confirm(string url, IDictionary<string, string> values)
+		{
+			Response page = Get(url);
+			Xunit.Assert.Equal(200, page.Status);
+			Dictionary<string, string> form = Fields(page.Body);
+			foreach (KeyValuePair<string, string> v in values) form[v.Key] = v.Value;
+			form["_EventName"] = "EENTER.";
+			return Post(HttpUtility.HtmlDecode(Regex.Match(page.Body, "<form [^>]*action=\"([^\"]*)\"").Groups[1].Value), form);
+		}
+
 		// The client script's call of a field's check (its event in _EventName): the answer is JSON.
 		public Response Ajax(string url, IDictionary<string, string> form)
 		{
