@@ -65,6 +65,9 @@ namespace GeneXus.Programs.Tests
 			Assert.Contains("name=\"EXPTOTAL\" id=\"EXPTOTAL\" value=\"511,50\"", r.Body);
 			Assert.Equal("DI|ana|S|USD|905.5000|212", TestDb.Scalar("SELECT ExpDTEEstado || '|' || ExpUsuario || '|' || ExpDTEForma || '|' || MonedaCodigo || '|' || ExpTipoCambio || '|' || ExpPuertoDestino FROM ExportacionesDTE"));
 			Assert.Equal("01:3x120.5000,02:2x75.0000", TestDb.Scalar("SELECT string_agg(ExpLinNro || ':' || ExpLinCantidad || 'x' || ExpLinPrecioUnitario, ',' ORDER BY ExpLinNro) FROM ExportacionDetalle"));
+
+			// A stored line stays editable in update mode.
+			Assert.Contains("name=\"EXPLINCANTIDAD_0001\" id=\"EXPLINCANTIDAD_0001\" value=\"3\" maxlength=\"6\" class=\"Attribute\"", web.Get(Page).Body);
 		}
 
 		[Fact]

@@ -533,8 +533,8 @@ namespace GeneXus.Programs {
 				Gx_mode = sMode54;
 				AssignAttri("", false, "Gx_mode", Gx_mode);
 			}
-			// Fields are disabled only in modes other than display and delete.
-			if ( ! IsDsp( ) && ! IsDlt( ) )
+			// A stored line's fields are disabled in display and delete modes.
+			if ( IsDsp( ) || IsDlt( ) )
 			{
 				DisableAttributes1F54( ) ;
 			}
