@@ -239,7 +239,7 @@ namespace GeneXus.Programs {
                }
             }
          );
-         /* GeneXus formulas. */
+         /* Formulas. */
          context.Gx_err = 0;
       }
 

@@ -745,10 +745,6 @@ namespace GeneXus.Programs {
          init_web_controls( ) ;
          if ( ! context.isSpaRequest( ) )
          {
-            if ( context.ExposeMetadata( ) )
-            {
-               Form.Meta.addItem("generator", "GeneXus .NET Framework 17_0_11-163677", 0) ;
-            }
             Form.Meta.addItem("description", "Exportacion Marca", 0) ;
          }
          context.wjLoc = "";

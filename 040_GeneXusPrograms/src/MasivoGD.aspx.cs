@@ -173,7 +173,7 @@ namespace GeneXus.Programs
 
 		protected void initialize_formulas( )
 		{
-			/* GeneXus formulas. */
+			/* Formulas. */
 			Gx_date = DateTimeUtil.Today( context);
 			context.Gx_err = 0;
 		}

@@ -229,7 +229,7 @@ namespace GeneXus.Programs {
                }
             }
          );
-         /* GeneXus formulas. */
+         /* Formulas. */
          context.Gx_err = 0;
       }
 

@@ -120,7 +120,7 @@ namespace GeneXus.Programs {
                }
             }
          );
-         /* GeneXus formulas. */
+         /* Formulas. */
          context.Gx_err = 0;
       }
 
