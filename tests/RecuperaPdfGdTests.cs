@@ -11,11 +11,14 @@ namespace GeneXus.Programs.Tests
 	// group, user): nothing in the repo calls it.
 	public class RecuperaPdfGdTests
 	{
-		[Fact]
-		public void TheGroupsPdfIsJoinedFromItsGuidesSignedPdfsAndTheGroupSetEM()
+		string pdf;
+
+		// Group 5001 (EN) of the guides 101 and 102, the given signed PDFs on the FTP server.
+		void Recupera(params string[] firmados)
 		{
 			TestDb.Clear("ERPParametros", "NorreRex", "NorreRexChasis", "NorreRexEventos", "DTESii", "DTESIIEventos", "SAPDocumentos");
-			string proceso = TestDb.Folder("proceso"), pdf = TestDb.Folder("pdf"), ftp = TestDb.Folder("ftp");
+			string proceso = TestDb.Folder("proceso"), ftp = TestDb.Folder("ftp");
+			pdf = TestDb.Folder("pdf");
 			Directory.CreateDirectory(ftp + "ftp.pdf/firmados");
 			Environment.SetEnvironmentVariable("FTP_ROOT", ftp);
 			Environment.SetEnvironmentVariable("PROGRAM_FTP", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ftp.exe"));
@@ -25,7 +28,7 @@ namespace GeneXus.Programs.Tests
 			TestDb.Exec("INSERT INTO NorreRexChasis (tbCountry, TipoDTE, GrupoFolio, TagCHASIS, GrupoChasisOk, NorreRexFolio) VALUES ('CL', 666, 5001, 'VIN-A', 1, 101), ('CL', 666, 5001, 'VIN-B', 1, 102), ('CL', 666, 5001, 'VIN-C', 0, 0)");
 			TestDb.Exec("INSERT INTO DTESii (tbCountry, TipoDTE, Folio, SiiEstado) VALUES ('CL', 52, 101, 'EN'), ('CL', 52, 102, 'EN')");
 			int ancho = 100;
-			foreach (string name in new[] { "52_101", "52C_101", "52_102", "52C_102" })
+			foreach (string name in firmados)
 				using (PdfDocument d = new PdfDocument())
 				{
 					d.AddPage().Width = PdfSharp.Drawing.XUnit.FromPoint(ancho += 100);
@@ -34,6 +37,12 @@ namespace GeneXus.Programs.Tests
 			string c = "CL", u = "mrojas"; short tipo = 666; long grupo = 5001;
 
 			new precuperapdfgd(new GxContext()).execute(ref c, ref tipo, ref grupo, ref u);
+		}
+
+		[Fact]
+		public void TheGroupsPdfIsJoinedFromItsGuidesSignedPdfsAndTheGroupSetEM()
+		{
+			Recupera("52_101", "52C_101", "52_102", "52C_102");
 
 			// The guides in chassis order, each main PDF before its copy.
 			string paginas = "";
@@ -46,6 +55,15 @@ namespace GeneXus.Programs.Tests
 			// Then each guide's PDFs are copied as copiapdfgd does, and the guide set EM.
 			Assert.Equal("101 EM;102 EM", TestDb.Scalar("SELECT string_agg(Folio || ' ' || SiiEstado, ';' ORDER BY Folio) FROM DTESii"));
 			Assert.True(File.Exists(pdf + "52_102_OK.pdf"));
+		}
+
+		[Fact]
+		public void AGroupWithNoneOfItsPdfsOnTheServerGetsNoJoinedPdfAndStaysEN()
+		{
+			Recupera();
+
+			Assert.False(File.Exists(pdf + "666_5001.pdf"));
+			Assert.Equal("EN|0", TestDb.Scalar("SELECT GrupoEstado || '|' || (SELECT count(*) FROM SAPDocumentos) FROM NorreRex"));
 		}
 	}
 }

@@ -40,6 +40,10 @@ namespace GeneXus.Programs
                      }
                   }
                }
+               if ( output.PageCount == 0 )
+               {
+                  return "No pages to join" ;
+               }
                output.Save( FullName( outputFile));
             }
             return "" ;
