@@ -161,5 +161,21 @@ namespace GeneXus.Programs.Tests
 				Assert.Contains("(Total: 1,500)", texto);
 			}
 		}
+
+		// 047 pactuaizagd (nothing in the repo calls it): a guide's transport data into its DTESii row.
+		[Fact]
+		public void ThePlatesDriverCarrierDatesAndIndicatorsAreWrittenIntoTheGuide()
+		{
+			TestDb.Clear("DTESii");
+			TestDb.Exec("INSERT INTO DTESii (tbCountry, TipoDTE, Folio, Patente) VALUES ('CL', 52, 700, 'OLD'), ('CL', 52, 701, 'OLD')");
+			string c = country, hora = "08:30", chofer = "Pedro Soto", patente = "AB1234", carro = "CD5678", rutChofer = "12345678-5", rutTrans = "76111222-3";
+			short t = tipo, servicio = 1, traslado = 5, despacho = 2; long folio = 700;
+			DateTime llegada = new DateTime(2024, 3, 6), salida = new DateTime(2024, 3, 5);
+
+			new pactuaizagd(new GxContext()).execute(ref c, ref t, ref folio, ref llegada, ref salida, ref hora, ref servicio, ref traslado, ref chofer, ref patente, ref carro, ref rutChofer, ref rutTrans, ref despacho);
+
+			Assert.Equal("AB1234|CD5678|Pedro Soto|12345678-5|76111222-3|2024-03-05|08:30|2024-03-06|1|5|2", TestDb.Scalar("SELECT concat_ws('|', Patente, PatenteCarro, NombreChofer, RutChofer, RutTrans, FchSalida, HraSalida, FchLlegada, IndServicio, IndTraslado, TipoDespacho) FROM DTESii WHERE Folio = 700"));
+			Assert.Equal("OLD|", TestDb.Scalar("SELECT concat_ws('|', Patente, coalesce(NombreChofer, '')) FROM DTESii WHERE Folio = 701"));
+		}
 	}
 }
