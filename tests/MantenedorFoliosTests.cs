@@ -85,17 +85,17 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal("SAP|BRV", TestDb.Scalar("SELECT (SELECT SiiUsrDealer FROM DTESii WHERE Folio = 505) || '|' || (SELECT SiiUsrDealer FROM DTESii WHERE Folio = 101)"));
 		}
 
-		// The toolbar's buttons and the rows' delete: the range page to add, to modify the selected row
-		// (a row posted with other keys is refused) or to delete a row; the spreadsheets of the ranges and
-		// of the unused folios. Without the option A there is no adding or modifying, without BTN_DELFOLIO
-		// no delete, and without access the page sends to the sign-in.
+		// The toolbar's buttons and the rows' delete: the range page to add under the filter's system, to
+		// modify the selected row (a row posted with other keys is refused) or to delete a row; the
+		// spreadsheets of the ranges and of the unused folios. Without the option A there is no adding or
+		// modifying, without BTN_DELFOLIO no delete, and without access the page sends to the sign-in.
 		[Fact]
 		public void ToolbarAndRowActionsOpenTheRangePageAndTheSpreadsheets()
 		{
 			TestWeb web = Data();
 			TestWeb.Response page = web.Get(Page);
 			Func<TestWeb.Response, string> to = r => r.Header("Location");
-			Assert.Equal("/trnfolios.aspx?CL,,0,0,0,INS,ana", to(Post(web, page, "GXUI_TOOLBAR1_Buttonpressedid", "Agregar")));
+			Assert.Equal("/trnfolios.aspx?CL,IBS,0,0,0,INS,ana", to(Post(web, page, "GXUI_TOOLBAR1_Buttonpressedid", "Agregar", "vSISTEMAID", "IBS")));
 			Assert.Equal("/trnfolios.aspx?CL,IBS,61,1,50,UPD,ana", to(Post(web, page, "GXUI_TOOLBAR1_Buttonpressedid", "Modificar", "GRID1_ROW", "3")));
 			Assert.Equal(403, Post(web, page, "GXUI_TOOLBAR1_Buttonpressedid", "Modificar", "GRID1_ROW", "3", "FOLIOFINAL_0003", "60").Status);
 			Assert.Equal("/aexcelfolios.aspx?CL,F", to(Post(web, page, "GXUI_TOOLBAR1_Buttonpressedid", "ExcelFolios")));

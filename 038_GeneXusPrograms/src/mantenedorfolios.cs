@@ -673,7 +673,7 @@ namespace GeneXus.Programs
 			returnInSub = false;
 			if ( StringUtil.StrCmp(Gxui_toolbar1_Buttonpressedid, "Agregar") == 0 )
 			{
-				AV22window.Url = formatLink("trnfolios.aspx", new object[] {UrlEncode(StringUtil.RTrim(AV11tbCountry)),UrlEncode(StringUtil.RTrim("")),UrlEncode(StringUtil.LTrimStr(0,3,0)),UrlEncode(StringUtil.LTrimStr(0,10,0)),UrlEncode(StringUtil.LTrimStr(0,10,0)),UrlEncode(StringUtil.RTrim("INS")),UrlEncode(StringUtil.RTrim(AV24usuario))}, new string[] {"tbCountry","SistemaID","InvoiceSiglaSII","FolioInicial","FolioFinal","Gx_mode","usuario"}) ;
+				AV22window.Url = formatLink("trnfolios.aspx", new object[] {UrlEncode(StringUtil.RTrim(AV11tbCountry)),UrlEncode(StringUtil.RTrim(AV17SistemaId)),UrlEncode(StringUtil.LTrimStr(0,3,0)),UrlEncode(StringUtil.LTrimStr(0,10,0)),UrlEncode(StringUtil.LTrimStr(0,10,0)),UrlEncode(StringUtil.RTrim("INS")),UrlEncode(StringUtil.RTrim(AV24usuario))}, new string[] {"tbCountry","SistemaID","InvoiceSiglaSII","FolioInicial","FolioFinal","Gx_mode","usuario"}) ;
 				AV22window.Autoresize = 1;
 				context.NewWindow(AV22window);
 			}
