@@ -19,12 +19,12 @@ namespace GeneXus.Programs.Tests
 				+ "('CL', @p1, 1001, 52, '3001', '2024-03-10', 0, 'Guia'), ('CL', @p1, 1001, 801, 'OC-55', '2024-03-01', 0, 'Orden')", tipo);
 		}
 
-		// Opens the document in update mode, changes the form as a user (and the client script, which
-		// flags a changed grid row in nIsMod) would, and posts it with the confirm button.
-		static TestWeb.Response Save(short tipo, Dictionary<string, string> values)
+		// Opens the document in update mode (or the mode given), changes the form as a user (and the
+		// client script, which flags a changed grid row in nIsMod) would, and posts it with the confirm button.
+		static TestWeb.Response Save(short tipo, Dictionary<string, string> values, string mode = "UPD")
 		{
 			TestWeb web = new TestWeb();
-			string url = "dtefinanzas.aspx?CL," + tipo + ",1001,UPD,finanzas";
+			string url = "dtefinanzas.aspx?CL," + tipo + ",1001," + mode + ",finanzas";
 			TestWeb.Response page = web.Get(url);
 			Assert.Equal(200, page.Status);
 			Dictionary<string, string> form = TestWeb.Fields(page.Body);
@@ -69,6 +69,16 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal("Temuko|19|2000|0|2000", Header());
 			Assert.Equal("Guia", TestDb.Scalar("SELECT RazonRef FROM DTESiiReferencia WHERE TpoDocRef = 52"));
 			Assert.Equal(0L, Convert.ToInt64(TestDb.Scalar("SELECT count(*) FROM DTESIIEventos")));
+		}
+
+		// A delete starts from the stored total (not from zero), so each line's delete passes the
+		// total's check.
+		[Fact]
+		public void DeletingADocumentDeletesItsLinesAndReferences()
+		{
+			Document(33);
+			Save(33, new Dictionary<string, string>(), "DLT");
+			Assert.Equal(0L, Convert.ToInt64(TestDb.Scalar("SELECT (SELECT count(*) FROM DTESii) + (SELECT count(*) FROM DTESiiDetalle) + (SELECT count(*) FROM DTESiiReferencia)")));
 		}
 	}
 }

@@ -247,6 +247,9 @@ namespace GeneXus.Programs
          GxWebStd.gx_hidden_field( context, "Z67SiiEstado", StringUtil.RTrim( Z67SiiEstado));
          GxWebStd.gx_hidden_field( context, "Z610SiiCodeSignature", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z610SiiCodeSignature), 2, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "O139TotalDetalle", StringUtil.LTrim( StringUtil.NToC( (decimal)(O139TotalDetalle), 18, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "O43MntNeto", StringUtil.LTrim( StringUtil.NToC( (decimal)(O43MntNeto), 18, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "O46IVA", StringUtil.LTrim( StringUtil.NToC( (decimal)(O46IVA), 18, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "O47MntTotal", StringUtil.LTrim( StringUtil.NToC( (decimal)(O47MntTotal), 18, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "IsConfirmed", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsConfirmed), 4, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "IsModified", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsModified), 4, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "Mode", StringUtil.RTrim( Gx_mode));

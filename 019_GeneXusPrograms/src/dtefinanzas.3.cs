@@ -448,14 +448,17 @@ namespace GeneXus.Programs
 
    /// <summary>
    /// Derives the net, total and VAT from the line-item sum whenever the form is in insert or
-   /// update mode. It first records the current sum in O139TotalDetalle, so later changes to the
-   /// sum can be compared against the loaded value.
+   /// update mode. It first records the current sum in O139TotalDetalle and the stored net, VAT
+   /// and total in their O copies, so later changes can be compared against the loaded values.
    /// </summary>
    protected void OnLoadActions155( )
    {
       O139TotalDetalle = A139TotalDetalle;
       n139TotalDetalle = false;
       AssignAttri("", false, "A139TotalDetalle", StringUtil.LTrimStr( (decimal)(A139TotalDetalle), 18, 0));
+      O43MntNeto = A43MntNeto;
+      O46IVA = A46IVA;
+      O47MntTotal = A47MntTotal;
       // The mode checks keep display and delete from recomputing amounts, so a viewed or deleted
       // document shows exactly what is stored.
       if ( IsUpd() || IsIns() )

@@ -117,8 +117,11 @@ namespace GeneXus.Programs {
                A610SiiCodeSignature = (short)(context.localUtil.CToN( cgiGet( "Z610SiiCodeSignature"), ",", "."));
                n610SiiCodeSignature = false;
                n610SiiCodeSignature = (0==A610SiiCodeSignature) ? true : false;
-               // O139TotalDetalle is the TotalDetalle value posted back from the previous render.
+               // The O values (TotalDetalle, net, VAT and total) are posted back from the previous render.
                O139TotalDetalle = (long)(context.localUtil.CToN( cgiGet( "O139TotalDetalle"), ",", "."));
+               O43MntNeto = (long)(context.localUtil.CToN( cgiGet( "O43MntNeto"), ",", "."));
+               O46IVA = (long)(context.localUtil.CToN( cgiGet( "O46IVA"), ",", "."));
+               O47MntTotal = (long)(context.localUtil.CToN( cgiGet( "O47MntTotal"), ",", "."));
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( "IsConfirmed"), ",", "."));
                IsModified = (short)(context.localUtil.CToN( cgiGet( "IsModified"), ",", "."));
                Gx_mode = cgiGet( "Mode");
