@@ -55,7 +55,13 @@ namespace GeneXus.WebControls
 			sb.Append("</tr></thead><tbody>\n");
 			for (int i = 0; i < Rows.Count; i++)
 				sb.Append(select ? Rows[i].ToHtml().Insert(4, "<td><input type=\"radio\" name=\"" + HttpUtility.HtmlAttributeEncode(id) + "_ROW\" value=\"" + (i + 1) + "\"/></td>") : Rows[i].ToHtml());
-			return sb.Append("</tbody></table>\n").ToString();
+			sb.Append("</tbody></table>\n");
+			// A grid that pages (rows per page > 0) draws its paging buttons, each posting the grid's
+			// paging event with its way (EGRID1PAGING.NEXT.), which the page's dispatch runs.
+			if (PageSize > 0)
+				foreach (string[] b in new[] { new[] { "FIRST", "<<" }, new[] { "PREV", "<" }, new[] { "NEXT", ">" }, new[] { "LAST", ">>" } })
+					sb.Append("<button type=\"submit\" name=\"_EventName\" value=\"E" + HttpUtility.HtmlAttributeEncode(Properties.Get("GridName").ToUpper()) + "PAGING." + b[0] + ".\">" + HttpUtility.HtmlEncode(b[1]) + "</button>");
+			return sb.ToString();
 		}
 
 		public string ToJSonString()

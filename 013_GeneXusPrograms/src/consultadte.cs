@@ -545,6 +545,30 @@ namespace GeneXus.Programs {
                            context.wbHandled = 1;
                            dynload_actions( ) ;
                         }
+                        else if ( StringUtil.StrCmp(sEvt, "GRID2PAGING.FIRST") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           dynload_actions( ) ;
+                           subgrid2_firstpage( ) ;
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "GRID2PAGING.PREV") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           dynload_actions( ) ;
+                           subgrid2_previouspage( ) ;
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "GRID2PAGING.NEXT") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           dynload_actions( ) ;
+                           subgrid2_nextpage( ) ;
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "GRID2PAGING.LAST") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           dynload_actions( ) ;
+                           subgrid2_lastpage( ) ;
+                        }
                      }
                      else
                      {

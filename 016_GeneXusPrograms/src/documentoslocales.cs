@@ -355,6 +355,30 @@ namespace GeneXus.Programs
                            /* Execute user event: 'INSERT' */
                            E11082 ();
                         }
+                        else if ( StringUtil.StrCmp(sEvt, "GRID1PAGING.FIRST") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           dynload_actions( ) ;
+                           subgrid1_firstpage( ) ;
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "GRID1PAGING.PREV") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           dynload_actions( ) ;
+                           subgrid1_previouspage( ) ;
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "GRID1PAGING.NEXT") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           dynload_actions( ) ;
+                           subgrid1_nextpage( ) ;
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "GRID1PAGING.LAST") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           dynload_actions( ) ;
+                           subgrid1_lastpage( ) ;
+                        }
                      }
                      else
                      {

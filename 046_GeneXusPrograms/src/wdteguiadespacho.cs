@@ -423,6 +423,30 @@ namespace GeneXus.Programs {
                            context.wjLocDisableFrm = 1;
                            context.nUserReturn = 1;
                         }
+                        else if ( StringUtil.StrCmp(sEvt, "GRIDDTESII_REFERENCIAPAGING.FIRST") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           dynload_actions( ) ;
+                           subgriddtesii_referencia_firstpage( ) ;
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "GRIDDTESII_REFERENCIAPAGING.PREV") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           dynload_actions( ) ;
+                           subgriddtesii_referencia_previouspage( ) ;
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "GRIDDTESII_REFERENCIAPAGING.NEXT") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           dynload_actions( ) ;
+                           subgriddtesii_referencia_nextpage( ) ;
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "GRIDDTESII_REFERENCIAPAGING.LAST") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           dynload_actions( ) ;
+                           subgriddtesii_referencia_lastpage( ) ;
+                        }
                      }
                      else
                      {
