@@ -68,5 +68,18 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal("IN", TestDb.Scalar("SELECT SiiEstado FROM DTESii WHERE Folio = 102"));
 			Assert.Equal("/login.aspx?", new TestWeb().Get(Page).Header("Location"));
 		}
+
+		[Fact]
+		public void ThirtyDocumentsArePagedByTheGridsButtons()
+		{
+			TestWeb web = Data();
+			TestDb.Exec("INSERT INTO DTESii (tbCountry, TipoDTE, Folio, FchEmis, RutRecep, SiiEstado, SiiUsrDealer, SiiCode, SiiCodeSignature) SELECT 'CL', 33, 1000 + g, current_date - 1, '11111111-1', 'IN', 'BRV', 4, 4 FROM generate_series(1, 27) g");
+			TestWeb.Response first = web.Get(Page);
+			Assert.Equal(25, Folios(first).Split(',').Length);
+			Assert.Contains("value=\"EGRID2PAGING.NEXT.\"", first.Body);
+			TestWeb.Response next = Post(web, first, "EGRID2PAGING.NEXT.");
+			Assert.Equal("1024,1025,1026,1027,3", Folios(next));
+			Assert.Equal(Folios(first), Folios(Post(web, next, "EGRID2PAGING.FIRST.")));
+		}
 	}
 }

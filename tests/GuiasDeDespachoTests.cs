@@ -63,6 +63,17 @@ namespace GeneXus.Programs.Tests
 		static string Desde(int days) { return DateTime.Today.AddDays(-days).ToString("dd/MM/yyyy"); }
 
 		[Fact]
+		public void TheNextPageShowsThe26thTo30thGuide()
+		{
+			TestDb.Clear("DTESii");
+			TestDb.Exec("INSERT INTO DTESii (tbCountry, TipoDTE, Folio, FchEmis, SiiEstado, SiiUsrCross) SELECT 'CL', 52, 500 + g, current_date - 1, 'IN', 'ANA' FROM generate_series(1, 30) g");
+			TestWeb web = SignedIn(1);
+			TestWeb.Response first = web.Get(Page);
+			Assert.Contains("value=\"EGRID1PAGING.NEXT.\"", first.Body);
+			Assert.Equal("505,504,503,502,501", Folios(Post(web, first, "EGRID1PAGING.NEXT.")));
+		}
+
+		[Fact]
 		public void GuidesAreListedAddedSentFetchedAnnulledAndBooked()
 		{
 			Data();

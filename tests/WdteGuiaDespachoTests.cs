@@ -30,6 +30,19 @@ namespace GeneXus.Programs.Tests
 		}
 
 		[Fact]
+		public void TheNextPageShowsTheSecondReferenceWhichIsDeleted()
+		{
+			TestWeb web = SignedIn();
+			TestDb.Exec("INSERT INTO DTESiiReferencia (tbCountry, TipoDTE, Folio, TpoDocRef, FolioRef, FchRef, CodRef, RazonRef) VALUES ('CL', 52, 7001, 33, 'F-2', '2026-03-02', 1, 'Anula'), ('CL', 52, 7001, 801, 'OC-9', '2026-03-05', 0, 'Pedido')");
+			TestWeb.Response r = web.Get(Page);
+			Assert.Contains("value=\"EGRIDDTESII_REFERENCIAPAGING.NEXT.\"", r.Body);
+			r = Post(web, r.Body, "EGRIDDTESII_REFERENCIAPAGING.NEXT.", new Dictionary<string, string>());
+			Assert.Contains("name=\"vFOLIOREF_0001\" id=\"vFOLIOREF_0001\" value=\"OC-9\"", r.Body);
+			Post(web, r.Body, "E'ELIMINARREFERENCIA'.0001", new Dictionary<string, string>());
+			Assert.Equal("F-2", TestDb.Scalar("SELECT string_agg(FolioRef, ',') FROM DTESiiReferencia"));
+		}
+
+		[Fact]
 		public void GuideWithReceiverByRutLinesAndAReferenceIsSavedIngresada()
 		{
 			TestWeb web = SignedIn();
