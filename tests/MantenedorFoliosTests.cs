@@ -46,6 +46,17 @@ namespace GeneXus.Programs.Tests
 				Regex.Match(r.Body, "name=\"FOLIOINICIAL_" + m.Groups[1].Value + "\"[^>]* value=\"(\\d+)\"").Groups[1].Value));
 		}
 
+		// Twelve ranges, ten a page: the last page holds the two last, back one page the ten first.
+		[Fact]
+		public void TheLastPageAndBackArePagedByTheGridsButtons()
+		{
+			TestWeb web = Data();
+			TestDb.Exec("INSERT INTO FoliosDocumentos (tbCountry, SistemaID, InvoiceSiglaSII, FolioInicial, FolioFinal, FolioUsado, FolioEstado) SELECT 'CL', 'SAP', 61, g * 1000, g * 1000 + 99, 0, 0 FROM generate_series(1, 8) g");
+			TestWeb.Response last = Post(web, web.Get(Page), "_EventName", "EGRID1PAGING.LAST.");
+			Assert.Equal("SAP 61 7000,SAP 61 8000", Ranges(last));
+			Assert.Equal(10, Ranges(Post(web, last, "_EventName", "EGRID1PAGING.PREV.")).Split(',').Length);
+		}
+
 		[Fact]
 		public void RangesAreListedBySystemAndTypeAndClosingSetsState3AndRecordsTheUnusedFolios()
 		{

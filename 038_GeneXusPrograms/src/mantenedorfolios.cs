@@ -204,8 +204,9 @@ namespace GeneXus.Programs
 		/// <summary>
 		/// Runs the event the form was posted with (_EventName): the search ("EENTER."), a toolbar
 		/// button ("EGXUI_TOOLBAR1.BUTTONPRESSED.", the button's id in GXUI_TOOLBAR1_Buttonpressedid),
-		/// or a row's delete image ("EVIMGELIMINAR.CLICK.0001"), which first reads that row's keys and
-		/// checks its hash.
+		/// the grid's paging back or to its last page ("EGRID1PAGING.PREV.", "EGRID1PAGING.LAST.", the
+		/// two pagings the page has), or a row's delete image ("EVIMGELIMINAR.CLICK.0001"), which first
+		/// reads that row's keys and checks its hash.
 		/// </summary>
 		protected void EVT0G2( )
 		{
@@ -237,6 +238,18 @@ namespace GeneXus.Programs
 									dynload_actions( ) ;
 									/* Execute user event: Gxui_toolbar1.Buttonpressed */
 									E120G2 ();
+								}
+								else if ( StringUtil.StrCmp(sEvt, "GRID1PAGING.PREV") == 0 )
+								{
+									context.wbHandled = 1;
+									dynload_actions( ) ;
+									subgrid1_previouspage( ) ;
+								}
+								else if ( StringUtil.StrCmp(sEvt, "GRID1PAGING.LAST") == 0 )
+								{
+									context.wbHandled = 1;
+									dynload_actions( ) ;
+									subgrid1_lastpage( ) ;
 								}
 							}
 							else
