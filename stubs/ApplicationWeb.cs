@@ -277,7 +277,8 @@ namespace GeneXus.Http
 	{
 		readonly List<string> items = new List<string>();
 		readonly IGxContext context;
-		GXWebRow sendingRow;
+		// The grid row being sent, whose hidden fields the page writes between its two calls.
+		public GXWebRow SendingRow { get; private set; }
 
 		public HttpAjaxContext(IGxContext context) { this.context = context; }
 
@@ -291,7 +292,7 @@ namespace GeneXus.Http
 			items.Add("\"" + GXUtil.EncodeJSConstant(control + "." + property) + "\":\"" + GXUtil.EncodeJSConstant(value) + "\"");
 		}
 
-		public void ajax_sending_grid_row(GXWebRow row) { sendingRow = row; }
+		public void ajax_sending_grid_row(GXWebRow row) { SendingRow = row; }
 
 		// A structured value of the page: answered to an ajax call, or kept in a hidden field of the
 		// form (its XML) for the next post.

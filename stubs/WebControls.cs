@@ -50,8 +50,9 @@ namespace GeneXus.WebControls
 		{
 			bool select = Properties.Get("Allowselection") == "1";
 			StringBuilder sb = new StringBuilder("<table id=\"" + HttpUtility.HtmlAttributeEncode(id) + "\" class=\"" + HttpUtility.HtmlAttributeEncode(Properties.Get("Class")) + "\"><thead><tr>" + (select ? "<th></th>" : ""));
+			// A column whose cell every row hides is hidden with it.
 			foreach (GXWebColumn c in Columns)
-				sb.Append(c.Properties.Get("Visible") == "0" ? "<th style=\"display:none\"></th>" : "<th>" + c.Properties.Get("Title") + "</th>");
+				sb.Append(c.Properties.Get("Visible") == "0" || Rows.Count > 0 && Rows.All(r => !r.Shown(Columns.IndexOf(c))) ? "<th style=\"display:none\"></th>" : "<th>" + c.Properties.Get("Title") + "</th>");
 			sb.Append("</tr></thead><tbody>\n");
 			for (int i = 0; i < Rows.Count; i++)
 				sb.Append(select ? Rows[i].ToHtml().Insert(4, "<td><input type=\"radio\" name=\"" + HttpUtility.HtmlAttributeEncode(id) + "_ROW\" value=\"" + (i + 1) + "\"/></td>") : Rows[i].ToHtml());
@@ -76,11 +77,12 @@ namespace GeneXus.WebControls
 	}
 
 	// A grid row: one cell for each AddColumnProperties call, its kind ("edit", ...), whether it is
-	// shown (0: hidden, its value still posted) and its data.
+	// shown (0: hidden, its value still posted) and its data; and a transaction line's deleted mark.
 	public class GXWebRow
 	{
 		public readonly List<KeyValuePair<string, object[]>> Cells = new List<KeyValuePair<string, object[]>>();
 		readonly List<int> visible = new List<int>();
+		public string DeleteMark = "";
 
 		public static GXWebRow GetNew(IGxContext context) { return new GXWebRow(); }
 		public static GXWebRow GetNew(IGxContext context, GXWebGrid grid) { return new GXWebRow(); }
@@ -96,7 +98,7 @@ namespace GeneXus.WebControls
 		// {name, value, URL, content type, ..., [8] enabled, ...}; a "bitmap" cell:
 		// {name, image url, ..., [7] enabled, [8] alternate text, [9] tooltip, ..., [20] its click event,
 		// the last quoted text ('',false,'E\'INSERTA\'.0001')}: a button that posts the event, shown as
-		// its image, else its tooltip, else its alternate text.
+		// its image, else its tooltip, else its alternate text. A hidden cell (see Shown) is drawn disabled.
 		public string ToHtml()
 		{
 			StringBuilder sb = new StringBuilder("<tr>");
@@ -104,26 +106,30 @@ namespace GeneXus.WebControls
 			{
 				KeyValuePair<string, object[]> c = Cells[i];
 				object[] p = c.Value;
-				sb.Append(visible[i] == 0 ? "<td style=\"display:none\">" : "<td>");
+				bool shown = Shown(i);
+				sb.Append(shown ? "<td>" : "<td style=\"display:none\">");
 				if (c.Key == "edit")
-					sb.Append(GxWebStd.EditHtml((string)p[0], Convert.ToString(p[1]), Convert.ToInt32(p[17]), Convert.ToInt32(p[25]), "Attribute", OnChange(Convert.ToString(p[3]))));
+					sb.Append(GxWebStd.EditHtml((string)p[0], Convert.ToString(p[1]), shown ? Convert.ToInt32(p[17]) : 0, Convert.ToInt32(p[25]), "Attribute", OnChange(Convert.ToString(p[3]))));
 				else if (c.Key == "combobox")
-					sb.Append(GxWebStd.ComboHtml((GXCombobox)p[0], (string)p[1], Convert.ToString(p[2]), Flag(p[10]), "Attribute", OnChange(Convert.ToString(p[21]))));
+					sb.Append(GxWebStd.ComboHtml((GXCombobox)p[0], (string)p[1], Convert.ToString(p[2]), shown ? Flag(p[10]) : 0, "Attribute", OnChange(Convert.ToString(p[21]))));
 				else if (c.Key == "bitmap")
 				{
 					string url = Convert.ToString(p[1]), tooltip = Convert.ToString(p[9]);
 					Match ev = Regex.Match(Convert.ToString(p[20]), @"'((?:\\'|[^'])*)'\s*$");
 					string caption = url.Length > 0 ? "<img src=\"" + HttpUtility.HtmlAttributeEncode(url) + "\" alt=\"" + HttpUtility.HtmlAttributeEncode(Convert.ToString(p[8])) + "\"/>" : HttpUtility.HtmlEncode(tooltip.Length > 0 ? tooltip : Convert.ToString(p[8]));
-					sb.Append("<button type=\"submit\" name=\"_EventName\" value=\"" + HttpUtility.HtmlAttributeEncode(ev.Groups[1].Value.Replace("\\'", "'")) + "\" id=\"" + HttpUtility.HtmlAttributeEncode((string)p[0]) + "\" title=\"" + HttpUtility.HtmlAttributeEncode(tooltip) + "\"" + (Convert.ToInt32(p[7]) == 0 || !ev.Success ? " disabled" : "") + ">" + caption + "</button>");
+					sb.Append("<button type=\"submit\" name=\"_EventName\" value=\"" + HttpUtility.HtmlAttributeEncode(ev.Groups[1].Value.Replace("\\'", "'")) + "\" id=\"" + HttpUtility.HtmlAttributeEncode((string)p[0]) + "\" title=\"" + HttpUtility.HtmlAttributeEncode(tooltip) + "\"" + (Convert.ToInt32(p[7]) == 0 || !ev.Success || !shown ? " disabled" : "") + ">" + caption + "</button>");
 				}
 				else if (c.Key == "blob")
-					sb.Append(GxWebStd.BlobHtml((string)p[0], Convert.ToString(p[2]), Flag(p[8]), "Image", OnChange(Convert.ToString(p[27]))));
+					sb.Append(GxWebStd.BlobHtml((string)p[0], Convert.ToString(p[2]), shown ? Flag(p[8]) : 0, "Image", OnChange(Convert.ToString(p[27]))));
 				else
 					sb.Append(HttpUtility.HtmlEncode(Convert.ToString(p.Length > 1 ? p[1] : "")));
 				sb.Append("</td>");
 			}
-			return sb.Append("</tr>\n").ToString();
+			return sb.Append(DeleteMark + "</tr>\n").ToString();
 		}
+
+		// A cell is shown unless the row's call or the cell's own Visible (an edit's [16], a bitmap's [6]) is 0.
+		public bool Shown(int i) { return i >= Cells.Count || visible[i] != 0 && Convert.ToInt32(Cells[i].Key == "edit" ? Cells[i].Value[16] : Cells[i].Key == "bitmap" ? Cells[i].Value[6] : 1) != 0; }
 
 		// A cell's enabled flag, whether the page passed it as a number, a truth value or a combo
 		// box's Enabled.
@@ -271,9 +277,15 @@ namespace GeneXus.Utils
 	{
 		static string Attr(string s) { return HttpUtility.HtmlAttributeEncode(s ?? ""); }
 
+		// A transaction line's deleted mark (nRcdDeleted_<level>_<row>), which the client script set as the
+		// user removed the line, is a check box in the line's row that posts 1 when ticked.
 		public static void gx_hidden_field(IGxContext context, string name, string value)
 		{
-			context.WriteHtmlTextNl("<input type=\"hidden\" name=\"" + Attr(name) + "\" id=\"" + Attr(name) + "\" value=\"" + Attr(value) + "\"/>");
+			GXWebRow row = context.httpAjaxContext.SendingRow;
+			if (row != null && name.StartsWith("nRcdDeleted_"))
+				row.DeleteMark = "<td><input type=\"checkbox\" name=\"" + Attr(name) + "\" id=\"" + Attr(name) + "\" value=\"1\"" + (value == "1" ? " checked" : "") + " title=\"Eliminar\"/></td>";
+			else
+				context.WriteHtmlTextNl("<input type=\"hidden\" name=\"" + Attr(name) + "\" id=\"" + Attr(name) + "\" value=\"" + Attr(value) + "\"/>");
 		}
 
 		public static void gx_html_headers(IGxContext context, int opt, string favicon, string title, GxMetaCollection meta, GxMetaCollection metaequiv, bool b)
@@ -339,7 +351,13 @@ namespace GeneXus.Utils
 
 		public static void gx_single_line_edit(IGxContext context, string name, string value, int enabled, int length, string cls)
 		{
-			context.WriteHtmlText(EditHtml(name, value, enabled, length, cls));
+			context.WriteHtmlText(EditHtml(name, value, enabled, length, cls, Check(context, name)));
+		}
+
+		// A field whose page has a check of its own (VALID_<FIELD>) posts the form with it when it changes.
+		static string Check(IGxContext context, string name)
+		{
+			return context.HttpContext?.Items["VALID_" + name] == null ? "" : " onchange=\"document.getElementById('_EventName').value='VALID_" + Attr(name) + "';this.form.submit()\"";
 		}
 
 		// A blob (an image): shown from its URL, with a file control to post another when enabled.
@@ -361,7 +379,7 @@ namespace GeneXus.Utils
 
 		public static void gx_combobox_ctrl1(IGxContext context, GXCombobox combo, string value, string cls)
 		{
-			context.WriteHtmlText(ComboHtml(combo, combo.Name, value, combo.Enabled, cls));
+			context.WriteHtmlText(ComboHtml(combo, combo.Name, value, combo.Enabled, cls, Check(context, combo.Name)));
 		}
 
 		public static string ComboHtml(GXCombobox combo, string name, string value, int enabled, string cls, string events = "")

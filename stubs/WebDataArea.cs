@@ -71,19 +71,24 @@ namespace GeneXus.Http
 			return (GXMasterPage)ClassLoader.GetInstance("", className, args);
 		}
 
-		// An ajax event of the client script, its name posted in _EventName, runs the handler that
-		// the page's event metadata names for it (e.g. VALID_GIROCODIGO -> Valid_Girocodigo).
+		// An event of the client script (an ajax request), or a field's check that a plain post of the
+		// field's change carries, its name posted in _EventName, runs the handler that the page's event
+		// metadata names for it (e.g. VALID_GIROCODIGO -> Valid_Girocodigo). The events that have a
+		// handler are kept in the request's items, for the fields drawn after (GxWebStd).
 		public void DispatchAjaxEvent()
 		{
-			if (!context.isAjaxRequest()) return;
 			InitializeDynEvents();
+			foreach (KeyValuePair<string, string> e in eventMetadata)
+				if (Handler(e.Value) != null) context.HttpContext.Items[e.Key] = e.Value;
 			string meta;
 			if (!eventMetadata.TryGetValue(cgiGet("_EventName"), out meta)) return;
-			MethodInfo handler = GetType().GetMethod(Regex.Match(meta, @"handler:'(\w+)'").Groups[1].Value, BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null);
+			MethodInfo handler = Handler(meta);
 			if (handler == null) return;
 			handler.Invoke(this, null);
 			context.wbHandled = 1;
 		}
+
+		MethodInfo Handler(string meta) { return GetType().GetMethod(Regex.Match(meta, @"handler:'(\w+)'").Groups[1].Value, BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null); }
 	}
 
 	// A master page: writes the page around its data area.

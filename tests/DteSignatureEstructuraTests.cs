@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace GeneXus.Programs.Tests
@@ -41,6 +42,19 @@ namespace GeneXus.Programs.Tests
 
 			web.Confirm(Page + "?CL,RUTRecep,DLT", new Dictionary<string, string>());
 			Assert.Equal(0L, Count("SELECT count(*) FROM DTESignatureEstructura") + Count("SELECT count(*) FROM DTESignatureEstructuraInvoice"));
+		}
+
+		// A document type's row ticked deleted (the check box its row draws) is removed on confirm.
+		[Fact]
+		public void DocumentTypeRowMarkedDeletedIsRemoved()
+		{
+			Setup();
+			TestDb.Exec("INSERT INTO DTESignatureEstructura (tbCountry, DTEName, DTEMandatorio, DTEAceptaVacio) VALUES ('CL', 'RUTRecep', 'S', 0)");
+			TestDb.Exec("INSERT INTO DTESignatureEstructuraInvoice (tbCountry, DTEName, InvoiceSiglaSII, DTESiglaEstado, DTEObligatorio) VALUES ('CL', 'RUTRecep', 33, 0, 'S'), ('CL', 'RUTRecep', 52, 1, 'N')");
+			TestWeb web = new TestWeb();
+			Match mark = Regex.Match(web.Get(Page + "?CL,RUTRecep,UPD").Body, "value=\"52\".*?<input type=\"checkbox\" name=\"([^\"]+)\" id=\"[^\"]*\" value=\"([^\"]*)\"");
+			web.Confirm(Page + "?CL,RUTRecep,UPD", new Dictionary<string, string> { {mark.Groups[1].Value, mark.Groups[2].Value} });
+			Assert.Equal("33:0SS0", Rules());
 		}
 
 		[Fact]

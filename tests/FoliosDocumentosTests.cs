@@ -16,20 +16,20 @@ namespace GeneXus.Programs.Tests
 			TestDb.Exec("INSERT INTO SIICodigosDocumentos (tbCountry, InvoiceSiglaSII, InvoiceSiglaDescripcion) VALUES ('CL', 33, 'Factura'), ('CL', 61, 'Nota de Credito')");
 		}
 
-		// A new range: the first folio's check (as the client script calls it) gives the used folio,
-		// the confirm saves it with today's date; a range whose final folio lies in it is refused.
+		// A new range: the first folio's change posts the form with its check, which draws the used
+		// folio; the confirm saves it with today's date; a range whose final folio lies in it is refused.
 		[Fact]
 		public void RangeIsInsertedAndOneEndingInsideItIsRefused()
 		{
 			Setup();
 			TestWeb web = new TestWeb();
-			Dictionary<string, string> form = TestWeb.Fields(web.Get(Page + "?CL,IBS,0,0,0,INS").Body);
+			string page = web.Get(Page + "?CL,IBS,0,0,0,INS").Body;
+			Dictionary<string, string> form = TestWeb.Fields(page);
 			form["INVOICESIGLASII"] = "33";
 			form["FOLIOINICIAL"] = "2001";
 			form["FOLIOFINAL"] = "3000";
-			form["_EventName"] = "VALID_FOLIOINICIAL";
-			MatchCollection used = Regex.Matches(web.Ajax(Page, form).Body, "\"A99FolioUsado\":\"(\\d+)\"");
-			form["FOLIOUSADO"] = used[used.Count - 1].Groups[1].Value;
+			form["_EventName"] = Regex.Match(page, "id=\"FOLIOINICIAL\"[^>]*value='(VALID_\\w+)'").Groups[1].Value;
+			form = TestWeb.Fields(web.Post(Page, form).Body);
 			form["_EventName"] = "EENTER.";
 			Assert.Contains("Data has been successfully added", web.Post(Page, form).Body);
 			Assert.Equal("2000|2|" + DateTime.Today.ToString("yyyy-MM-dd"), TestDb.Scalar("SELECT FolioUsado || '|' || FolioEstado || '|' || FolioFechaAsignado FROM FoliosDocumentos WHERE tbCountry = 'CL' AND SistemaID = 'IBS' AND InvoiceSiglaSII = 33 AND FolioInicial = 2001 AND FolioFinal = 3000"));

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
+using System.Web;
 using PdfSharp.Pdf;
 using PdfSharp.Pdf.IO;
 using Xunit;
@@ -128,6 +129,24 @@ namespace GeneXus.Programs.Tests
 
 			// Profile 3 is the dealer PCL: only its guide.
 			Assert.Equal("12", Folios(SignedIn(3).Get(Page)));
+		}
+
+		// The annul buttons a row draws working (not disabled), as the browser posts them.
+		static string[] Anular(TestWeb.Response r) { return Regex.Matches(r.Body, "value=\"(E&#39;ANULAR&#39;\\.\\d+)\"[^>]*\"\\>").Cast<Match>().Select(m => HttpUtility.HtmlDecode(m.Groups[1].Value)).ToArray(); }
+
+		// The read-only list (3) hides each row's annul, and its title; the full list's annuls.
+		[Fact]
+		public void ReadOnlyListOffersNoAnnul()
+		{
+			Data();
+			TestWeb web = SignedIn(1);
+			TestWeb.Response soloVer = web.Get("guiasdedespacho.aspx?CL,3");
+			Assert.Equal("15,13,12,11,14", Folios(soloVer));
+			Assert.Empty(Anular(soloVer));
+			Assert.DoesNotContain("<th>Anular</th>", soloVer.Body);
+			TestWeb.Response todas = web.Get(Page);
+			Post(web, todas, Anular(todas)[4]);
+			Assert.Equal("AN", Estado(14));
 		}
 	}
 }

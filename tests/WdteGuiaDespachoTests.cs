@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace GeneXus.Programs.Tests
@@ -71,6 +73,21 @@ namespace GeneXus.Programs.Tests
 			Assert.Contains("RUT Transportista Invalido", r.Body);
 			Assert.DoesNotContain("Debe Ingresar por lo Menos", r.Body);
 			Assert.Equal("DI|", TestDb.Scalar("SELECT SiiEstado || '|' || coalesce(RutRecep, '') FROM DTESii"));
+		}
+
+		// Display mode offers no delete of a line or a reference; update mode deletes a line by the button its row draws.
+		[Fact]
+		public void DisplayModeOffersNoDelete()
+		{
+			TestWeb web = SignedIn();
+			TestDb.Exec("INSERT INTO DTESiiDetalle (tbCountry, TipoDTE, Folio, NmbOrden, NmbItem, QtyItem) VALUES ('CL', 52, 7001, 1, 'Motor', 1), ('CL', 52, 7001, 2, 'Radio', 1)");
+			TestDb.Exec("INSERT INTO DTESiiReferencia (tbCountry, TipoDTE, Folio, TpoDocRef, FolioRef) VALUES ('CL', 52, 7001, 801, 'OC-9')");
+			Func<TestWeb.Response, string[]> deletes = r => Regex.Matches(r.Body, "value=\"(E&#39;ELIMINAR\\w+&#39;\\.\\d+)\"[^>]*\"\\>").Cast<Match>().Select(m => m.Groups[1].Value.Replace("&#39;", "'")).ToArray();
+			Assert.Empty(deletes(web.Get("wdteguiadespacho.aspx?CL,52,7001,DSP,gd,2,1")));
+			TestWeb.Response upd = web.Get(Page);
+			Assert.Equal(new[] { "E'ELIMINARITEM'.0001", "E'ELIMINARITEM'.0002", "E'ELIMINARREFERENCIA'.0001" }, deletes(upd));
+			Post(web, upd.Body, "E'ELIMINARITEM'.0001", new Dictionary<string, string>());
+			Assert.Equal("Radio", TestDb.Scalar("SELECT string_agg(NmbItem, ',') FROM DTESiiDetalle"));
 		}
 	}
 }
