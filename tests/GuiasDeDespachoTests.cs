@@ -134,7 +134,7 @@ namespace GeneXus.Programs.Tests
 		// The annul buttons a row draws working (not disabled), as the browser posts them.
 		static string[] Anular(TestWeb.Response r) { return Regex.Matches(r.Body, "value=\"(E&#39;ANULAR&#39;\\.\\d+)\"[^>]*\"\\>").Cast<Match>().Select(m => HttpUtility.HtmlDecode(m.Groups[1].Value)).ToArray(); }
 
-		// The read-only list (3) hides each row's annul, and its title; the full list's annuls.
+		// The read-only list (3) hides each row's annul and its title; the full list annuls with its row's button.
 		[Fact]
 		public void ReadOnlyListOffersNoAnnul()
 		{

@@ -47,8 +47,8 @@ namespace GeneXus.Programs.Tests
 			return Run("POST", url, Encoding.UTF8.GetBytes(string.Join("&", form.Select(f => HttpUtility.UrlEncode(f.Key) + "=" + HttpUtility.UrlEncode(f.Value ?? "")))), "application/x-www-form-urlencoded");
 		}
 
-		// Opens the page, fills its form as a user (and the client script, which flags a changed or
-		// removed grid row) would, and posts it to the form's action with the confirm button.
+		// Opens the page, fills its form as a user would (a changed grid row flagged as the browser flags
+		// it, a removed one's deleted mark ticked), and posts it to the form's action with the confirm button.
 		public Response Confirm(string url, IDictionary<string, string> values)
 		{
 			Response page = Get(url);
