@@ -86,7 +86,7 @@ namespace GeneXus.Programs.Tests
 			Assert.Empty(deletes(web.Get("wdteguiadespacho.aspx?CL,52,7001,DSP,gd,2,1")));
 			TestWeb.Response upd = web.Get(Page);
 			Assert.Equal(new[] { "E'ELIMINARITEM'.0001", "E'ELIMINARITEM'.0002", "E'ELIMINARREFERENCIA'.0001" }, deletes(upd));
-			Post(web, upd.Body, "E'ELIMINARITEM'.0001", new Dictionary<string, string>());
+			Post(web, upd.Body, deletes(upd)[0], new Dictionary<string, string>());
 			Assert.Equal("Radio", TestDb.Scalar("SELECT string_agg(NmbItem, ',') FROM DTESiiDetalle"));
 		}
 	}
