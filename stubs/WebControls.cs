@@ -32,7 +32,8 @@ namespace GeneXus.WebControls
 		public int PageSize { get; set; }
 		public void AddObjectProperty(string name, object value) { Properties.Add(name, Convert.ToString(value)); }
 		public void AddColumnProperties(GXWebColumn column) { Columns.Add(column); }
-		public void AddRow(GXWebRow row) { Rows.Add(row); }
+		// A row sent again under a drawn row's suffix (a last page's row index wraps back to 1) takes its place.
+		public void AddRow(GXWebRow row) { int i = Rows.FindIndex(r => r.Name() == row.Name()); if (i < 0 || row.Name() == "") Rows.Add(row); else Rows[i] = row; }
 		public void Clear() { Rows.Clear(); Columns.Clear(); }
 		public void ClearRows() { Rows.Clear(); }
 
@@ -133,6 +134,9 @@ namespace GeneXus.WebControls
 			}
 			return sb.Append(DeleteMark + "</tr>\n").ToString();
 		}
+
+		// The name of the row's first cell, which ends in the row's suffix.
+		public string Name() { return Cells.Count == 0 ? "" : Convert.ToString(Cells[0].Value[Cells[0].Key == "combobox" ? 1 : 0]); }
 
 		// A cell is shown unless the row's call or the cell's own Visible (an edit's [16], a bitmap's [6]) is 0.
 		public bool Shown(int i) { return i >= Cells.Count || visible[i] != 0 && Convert.ToInt32(Cells[i].Key == "edit" ? Cells[i].Value[16] : Cells[i].Key == "bitmap" ? Cells[i].Value[6] : 1) != 0; }

@@ -609,7 +609,7 @@ namespace GeneXus.Programs {
             }
             Gx_mode = sMode68;
          }
-         context.WriteHtmlText( "<table id=\""+subGriddtesii_detalle_Internalname+"\" class=\""+subGriddtesii_detalle_Class+"\"><thead><tr><th>Orden</th><th>Código</th><th>Descripción</th><th>Descripción adicional</th><th>Cantidad</th><th>Precio</th><th>% Dcto.</th><th>Descuento</th><th>Monto</th></tr></thead><tbody>") ;
+         context.WriteHtmlText( "<table id=\""+subGriddtesii_detalle_Internalname+"\" class=\""+subGriddtesii_detalle_Class+"\"><thead><tr><th>Orden</th><th>Código</th><th>Descripción</th><th>Descripción adicional</th><th>Cantidad</th><th>Precio</th><th style=\"display:none\">% Dcto.</th><th style=\"display:none\">Descuento</th><th>Monto</th></tr></thead><tbody>") ;
          context.WriteHtmlText( Griddtesii_detalleContainer.ToHtmlRows()) ;
          context.WriteHtmlText( "</tbody></table>") ;
          /* Amounts */

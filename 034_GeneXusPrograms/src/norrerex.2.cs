@@ -734,7 +734,7 @@ namespace GeneXus.Programs
             }
             Gx_mode = sMode41;
          }
-         context.WriteHtmlText( "<table id=\""+subGridnorrerexdummy_eventos_Internalname+"\" class=\""+subGridnorrerexdummy_eventos_Class+"\"><thead><tr><th>Evento</th><th>Usuario</th><th>Fecha</th><th>Hora</th><th>Estado</th><th>Motivo</th></tr></thead><tbody>") ;
+         context.WriteHtmlText( "<table id=\""+subGridnorrerexdummy_eventos_Internalname+"\" class=\""+subGridnorrerexdummy_eventos_Class+"\"><thead><tr><th>Evento</th><th>Usuario</th><th>Fecha</th><th>Hora</th><th>Estado</th><th style=\"display:none\">Motivo</th></tr></thead><tbody>") ;
          context.WriteHtmlText( Gridnorrerexdummy_eventosContainer.ToHtmlRows()) ;
          context.WriteHtmlText( "</tbody></table>") ;
          context.WriteHtmlText( "<div id=\""+tblTable14_Internalname+"\">") ;
