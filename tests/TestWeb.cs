@@ -59,14 +59,6 @@ namespace GeneXus.Programs.Tests
 			return Post(HttpUtility.HtmlDecode(Regex.Match(page.Body, "<form [^>]*action=\"([^\"]*)\"").Groups[1].Value), form);
 		}
 
-		// The client script's call of a field's check (its event in _EventName): the answer is JSON.
-		public Response Ajax(string url, IDictionary<string, string> form)
-		{
-			ajax = true;
-			try { return Post(url, form); } finally { ajax = false; }
-		}
-		bool ajax;
-
 		// A post with files (field name -> file name and content), as a form with file controls sends it.
 		public Response Post(string url, IDictionary<string, string> form, IDictionary<string, KeyValuePair<string, byte[]>> files)
 		{
@@ -114,7 +106,7 @@ namespace GeneXus.Programs.Tests
 			int q = url.IndexOf('?');
 			string page = (q < 0 ? url : url.Substring(0, q)).TrimStart('/');
 			Worker w = new Worker(page, q < 0 ? "" : url.Substring(q + 1), method, body ?? new byte[0], contentType,
-				cookies.Count == 0 ? null : string.Join("; ", cookies.Select(c => c.Key + "=" + c.Value)), ajax);
+				cookies.Count == 0 ? null : string.Join("; ", cookies.Select(c => c.Key + "=" + c.Value)));
 			HttpContext ctx = new HttpContext(w);
 			SessionStateUtility.AddHttpSessionStateToContext(ctx, session);
 			Handler(page).ProcessRequest(ctx);
@@ -133,17 +125,14 @@ namespace GeneXus.Programs.Tests
 		{
 			readonly string method, contentType, cookie;
 			readonly byte[] body;
-			readonly bool ajax;
 			public readonly Response Result = new Response { Status = 200 };
 			public readonly MemoryStream Output = new MemoryStream();
 
-			public Worker(string page, string query, string method, byte[] body, string contentType, string cookie, bool ajax)
+			public Worker(string page, string query, string method, byte[] body, string contentType, string cookie)
 				: base("/", Path.Combine(TestDb.RepoRoot, "web") + "/", page, query, TextWriter.Null)
 			{
-				this.method = method; this.body = body; this.contentType = contentType; this.cookie = cookie; this.ajax = ajax;
+				this.method = method; this.body = body; this.contentType = contentType; this.cookie = cookie;
 			}
-
-			public override string[][] GetUnknownRequestHeaders() => ajax ? new[] { new[] { "GxAjaxRequest", "1" } } : null;
 
 			public override string GetHttpVerbName() => method;
 			public override byte[] GetPreloadedEntityBody() => body;
