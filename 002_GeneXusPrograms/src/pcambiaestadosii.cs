@@ -105,9 +105,7 @@ namespace GeneXus.Programs {
 			// assigned.
 			AV20Op = "N";
 			pr_default.execute(0, new Object[] {AV10tbCountry, AV8TipoDTE, AV11Folio});
-			// The select matches Folio at or above the given one and the loop breaks after the
-			// first row, so the row changed is the first one returned, not necessarily the exact
-			// folio asked for.
+			// The select matches only the given folio; the loop breaks after that row.
 			while ( (pr_default.getStatus(0) != 101) )
 			{
 				A15Folio = P001W2_A15Folio[0];

@@ -42,11 +42,10 @@ namespace GeneXus.Programs {
 				new Object[] {"Folio",DbType.Int64,10,0}
 				};
 				// The select takes row locks with FOR UPDATE NOWAIT, so a row already locked
-				// elsewhere makes the read fail at once instead of waiting. It matches Folio
-				// greater than or equal to the given one, which is why the caller keeps only the
-				// first row.
+				// elsewhere makes the read fail at once instead of waiting. It matches only the
+				// given Folio, so at most one row is read and locked.
 				def = new CursorDef[] {
-					new CursorDef("P001W2", "SELECT Folio, TipoDTE, tbCountry, SiiCodeSignature, SiiEstado FROM DTESii WHERE (tbCountry = ( ?) AND TipoDTE = ( ?)) AND (Folio >= ( ?)) FOR UPDATE NOWAIT",true, GxErrorMask.GX_NOMASK, false, this,prmP001W2,1, GxCacheFrequency.OFF ,false,false ) ,
+					new CursorDef("P001W2", "SELECT Folio, TipoDTE, tbCountry, SiiCodeSignature, SiiEstado FROM DTESii WHERE (tbCountry = ( ?) AND TipoDTE = ( ?)) AND (Folio = ( ?)) FOR UPDATE NOWAIT",true, GxErrorMask.GX_NOMASK, false, this,prmP001W2,1, GxCacheFrequency.OFF ,false,false ) ,
 					new UpdateCursorDef("P001W3", "UPDATE DTESii SET SiiCodeSignature=(?)  WHERE tbCountry = ( ?) AND TipoDTE = ( ?) AND Folio = ( ?)", GxErrorMask.GX_NOMASK,prmP001W3)
 				};
 			}
