@@ -423,9 +423,9 @@ namespace GeneXus.Programs {
 				{
 					/* Using cursor P002A5 */
 					pr_default.execute(2, new Object[] {AV71ExpMarca, AV41TbFabTipo});
-					// The query is TOP 1 ordered by tbFabClaseOrden DESC, so at most one brand
-					// line is written. It is the active row (tbFabEstado = 1) with the highest
-					// order for this brand and file kind. With no match, no brand line is written.
+					// The query reads every active row (tbFabEstado = 1) for this brand and file
+					// kind in ascending tbFabClaseOrden, and one brand line is written per row.
+					// With no match, no brand line is written.
 					while ( (pr_default.getStatus(2) != 101) )
 					{
 						A736tbFabrikat = P002A5_A736tbFabrikat[0];
@@ -690,8 +690,8 @@ namespace GeneXus.Programs {
 						// The client line uses the creditor code in place of the account column.
 						AV20response.AddString(StringUtil.Trim( AV69Acreedor));
 						AV20response.AddString(";");
-						// AV42ExpTotal holds whatever the brand row left there: the total, the
-						// cost or the additional cost.
+						// AV42ExpTotal holds whatever the last brand row read left there: the total,
+						// the cost or the additional cost.
 						AV20response.AddString(StringUtil.StringReplace( StringUtil.Str( AV42ExpTotal, 12, 2), ".", ","));
 						AV20response.AddString(";");
 						AV20response.AddString(AV66impto);
@@ -1728,7 +1728,7 @@ namespace GeneXus.Programs {
 				 def = new CursorDef[] {
 					 new CursorDef("P002A3", "SELECT T1.[MonedaCodigo], T1.[tbFabrikat], T1.[ExpDTEFolio], T1.[ExpDTETipo], T1.[ExpDTEEstado], T1.[ExpVin], T1.[ExpCosto], T1.[ExpCostoAdicional], T1.[ClienteAcreedor], T2.[MonedaAbreviatura], T1.[ExpMarca], T1.[ExpDTEForma], T1.[ExpTipoCambio], T1.[CuentaCecos], T1.[CuentaCodigo], T1.[CuentaMovND], T1.[CuentaMovNC], T1.[CuentaMovFAC], T1.[CuentaClaseND], T1.[CuentaClaseNC], T1.[CuentaClaseFAC], T1.[ClienteClaseFAC], T1.[ClienteClaseNC], T1.[ClienteClaseND], T1.[ClienteMovFac], T1.[ClienteMovNC], T1.[ClienteMovND], T1.[ExpDTEFecha], T1.[ExpTotal] FROM ([ExportacionesDTE] T1 WITH (NOLOCK) INNER JOIN [Monedas] T2 WITH (NOLOCK) ON T2.[MonedaCodigo] = T1.[MonedaCodigo]) WHERE T1.[ExpDTETipo] = @AV36ExpDTETipo and T1.[ExpDTEFolio] = @AV37ExpDTEFolio ORDER BY T1.[ExpDTETipo], T1.[ExpDTEFolio]",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002A3,1, GxCacheFrequency.OFF ,false,true )
 					,new CursorDef("P002A4", "SELECT [ExpDTETipo], [ExpDTEFolio], [ExpRefTipo], [ExpRefFolio] FROM [ExportacionesDTERef] WITH (NOLOCK) WHERE [ExpDTETipo] = @ExpDTETipo and [ExpDTEFolio] = @ExpDTEFolio ORDER BY [ExpDTETipo], [ExpDTEFolio] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002A4,100, GxCacheFrequency.OFF ,false,false )
-					,new CursorDef("P002A5", "SELECT TOP 1 [tbFabrikat], [TbFabTipo], [tbFabEstado], [tbFabClaseFAC], [tbFabMovFAC], [tbFabClaseNC], [tbFabMovNC], [tbFabClaseND], [tbFabMovND], [tbFabCuenta], [tbFabCecos], [tbFabClaseOrden] FROM [TbFab] WITH (NOLOCK) WHERE [tbFabMarca] = @AV71ExpMarca and [TbFabTipo] = @AV41TbFabTipo and [tbFabEstado] = 1 ORDER BY [tbFabMarca], [TbFabTipo], [tbFabClaseOrden] DESC ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002A5,100, GxCacheFrequency.OFF ,false,false )
+					,new CursorDef("P002A5", "SELECT [tbFabrikat], [TbFabTipo], [tbFabEstado], [tbFabClaseFAC], [tbFabMovFAC], [tbFabClaseNC], [tbFabMovNC], [tbFabClaseND], [tbFabMovND], [tbFabCuenta], [tbFabCecos], [tbFabClaseOrden] FROM [TbFab] WITH (NOLOCK) WHERE [tbFabMarca] = @AV71ExpMarca and [TbFabTipo] = @AV41TbFabTipo and [tbFabEstado] = 1 ORDER BY [tbFabMarca], [TbFabTipo], [tbFabClaseOrden] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002A5,100, GxCacheFrequency.OFF ,false,false )
 					,new CursorDef("P002A8", "SELECT T1.[MonedaCodigo], T1.[ExpDTEFolio], T1.[ExpDTETipo], T1.[ExpDTEEstado], T1.[ExpVin], T1.[ExpCosto], T1.[ExpCostoAdicional], T1.[ClienteAcreedor], T2.[MonedaAbreviatura], T1.[ExpMarca], T1.[ExpDTEForma], T1.[CuentaCecos], T1.[CuentaCodigo], T1.[CuentaMovND], T1.[CuentaMovNC], T1.[CuentaMovFAC], T1.[CuentaClaseND], T1.[CuentaClaseNC], T1.[CuentaClaseFAC], T1.[ExpTotal] FROM ([ExportacionesDTE] T1 WITH (NOLOCK) INNER JOIN [Monedas] T2 WITH (NOLOCK) ON T2.[MonedaCodigo] = T1.[MonedaCodigo]) WHERE T1.[ExpDTETipo] = @AV72ExpRefTipo and T1.[ExpDTEFolio] = @AV75Folio ORDER BY T1.[ExpDTETipo], T1.[ExpDTEFolio] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002A8,1, GxCacheFrequency.OFF ,false,true )
 					,new CursorDef("P002A9", "SELECT [ExpDTEFolio], [ExpDTETipo], [ExpDTEEstado] FROM [ExportacionesDTE] WITH (NOLOCK) WHERE [ExpDTETipo] = @AV94fExpDTETipo and [ExpDTEFolio] = @AV95fExpDTEFolio ORDER BY [ExpDTETipo], [ExpDTEFolio] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002A9,1, GxCacheFrequency.OFF ,false,true )
 					,new CursorDef("P002A10", "SELECT [ExpDTETipo], [ExpDTEFolio], [ExpRefTipo], [ExpRefFolio] FROM [ExportacionesDTERef] WITH (NOLOCK) WHERE [ExpDTETipo] = @ExpDTETipo and [ExpDTEFolio] = @ExpDTEFolio ORDER BY [ExpDTETipo], [ExpDTEFolio] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002A10,100, GxCacheFrequency.OFF ,false,false )
@@ -1879,13 +1879,12 @@ namespace GeneXus.Programs {
 						((String[]) buf[2])[0] = rslt.getString(3, 1);
 						((bool[]) buf[3])[0] = rslt.wasNull(3);
 						return;
-					// The reference folio is read with width 3 here but width 20 in cursor 1. A
-					// longer folio passed through the chain is cut to 3 characters.
+					// The reference folio is read with width 20 here, as in cursor 1.
 					case 5 :
 						((short[]) buf[0])[0] = rslt.getShort(1);
 						((long[]) buf[1])[0] = rslt.getLong(2);
 						((short[]) buf[2])[0] = rslt.getShort(3);
-						((String[]) buf[3])[0] = rslt.getString(4, 3);
+						((String[]) buf[3])[0] = rslt.getString(4, 20);
 						return;
 			}
 		}
