@@ -261,9 +261,9 @@ namespace GeneXus.Programs {
 				}
 				if ( AV37puede == 1 )
 				{
-					AV20response.AddString("<TR>");
 					if ( StringUtil.StrCmp(AV38Op, "F") == 0 )
 					{
+						AV20response.AddString("<TR>");
 						AV20response.AddString("<TD>");
 						// Text from the database is HTML-encoded before it is written into the
 						// table, because the output is raw HTML. Numeric and date cells are
@@ -362,10 +362,11 @@ namespace GeneXus.Programs {
 							n607FolioNoUsuario = P001Q4_n607FolioNoUsuario[0];
 							A604FolioNoEstado = P001Q4_A604FolioNoEstado[0];
 							n604FolioNoEstado = P001Q4_n604FolioNoEstado[0];
-							// Each unused-number row is written without its own opening TR; only
-							// the closing TR is emitted per row. Adding or removing cells here
+							// Each unused-number row is written with its own opening and closing
+							// TR. Adding or removing cells here
 							// must keep the count equal to the header's seven common columns plus
 							// eight, counting Motivo as three.
+							AV20response.AddString("<TR>");
 							AV20response.AddString("<TD>");
 							AV20response.AddString(System.Web.HttpUtility.HtmlEncode(StringUtil.Trim( A112SistemaDescripcion)));
 							AV20response.AddString("</TD>");
