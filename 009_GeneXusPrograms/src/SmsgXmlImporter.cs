@@ -608,6 +608,7 @@ namespace GeneXus.Programs {
                            AV56ItemSmsg.gxTpr_Sender = StringUtil.Trim( A21RutEmisor);
                            AV56ItemSmsg.gxTpr_Receiver = StringUtil.Trim( A31RutRecep);
                            AV56ItemSmsg.gxTpr_Date = context.localUtil.DToC( A16FchEmis, 2, "/");
+                           AV91SdtSmsg.Clear();
                            AV91SdtSmsg.Add(AV56ItemSmsg, 0);
                            AV26copia = StringUtil.Trim( AV72ParFTPRutaDestino)+StringUtil.Trim( AV65nombre)+"-"+StringUtil.Trim( StringUtil.Str( (decimal)(AV23Code), 2, 0))+".smsg";
                            new pgenerasmsg(context ).execute( ref  AV26copia, ref  AV91SdtSmsg) ;
