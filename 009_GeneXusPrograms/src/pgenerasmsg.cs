@@ -47,8 +47,9 @@ namespace GeneXus.Programs
 
       public GXBaseCollection<SdtSDTsmsg_SDTsmsgItem> executeUdp( ref string aP0_archivo )
       {
-         // aP1_SdtSmsg is a field that nothing in this class assigns, so the collection passed to
-         // execute here is whatever that field holds, not one supplied by the caller.
+         // aP1_SdtSmsg is set to a new empty collection here, so the collection passed to
+         // execute is not one supplied by the caller.
+         aP1_SdtSmsg = new GXBaseCollection<SdtSDTsmsg_SDTsmsgItem>();
          execute(ref aP0_archivo, ref aP1_SdtSmsg);
          return AV14SdtSmsg ;
       }
@@ -62,11 +63,11 @@ namespace GeneXus.Programs
          objpgenerasmsg.AV14SdtSmsg = aP1_SdtSmsg;
          objpgenerasmsg.context.SetSubmitInitialConfig(context);
          objpgenerasmsg.initialize();
-         // The work runs on a separate instance; the values copied back below come from this
-         // instance, not from the submitted one.
+         // The work runs on a separate instance; the values copied back below come from the
+         // submitted instance.
          Submit( executePrivateCatch,objpgenerasmsg);
-         aP0_archivo=this.AV9archivo;
-         aP1_SdtSmsg=this.AV14SdtSmsg;
+         aP0_archivo=objpgenerasmsg.AV9archivo;
+         aP1_SdtSmsg=objpgenerasmsg.AV14SdtSmsg;
       }
 
       void executePrivateCatch( object stateInfo )
