@@ -647,7 +647,6 @@ namespace GeneXus.Programs {
 			// ends the run.
 			AV64XMLWriter.WriteEndElement();
 			AV64XMLWriter.WriteEndElement();
-			AV64XMLWriter.WriteEndElement();
 			AV64XMLWriter.Close();
 			cleanup();
 		}
