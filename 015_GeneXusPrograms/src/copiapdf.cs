@@ -231,7 +231,7 @@ namespace GeneXus.Programs
             // "0305".
             AV21nombreC = "pdf_finanzas_" + StringUtil.Trim( StringUtil.Str( (decimal)(AV18InvoiceSiglaSII), 3, 0)) + "_" + SafeFileToken( AV17InvoiceNumberSII) + "_" + StringUtil.Trim( AV35fechaStr);
             // This writes an ftp command script in the process folder. Each line written here is
-            // read by ftp -s in this order: open, then user, then password, then ascii mode, then
+            // read by ftp -s in this order: open, then user, then password, then binary mode, then
             // an optional cd, then get, then delete, then quit.
             AV12ftpArch = StringUtil.Trim( AV28ParRutaProceso) + StringUtil.Trim( AV20nombre) + ".cfg";
             AV13I = context.FileIOInstance.dfwopen( AV12ftpArch, "", "", 0, "");
@@ -243,7 +243,7 @@ namespace GeneXus.Programs
             AV13I = context.FileIOInstance.dfwptxt( StringUtil.Trim( AV22ParFTPPdfPasswd), 0);
             AV13I = context.FileIOInstance.dfwnext();
             // The transfer mode is set before the get, so it applies to the download.
-            AV13I = context.FileIOInstance.dfwptxt( "ascii", 0);
+            AV13I = context.FileIOInstance.dfwptxt( "binary", 0);
             AV13I = context.FileIOInstance.dfwnext();
             // The cd line is written only when a read path is configured. Otherwise the get runs
             // in the login directory.
@@ -334,10 +334,9 @@ namespace GeneXus.Programs
                AV38ok = 1;
             }
             AV42contador = (short)(AV42contador+1);
-            // The step grows with each pass because the counter is incremented first: starting
-            // from the issue date d, the dates tried are d, d+1, d+3, d+6, d+10 and so on, until
-            // today is passed.
-            AV37fecha = DateTimeUtil.DAdd( AV37fecha, (int)(AV42contador));
+            // The date advances one day per pass: starting from the issue date d, the dates tried
+            // are d, d+1, d+2, d+3 and so on, until today is passed.
+            AV37fecha = DateTimeUtil.DAdd( AV37fecha, 1);
          }
          cleanup();
       }
