@@ -146,7 +146,8 @@ namespace GeneXus.Programs {
 				}
 				pr_default.close(0);
 				// No open range gave a number, so a range in state 1 is reopened. Its used + 1 is
-				// taken as the candidate, and its state is set back to 0.
+				// taken as the candidate when it is within the range; it is then stored as used and
+				// the state is set back to 0.
 				if ( 0 == AV8Folio )
 				{
 					/* Using cursor P001X5 */
@@ -163,11 +164,20 @@ namespace GeneXus.Programs {
 						A141FolioInicial = P001X5_A141FolioInicial[0];
 						A98FolioFinal = P001X5_A98FolioFinal[0];
 						AV8Folio = (long)(A99FolioUsado+1);
-						A100FolioEstado = 0;
-						n100FolioEstado = false;
-						/* Using cursor P001X6 */
-						pr_default.execute(4, new Object[] {n100FolioEstado, A100FolioEstado, A1tbCountry, A110SistemaID, A5InvoiceSiglaSII, A141FolioInicial, A98FolioFinal});
-						pr_default.close(4);
+						if ( AV8Folio <= A98FolioFinal )
+						{
+							A99FolioUsado = AV8Folio;
+							n99FolioUsado = false;
+							A100FolioEstado = 0;
+							n100FolioEstado = false;
+						}
+						else
+						{
+							AV8Folio = 0;
+						}
+						/* Using cursor P001X4 */
+						pr_default.execute(2, new Object[] {n100FolioEstado, A100FolioEstado, n99FolioUsado, A99FolioUsado, A1tbCountry, A110SistemaID, A5InvoiceSiglaSII, A141FolioInicial, A98FolioFinal});
+						pr_default.close(2);
 						dsDefault.SmartCacheProvider.SetUpdated("FoliosDocumentos") ;
 						/* Exiting from a For First loop. */
 						if (true) break;
