@@ -115,7 +115,9 @@ namespace GeneXus.Programs {
 				A28FolioInterno = P001J2_A28FolioInterno[0];
 				n28FolioInterno = P001J2_n28FolioInterno[0];
 				// Maps the numeric SII document type to the type name that copiapdf receives: 33
-				// Invoice, 34 Service, 61 Creditnote, 39 Boletas.
+				// Invoice, 34 Service, 61 Creditnote, 39 Boletas; any other type gets an empty name,
+				// never the previous row's.
+				AV8InvoiceType = "";
 				if ( A14TipoDTE == 33 )
 				{
 					AV8InvoiceType = "Invoice";
