@@ -474,10 +474,10 @@ namespace GeneXus.Programs {
                forbiddenHiddens2 = new GXProperties();
                if ( IsUpd( ) || IsIns( ) )
                {
-                  // In UPD or INS mode the country is read again without Upper. The value hashed
-                  // in forbiddenHiddens2 and compared at the next check is therefore the raw
-                  // posted text, not the uppercased one from earlier.
-                  A1tbCountry = cgiGet( edttbCountry_Internalname) ;
+                  // In UPD or INS mode the country is read again and uppercased. The value hashed
+                  // in forbiddenHiddens2 and compared at the next check is therefore the same
+                  // uppercased key as earlier.
+                  A1tbCountry = StringUtil.Upper( cgiGet( edttbCountry_Internalname)) ;
                   AssignAttri("", false, "A1tbCountry", A1tbCountry);
                   forbiddenHiddens2.Add("tbCountry", StringUtil.RTrim( context.localUtil.Format( A1tbCountry, "@!")));
                }
