@@ -98,8 +98,8 @@ namespace GeneXus.Programs {
             /* Execute user event: Start */
             E11132 ();
             // A Start event that sets returnInSub stops the request before the master page is
-            // drawn and before cleanup runs.
-            if (returnInSub) return;
+            // drawn; cleanup still runs.
+            if (returnInSub) { cleanup(); return; }
          }
          if ( ( GxWebError == 0 ) && ! isAjaxCallMode( ) )
          {
