@@ -292,11 +292,11 @@ namespace GeneXus.Programs {
                n37CmnaRecep = false;
                AssignAttri("", false, "A37CmnaRecep", A37CmnaRecep);
                forbiddenHiddens.Add("CmnaRecep", StringUtil.RTrim( context.localUtil.Format( A37CmnaRecep, "")));
-               A31RutRecep = cgiGet( edtRutRecep_Internalname);
+               A31RutRecep = StringUtil.Upper( cgiGet( edtRutRecep_Internalname));
                n31RutRecep = false;
                AssignAttri("", false, "A31RutRecep", A31RutRecep);
-               // RutRecep is hashed with the "@!" picture, like Gx_mode. The raw value read just
-               // above replaces the upper-cased copy made earlier.
+               // RutRecep is hashed with the "@!" picture, like Gx_mode. The value read just
+               // above is upper-cased, like the copy made earlier.
                forbiddenHiddens.Add("RutRecep", StringUtil.RTrim( context.localUtil.Format( A31RutRecep, "@!")));
                A34Contacto = cgiGet( edtContacto_Internalname);
                n34Contacto = false;
