@@ -514,8 +514,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Looks for the record after the current key; RcdFound11 is 1 only when the final test
-      /// holds.
+      /// Looks for the record after the current key; when one follows, RcdFound11 is 1 and its key
+      /// becomes the current key.
       /// </summary>
       protected void move_next( )
       {
@@ -529,8 +529,10 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(7);
             }
-            if ( (pr_default.getStatus(7) != 101) && ( StringUtil.StrCmp(T000N9_A1tbCountry[0], A1tbCountry) == 0 ) && ( T000N9_A2ParCodigo[0] == A2ParCodigo ) )
+            if ( (pr_default.getStatus(7) != 101) && ( ( StringUtil.StrCmp(T000N9_A1tbCountry[0], A1tbCountry) > 0 ) || ( StringUtil.StrCmp(T000N9_A1tbCountry[0], A1tbCountry) == 0 ) && ( T000N9_A2ParCodigo[0] > A2ParCodigo ) ) )
             {
+               A1tbCountry = T000N9_A1tbCountry[0];
+               A2ParCodigo = T000N9_A2ParCodigo[0];
                RcdFound11 = 1;
             }
          }
@@ -553,8 +555,10 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(8);
             }
-            if ( (pr_default.getStatus(8) != 101) && ( StringUtil.StrCmp(T000N10_A1tbCountry[0], A1tbCountry) == 0 ) && ( T000N10_A2ParCodigo[0] == A2ParCodigo ) )
+            if ( (pr_default.getStatus(8) != 101) && ( ( StringUtil.StrCmp(T000N10_A1tbCountry[0], A1tbCountry) < 0 ) || ( StringUtil.StrCmp(T000N10_A1tbCountry[0], A1tbCountry) == 0 ) && ( T000N10_A2ParCodigo[0] < A2ParCodigo ) ) )
             {
+               A1tbCountry = T000N10_A1tbCountry[0];
+               A2ParCodigo = T000N10_A2ParCodigo[0];
                RcdFound11 = 1;
             }
          }
