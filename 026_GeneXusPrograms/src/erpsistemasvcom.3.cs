@@ -73,9 +73,9 @@ namespace GeneXus.Programs {
 					}
 					else
 					{
-						// In update mode a missing record means it was deleted after it was
+						// In update or delete mode a missing record means it was deleted after it was
 						// loaded.
-						if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+						if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) || IsDlt( ) )
 						{
 							/* Record not found */
 							GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, "TBCOUNTRY");
