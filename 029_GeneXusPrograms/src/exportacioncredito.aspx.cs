@@ -209,9 +209,8 @@ namespace GeneXus.Programs
 
 		protected void move_next( )
 		{
-			// Skips every row that still carries the current key. RcdFound53 becomes 1 only if the
-			// row reached after the loop also matches the key. After the loop such a row cannot
-			// match, so the flag stays 0 unless the cursor behaves otherwise.
+			// Skips every row that still carries the current key. RcdFound53 becomes 1 if a row is
+			// reached after the loop, and that row's key becomes the current key.
 			RcdFound53 = 0;
 			/* Using cursor T001I21 */
 			pr_default.execute(17, new Object[] {A706ExpDTETipo, A705ExpDTEFolio});
@@ -221,8 +220,10 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(17);
 				}
-				if ( (pr_default.getStatus(17) != 101) && ( T001I21_A706ExpDTETipo[0] == A706ExpDTETipo ) && ( T001I21_A705ExpDTEFolio[0] == A705ExpDTEFolio ) )
+				if ( (pr_default.getStatus(17) != 101) )
 				{
+					A706ExpDTETipo = T001I21_A706ExpDTETipo[0];
+					A705ExpDTEFolio = T001I21_A705ExpDTEFolio[0];
 					RcdFound53 = 1;
 				}
 			}
@@ -241,8 +242,10 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(18);
 				}
-				if ( (pr_default.getStatus(18) != 101) && ( T001I22_A706ExpDTETipo[0] == A706ExpDTETipo ) && ( T001I22_A705ExpDTEFolio[0] == A705ExpDTEFolio ) )
+				if ( (pr_default.getStatus(18) != 101) )
 				{
+					A706ExpDTETipo = T001I22_A706ExpDTETipo[0];
+					A705ExpDTEFolio = T001I22_A705ExpDTEFolio[0];
 					RcdFound53 = 1;
 				}
 			}
@@ -431,7 +434,7 @@ namespace GeneXus.Programs
 					{
 						Gx_longc = true;
 					}
-					if ( ! Gx_longc && ( ( Z754ExpTasaIVA != T001I6_A754ExpTasaIVA[0] ) || ( StringUtil.StrCmp(Z698ClienteAcreedor, T001I6_A698ClienteAcreedor[0]) != 0 ) || ( Z729MTCodigo != T001I6_A729MTCodigo[0] ) || ( StringUtil.StrCmp(Z403MonedaCodigo, T001I6_A403MonedaCodigo[0]) != 0 ) || ( StringUtil.StrCmp(Z212FPCodigo, T001I6_A212FPCodigo[0]) != 0 ) ) )
+					if ( Gx_longc || ( ( Z754ExpTasaIVA != T001I6_A754ExpTasaIVA[0] ) || ( StringUtil.StrCmp(Z698ClienteAcreedor, T001I6_A698ClienteAcreedor[0]) != 0 ) || ( Z729MTCodigo != T001I6_A729MTCodigo[0] ) || ( StringUtil.StrCmp(Z403MonedaCodigo, T001I6_A403MonedaCodigo[0]) != 0 ) || ( StringUtil.StrCmp(Z212FPCodigo, T001I6_A212FPCodigo[0]) != 0 ) ) )
 					{
 						// Each differing field is logged with its old and current value before the
 						// error is raised. This leaves a trace of what the other session altered.
