@@ -159,8 +159,10 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(15);
             }
-            if ( (pr_default.getStatus(15) != 101) && ( T001H19_A706ExpDTETipo[0] == A706ExpDTETipo ) && ( T001H19_A705ExpDTEFolio[0] == A705ExpDTEFolio ) )
+            if ( (pr_default.getStatus(15) != 101) && ( ( T001H19_A706ExpDTETipo[0] != A706ExpDTETipo ) || ( T001H19_A705ExpDTEFolio[0] != A705ExpDTEFolio ) ) )
             {
+               A706ExpDTETipo = T001H19_A706ExpDTETipo[0];
+               A705ExpDTEFolio = T001H19_A705ExpDTEFolio[0];
                RcdFound53 = 1;
             }
          }
@@ -177,8 +179,10 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(16);
             }
-            if ( (pr_default.getStatus(16) != 101) && ( T001H20_A706ExpDTETipo[0] == A706ExpDTETipo ) && ( T001H20_A705ExpDTEFolio[0] == A705ExpDTEFolio ) )
+            if ( (pr_default.getStatus(16) != 101) && ( ( T001H20_A706ExpDTETipo[0] != A706ExpDTETipo ) || ( T001H20_A705ExpDTEFolio[0] != A705ExpDTEFolio ) ) )
             {
+               A706ExpDTETipo = T001H20_A706ExpDTETipo[0];
+               A705ExpDTEFolio = T001H20_A705ExpDTEFolio[0];
                RcdFound53 = 1;
             }
          }
