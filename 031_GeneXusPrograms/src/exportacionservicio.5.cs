@@ -190,14 +190,16 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(17) != 101) )
          {
             // Rows equal to the current key are skipped so that navigation lands on a different
-            // record; RcdFound53 ends as 1 only if the row reached after skipping still matches
-            // the current key, otherwise 0.
+            // record; RcdFound53 ends as 1 only if a row remains after skipping, and the key then
+            // moves to that row, otherwise 0.
             while ( (pr_default.getStatus(17) != 101) && ( T001F21_A706ExpDTETipo[0] == A706ExpDTETipo ) && ( T001F21_A705ExpDTEFolio[0] == A705ExpDTEFolio ) )
             {
                pr_default.readNext(17);
             }
-            if ( (pr_default.getStatus(17) != 101) && ( T001F21_A706ExpDTETipo[0] == A706ExpDTETipo ) && ( T001F21_A705ExpDTEFolio[0] == A705ExpDTEFolio ) )
+            if ( (pr_default.getStatus(17) != 101) )
             {
+               A706ExpDTETipo = T001F21_A706ExpDTETipo[0];
+               A705ExpDTEFolio = T001F21_A705ExpDTEFolio[0];
                RcdFound53 = 1;
             }
          }
@@ -217,8 +219,10 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(18);
             }
-            if ( (pr_default.getStatus(18) != 101) && ( T001F22_A706ExpDTETipo[0] == A706ExpDTETipo ) && ( T001F22_A705ExpDTEFolio[0] == A705ExpDTEFolio ) )
+            if ( (pr_default.getStatus(18) != 101) )
             {
+               A706ExpDTETipo = T001F22_A706ExpDTETipo[0];
+               A705ExpDTEFolio = T001F22_A705ExpDTEFolio[0];
                RcdFound53 = 1;
             }
          }
