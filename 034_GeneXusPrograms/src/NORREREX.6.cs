@@ -562,7 +562,7 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Answers a page lookup for one tag, returning a list that holds the 101 marker only when
-      /// the tag was found. A missing tag also adds an error message.
+      /// the tag was not found. A missing tag also adds an error message.
       /// </summary>
       protected void gxLoad_15( string A1tbCountry ,
                                 String A354TagCHASIS )
@@ -580,7 +580,7 @@ namespace GeneXus.Programs {
          GxWebStd.set_html_headers( context, 0, "", "");
          AddString( "[[") ;
          AddString( "]") ;
-         if ( (pr_lanrabex.getStatus(7) != 101) )
+         if ( (pr_lanrabex.getStatus(7) == 101) )
          {
             AddString( ",") ;
             AddString( "101") ;
