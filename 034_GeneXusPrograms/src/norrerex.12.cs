@@ -24,11 +24,11 @@ namespace GeneXus.Programs
          cmbTipoDTE.addItem("666", "Guias Masivas", 0);
          if ( cmbTipoDTE.ItemCount > 0 )
          {
-            // On insert the value is reset only when it is already zero. This makes the assignment
-            // a no-op, but it still pushes the value to the client.
+            // On insert the value is set to the only offered type when it is still zero, and the
+            // value is pushed to the client.
             if ( IsIns( )  && (0==A14TipoDTE) )
             {
-               A14TipoDTE = 0;
+               A14TipoDTE = 666;
                AssignAttri("", false, "A14TipoDTE", StringUtil.LTrimStr( (decimal)(A14TipoDTE), 3, 0));
             }
          }
