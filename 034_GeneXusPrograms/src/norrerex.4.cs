@@ -139,7 +139,7 @@ namespace GeneXus.Programs {
 
       protected void move_next( )
       {
-         // Starts at 0 and is set to 1 only when a row with the current key is found after the
+         // Starts at 0 and is set to 1 only when a row with a different key remains after the
          // skip.
          RcdFound39 = 0;
          /* Using cursor T000X21 */
@@ -152,10 +152,13 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(12);
             }
-            // This test repeats the key match from the loop, so RcdFound39 only becomes 1 when a
-            // remaining row has exactly the current key. Otherwise it stays at the 0 set above.
-            if ( (pr_default.getStatus(12) != 101) && ( T000X21_A14TipoDTE[0] == A14TipoDTE ) && ( T000X21_A499GrupoFolio[0] == A499GrupoFolio ) && ( StringUtil.StrCmp(T000X21_A1tbCountry[0], A1tbCountry) == 0 ) )
+            // RcdFound39 only becomes 1 when a remaining row has a key other than the current one,
+            // and that key is taken over. Otherwise it stays at the 0 set above.
+            if ( (pr_default.getStatus(12) != 101) && ( ( T000X21_A14TipoDTE[0] != A14TipoDTE ) || ( T000X21_A499GrupoFolio[0] != A499GrupoFolio ) || ( StringUtil.StrCmp(T000X21_A1tbCountry[0], A1tbCountry) != 0 ) ) )
             {
+               A1tbCountry = T000X21_A1tbCountry[0];
+               A14TipoDTE = T000X21_A14TipoDTE[0];
+               A499GrupoFolio = T000X21_A499GrupoFolio[0];
                RcdFound39 = 1;
             }
          }
@@ -164,7 +167,7 @@ namespace GeneXus.Programs {
 
       protected void move_previous( )
       {
-         // Starts at 0 and is set to 1 only when a row with the current key is found after the
+         // Starts at 0 and is set to 1 only when a row with a different key remains after the
          // skip.
          RcdFound39 = 0;
          /* Using cursor T000X22 */
@@ -176,8 +179,11 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(13);
             }
-            if ( (pr_default.getStatus(13) != 101) && ( T000X22_A14TipoDTE[0] == A14TipoDTE ) && ( T000X22_A499GrupoFolio[0] == A499GrupoFolio ) && ( StringUtil.StrCmp(T000X22_A1tbCountry[0], A1tbCountry) == 0 ) )
+            if ( (pr_default.getStatus(13) != 101) && ( ( T000X22_A14TipoDTE[0] != A14TipoDTE ) || ( T000X22_A499GrupoFolio[0] != A499GrupoFolio ) || ( StringUtil.StrCmp(T000X22_A1tbCountry[0], A1tbCountry) != 0 ) ) )
             {
+               A1tbCountry = T000X22_A1tbCountry[0];
+               A14TipoDTE = T000X22_A14TipoDTE[0];
+               A499GrupoFolio = T000X22_A499GrupoFolio[0];
                RcdFound39 = 1;
             }
          }
