@@ -59,7 +59,7 @@ namespace GeneXus.Programs
 					{
 						Gx_longc = true;
 					}
-					if ( ! Gx_longc && ( ( Z478CODIGOAGENTE != T000X7_A478CODIGOAGENTE[0] ) || ( StringUtil.StrCmp(Z475AgenteLocalId, T000X7_A475AgenteLocalId[0]) != 0 ) ) )
+					if ( Gx_longc || ( ( Z478CODIGOAGENTE != T000X7_A478CODIGOAGENTE[0] ) || ( StringUtil.StrCmp(Z475AgenteLocalId, T000X7_A475AgenteLocalId[0]) != 0 ) ) )
 					{
 						// Each differing field is logged with its old and current value before the
 						// error is raised. This lets a conflict be traced to the exact columns
