@@ -331,6 +331,8 @@ namespace GeneXus.Programs
          // touching the record.
          AV19I = (short)(GXUtil.Shell( AV18ftpArch, 1, 0));
          AV19I = (short)(GXUtil.Sleep( 1 ));
+         AV16File.Source = StringUtil.Trim( AV35ParRutaProceso) + StringUtil.Trim( AV26nombre) + ".cfg";
+         AV16File.Delete();
          // The name is rebuilt with its extension because AV26nombre still holds the base name
          // used for the script.
          AV26nombre = StringUtil.Trim( StringUtil.Str( AV24InvoiceSiglaSII, 3, 0)) + "_" + StringUtil.Trim( AV23InvoiceNumberSII) + ".pdf";
