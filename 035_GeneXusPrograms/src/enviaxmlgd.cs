@@ -45,6 +45,7 @@ namespace GeneXus.Programs {
 			AV27ParRutaProceso = "";
 			AV11ftpArch = "";
 			AV30Texto = "";
+			AV41File = new GxFile(context.GetPhysicalPath());
 			// The two buffer groups line up with cursors 0 and 1 of enviaxmlgd__default, in the
 			// same order as the fields read in getResults.
 			pr_default = new DataStoreProvider(context, new enviaxmlgd__default(),
@@ -261,9 +262,14 @@ namespace GeneXus.Programs {
 			AV12I = context.FileIOInstance.dfwnext();
 			AV12I = context.FileIOInstance.dfwclose();
 			// The batch file, which is the last name held in AV11ftpArch, is run through the
-			// shell. The one-unit sleep follows it before cleanup.
+			// shell, which waits for it to end. The one-unit sleep follows it; then the batch file
+			// and the script, which holds the FTP password, are deleted before cleanup.
 			AV12I = (short)((GXUtil.Shell( AV11ftpArch, 1, 0)));
 			AV12I = (short)((GXUtil.Sleep( 1)));
+			AV41File.Source = AV11ftpArch;
+			AV41File.Delete();
+			AV41File.Source = StringUtil.Trim( AV27ParRutaProceso) + "EnviaXML_" + StringUtil.Trim( StringUtil.Str( (decimal)(AV38TipoDTE), 3, 0)) + "_" + StringUtil.Trim( StringUtil.Str( (decimal)(AV37folio), 10, 0)) + ".cfg";
+			AV41File.Delete();
 			cleanup();
 		}
 
@@ -327,6 +333,7 @@ namespace GeneXus.Programs {
 		private string AV27ParRutaProceso ;
 		private string AV11ftpArch ;
 		private string AV30Texto ;
+		private GxFile AV41File ;
 		private bool n608SistemaParametro ;
 		private bool n172ParRutaLectura ;
 		private bool n173ParFTPServer ;
