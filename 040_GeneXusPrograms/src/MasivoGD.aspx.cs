@@ -546,7 +546,8 @@ namespace GeneXus.Programs
 			{
 				/* Read saved values. */
 				nRC_GXsfl_74 = (int)(context.localUtil.CToN( cgiGet( "nRC_GXsfl_74"), ",", "."));
-				AV60UsrPerfil = (short)(context.localUtil.CToN( cgiGet( "vUSRPERFIL"), ",", "."));
+				// The profile stays the one the Start event read from the session; the posted vUSRPERFIL
+				// is not read.
 				GRID1_nFirstRecordOnPage = (long)(context.localUtil.CToN( cgiGet( "GRID1_nFirstRecordOnPage"), ",", "."));
 				GRID1_nEOF = (short)(context.localUtil.CToN( cgiGet( "GRID1_nEOF"), ",", "."));
 				Scamessage1_Messagetype = cgiGet( "SCAMESSAGE1_Messagetype");
