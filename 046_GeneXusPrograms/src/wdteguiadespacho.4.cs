@@ -409,9 +409,9 @@ namespace GeneXus.Programs {
          }
          else
          {
-            // The 80-character limit is tested on AV22DscItem, while the other checks and the save
-            // use AV23DscItemI.
-            if ( StringUtil.Len( AV22DscItem) > 80 )
+            // The 80-character limit is tested on AV23DscItemI, the same value the other checks and
+            // the save use.
+            if ( StringUtil.Len( AV23DscItemI) > 80 )
             {
                AV49MsgERROR += "ERROR: tope caracteres 80, para descripción items";
                AssignAttri("", false, "AV49MsgERROR", AV49MsgERROR);
