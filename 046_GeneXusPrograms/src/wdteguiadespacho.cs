@@ -813,11 +813,15 @@ namespace GeneXus.Programs {
          Griddtesii_referenciaContainer.AddObjectProperty("Titlefont", StringUtil.RTrim( subGriddtesii_referencia_Titlefont));
          Griddtesii_referenciaContainer.AddObjectProperty("Titleforecolor", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGriddtesii_referencia_Titleforecolor), 9, 0, ".", "")));
          Griddtesii_referenciaContainer.PageSize = subGriddtesii_referencia_fnc_Recordsperpage( );
-         if ( subGriddtesii_detalle_Islastpage != 0 )
+         if ( subGriddtesii_referencia_Islastpage != 0 )
          {
-            GRIDDTESII_DETALLE_nFirstRecordOnPage = (long)(subGriddtesii_detalle_fnc_Recordcount( )-subGriddtesii_detalle_fnc_Recordsperpage( ));
-            GxWebStd.gx_hidden_field( context, "GRIDDTESII_DETALLE_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRIDDTESII_DETALLE_nFirstRecordOnPage), 15, 0, ".", "")));
-            Griddtesii_detalleContainer.AddObjectProperty("GRIDDTESII_DETALLE_nFirstRecordOnPage", GRIDDTESII_DETALLE_nFirstRecordOnPage);
+            // The count is the document's references, which the Start event loaded; the Load
+            // routine sets it again. Once the offset stands, the last page loads as any other page.
+            subGriddtesii_referencia_Recordcount = AV67sdtDTE.gxTpr_Referencia.Count;
+            GRIDDTESII_REFERENCIA_nFirstRecordOnPage = (long)(subGriddtesii_referencia_fnc_Recordcount( )-subGriddtesii_referencia_fnc_Recordsperpage( ));
+            GxWebStd.gx_hidden_field( context, "GRIDDTESII_REFERENCIA_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRIDDTESII_REFERENCIA_nFirstRecordOnPage), 15, 0, ".", "")));
+            Griddtesii_referenciaContainer.AddObjectProperty("GRIDDTESII_REFERENCIA_nFirstRecordOnPage", GRIDDTESII_REFERENCIA_nFirstRecordOnPage);
+            subGriddtesii_referencia_Islastpage = 0;
          }
          gxdyncontrolsrefreshing = true;
          fix_multi_value_controls( ) ;
