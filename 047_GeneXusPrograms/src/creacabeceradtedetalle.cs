@@ -160,7 +160,7 @@ namespace GeneXus.Programs
          {
             /* Using cursor P000U2 */
             pr_default.execute(0, new Object[] {AV11tbCountry, AV12TipoDTE, AV13Folio});
-            // Reads at most one row, the one with the greatest item name for this document; status
+            // Reads at most one row, the one with the greatest line number for this document; status
             // 101 means no row, and the name then stays empty.
             while ( (pr_default.getStatus(0) != 101) )
             {

@@ -71,10 +71,10 @@ namespace GeneXus.Programs
           new ParDef("@NmbOrden",GXType.Int16,2,0) ,
           new ParDef("@NmbItem",GXType.NChar,80,0)
           };
-          // Ordering by item name descending with TOP 1 returns the last line; the name is a
-          // string, so comparison is textual, not numeric.
+          // Ordering by line number descending with TOP 1 returns the last line; the line number
+          // is numeric, so comparison is numeric, not textual.
           def= new CursorDef[] {
-              new CursorDef("P000U2", "SELECT TOP 1 [tbCountry], [TipoDTE], [Folio], [NmbItem], [NmbOrden] FROM [DTESiiDetalle] WITH (NOLOCK) WHERE [tbCountry] = @AV11tbCountry and [TipoDTE] = @AV12TipoDTE and [Folio] = @AV13Folio ORDER BY [tbCountry], [TipoDTE], [Folio], [NmbItem] DESC ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP000U2,1, GxCacheFrequency.OFF ,false,true )
+              new CursorDef("P000U2", "SELECT TOP 1 [tbCountry], [TipoDTE], [Folio], [NmbItem], [NmbOrden] FROM [DTESiiDetalle] WITH (NOLOCK) WHERE [tbCountry] = @AV11tbCountry and [TipoDTE] = @AV12TipoDTE and [Folio] = @AV13Folio ORDER BY [tbCountry], [TipoDTE], [Folio], [NmbOrden] DESC ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP000U2,1, GxCacheFrequency.OFF ,false,true )
              ,new CursorDef("P000U3", "INSERT INTO [DTESiiDetalle]([tbCountry], [TipoDTE], [Folio], [NmbOrden], [NmbItem], [DscItem], [IndExe], [QtyItem], [UnmdItem], [PrcItem], [DescuentoPct], [DescuentoMonto], [MontoItem], [DscItemAdic]) VALUES(@tbCountry, @TipoDTE, @Folio, @NmbOrden, @NmbItem, @DscItem, @IndExe, @QtyItem, @UnmdItem, @PrcItem, @DescuentoPct, @DescuentoMonto, @MontoItem, @DscItemAdic)", GxErrorMask.GX_NOMASK,prmP000U3)
              ,new CursorDef("P000U4", "UPDATE [DTESiiDetalle] SET [UnmdItem]=@UnmdItem, [MontoItem]=@MontoItem, [PrcItem]=@PrcItem, [QtyItem]=@QtyItem, [DscItemAdic]=@DscItemAdic, [DscItem]=@DscItem  WHERE [tbCountry] = @tbCountry and [TipoDTE] = @TipoDTE and [Folio] = @Folio and [NmbOrden] = @NmbOrden and [NmbItem] = @NmbItem", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP000U4)
           };
