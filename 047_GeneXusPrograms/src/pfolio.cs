@@ -144,8 +144,7 @@ namespace GeneXus.Programs {
 				}
 				pr_default.close(0);
 				// Only when no open range gave a number, one state-2 range goes back to state 0.
-				// The number computed from it is not stored as used, and the next pass draws from
-				// the reopened range again.
+				// No number is taken from it here; the next pass draws from the reopened range.
 				if ( 0 == AV8Folio )
 				{
 					/* Using cursor P001X5 */
@@ -161,10 +160,9 @@ namespace GeneXus.Programs {
 						n99FolioUsado = P001X5_n99FolioUsado[0];
 						A141FolioInicial = P001X5_A141FolioInicial[0];
 						A98FolioFinal = P001X5_A98FolioFinal[0];
-						// This candidate can still reach the duplicate check below in the same
-						// pass and be returned even though the reopened range's FolioUsado was not
-						// moved forward.
-						AV8Folio = A99FolioUsado+1;
+						// The candidate stays 0, so the next pass takes the number from the
+						// reopened range and records it as used there.
+						AV8Folio = 0;
 						A100FolioEstado = 0;
 						n100FolioEstado = false;
 						/* Using cursor P001X6 */
