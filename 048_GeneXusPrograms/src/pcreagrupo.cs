@@ -399,12 +399,14 @@ namespace GeneXus.Programs
          pr_default.execute(4, new Object[] {A1tbCountry, A14TipoDTE, A499GrupoFolio, n478CODIGOAGENTE, A478CODIGOAGENTE, n475AgenteLocalId, A475AgenteLocalId, n500GrupoFecha, A500GrupoFecha, n501GrupoHora, A501GrupoHora, n71UsrCod, A71UsrCod, n487GrupoEstado, A487GrupoEstado, n494GrupoLinea1, A494GrupoLinea1, n495GrupoLinea2, A495GrupoLinea2, n496GrupoLinea3, A496GrupoLinea3, n497GrupoLinea4, A497GrupoLinea4, n498GrupoLinea5, A498GrupoLinea5, n828GrupoTipoDespacho, A828GrupoTipoDespacho, n829GrupoIndTraslado, A829GrupoIndTraslado, n830GrupoIndServicio, A830GrupoIndServicio, n831GrupoPatente, A831GrupoPatente, n832GrupoRutTrans, A832GrupoRutTrans, n833GrupoRutChofer, A833GrupoRutChofer, n834GrupoNombreChofer, A834GrupoNombreChofer, n835GrupoFchSalida, A835GrupoFchSalida, n836GrupoHraSalida, A836GrupoHraSalida, n837GrupoFchLlegada, A837GrupoFchLlegada, n838GrupoPatenteCarro, A838GrupoPatenteCarro});
          pr_default.close(4);
          dsDefault.SmartCacheProvider.SetUpdated("NorreRex") ;
-         // As with the folio insert, a failed header insert only sets Gx_err. The chassis rows
-         // below are inserted anyway, against a header that may not exist.
+         // A failed header insert sets Gx_err and ends the run, so no chassis rows or state change
+         // are written for a header that does not exist.
          if ( (pr_default.getStatus(4) == 1) )
          {
             context.Gx_err = 1;
             Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            cleanup();
+            if (true) return;
          }
          else
          {
