@@ -124,7 +124,7 @@ namespace GeneXus.Programs {
 						((string[]) buf[1])[0] = rslt.getString(2, 3);
 						((string[]) buf[2])[0] = rslt.getVarchar(3);
 						((bool[]) buf[3])[0] = rslt.wasNull(3);
-						((string[]) buf[4])[0] = rslt.getString(4, 1);
+						((string[]) buf[4])[0] = rslt.getVarchar(4);
 						((bool[]) buf[5])[0] = rslt.wasNull(4);
 						((short[]) buf[6])[0] = rslt.getShort(5);
 						return;
