@@ -62,8 +62,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// The ref arguments are written back from this instance, not from the submitted one. The
-		/// caller therefore never sees changes made by the queued run.
+		/// The ref arguments are written back from the submitted instance, which holds them as they
+		/// were passed, so they do not reflect the result of the queued run.
 		/// </summary>
 		public void executeSubmit( ref string aP0_tbCountry ,
 									ref DateTime aP1_FchEmis ,
@@ -77,9 +77,9 @@ namespace GeneXus.Programs {
 			objptraepdf.context.SetSubmitInitialConfig(context);
 			objptraepdf.initialize();
 			Submit( executePrivateCatch,objptraepdf);
-			aP0_tbCountry=this.AV12tbCountry;
-			aP1_FchEmis=this.AV15FchEmis;
-			aP2_Usuario=this.AV14Usuario;
+			aP0_tbCountry=objptraepdf.AV12tbCountry;
+			aP1_FchEmis=objptraepdf.AV15FchEmis;
+			aP2_Usuario=objptraepdf.AV14Usuario;
 		}
 
 		private void executePrivateCatch( object stateInfo )
