@@ -52,5 +52,18 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal((short)6, TestDb.Scalar("SELECT SiiCodeSignature FROM DTESii"));
 			Assert.Equal("Cambia SII a  6", ((string)TestDb.Scalar("SELECT DTEEventoMotivo FROM DTESIIEventos")).TrimEnd());
 		}
+
+		[Fact]
+		public void AFolioThatDoesNotExistChangesNoOtherDocument()
+		{
+			TestDb.Clear("DTESii", "DTESIIEventos");
+			TestDb.Exec("INSERT INTO DTESii (tbCountry, TipoDTE, Folio, SiiEstado, SiiCodeSignature) VALUES ('CL', 33, 20, 'EN', 0)");
+			string country = "CL", user = "tester";
+			short type = 33, code = 4;
+			long folio = 15;
+			new pcambiaestadosii().execute(ref country, ref type, ref folio, ref user, ref code);
+			Assert.Equal((short)0, TestDb.Scalar("SELECT SiiCodeSignature FROM DTESii"));
+			Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM DTESIIEventos"));
+		}
 	}
 }
