@@ -34,5 +34,22 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal("inline;filename=Costo110_Nro_4521.csv", r.Header("Content-Disposition"));
 			Assert.Equal("2650;CV    ;140325;140325;4521;US$;;;41 ;5101002;     1000,50;VX;LD0000004521;79393;C300;;;MB    ;;7890123;;MCM123  ;G1 ;1;UN;;;;;;;;;;;\r", r.Body);
 		}
+
+		[Fact]
+		public void EachActiveBrandRowOfTheFileKindWritesItsLineInOrder()
+		{
+			TestDb.Clear("ExportacionesDTE", "ExportacionesDTERef", "Monedas", "MarcaExpoTipo", "MarcaExpo", "Tags");
+			TestDb.Exec("INSERT INTO Monedas VALUES ('USD', 'US$')");
+			TestDb.Exec(@"INSERT INTO ExportacionesDTE (ExpDTETipo, ExpDTEFolio, MonedaCodigo, ExpDTEEstado, ExpDTEFecha, ExpDTEForma, ExpMarca, ExpCosto, ExpCostoAdicional, ExpTotal)
+				VALUES (110, 4522, 'USD', 'AU', '2025-03-14', 'M', 'MB', 1000.5, 200.25, 25000.5)");
+			TestDb.Exec("INSERT INTO MarcaExpo (tbFabrikat, tbFabrikatName) VALUES ('MB', 'Mercedes')");
+			TestDb.Exec(@"INSERT INTO MarcaExpoTipo (TbFabTipo, tbFabClaseOrden, tbFabrikat, tbFabEstado, tbFabClaseFAC, tbFabMovFAC, tbFabCuenta) VALUES
+				('C', 3, 'MB', 1, 'CA', '42', '5101003'), ('C', 2, 'MB', 1, 'CV', '41', '5101002')");
+
+			string[] lines = new TestWeb().Get("acsvarchivo.aspx?CL,110,4522,C").Body.TrimEnd('\r').Split('\r');
+			Assert.Equal(2, lines.Length);
+			Assert.StartsWith("2650;CV    ;140325;140325;4522;US$;;;41 ;5101002;     1000,50;", lines[0]);
+			Assert.StartsWith("2650;CA    ;140325;140325;4522;US$;;;42 ;5101003;      200,25;", lines[1]);
+		}
 	}
 }
