@@ -89,6 +89,21 @@ namespace GeneXus.Programs.Tests
 		}
 
 		[Fact]
+		public void EachUnusedFolioIsARowOfItsOwn()
+		{
+			TestDb.Clear("Sistemas", "FoliosDocumentos", "FoliosDocumentosFolioNo", "SIICodigosDocumentos");
+			TestDb.Exec("INSERT INTO Sistemas (tbCountry, SistemaID, SistemaDescripcion) VALUES ('CL', 'SAP', 'Servicios SAP')");
+			TestDb.Exec("INSERT INTO SIICodigosDocumentos (tbCountry, InvoiceSiglaSII, InvoiceSiglaDescShort, InvoiceSiglaValidoSII) VALUES ('CL', 61, 'N.Credito', 1)");
+			TestDb.Exec(@"INSERT INTO FoliosDocumentos (tbCountry, SistemaID, InvoiceSiglaSII, FolioInicial, FolioFinal, FolioUsado, FolioEstado, FolioFechaAsignado) VALUES
+				('CL', 'SAP', 61, 1, 500, 40, 3, '2023-11-30'), ('CL', 'SAP', 61, 501, 900, 0, 0, '2024-01-15')");
+			TestDb.Exec("INSERT INTO FoliosDocumentosFolioNo VALUES ('CL', 'SAP', 61, 1, 500, 41, 'Salto', '2024-02-28', 'jperez', 0), ('CL', 'SAP', 61, 1, 500, 42, 'Salto', '2024-02-28', 'jperez', 0)");
+
+			string body = new TestWeb().Get("aexcelfolios.aspx?CL,N").Body;
+			Assert.Equal(2, Regex.Matches(body, "<TR><TD>Servicios SAP</TD>").Count);
+			Assert.Equal(Regex.Matches(body, "<TR>").Count, Regex.Matches(body, "</TR>").Count);
+		}
+
+		[Fact]
 		public void DispatchGuidesOfARangeShowTheUsersName()
 		{
 			TestDb.Clear("DTESii", "DTESiiDetalle", "ERPUsuario");
