@@ -177,5 +177,21 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal("AB1234|CD5678|Pedro Soto|12345678-5|76111222-3|2024-03-05|08:30|2024-03-06|1|5|2", TestDb.Scalar("SELECT concat_ws('|', Patente, PatenteCarro, NombreChofer, RutChofer, RutTrans, FchSalida, HraSalida, FchLlegada, IndServicio, IndTraslado, TipoDespacho) FROM DTESii WHERE Folio = 700"));
 			Assert.Equal("OLD|", TestDb.Scalar("SELECT concat_ws('|', Patente, coalesce(NombreChofer, '')) FROM DTESii WHERE Folio = 701"));
 		}
+
+		// 047 pfolio, as creacabeceradte calls it: once the active range is used up, the unused range (state 2)
+		// is reopened and each folio it gives is recorded there, so the next call gets the next one.
+		[Fact]
+		public void TheReopenedUnusedRangeRecordsEachFolioItGives()
+		{
+			TestDb.Clear("FoliosDocumentos", "DTESii");
+			TestDb.Exec("INSERT INTO FoliosDocumentos (tbCountry, SistemaID, InvoiceSiglaSII, FolioInicial, FolioFinal, FolioUsado, FolioEstado) VALUES ('CL', 'IBS', 52, 1, 10, 10, 0), ('CL', 'IBS', 52, 11, 20, 10, 2)");
+			string c = country, s = "IBS"; short t = tipo; long primero = 0, segundo = 0;
+
+			new pfolio(new GxContext()).execute(ref c, ref s, ref t, ref primero);
+			new pfolio(new GxContext()).execute(ref c, ref s, ref t, ref segundo);
+
+			Assert.Equal("11,12", primero + "," + segundo);
+			Assert.Equal("10|1,12|0", TestDb.Scalar("SELECT string_agg(FolioUsado || '|' || FolioEstado, ',' ORDER BY FolioInicial) FROM FoliosDocumentos"));
+		}
 	}
 }
