@@ -148,5 +148,25 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal(0L, nuevo);
 			Assert.Equal(6L, Convert.ToInt64(TestDb.Scalar("SELECT count(*) FROM ExportacionesDTE")));
 		}
+
+		// The page's PDF button (ptraepdf, run here in the foreground): each sent document's signed PDF is
+		// looked for on each day from its issue date, and kept under its own row's type (a debit note has none).
+		[Fact]
+		public void PdfButtonFetchesEachSentDocumentsPdfDatedAfterItsIssue()
+		{
+			Data();
+			TestDb.Clear("DTESii", "DTESIIEventos");
+			TestDb.Exec("INSERT INTO ERPParametros (tbCountry, ParCodigo, ParRutaProceso, ParRutaPDFGraba, ParRutaPDFLectura, ParFTPPdfServer) VALUES ('CL', 1, @p1, @p2, 'firmados', 'pdfs')", proceso, pdf);
+			TestDb.Exec("INSERT INTO DTESii (tbCountry, TipoDTE, Folio, FchEmis, SiiEstado) VALUES ('CL', 33, 500, current_date - 4, 'EN'), ('CL', 56, 501, current_date - 4, 'EN')");
+			string dia = DateTime.Today.AddDays(-2).ToString("yyyyMMdd");
+			File.WriteAllText(ftp + "pdfs/firmados/pdf_finanzas_33_500_" + dia + ".pdf", "%PDF-1.4 factura");
+			File.WriteAllText(ftp + "pdfs/firmados/pdf_finanzas_56_501_" + dia + ".pdf", "%PDF-1.4 debito");
+			string c = "CL", u = "ANA"; DateTime desde = DateTime.Today.AddDays(-10);
+
+			new ptraepdf(new GeneXus.Application.GxContext()).execute(ref c, ref desde, ref u);
+
+			Assert.Equal("EM,EM", TestDb.Scalar("SELECT string_agg(SiiEstado, ',' ORDER BY Folio) FROM DTESii"));
+			Assert.Equal("Invoice|500,|501", TestDb.Scalar("SELECT string_agg(InvoiceType || '|' || SAPNumber, ',' ORDER BY SAPNumber) FROM SAPDocumentos"));
+		}
 	}
 }
