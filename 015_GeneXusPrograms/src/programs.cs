@@ -188,7 +188,7 @@ namespace GeneXus.Programs {
             AV19I = (short)(context.FileIOInstance.dfwnext());
             AV19I = (short)(context.FileIOInstance.dfwptxt( StringUtil.Trim( AV29ParFTPPdfPasswd), 0));
             AV19I = (short)(context.FileIOInstance.dfwnext());
-            AV19I = (short)(context.FileIOInstance.dfwptxt( "ascii", 0));
+            AV19I = (short)(context.FileIOInstance.dfwptxt( "binary", 0));
             AV19I = (short)(context.FileIOInstance.dfwnext());
             // The cd line is written only when a read path is configured; otherwise get works in
             // the server's login folder.
