@@ -287,7 +287,7 @@ namespace GeneXus.Programs
          AV19I = this.context.FileIOInstance.dfwnext();
          AV19I = this.context.FileIOInstance.dfwptxt( StringUtil.Trim( AV29ParFTPPdfPasswd), 0);
          AV19I = this.context.FileIOInstance.dfwnext();
-         AV19I = this.context.FileIOInstance.dfwptxt( "ascii", 0);
+         AV19I = this.context.FileIOInstance.dfwptxt( "binary", 0);
          AV19I = this.context.FileIOInstance.dfwnext();
          // The remote "cd" is written only when a read path is configured. Otherwise the files are
          // taken from the login directory.
