@@ -281,7 +281,7 @@ namespace GeneXus.Programs
 				AV17I = (short)(context.FileIOInstance.dfwnext());
 				AV17I = (short)(context.FileIOInstance.dfwptxt( StringUtil.Trim( AV27ParFTPPdfPasswd), 0));
 				AV17I = (short)(context.FileIOInstance.dfwnext());
-				AV17I = (short)(context.FileIOInstance.dfwptxt( "ascii", 0));
+				AV17I = (short)(context.FileIOInstance.dfwptxt( "binary", 0));
 				AV17I = (short)(context.FileIOInstance.dfwnext());
 				// The cd step is written only when a read path is configured. With no read path,
 				// the gets run in the FTP login directory.
