@@ -911,8 +911,7 @@ namespace GeneXus.Programs {
             AV50XMLWriter.WriteEndElement();
             AV77GXV6 = (int)(AV77GXV6+1);
          }
-         // These three calls close the elements that are still open before the file is closed.
-         AV50XMLWriter.WriteEndElement();
+         // These two calls close Documento and DTE, still open, before the file is closed.
          AV50XMLWriter.WriteEndElement();
          AV50XMLWriter.WriteEndElement();
          AV50XMLWriter.Close();
