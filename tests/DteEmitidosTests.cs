@@ -41,6 +41,15 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal("finanzas|IN|Actualizado por Finanzas", TestDb.Scalar("SELECT DTEEventoUsuario || '|' || DTEEventoEstado || '|' || DTEEventoMotivo FROM DTESIIEventos WHERE Folio = 5001"));
 		}
 
+		// The country key posted in lower case is taken upper-cased: the document is saved under CL.
+		[Fact]
+		public void CountryPostedInLowerCaseSavesTheDocumentUnderItsKey()
+		{
+			TestWeb web = SignedIn(33, 5004);
+			web.Confirm("dteemitidos.aspx?CL,33,5004,UPD,finanzas,dealer", new Dictionary<string, string> { {"TBCOUNTRY", "cl"}, {"MNTNETO", "1000"} });
+			Assert.Equal("CL|IN", TestDb.Scalar("SELECT string_agg(tbCountry || '|' || SiiEstado, ',') FROM DTESii"));
+		}
+
 		[Fact]
 		public void ZeroTotalIsRefusedOnAnInvoiceOnly()
 		{
