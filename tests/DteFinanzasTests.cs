@@ -71,6 +71,15 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal(0L, Convert.ToInt64(TestDb.Scalar("SELECT count(*) FROM DTESIIEventos")));
 		}
 
+		// The receiver's RUT typed in lower case is saved upper-cased, as its field's picture says.
+		[Fact]
+		public void ReceiverRutTypedInLowerCaseIsSavedUpperCased()
+		{
+			Document(34);
+			Save(34, new Dictionary<string, string> { {"RUTRECEP", "77888999-k"}, {"CIUDADRECEP", "Temuco"} });
+			Assert.Equal("77888999-K|Temuco", TestDb.Scalar("SELECT RutRecep || '|' || CiudadRecep FROM DTESii"));
+		}
+
 		// A delete starts from the stored total (not from zero), so each line's delete passes the
 		// total's check.
 		[Fact]
