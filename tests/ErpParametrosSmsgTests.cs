@@ -68,5 +68,20 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal(403, r.Status);
 			Assert.Equal("SMSG|sii.local", TestDb.Scalar("SELECT ParDescripcion || '|' || ParLocationHost FROM ERPParametros"));
 		}
+
+		[Fact]
+		public void DeletingASetShowsTheNextSetOfTheCountry()
+		{
+			Set();
+			TestDb.Exec("INSERT INTO ERPParametros (tbCountry, ParCodigo, ParDescripcion) VALUES ('CL', 7, 'Siete')");
+			TestWeb web = new TestWeb();
+			TestWeb.Response page = web.Get("erpparametrossmsg.aspx?CL,4");
+			Dictionary<string, string> form = TestWeb.Fields(page.Body);
+			form["_EventName"] = "EDELETE.";
+			TestWeb.Response r = web.Post("erpparametrossmsg.aspx?CL,4", form);
+			Assert.Contains("Data has been successfully deleted", r.Body);
+			Assert.Equal("7", Convert.ToString(TestDb.Scalar("SELECT string_agg(ParCodigo::text, ',') FROM ERPParametros")));
+			Assert.Contains("name=\"PARDESCRIPCION\" id=\"PARDESCRIPCION\" value=\"Siete\"", r.Body);
+		}
 	}
 }
