@@ -101,5 +101,17 @@ namespace GeneXus.Programs.Tests
 			web.Post(delete, new Dictionary<string, string>(TestWeb.Fields(r.Body)) { ["_EventName"] = "EENTER." });
 			Assert.Equal(0L, Convert.ToInt64(TestDb.Scalar("SELECT (SELECT count(*) FROM Exportacion) + (SELECT count(*) FROM ExportacionDetalle)")));
 		}
+
+		[Fact]
+		public void ANoteThatAnotherSessionChangedIsNotOverwritten()
+		{
+			TestWeb web = SignedIn();
+			TestWeb.Response r = Post(web, web.Get(Page).Body, "EMONEDACODIGO.ISVALID.", new Dictionary<string, string> { {"MONEDACODIGO", "USD"} });
+			TestDb.Exec("UPDATE ExportacionesDTE SET ExpRznSocEmis = 'OTRA RAZON'");
+			r = Post(web, r.Body, "EENTER.", Note());
+			Assert.Contains("Record was changed by another user", r.Body);
+			Assert.Equal("IN|otro|OTRA RAZON", TestDb.Scalar("SELECT ExpDTEEstado || '|' || ExpUsuario || '|' || ExpRznSocEmis FROM Exportacion"));
+			Assert.Equal(0L, Convert.ToInt64(TestDb.Scalar("SELECT count(*) FROM ExportacionDetalle")));
+		}
 	}
 }

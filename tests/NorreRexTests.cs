@@ -77,5 +77,21 @@ namespace GeneXus.Programs.Tests
 			web.Confirm("norrerex.aspx?CL,666,7,DLT", new Dictionary<string, string>());
 			Assert.Equal("000", Scalar("SELECT count(*) FROM NorreRex") + Scalar("SELECT count(*) FROM NorreRexChasis") + Scalar("SELECT count(*) FROM NorreRexEventos"));
 		}
+
+		[Fact]
+		public void AGroupThatAnotherSessionChangedIsNotOverwritten()
+		{
+			Data();
+			TestDb.Exec("INSERT INTO NorreRex (tbCountry, TipoDTE, GrupoFolio, CODIGOAGENTE, AgenteLocalId, GrupoNombreChofer, GrupoPatente, GrupoEstado) VALUES ('CL', 666, 8, 501, 'L01', 'Pedro Soto', 'BXTR-45', 'IN')");
+			TestWeb web = new TestWeb();
+			TestWeb.Response page = web.Get("norrerex.aspx?CL,666,8,UPD");
+			TestDb.Exec("UPDATE NorreRex SET GrupoNombreChofer = 'Juan Perez'");
+			Dictionary<string, string> form = TestWeb.Fields(page.Body);
+			form["GRUPOPATENTE"] = "ZZZZ-99";
+			form["_EventName"] = "EENTER.";
+			TestWeb.Response r = web.Post("norrerex.aspx?CL,666,8,UPD", form);
+			Assert.Contains("Record was changed by another user", r.Body);
+			Assert.Equal("Juan Perez|BXTR-45", Scalar("SELECT GrupoNombreChofer || '|' || GrupoPatente FROM NorreRex"));
+		}
 	}
 }
