@@ -69,5 +69,20 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal("1:TO:folios@example.cl,2:BCC:auditor@example.cl", Addresses());
 			Assert.Equal("Sistema IBS|0|1|1", TestDb.Scalar("SELECT SistemaDescripcion || '|' || SistemaEstado || '|' || SistemaParametro || '|' || SistemaEmitidos FROM Sistemas"));
 		}
+
+		[Fact]
+		public void DeletingASystemThatAnotherSessionDeletedReportsItDeleted()
+		{
+			Setup();
+			TestDb.Exec("INSERT INTO Sistemas (tbCountry, SistemaID, SistemaDescripcion, SistemaEstado, SistemaParametro, SistemaEmitidos) VALUES ('CL', 'IBS', 'Sistema IBS', 0, 1, 1)");
+			TestWeb web = SignedIn("admin");
+			TestWeb.Response page = web.Get(Page + "?CL,IBS,DLT");
+			TestDb.Clear("Sistemas");
+			Dictionary<string, string> form = TestWeb.Fields(page.Body);
+			form["_EventName"] = "EENTER.";
+			TestWeb.Response r = web.Post(Page + "?CL,IBS,DLT", form);
+			Assert.Contains("Record was deleted by another user", r.Body);
+			Assert.Equal(0L, Convert.ToInt64(TestDb.Scalar("SELECT count(*) FROM Sistemas")));
+		}
 	}
 }
