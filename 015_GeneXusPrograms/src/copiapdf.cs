@@ -279,6 +279,8 @@ namespace GeneXus.Programs
             // The check depends only on whether the local PDF exists at that point.
             AV13I = (short)(GXUtil.Shell( AV12ftpArch, 1, 0));
             AV13I = GXUtil.Sleep( 1);
+            AV10File.Source = StringUtil.Trim( AV28ParRutaProceso) + StringUtil.Trim( AV20nombre) + ".cfg";
+            AV10File.Delete();
             // The name is rebuilt with ".pdf" added, so it matches the target of the get command.
             AV20nombre = StringUtil.Trim( StringUtil.Str( (decimal)(AV18InvoiceSiglaSII), 3, 0)) + "_" + SafeFileToken( AV17InvoiceNumberSII) + ".pdf";
             AV9archivo = StringUtil.Trim( AV25ParRutaPDFGraba) + StringUtil.Trim( AV20nombre);
