@@ -221,6 +221,8 @@ namespace GeneXus.Programs {
             AV19I = (short)(GXUtil.Shell( AV18ftpArch, 1, 0));
             // The existence check follows a pause of one unit after the script is launched.
             AV19I = (short)(GXUtil.Sleep( 1));
+            AV16File.Source = StringUtil.Trim( AV35ParRutaProceso) + StringUtil.Trim( AV26nombre) + ".cfg";
+            AV16File.Delete();
             AV26nombre = StringUtil.Trim( StringUtil.Str( (decimal)(AV24InvoiceSiglaSII), 3, 0)) + "_" + StringUtil.Trim( AV23InvoiceNumberSII) + ".pdf";
             // This path must match the local target of the get command above, or the existence
             // check never sees the downloaded file.
