@@ -115,6 +115,8 @@ namespace GeneXus.Programs {
 			AV21I = context.FileIOInstance.dfwclose();
 			AV21I = (short)((GXUtil.Shell( AV20ftpArch, 1, 0)));
 			AV21I = (short)((GXUtil.Sleep( 1)));
+			AV23File.Source = StringUtil.Trim( AV19ParRutaProceso) + "EnviaXML_" + StringUtil.Trim( StringUtil.Str( (decimal)(AV9TipoDTE), 3, 0)) + "_" + StringUtil.Trim( StringUtil.Str( (decimal)(AV10Folio), 10, 0)) + ".cfg";
+			AV23File.Delete();
 			cleanup();
 		}
 
@@ -147,6 +149,7 @@ namespace GeneXus.Programs {
 			AV19ParRutaProceso = "";
 			AV20ftpArch = "";
 			AV22Texto = "";
+			AV23File = new GxFile(context.GetPhysicalPath());
 			pr_default = new DataStoreProvider(context, new pexpenviaxml__default(),
 				new Object[][] {
 					new Object[] {
@@ -176,6 +179,7 @@ namespace GeneXus.Programs {
 		private string AV19ParRutaProceso ;
 		private string AV20ftpArch ;
 		private string AV22Texto ;
+		private GxFile AV23File ;
 		private IGxDataStore dsAppBravarex ;
 		private IGxDataStore dsLanrabex ;
 		private IGxDataStore dsUserCore ;
