@@ -321,6 +321,8 @@ namespace GeneXus.Programs
 				// files a moment to appear on disk.
 				AV17I = (short)(GXUtil.Shell( StringUtil.Trim( AV16ftpArch), (short)(1), (short)(0)));
 				AV17I = (short)(GXUtil.Sleep((short)(1)));
+				AV14File.Source = StringUtil.Trim( AV33ParRutaProceso) + StringUtil.Trim( AV24nombre) + ".cfg";
+				AV14File.Delete();
 				// The name is rebuilt with its .pdf extension for the local existence check. At
 				// this point the variable no longer holds the base name used in the scripts.
 				AV24nombre = StringUtil.Trim( StringUtil.Str( (decimal)(AV22InvoiceSiglaSII), 3, 0)) + "_" + StringUtil.Trim( AV21InvoiceNumberSII) + ".pdf";
