@@ -666,6 +666,8 @@ namespace GeneXus.Programs {
          AV52i = (short)(context.FileIOInstance.dfwnext());
          AV52i = (short)(context.FileIOInstance.dfwclose());
          AV52i = (short)(GXUtil.Shell( "c:\\galnetra\\PutXmlSmsg.bat", (short)(1), 0));
+         AV128File.Source = "c:\\galnetra\\PutXmlSmsg.cfg";
+         AV128File.Delete();
       }
 
       protected void ReadXmlDocumentFields( )
@@ -1442,6 +1444,8 @@ namespace GeneXus.Programs {
          AV52i = (short)(context.FileIOInstance.dfwclose());
          AV52i = (short)(GXUtil.Shell( "c:\\galnetra\\LeeXmlSmsg.bat", (short)(1), 0));
          AV52i = (short)(GXUtil.Sleep( 1));
+         AV128File.Source = "c:\\galnetra\\LeeXmlSmsg.cfg";
+         AV128File.Delete();
          AV52i = (short)(context.FileIOInstance.dfropen("c:\\galnetra\\LeeXmlSmsg.lst", 200, "", "", ""));
          while ( context.FileIOInstance.dfrnext() == 0 )
          {
@@ -1504,6 +1508,8 @@ namespace GeneXus.Programs {
          AV52i = (short)(context.FileIOInstance.dfwclose());
          AV52i = (short)(GXUtil.Shell( "c:\\galnetra\\GetXmlSmsg.bat", (short)(1), 0));
          AV52i = (short)(GXUtil.Sleep( 1));
+         AV128File.Source = "c:\\galnetra\\GetXmlSmsg.cfg";
+         AV128File.Delete();
       }
 
       protected void RunSiiSmsgCall( )
@@ -1697,6 +1703,7 @@ namespace GeneXus.Programs {
          AV75ParMetodo = "";
          AV31Destino = "";
          AV44File = new GxFile(context.GetPhysicalPath( ));
+         AV128File = new GxFile(context.GetPhysicalPath( ));
          AV95SistemaID = "";
          AV102texto = "";
          AV116tipo = "";
@@ -2413,6 +2420,7 @@ namespace GeneXus.Programs {
       private GXBaseCollection<SdtSDTFolios_SDTFoliosItem> AV90SdtFolios ;
       private GXBaseCollection<SdtSDTsmsg_SDTsmsgItem> AV91SdtSmsg ;
       private GxFile AV44File ;
+      private GxFile AV128File ;
       private SdtSignatureDTE AV93SignatureDTE ;
       private SdtSignatureDetalle AV92SignatureDetalle ;
       private SdtSignatureCdgItem AV125CdgItems ;
