@@ -145,9 +145,8 @@ namespace GeneXus.Programs {
          {
             /* Using cursor P000U2 */
             pr_default.execute(0, new Object[] {AV11tbCountry, AV12TipoDTE, AV13Folio});
-            // The cursor is SELECT TOP 1 ordered by NmbItem DESC, so only the row with the highest
-            // NmbItem for this country, type and folio is read. NmbItem is a character column, so
-            // that order is textual.
+            // The cursor is SELECT TOP 1 ordered by NmbOrden DESC, so only the row with the highest
+            // line number for this country, type and folio is read.
             while ( (pr_default.getStatus(0) != 101) )
             {
                A1tbCountry = P000U2_A1tbCountry[0];
@@ -164,8 +163,7 @@ namespace GeneXus.Programs {
             // AV9NmbItem stays "", and the result is line 1. Example: last "07" gives 8.
             AV17Linea = ((short)(NumberUtil.Val( AV9NmbItem, ".")+1));
             // The number is left-padded with "0" to two characters, so 8 becomes "08" and 12 stays
-            // "12". The padding keeps the textual DESC order of the lookup in step with numeric
-            // order up to 99.
+            // "12".
             AV9NmbItem = StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(AV17Linea), 4, 0)), 2, "0");
          }
          // This repeats the formatting from AV17Linea, so NmbItem and NmbOrden hold the same line
@@ -399,7 +397,7 @@ namespace GeneXus.Programs {
          };
          // NOLOCK lets the highest-line lookup read rows that are not yet committed.
          def = new CursorDef[] {
-             new CursorDef("P000U2", "SELECT TOP 1 [tbCountry], [TipoDTE], [Folio], [NmbItem], [NmbOrden] FROM [DTESiiDetalle] WITH (NOLOCK) WHERE [tbCountry] = @AV11tbCountry and [TipoDTE] = @AV12TipoDTE and [Folio] = @AV13Folio ORDER BY [tbCountry], [TipoDTE], [Folio], [NmbItem] DESC ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP000U2,1, GxCacheFrequency.OFF ,false,true )
+             new CursorDef("P000U2", "SELECT TOP 1 [tbCountry], [TipoDTE], [Folio], [NmbItem], [NmbOrden] FROM [DTESiiDetalle] WITH (NOLOCK) WHERE [tbCountry] = @AV11tbCountry and [TipoDTE] = @AV12TipoDTE and [Folio] = @AV13Folio ORDER BY [tbCountry], [TipoDTE], [Folio], [NmbOrden] DESC ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP000U2,1, GxCacheFrequency.OFF ,false,true )
             ,new CursorDef("P000U3", "INSERT INTO [DTESiiDetalle]([tbCountry], [TipoDTE], [Folio], [NmbOrden], [NmbItem], [DscItem], [IndExe], [QtyItem], [UnmdItem], [PrcItem], [DescuentoPct], [DescuentoMonto], [MontoItem], [DscItemAdic]) VALUES(@tbCountry, @TipoDTE, @Folio, @NmbOrden, @NmbItem, @DscItem, @IndExe, @QtyItem, @UnmdItem, @PrcItem, @DescuentoPct, @DescuentoMonto, @MontoItem, @DscItemAdic)", GxErrorMask.GX_NOMASK, prmP000U3)
             ,new CursorDef("P000U4", "UPDATE [DTESiiDetalle] SET [UnmdItem]=@UnmdItem, [MontoItem]=@MontoItem, [PrcItem]=@PrcItem, [QtyItem]=@QtyItem, [DscItemAdic]=@DscItemAdic, [DscItem]=@DscItem  WHERE [tbCountry] = @tbCountry and [TipoDTE] = @TipoDTE and [Folio] = @Folio and [NmbOrden] = @NmbOrden and [NmbItem] = @NmbItem", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP000U4)
          };
