@@ -193,5 +193,34 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal("11,12", primero + "," + segundo);
 			Assert.Equal("10|1,12|0", TestDb.Scalar("SELECT string_agg(FolioUsado || '|' || FolioEstado, ',' ORDER BY FolioInicial) FROM FoliosDocumentos"));
 		}
+
+		// The FTP scripts hold the password: once the XML is put and the PDFs are fetched, none is left
+		// in the process folder (a Windows-style one, as the settings name it).
+		[Fact]
+		public void TheFtpScriptsAreDeletedOnceTheXmlIsPutAndThePdfsFetched()
+		{
+			Datos();
+			string carpeta = "guias" + Guid.NewGuid().ToString("N").Substring(0, 8), local = Path.Combine(Environment.GetEnvironmentVariable("DRIVE_ROOT"), "c", carpeta);
+			Directory.CreateDirectory(local);
+			TestDb.Exec("UPDATE ERPParametros SET ParRutaProceso = @p1, ParFTPPdfPasswd = 'secreto', ParFTPPasswd = 'secreto'", "c:\\" + carpeta + "\\");
+			using (PdfDocument d = new PdfDocument())
+			{
+				d.AddPage();
+				d.Save(ftp + "ftp.pdf/firmados/52_33.pdf");
+			}
+			long folio = Guia(33, "76543210-K");
+			GxContext context = new GxContext();
+			string c = country, u = user, sistema = "IBS", tipoDoc = "Deliverynote", numero = "33", estado = "EN"; short t = tipo;
+
+			var (xml, error, nombre) = Xml(context, folio);
+			new enviaxmlgd(context).execute(ref c, ref nombre, ref xml, ref t, ref folio, ref sistema);
+			new copiapdfgd(context).execute(ref c, ref tipoDoc, ref numero, ref numero, ref t, ref u, ref estado);
+			context.CloseConnections();
+
+			Assert.True(File.Exists(ftp + "ftp.sii/entrada/Deliverynote.33.SII.XML"));
+			Assert.True(File.Exists(pdf + "52_33.pdf"));
+			Assert.Empty(Directory.GetFiles(local, "*.cfg"));
+			Assert.Empty(Directory.GetFiles(local, "EnviaXML_*"));
+		}
 	}
 }
