@@ -102,5 +102,19 @@ namespace GeneXus.Programs.Tests
 			Post(web, upd.Body, deletes(upd)[0], new Dictionary<string, string>());
 			Assert.Equal("Radio", TestDb.Scalar("SELECT string_agg(NmbItem, ',') FROM DTESiiDetalle"));
 		}
+
+		// 047 creacabeceradtedetalle, as the page's add-line button calls it: a guide with lines 99 and 100 ("99" sorts
+		// after "100" as text) gets its next line as 101, and line 100 stays as it was.
+		[Fact]
+		public void TheLineAfterTheHundredthIsNumbered101()
+		{
+			TestDb.Clear("DTESiiDetalle");
+			TestDb.Exec("INSERT INTO DTESiiDetalle (tbCountry, TipoDTE, Folio, NmbOrden, NmbItem, DscItem, QtyItem) VALUES ('CL', 52, 7002, 99, '99', 'Motor', 1), ('CL', 52, 7002, 100, '100', 'Radio', 1)");
+			string c = "CL", u = "gd", dsc = "Espejo", adic = "", unidad = "UN"; short t = 52; long f = 7002, qty = 1, prc = 500, monto = 500;
+			GeneXus.Application.GxContext context = new GeneXus.Application.GxContext();
+			new creacabeceradtedetalle(context).execute(ref c, ref t, ref f, ref u, ref dsc, ref adic, ref unidad, ref qty, ref prc, ref monto);
+			context.CloseConnections();
+			Assert.Equal("99:99:Motor,100:100:Radio,101:101:Espejo", TestDb.Scalar("SELECT string_agg(NmbOrden || ':' || trim(NmbItem) || ':' || trim(DscItem), ',' ORDER BY NmbOrden) FROM DTESiiDetalle WHERE Folio = 7002"));
+		}
 	}
 }
