@@ -45,6 +45,27 @@ namespace GeneXus.Programs.Tests
 		}
 
 		[Fact]
+		public void TheLastPageShowsTheLastReference()
+		{
+			TestWeb web = SignedIn();
+			TestDb.Exec("INSERT INTO DTESiiReferencia (tbCountry, TipoDTE, Folio, TpoDocRef, FolioRef, CodRef) VALUES ('CL', 52, 7001, 33, 'F-1', 1), ('CL', 52, 7001, 801, 'OC-2', 0), ('CL', 52, 7001, 801, 'OC-3', 0)");
+			TestWeb.Response r = Post(web, web.Get(Page).Body, "EGRIDDTESII_REFERENCIAPAGING.LAST.", new Dictionary<string, string>());
+			Assert.Contains("name=\"vFOLIOREF_0001\" id=\"vFOLIOREF_0001\" value=\"OC-3\"", r.Body);
+			r = Post(web, r.Body, "EGRIDDTESII_REFERENCIAPAGING.PREV.", new Dictionary<string, string>());
+			Assert.Contains("name=\"vFOLIOREF_0001\" id=\"vFOLIOREF_0001\" value=\"OC-2\"", r.Body);
+		}
+
+		[Fact]
+		public void ALineDescriptionOver80CharactersIsNotAdded()
+		{
+			TestWeb web = SignedIn();
+			TestWeb.Response r = Post(web, web.Get(Page).Body, "E'AGREGARITEM'.", new Dictionary<string, string> { {"vDSCITEMI", new string('A', 81)}, {"vUNMDITEMI", "UN"}, {"vQTYITEMI", "1"} });
+			Assert.Contains("tope caracteres 80", r.Body);
+			Post(web, r.Body, "E'AGREGARITEM'.", new Dictionary<string, string> { {"vDSCITEMI", new string('B', 80)}, {"vUNMDITEMI", "UN"}, {"vQTYITEMI", "1"} });
+			Assert.Equal("80", TestDb.Scalar("SELECT string_agg(length(DscItemAdic)::text, ',') FROM DTESiiDetalle"));
+		}
+
+		[Fact]
 		public void GuideWithReceiverByRutLinesAndAReferenceIsSavedIngresada()
 		{
 			TestWeb web = SignedIn();
