@@ -162,5 +162,19 @@ namespace GeneXus.Programs.Tests
 			Post(web, web.Get(Page), "E'DOCAMBIARAENVIADO'.0002");
 			Assert.Equal("IN", Estado(7));
 		}
+
+		// A page drawn for profile 1 and posted after the user signed in again as a dealer lists by the session's profile.
+		[Fact]
+		public void APostListsByTheSessionsProfile()
+		{
+			Data();
+			TestWeb web = SignedIn(1);
+			TestWeb.Response todos = web.Get(Page);
+			Assert.Equal("8,7", Grupos(todos));
+			web.Session["Acceso"] = new SdtSdtAcceso { gxTpr_Tbcountry = "CL", gxTpr_Usrcod = "ANA", gxTpr_Usrperfil = 4 }.ToXml(false, true, "", "");
+			TestWeb.Response r = Post(web, todos, "E'DOLISTAR'.");
+			Assert.Equal(200, r.Status);
+			Assert.Equal("7", Grupos(r));
+		}
 	}
 }
