@@ -93,5 +93,16 @@ namespace GeneXus.Programs.Tests
 			Assert.Contains("Record was changed by another user", r.Body);
 			Assert.Equal("Juan Perez|BXTR-45", Scalar("SELECT GrupoNombreChofer || '|' || GrupoPatente FROM NorreRex"));
 		}
+
+		// The chassis lookup answers the not-found marker only for a tag that Tags lacks.
+		[Fact]
+		public void TheChassisLookupMarksOnlyAMissingTag()
+		{
+			Data();
+			TestWeb web = new TestWeb();
+			web.Get("norrerex.aspx?CL,666,7,INS");
+			Assert.Equal("[[]]", web.Get("norrerex.aspx?gxajaxExecAct_gxLoad_15,CL,VIN00000000000001").Body.Trim());
+			Assert.Equal("[[],101]", web.Get("norrerex.aspx?gxajaxExecAct_gxLoad_15,CL,VIN00000000000009").Body.Trim());
+		}
 	}
 }
