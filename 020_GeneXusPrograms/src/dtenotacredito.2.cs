@@ -154,7 +154,8 @@ namespace GeneXus.Programs
             Gx_BScreen = (short)(context.localUtil.CToN( cgiGet( "vGXBSCREEN"), ",", "."));
             A610SiiCodeSignature = (short)(context.localUtil.CToN( cgiGet( "SIICODESIGNATURE"), ",", "."));
             n610SiiCodeSignature = ((0==A610SiiCodeSignature) ? true : false);
-            AV20UsrPerfil = (short)(context.localUtil.CToN( cgiGet( "vUSRPERFIL"), ",", "."));
+            // The profile stays the one the Start event read from the session; the posted vUSRPERFIL is
+            // not read.
             A17TipoDespacho = (short)(context.localUtil.CToN( cgiGet( "TIPODESPACHO"), ",", "."));
             A18IndTraslado = (short)(context.localUtil.CToN( cgiGet( "INDTRASLADO"), ",", "."));
             A19IndServicio = (short)(context.localUtil.CToN( cgiGet( "INDSERVICIO"), ",", "."));
