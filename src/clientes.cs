@@ -1,732 +1,831 @@
-using GeneXus;
 using System;
+using System.Web;
+using System.Web.SessionState;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.Http.Server;
+using GeneXus.Metadata;
+using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Data.ADO;
+using GeneXus.WebControls;
+using System.Runtime.CompilerServices;
 namespace GeneXus.Programs {
-   public partial class clientes : GXDataArea, System.Web.SessionState.IRequiresSessionState
+   public partial class clientes : GeneXus.Http.GXDataArea
+      , System.Web.SessionState.IRequiresSessionState
    {
-      /// <summary>
-      /// Compares the values loaded when the record was first read (the Z fields) with the row as
-      /// it stands now, so an update or delete never overwrites changes someone else saved in
-      /// between. Inserts are skipped because no earlier copy of the row exists.
-      /// </summary>
-      protected void CheckOptimisticConcurrency1752( )
+
+      protected void INITENV( )
       {
-         if ( ! ( IsIns( ) ) )
+         // Stops if an error was already flagged. Nothing further is prepared here.
+         if ( GxWebError != 0 )
          {
-            /* Using cursor T00172 */
-            pr_default.execute(0, new Object[] {n698ClienteAcreedor, A698ClienteAcreedor});
-            // Status 103 from the read is reported as a locked record, so no field comparison is
-            // attempted in that case.
-            if ( (pr_default.getStatus(0) == 103) )
+            return  ;
+         }
+      }
+
+      /// <summary>
+      /// Reads the page parameters and picks the request kind: dynamic call, country list, AJAX
+      /// event, full AJAX event or plain request. Then it prepares the session key and the
+      /// controls. Any failed AJAX validation sets GxWebError.
+      /// </summary>
+      protected void INITTRN( )
+      {
+         initialize_properties( ) ;
+         entryPointCalled = false;
+         gxfirstwebparm = GetFirstPar( "ClienteAcreedor");
+         gxfirstwebparm_bkp = gxfirstwebparm;
+         // For AJAX calls the first parameter may arrive encrypted. The raw value is kept in
+         // gxfirstwebparm_bkp so a plain page request can fall back to it without decryption.
+         gxfirstwebparm = DecryptAjaxCall( gxfirstwebparm);
+         toggleJsOutput = isJsOutputEnabled( );
+         // "dyncall" passes the next parameter to dyncall. Any AJAX call that fails validation
+         // sets GxWebError, and webExecute then skips rendering the page.
+         if ( StringUtil.StrCmp(gxfirstwebparm, "dyncall") == 0 )
+         {
+            setAjaxCallMode();
+            if ( IsValidAjaxCall( true) )
             {
-               GX_msglist.addItem(context.GetMessage( "GXM_lock", new   object[]  {"Clientes"}), "RecordIsLocked", 1, "");
-               AnyError = 1;
+               dyncall( GetNextPar( ));
             }
             else
             {
-               Gx_longc = false;
-               // Status 101 means the row is no longer there. That is treated the same as a
-               // changed row, since the stored copy no longer matches anything.
-               if ( (pr_default.getStatus(0) == 101) || ( StringUtil.StrCmp(Z701ClienteNombre, T00172_A701ClienteNombre[0]) != 0 ) || ( StringUtil.StrCmp(Z699ClienteDireccion, T00172_A699ClienteDireccion[0]) != 0 ) || ( StringUtil.StrCmp(Z744ClientePais, T00172_A744ClientePais[0]) != 0 ) || ( Z700ClienteEstado != T00172_A700ClienteEstado[0] ) || ( StringUtil.StrCmp(Z760ClienteMovFac, T00172_A760ClienteMovFac[0]) != 0 ) )
-               {
-                  // The comparison is split across several conditions that all set the same flag.
-                  // The final test then raises one error if any of them tripped.
-                  Gx_longc = true;
-               }
-               if ( ! Gx_longc && ( StringUtil.StrCmp(Z761ClienteMovND, T00172_A761ClienteMovND[0]) != 0 ) || ( StringUtil.StrCmp(Z762ClienteMovNC, T00172_A762ClienteMovNC[0]) != 0 ) || ( StringUtil.StrCmp(Z763ClienteClaseFAC, T00172_A763ClienteClaseFAC[0]) != 0 ) || ( StringUtil.StrCmp(Z764ClienteClaseND, T00172_A764ClienteClaseND[0]) != 0 ) || ( StringUtil.StrCmp(Z765ClienteClaseNC, T00172_A765ClienteClaseNC[0]) != 0 ) )
-               {
-                  Gx_longc = true;
-               }
-               if ( ! Gx_longc && ( StringUtil.StrCmp(Z808ClienteMovCMP, T00172_A808ClienteMovCMP[0]) != 0 ) || ( StringUtil.StrCmp(Z809ClienteClaseCMP, T00172_A809ClienteClaseCMP[0]) != 0 ) || ( StringUtil.StrCmp(Z814ClienteRut, T00172_A814ClienteRut[0]) != 0 ) || ( StringUtil.StrCmp(Z815ClienteGiro, T00172_A815ClienteGiro[0]) != 0 ) || ( StringUtil.StrCmp(Z818ClienteCmna, T00172_A818ClienteCmna[0]) != 0 ) )
-               {
-                  Gx_longc = true;
-               }
-               // The log lines below run only when a difference was found. Each changed field is
-               // written with its old and current value, and unchanged fields are not logged.
-               if ( Gx_longc || ( StringUtil.StrCmp(Z819ClienteCiudad, T00172_A819ClienteCiudad[0]) != 0 ) || ( StringUtil.StrCmp(Z820ClienteTelefono, T00172_A820ClienteTelefono[0]) != 0 ) )
-               {
-                  if ( StringUtil.StrCmp(Z701ClienteNombre, T00172_A701ClienteNombre[0]) != 0 )
-                  {
-                     GXUtil.WriteLog("clientes:[seudo value changed for attri]"+"ClienteNombre");
-                     GXUtil.WriteLogRaw("Old: ",Z701ClienteNombre);
-                     GXUtil.WriteLogRaw("Current: ",T00172_A701ClienteNombre[0]);
-                  }
-                  if ( StringUtil.StrCmp(Z699ClienteDireccion, T00172_A699ClienteDireccion[0]) != 0 )
-                  {
-                     GXUtil.WriteLog("clientes:[seudo value changed for attri]"+"ClienteDireccion");
-                     GXUtil.WriteLogRaw("Old: ",Z699ClienteDireccion);
-                     GXUtil.WriteLogRaw("Current: ",T00172_A699ClienteDireccion[0]);
-                  }
-                  if ( StringUtil.StrCmp(Z744ClientePais, T00172_A744ClientePais[0]) != 0 )
-                  {
-                     GXUtil.WriteLog("clientes:[seudo value changed for attri]"+"ClientePais");
-                     GXUtil.WriteLogRaw("Old: ",Z744ClientePais);
-                     GXUtil.WriteLogRaw("Current: ",T00172_A744ClientePais[0]);
-                  }
-                  if ( Z700ClienteEstado != T00172_A700ClienteEstado[0] )
-                  {
-                     GXUtil.WriteLog("clientes:[seudo value changed for attri]"+"ClienteEstado");
-                     GXUtil.WriteLogRaw("Old: ",Z700ClienteEstado);
-                     GXUtil.WriteLogRaw("Current: ",T00172_A700ClienteEstado[0]);
-                  }
-                  if ( StringUtil.StrCmp(Z760ClienteMovFac, T00172_A760ClienteMovFac[0]) != 0 )
-                  {
-                     GXUtil.WriteLog("clientes:[seudo value changed for attri]"+"ClienteMovFac");
-                     GXUtil.WriteLogRaw("Old: ",Z760ClienteMovFac);
-                     GXUtil.WriteLogRaw("Current: ",T00172_A760ClienteMovFac[0]);
-                  }
-                  if ( StringUtil.StrCmp(Z761ClienteMovND, T00172_A761ClienteMovND[0]) != 0 )
-                  {
-                     GXUtil.WriteLog("clientes:[seudo value changed for attri]"+"ClienteMovND");
-                     GXUtil.WriteLogRaw("Old: ",Z761ClienteMovND);
-                     GXUtil.WriteLogRaw("Current: ",T00172_A761ClienteMovND[0]);
-                  }
-                  if ( StringUtil.StrCmp(Z762ClienteMovNC, T00172_A762ClienteMovNC[0]) != 0 )
-                  {
-                     GXUtil.WriteLog("clientes:[seudo value changed for attri]"+"ClienteMovNC");
-                     GXUtil.WriteLogRaw("Old: ",Z762ClienteMovNC);
-                     GXUtil.WriteLogRaw("Current: ",T00172_A762ClienteMovNC[0]);
-                  }
-                  if ( StringUtil.StrCmp(Z763ClienteClaseFAC, T00172_A763ClienteClaseFAC[0]) != 0 )
-                  {
-                     GXUtil.WriteLog("clientes:[seudo value changed for attri]"+"ClienteClaseFAC");
-                     GXUtil.WriteLogRaw("Old: ",Z763ClienteClaseFAC);
-                     GXUtil.WriteLogRaw("Current: ",T00172_A763ClienteClaseFAC[0]);
-                  }
-                  if ( StringUtil.StrCmp(Z764ClienteClaseND, T00172_A764ClienteClaseND[0]) != 0 )
-                  {
-                     GXUtil.WriteLog("clientes:[seudo value changed for attri]"+"ClienteClaseND");
-                     GXUtil.WriteLogRaw("Old: ",Z764ClienteClaseND);
-                     GXUtil.WriteLogRaw("Current: ",T00172_A764ClienteClaseND[0]);
-                  }
-                  if ( StringUtil.StrCmp(Z765ClienteClaseNC, T00172_A765ClienteClaseNC[0]) != 0 )
-                  {
-                     GXUtil.WriteLog("clientes:[seudo value changed for attri]"+"ClienteClaseNC");
-                     GXUtil.WriteLogRaw("Old: ",Z765ClienteClaseNC);
-                     GXUtil.WriteLogRaw("Current: ",T00172_A765ClienteClaseNC[0]);
-                  }
-                  if ( StringUtil.StrCmp(Z808ClienteMovCMP, T00172_A808ClienteMovCMP[0]) != 0 )
-                  {
-                     GXUtil.WriteLog("clientes:[seudo value changed for attri]"+"ClienteMovCMP");
-                     GXUtil.WriteLogRaw("Old: ",Z808ClienteMovCMP);
-                     GXUtil.WriteLogRaw("Current: ",T00172_A808ClienteMovCMP[0]);
-                  }
-                  if ( StringUtil.StrCmp(Z809ClienteClaseCMP, T00172_A809ClienteClaseCMP[0]) != 0 )
-                  {
-                     GXUtil.WriteLog("clientes:[seudo value changed for attri]"+"ClienteClaseCMP");
-                     GXUtil.WriteLogRaw("Old: ",Z809ClienteClaseCMP);
-                     GXUtil.WriteLogRaw("Current: ",T00172_A809ClienteClaseCMP[0]);
-                  }
-                  if ( StringUtil.StrCmp(Z814ClienteRut, T00172_A814ClienteRut[0]) != 0 )
-                  {
-                     GXUtil.WriteLog("clientes:[seudo value changed for attri]"+"ClienteRut");
-                     GXUtil.WriteLogRaw("Old: ",Z814ClienteRut);
-                     GXUtil.WriteLogRaw("Current: ",T00172_A814ClienteRut[0]);
-                  }
-                  if ( StringUtil.StrCmp(Z815ClienteGiro, T00172_A815ClienteGiro[0]) != 0 )
-                  {
-                     GXUtil.WriteLog("clientes:[seudo value changed for attri]"+"ClienteGiro");
-                     GXUtil.WriteLogRaw("Old: ",Z815ClienteGiro);
-                     GXUtil.WriteLogRaw("Current: ",T00172_A815ClienteGiro[0]);
-                  }
-                  if ( StringUtil.StrCmp(Z818ClienteCmna, T00172_A818ClienteCmna[0]) != 0 )
-                  {
-                     GXUtil.WriteLog("clientes:[seudo value changed for attri]"+"ClienteCmna");
-                     GXUtil.WriteLogRaw("Old: ",Z818ClienteCmna);
-                     GXUtil.WriteLogRaw("Current: ",T00172_A818ClienteCmna[0]);
-                  }
-                  if ( StringUtil.StrCmp(Z819ClienteCiudad, T00172_A819ClienteCiudad[0]) != 0 )
-                  {
-                     GXUtil.WriteLog("clientes:[seudo value changed for attri]"+"ClienteCiudad");
-                     GXUtil.WriteLogRaw("Old: ",Z819ClienteCiudad);
-                     GXUtil.WriteLogRaw("Current: ",T00172_A819ClienteCiudad[0]);
-                  }
-                  if ( StringUtil.StrCmp(Z820ClienteTelefono, T00172_A820ClienteTelefono[0]) != 0 )
-                  {
-                     GXUtil.WriteLog("clientes:[seudo value changed for attri]"+"ClienteTelefono");
-                     GXUtil.WriteLogRaw("Old: ",Z820ClienteTelefono);
-                     GXUtil.WriteLogRaw("Current: ",T00172_A820ClienteTelefono[0]);
-                  }
-                  // A single "record was changed" error is raised whatever the number of differing
-                  // fields, and AnyError stops the write that follows.
-                  GX_msglist.addItem(context.GetMessage( "GXM_waschg", new   object[]  {"Clientes"}), "RecordWasChanged", 1, "");
-                  AnyError = 1;
-               }
+               GxWebError = 1;
             }
          }
-      }
-
-      /// <summary>
-      /// Insert runs in a fixed order: validation rules, extended table checks, the concurrency
-      /// check, after-confirm rules, before-insert rules, and finally the insert. Every step runs
-      /// only while AnyError is still 0.
-      /// </summary>
-      protected void Insert1752( )
-      {
-         BeforeValidate1752( ) ;
-         if ( AnyError == 0 )
+         else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxCallCrl_CLIENTEPAIS") == 0 )
          {
-            CheckExtendedTable1752( ) ;
-         }
-         if ( AnyError == 0 )
-         {
-            // ZM1752 is given 0 before the concurrency check. Because the mode is insert, that
-            // check does not read the row.
-            ZM1752( 0) ;
-            CheckOptimisticConcurrency1752( ) ;
-            if ( AnyError == 0 )
+            setAjaxCallMode();
+            if ( IsValidAjaxCall( true) )
             {
-               AfterConfirm1752( ) ;
-               if ( AnyError == 0 )
-               {
-                  BeforeInsert1752( ) ;
-                  if ( AnyError == 0 )
-                  {
-                     /* Using cursor T00177 */
-                     pr_default.execute(6, new Object[] {n698ClienteAcreedor, A698ClienteAcreedor, n701ClienteNombre, A701ClienteNombre, n699ClienteDireccion, A699ClienteDireccion, n744ClientePais, A744ClientePais, n700ClienteEstado, A700ClienteEstado, n760ClienteMovFac, A760ClienteMovFac, n761ClienteMovND, A761ClienteMovND, n762ClienteMovNC, A762ClienteMovNC, n763ClienteClaseFAC, A763ClienteClaseFAC, n764ClienteClaseND, A764ClienteClaseND, n765ClienteClaseNC, A765ClienteClaseNC, n808ClienteMovCMP, A808ClienteMovCMP, n809ClienteClaseCMP, A809ClienteClaseCMP, n814ClienteRut, A814ClienteRut, n815ClienteGiro, A815ClienteGiro, n818ClienteCmna, A818ClienteCmna, n819ClienteCiudad, A819ClienteCiudad, n820ClienteTelefono, A820ClienteTelefono});
-                     // The cursor is closed before its status is read. The status still reflects
-                     // the execute call.
-                     pr_default.close(6);
-                     // The cache for Clientes is marked as updated even if the insert then reports
-                     // a duplicate key.
-                     dsDefault.SmartCacheProvider.SetUpdated("Clientes");
-                     // Status 1 from the insert is reported as a duplicate primary key. The record
-                     // is not added, and EndLevel1752 rolls back.
-                     if ( (pr_default.getStatus(6) == 1) )
-                     {
-                        GX_msglist.addItem(context.GetMessage( "GXM_noupdate", ""), "DuplicatePrimaryKey", 1, "");
-                        AnyError = 1;
-                     }
-                     if ( AnyError == 0 )
-                     {
-                        if ( AnyError == 0 )
-                        {
-                           endTrnMsgTxt = context.GetMessage( "GXM_sucadded", "");
-                           endTrnMsgCod = "SuccessfullyAdded";
-                           ResetCaption170( ) ;
-                        }
-                     }
-                  }
-                  else
-                  {
-                     GX_msglist.addItem(context.GetMessage( "GXM_unexp", ""), 1, "");
-                     AnyError = 1;
-                  }
-               }
+               GXDLACLIENTEPAIS1752( ) ;
             }
             else
             {
-               // When the concurrency check fails, the record is reloaded so the screen shows the
-               // values now stored.
-               Load1752( ) ;
+               GxWebError = 1;
             }
-            // Commit or rollback happens in EndLevel1752, depending on AnyError. Every path that
-            // got past validation has to reach it.
-            EndLevel1752( ) ;
-         }
-         // This runs even when validation failed, so cursors opened by the extended table checks
-         // are always released.
-         CloseExtendedTableCursors1752( ) ;
-      }
-
-      /// <summary>
-      /// Update follows the same order as insert. There is no ZM call before the concurrency check,
-      /// so the Z fields keep the values loaded earlier.
-      /// </summary>
-      protected void Update1752( )
-      {
-         BeforeValidate1752( ) ;
-         if ( AnyError == 0 )
-         {
-            CheckExtendedTable1752( ) ;
-         }
-         if ( AnyError == 0 )
-         {
-            CheckOptimisticConcurrency1752( ) ;
-            if ( AnyError == 0 )
-            {
-               AfterConfirm1752( ) ;
-               if ( AnyError == 0 )
-               {
-                  BeforeUpdate1752( ) ;
-                  if ( AnyError == 0 )
-                  {
-                     /* Using cursor T00178 */
-                     pr_default.execute(7, new Object[] {n701ClienteNombre, A701ClienteNombre, n699ClienteDireccion, A699ClienteDireccion, n744ClientePais, A744ClientePais, n700ClienteEstado, A700ClienteEstado, n760ClienteMovFac, A760ClienteMovFac, n761ClienteMovND, A761ClienteMovND, n762ClienteMovNC, A762ClienteMovNC, n763ClienteClaseFAC, A763ClienteClaseFAC, n764ClienteClaseND, A764ClienteClaseND, n765ClienteClaseNC, A765ClienteClaseNC, n808ClienteMovCMP, A808ClienteMovCMP, n809ClienteClaseCMP, A809ClienteClaseCMP, n814ClienteRut, A814ClienteRut, n815ClienteGiro, A815ClienteGiro, n818ClienteCmna, A818ClienteCmna, n819ClienteCiudad, A819ClienteCiudad, n820ClienteTelefono, A820ClienteTelefono, n698ClienteAcreedor, A698ClienteAcreedor});
-                     pr_default.close(7);
-                     dsDefault.SmartCacheProvider.SetUpdated("Clientes");
-                     // A lock reported at write time is turned into the same "record is locked"
-                     // error as at read time.
-                     if ( (pr_default.getStatus(7) == 103) )
-                     {
-                        GX_msglist.addItem(context.GetMessage( "GXM_lock", new   object[]  {"Clientes"}), "RecordIsLocked", 1, "");
-                        AnyError = 1;
-                     }
-                     DeferredUpdate1752( ) ;
-                     if ( AnyError == 0 )
-                     {
-                        if ( AnyError == 0 )
-                        {
-                           if ( IsUpd() || IsDlt() )
-                           {
-                              if ( AnyError == 0 )
-                              {
-                                 // nUserReturn set to 1 signals that the screen should return to
-                                 // its caller after a successful update or delete.
-                                 context.nUserReturn = 1;
-                              }
-                           }
-                        }
-                     }
-                     else
-                     {
-                        GX_msglist.addItem(context.GetMessage( "GXM_unexp", ""), 1, "");
-                        AnyError = 1;
-                     }
-                  }
-               }
-            }
-            EndLevel1752( ) ;
-         }
-         CloseExtendedTableCursors1752( ) ;
-      }
-
-      protected void DeferredUpdate1752( )
-      {
-      }
-
-      /// <summary>
-      /// In delete, the concurrency check runs before the reference checks. A record changed by
-      /// another user is refused before the referencing tables are queried.
-      /// </summary>
-      protected void delete( )
-      {
-         BeforeValidate1752( ) ;
-         if ( AnyError == 0 )
-         {
-            CheckOptimisticConcurrency1752( ) ;
-         }
-         if ( AnyError == 0 )
-         {
-            // OnDeleteControls1752 only sets AnyError and does not stop by itself.
-            // AfterConfirm1752 still runs, and the check on the next line blocks the delete.
-            OnDeleteControls1752( ) ;
-            AfterConfirm1752( ) ;
-            if ( AnyError == 0 )
-            {
-               BeforeDelete1752( ) ;
-               if ( AnyError == 0 )
-               {
-                  /* No cascading delete specified. */
-                  /* Using cursor T00179 */
-                  pr_default.execute(8, new Object[] {n698ClienteAcreedor, A698ClienteAcreedor});
-                  pr_default.close(8);
-                  dsDefault.SmartCacheProvider.SetUpdated("Clientes");
-                  if ( AnyError == 0 )
-                  {
-                     if ( AnyError == 0 )
-                     {
-                        if ( IsUpd() || IsDlt() )
-                        {
-                           if ( AnyError == 0 )
-                           {
-                              context.nUserReturn = 1;
-                           }
-                        }
-                     }
-                  }
-                  else
-                  {
-                     GX_msglist.addItem(context.GetMessage( "GXM_unexp", ""), 1, "");
-                     AnyError = 1;
-                  }
-               }
-            }
-         }
-         // EndLevel1752 runs in delete mode and the caller's mode is restored afterwards. The
-         // screen is told about both changes, so it ends up back in the mode it started in.
-         sMode52 = Gx_mode;
-         Gx_mode = "DLT";
-         AssignAttri("", false, "Gx_mode", Gx_mode);
-         EndLevel1752( ) ;
-         Gx_mode = sMode52;
-         AssignAttri("", false, "Gx_mode", Gx_mode);
-      }
-
-      /// <summary>
-      /// A customer cannot be deleted while any Exportacion or DTESii row refers to it. Both tables
-      /// are checked, so both messages can appear together.
-      /// </summary>
-      protected void OnDeleteControls1752( )
-      {
-         standaloneModal( ) ;
-         if ( AnyError == 0 )
-         {
-            /* Using cursor T001710 */
-            pr_default.execute(9, new Object[] {n698ClienteAcreedor, A698ClienteAcreedor});
-            // Any status other than 101 (no row found) counts as a reference, so a read error also
-            // blocks the delete.
-            if ( (pr_default.getStatus(9) != 101) )
-            {
-               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"Exportacion"}), "CannotDeleteReferencedRecord", 1, "");
-               AnyError = 1;
-            }
-            pr_default.close(9);
-            /* Using cursor T001711 */
-            pr_default.execute(10, new Object[] {n698ClienteAcreedor, A698ClienteAcreedor});
-            if ( (pr_default.getStatus(10) != 101) )
-            {
-               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"DTESii"}), "CannotDeleteReferencedRecord", 1, "");
-               AnyError = 1;
-            }
-            pr_default.close(10);
-         }
-      }
-
-      /// <summary>
-      /// Cursor 0 was opened by the concurrency read only for update and delete, which is why it is
-      /// closed only outside insert mode.
-      /// </summary>
-      protected void EndLevel1752( )
-      {
-         if ( ! ( IsIns( ) ) )
-         {
-            pr_default.close(0);
-         }
-         if ( AnyError == 0 )
-         {
-            BeforeComplete1752( ) ;
-         }
-         if ( AnyError == 0 )
-         {
-            pr_default.close(1);
-            // Commit happens only when no error was recorded. Otherwise the whole unit of work is
-            // rolled back, including any row already written in this request.
-            context.CommitDataStores( "clientes", pr_default);
-            if ( AnyError == 0 )
-            {
-               ConfirmValues170( ) ;
-            }
-            // trnEnded is set only on commit. A rolled-back request leaves it untouched.
-            trnEnded = 1;
          }
          else
          {
-            pr_default.close(1);
-            context.RollbackDataStores( "clientes", pr_default);
-         }
-         // IsModified is cleared after both commit and rollback.
-         IsModified = 0;
-         if ( AnyError != 0 )
-         {
-            // After an error, any pending redirect is cleared and return is cancelled, so the user
-            // stays on the screen to see the messages.
+            if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxEvt") == 0 )
+            {
+               setAjaxEventMode();
+               if ( ! IsValidAjaxCall( true) )
+               {
+                  GxWebError = 1;
+                  return  ;
+               }
+               // The decrypted value was only the event marker. The first parameter is read again
+               // so the record key below comes from the request and not from "gxajaxEvt".
+               gxfirstwebparm = GetFirstPar( "ClienteAcreedor");
+            }
+            else if ( StringUtil.StrCmp(gxfirstwebparm, "gxfullajaxEvt") == 0 )
+            {
+               if ( ! IsValidAjaxCall( true) )
+               {
+                  GxWebError = 1;
+                  return  ;
+               }
+               // As with partial events, the marker "gxfullajaxEvt" is not the record key, so the
+               // first parameter is read again.
+               gxfirstwebparm = GetFirstPar( "ClienteAcreedor");
+            }
+            else
+            {
+               // Plain requests are validated with false and AJAX requests with true. A failure
+               // returns before the cookie and controls are set up.
+               if ( ! IsValidAjaxCall( false) )
+               {
+                  GxWebError = 1;
+                  return  ;
+               }
+               // Plain requests restore the raw parameter, so the record key is taken exactly as
+               // sent rather than as DecryptAjaxCall returned it.
+               gxfirstwebparm = gxfirstwebparm_bkp;
+            }
+            // The first parameter becomes the record key only on a direct request. AJAX modes and
+            // entry-point calls keep the key and mode already held, so a callback never overwrites
+            // them.
+            if ( ! ( entryPointCalled || isAjaxCallMode() || isFullAjaxMode() ) )
+            {
+               AV7ClienteAcreedor = gxfirstwebparm;
+               AssignAttri("", false, "AV7ClienteAcreedor", AV7ClienteAcreedor);
+               // When the first parameter is "viewer", no Mode parameter is read and Gx_mode keeps
+               // the value it already had.
+               if ( StringUtil.StrCmp(gxfirstwebparm, "viewer") != 0 )
+               {
+                  Gx_mode = GetPar( "Mode");
+                  AssignAttri("", false, "Gx_mode", Gx_mode);
+               }
+            }
+            // The session cookie has to exist before GXKey is read from it. When it is absent or
+            // blank, a new one is set holding the encryption key encrypted with the server key.
+            if ( String.IsNullOrEmpty(StringUtil.RTrim( context.GetCookie( "GX_SESSION_ID"))) )
+            {
+               // The cookie's secure flag follows context.GetHttpSecure.
+               gxcookieaux = context.SetCookie( "GX_SESSION_ID", Encrypt64( Crypto.GetEncryptionKey( ), Crypto.GetServerKey( )), "", (DateTime)(DateTime.MinValue), "", (short)(context.GetHttpSecure( )));
+            }
+            // GXKey is whatever the cookie decrypts to with the server key, so the cookie must
+            // already be written or present at this point.
+            GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( )) ;
+            // This is computed again because setAjaxEventMode may have run after the first check.
+            toggleJsOutput = isJsOutputEnabled( );
+            init_web_controls( ) ;
+            if ( ! context.isSpaRequest( ) )
+            {
+               if ( context.ExposeMetadata( ) )
+               {
+                  // The generator meta tag is added only when the context exposes metadata.
+                  // Neither meta tag is added for SPA requests.
+                  Form.Meta.addItem("generator", "GeneXus .NET Framework 17_0_11-163677", 0) ;
+               }
+               Form.Meta.addItem("description", "Clientes", 0) ;
+            }
+            // The redirect location, user return and handled flags are reset for each request
+            // before any event runs.
             context.wjLoc = "";
             context.nUserReturn = 0;
+            context.wbHandled = 0;
+            // Initial focus on the creditor code is set only for full page requests.
+            if ( ! context.isAjaxRequest( ) )
+            {
+               GX_FocusControl = edtClienteAcreedor_Internalname;
+               AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+            }
+            wbErr = false;
+            // The theme is set again here because this path also runs when the context came from a
+            // caller, and that constructor does not set it.
+            context.SetDefaultTheme("Bravarex");
+            // Without local storage support, the current URL is pushed onto the context.
+            if ( ! context.IsLocalStorageSupported( ) )
+            {
+               context.PushCurrentUrl();
+            }
          }
       }
 
       /// <summary>
-      /// Walks every key in cursor 11, one row per call. RcdFound52 is 1 while a row was read and 0
-      /// once the cursor is exhausted or returns no rows.
+      /// Standalone page: it creates its own context and loads the data stores before fetching the
+      /// four used here. IsMain is true.
       /// </summary>
-      public void ScanStart1752( )
+      public clientes( )
       {
-         /* Using cursor T001713 */
-         pr_default.execute(11);
-         RcdFound52 = 0;
-         if ( (pr_default.getStatus(11) != 101) )
+         context = new GeneXus.Application.GxContext( ) ;
+         GeneXus.Data.NTier.DataStoreUtil.LoadDataStores( context);
+         dsAppBravarex = this.context.GetDataStore("AppBravarex");
+         dsLanrabex = this.context.GetDataStore("Lanrabex");
+         dsUserCore = this.context.GetDataStore("UserCore");
+         dsDefault = this.context.GetDataStore("Default");
+         IsMain = true ;
+         context.SetDefaultTheme("Bravarex");
+      }
+
+      /// <summary>
+      /// Called with an existing context: it uses the caller's context and data stores without
+      /// loading them, and IsMain is false. Unlike the other constructor, it does not set the
+      /// theme.
+      /// </summary>
+      public clientes( GeneXus.Application.IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+         dsAppBravarex = this.context.GetDataStore("AppBravarex");
+         dsLanrabex = this.context.GetDataStore("Lanrabex");
+         dsUserCore = this.context.GetDataStore("UserCore");
+         dsDefault = this.context.GetDataStore("Default");
+      }
+
+      /// <summary>
+      /// Both arguments are copied in and written back after execution, so the caller sees any
+      /// change to the key or the mode.
+      /// </summary>
+      public void execute( ref string aP0_ClienteAcreedor ,
+                           ref string aP1_Gx_mode )
+      {
+         this.AV7ClienteAcreedor = aP0_ClienteAcreedor;
+         this.Gx_mode = aP1_Gx_mode;
+         executePrivate();
+         aP0_ClienteAcreedor=this.AV7ClienteAcreedor;
+         aP1_Gx_mode=this.Gx_mode;
+      }
+
+      void executePrivate( )
+      {
+         isStatic = false;
+         webExecute();
+      }
+
+      protected override void createObjects( )
+      {
+         dynClientePais = new GXCombobox();
+         cmbClienteEstado = new GXCombobox();
+      }
+
+      public override void webExecute( )
+      {
+         // createObjects and initialize run only while initialized is 0, so the combo boxes exist
+         // before INITTRN and Draw use them.
+         if ( initialized == 0 )
          {
-            RcdFound52 = 1;
-            A698ClienteAcreedor = T001713_A698ClienteAcreedor[0];
-            n698ClienteAcreedor = T001713_n698ClienteAcreedor[0];
-            AssignAttri("", false, "A698ClienteAcreedor", A698ClienteAcreedor);
+            createObjects();
+            initialize();
          }
-      }
-
-      protected void ScanNext1752( )
-      {
-         // Each step overwrites the current key and sends it to the screen. Callers must read it
-         // before the next step.
-         pr_default.readNext(11);
-         RcdFound52 = 0;
-         if ( (pr_default.getStatus(11) != 101) )
+         INITENV();
+         INITTRN();
+         // The page is rendered through the master page only when there is no error and the
+         // request is not in AJAX call mode. dyncall and the country list answer on their own.
+         if ( ( GxWebError == 0 ) && ! isAjaxCallMode( ) )
          {
-            RcdFound52 = 1;
-            A698ClienteAcreedor = T001713_A698ClienteAcreedor[0];
-            n698ClienteAcreedor = T001713_n698ClienteAcreedor[0];
-            AssignAttri("", false, "A698ClienteAcreedor", A698ClienteAcreedor);
+            // The master page gets a new context that shares this one's handle, data stores and
+            // HTTP context.
+            this.MasterPageObj = (GeneXus.Http.GXMasterPage) ClassLoader.GetInstance("masterhomegd", "GeneXus.Programs.masterhomegd", new Object[] {new GxContext( context.handle, context.DataStores, context.HttpContext)});
+            MasterPageObj.setDataArea(this,false);
+            ValidateSpaRequest();
+            this.MasterPageObj.webExecute();
+            // For an AJAX request the reply is either the JSON response or, when a redirect is
+            // pending, the headers, the redirect to context.wjLoc and the queued AJAX commands.
+            if ( ( GxWebError == 0 ) && context.isAjaxRequest( ) )
+            {
+               enableOutput();
+               if ( ! context.isAjaxRequest( ) )
+               {
+                  context.GX_webresponse.AppendHeader("Cache-Control", "no-store");
+               }
+               if ( ! context.WillRedirect( ) )
+               {
+                  AddString( context.getJSONResponse( ) );
+               }
+               else
+               {
+                  if ( context.isAjaxRequest( ) )
+                  {
+                     disableOutput();
+                  }
+                  RenderHtmlHeaders( ) ;
+                  context.Redirect( context.wjLoc );
+                  context.DispatchAjaxCommands();
+               }
+            }
          }
-      }
-
-      protected void ScanEnd1752( )
-      {
-         // This must be called after scanning to release cursor 11.
-         pr_default.close(11);
-      }
-
-      protected void AfterConfirm1752( )
-      {
-         /* After Confirm Rules */
-      }
-
-      protected void BeforeInsert1752( )
-      {
-         /* Before Insert Rules */
-      }
-
-      protected void BeforeUpdate1752( )
-      {
-         /* Before Update Rules */
-      }
-
-      protected void BeforeDelete1752( )
-      {
-         /* Before Delete Rules */
-      }
-
-      protected void BeforeComplete1752( )
-      {
-         /* Before Complete Rules */
-      }
-
-      protected void BeforeValidate1752( )
-      {
-         /* Before Validate Rules */
+         // This runs on every path, including after GxWebError was set.
+         cleanup();
       }
 
       /// <summary>
-      /// Makes every field read-only on the screen. Each Enabled value is sent to the client as
-      /// well, because setting the field alone does not update the page.
+      /// Each combo value is replaced with one that its list accepts. A list with no items leaves
+      /// the value and its n flag untouched. A list with items also clears the matching n flag.
       /// </summary>
-      protected void DisableAttributes1752( )
+      protected void fix_multi_value_controls( )
       {
-         edtClienteAcreedor_Enabled = 0;
-         AssignProp("", false, edtClienteAcreedor_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtClienteAcreedor_Enabled), 5, 0), true);
-         edtClienteNombre_Enabled = 0;
-         AssignProp("", false, edtClienteNombre_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtClienteNombre_Enabled), 5, 0), true);
-         edtClienteRut_Enabled = 0;
-         AssignProp("", false, edtClienteRut_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtClienteRut_Enabled), 5, 0), true);
-         edtClienteDireccion_Enabled = 0;
-         AssignProp("", false, edtClienteDireccion_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtClienteDireccion_Enabled), 5, 0), true);
-         edtClienteGiro_Enabled = 0;
-         AssignProp("", false, edtClienteGiro_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtClienteGiro_Enabled), 5, 0), true);
-         dynClientePais.Enabled = 0;
-         AssignProp("", false, dynClientePais_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(dynClientePais.Enabled), 5, 0), true);
-         edtClienteCmna_Enabled = 0;
-         AssignProp("", false, edtClienteCmna_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtClienteCmna_Enabled), 5, 0), true);
-         cmbClienteEstado.Enabled = 0;
-         AssignProp("", false, cmbClienteEstado_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(cmbClienteEstado.Enabled), 5, 0), true);
-         edtClienteCiudad_Enabled = 0;
-         AssignProp("", false, edtClienteCiudad_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtClienteCiudad_Enabled), 5, 0), true);
-         edtClienteTelefono_Enabled = 0;
-         AssignProp("", false, edtClienteTelefono_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtClienteTelefono_Enabled), 5, 0), true);
-         edtClienteMovFac_Enabled = 0;
-         AssignProp("", false, edtClienteMovFac_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtClienteMovFac_Enabled), 5, 0), true);
-         edtClienteClaseFAC_Enabled = 0;
-         AssignProp("", false, edtClienteClaseFAC_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtClienteClaseFAC_Enabled), 5, 0), true);
-         edtClienteMovND_Enabled = 0;
-         AssignProp("", false, edtClienteMovND_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtClienteMovND_Enabled), 5, 0), true);
-         edtClienteClaseND_Enabled = 0;
-         AssignProp("", false, edtClienteClaseND_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtClienteClaseND_Enabled), 5, 0), true);
-         edtClienteMovNC_Enabled = 0;
-         AssignProp("", false, edtClienteMovNC_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtClienteMovNC_Enabled), 5, 0), true);
-         edtClienteClaseNC_Enabled = 0;
-         AssignProp("", false, edtClienteClaseNC_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtClienteClaseNC_Enabled), 5, 0), true);
-         edtClienteMovCMP_Enabled = 0;
-         AssignProp("", false, edtClienteMovCMP_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtClienteMovCMP_Enabled), 5, 0), true);
-         edtClienteClaseCMP_Enabled = 0;
-         AssignProp("", false, edtClienteClaseCMP_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtClienteClaseCMP_Enabled), 5, 0), true);
-      }
-
-      protected void send_integrity_lvl_hashes1752( )
-      {
-      }
-
-      protected void assign_properties_default( )
-      {
-      }
-
-      protected void ConfirmValues170( )
-      {
-      }
-
-      /// <summary>
-      /// Posts the values read from the database (Z*) alongside the current ones, so the next
-      /// request can tell which fields the user changed, with the mode and the key from the URL.
-      /// </summary>
-      protected void SendCloseFormHiddens( )
-      {
-         /* Send hidden variables. */
-         send_integrity_footer_hashes( ) ;
-         GxWebStd.gx_hidden_field( context, "Z698ClienteAcreedor", StringUtil.RTrim( Z698ClienteAcreedor));
-         GxWebStd.gx_hidden_field( context, "Z701ClienteNombre", StringUtil.RTrim( Z701ClienteNombre));
-         GxWebStd.gx_hidden_field( context, "Z699ClienteDireccion", StringUtil.RTrim( Z699ClienteDireccion));
-         GxWebStd.gx_hidden_field( context, "Z744ClientePais", StringUtil.RTrim( Z744ClientePais));
-         GxWebStd.gx_hidden_field( context, "Z700ClienteEstado", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z700ClienteEstado), 1, 0, ",", "")));
-         GxWebStd.gx_hidden_field( context, "Z760ClienteMovFac", StringUtil.RTrim( Z760ClienteMovFac));
-         GxWebStd.gx_hidden_field( context, "Z761ClienteMovND", StringUtil.RTrim( Z761ClienteMovND));
-         GxWebStd.gx_hidden_field( context, "Z762ClienteMovNC", StringUtil.RTrim( Z762ClienteMovNC));
-         GxWebStd.gx_hidden_field( context, "Z763ClienteClaseFAC", StringUtil.RTrim( Z763ClienteClaseFAC));
-         GxWebStd.gx_hidden_field( context, "Z764ClienteClaseND", StringUtil.RTrim( Z764ClienteClaseND));
-         GxWebStd.gx_hidden_field( context, "Z765ClienteClaseNC", StringUtil.RTrim( Z765ClienteClaseNC));
-         GxWebStd.gx_hidden_field( context, "Z808ClienteMovCMP", StringUtil.RTrim( Z808ClienteMovCMP));
-         GxWebStd.gx_hidden_field( context, "Z809ClienteClaseCMP", StringUtil.RTrim( Z809ClienteClaseCMP));
-         GxWebStd.gx_hidden_field( context, "Z814ClienteRut", StringUtil.RTrim( Z814ClienteRut));
-         GxWebStd.gx_hidden_field( context, "Z815ClienteGiro", StringUtil.RTrim( Z815ClienteGiro));
-         GxWebStd.gx_hidden_field( context, "Z818ClienteCmna", StringUtil.RTrim( Z818ClienteCmna));
-         GxWebStd.gx_hidden_field( context, "Z819ClienteCiudad", StringUtil.RTrim( Z819ClienteCiudad));
-         GxWebStd.gx_hidden_field( context, "Z820ClienteTelefono", StringUtil.RTrim( Z820ClienteTelefono));
-         GxWebStd.gx_hidden_field( context, "IsConfirmed", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsConfirmed), 4, 0, ",", "")));
-         GxWebStd.gx_hidden_field( context, "IsModified", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsModified), 4, 0, ",", "")));
-         GxWebStd.gx_hidden_field( context, "Mode", StringUtil.RTrim( Gx_mode));
-         GxWebStd.gx_hidden_field( context, "vMODE", StringUtil.RTrim( Gx_mode));
-         GxWebStd.gx_hidden_field( context, "vCLIENTEACREEDOR", StringUtil.RTrim( AV7ClienteAcreedor));
-      }
-
-      protected void send_integrity_footer_hashes( )
-      {
-         GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), GeneXus.Encryption.Crypto.GetServerKey( ));
-         forbiddenHiddens = new GXProperties();
-         forbiddenHiddens.Add("hshsalt", "hshClientes");
-         forbiddenHiddens.Add("Gx_mode", StringUtil.RTrim( context.localUtil.Format( Gx_mode, "@!")));
-         GxWebStd.gx_hidden_field( context, "hsh", GetEncryptedHash( forbiddenHiddens.ToString(), GXKey));
-         GXUtil.WriteLogInfo("clientes:[ SendSecurityCheck value for]"+forbiddenHiddens.ToJSonString());
-         forbiddenHiddens2 = new GXProperties();
-         if ( IsUpd() || IsDlt() )
+         if ( dynClientePais.ItemCount > 0 )
          {
-            forbiddenHiddens2.Add("ClienteAcreedor", StringUtil.RTrim( context.localUtil.Format( A698ClienteAcreedor, "")));
+            A744ClientePais = dynClientePais.getValidValue(A744ClientePais);
+            n744ClientePais = false;
+            AssignAttri("", false, "A744ClientePais", A744ClientePais);
          }
-         GxWebStd.gx_hidden_field( context, "hsh2", GetEncryptedHash( forbiddenHiddens2.ToString(), GXKey));
-         GXUtil.WriteLogInfo("clientes:[ SendCondSecurityCheck value for]"+forbiddenHiddens2.ToJSonString());
+         if ( cmbClienteEstado.ItemCount > 0 )
+         {
+            // The status is turned into a one-digit string, checked against the combo and parsed
+            // back to a short. For example, 1 becomes "1", passes through getValidValue and is
+            // parsed back into A700ClienteEstado.
+            A700ClienteEstado = (short)(NumberUtil.Val( cmbClienteEstado.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A700ClienteEstado), 1, 0))), "."));
+            n700ClienteEstado = false;
+            AssignAttri("", false, "A700ClienteEstado", StringUtil.Str( (decimal)(A700ClienteEstado), 1, 0));
+         }
       }
 
       /// <summary>
-      /// The hidden fields, token and state are written before "&lt;/form&gt;" so that they are
-      /// posted; the scripts are included after the form closes.
+      /// During an AJAX request output is switched off before drawing. Nothing is drawn while a
+      /// redirect is pending.
       /// </summary>
-      public override void RenderHtmlCloseForm( )
+      protected void Draw( )
       {
-         SendCloseFormHiddens( ) ;
-         GxWebStd.gx_hidden_field( context, "GX_FocusControl", GX_FocusControl);
-         SendAjaxEncryptionKey();
-         SendSecurityToken(sPrefix);
-         SendComponentObjects();
-         SendServerCommands();
-         SendState();
-         context.WriteHtmlTextNl( "</form>") ;
-         include_jscripts( ) ;
+         if ( context.isAjaxRequest( ) )
+         {
+            disableOutput();
+         }
+         if ( ! GxWebStd.gx_redirect( context) )
+         {
+            disable_std_buttons( ) ;
+            enableDisable( ) ;
+            set_caption( ) ;
+            DrawControls( ) ;
+            // This runs after DrawControls, and the corrected combo values are then sent with
+            // AssignAttri.
+            fix_multi_value_controls();
+         }
       }
 
-      public override short ExecuteStartEvent( )
+      /// <summary>
+      /// The view: the caption, the standard buttons, the customer's fields with their labels, the
+      /// table of its accounting codes (movement and class for invoices, debit and credit notes and
+      /// purchases) and the confirm, cancel and delete buttons.
+      /// </summary>
+      protected void DrawControls( )
       {
-         standaloneStartup( ) ;
-         gxajaxcallmode = (short)((isAjaxCallMode( ) ? 1 : 0));
-         return gxajaxcallmode ;
-      }
-
-      public override void RenderHtmlContent( )
-      {
-         context.WriteHtmlText( "<div") ;
-         GxWebStd.ClassAttribute( context, "gx-ct-body"+" "+(String.IsNullOrEmpty(StringUtil.RTrim( Form.Class)) ? "Form" : Form.Class)+"-fx");
-         context.WriteHtmlText( ">") ;
-         Draw( ) ;
+         GxWebStd.gx_label_ctrl( context, lblTxtsoporte_Internalname, lblTxtsoporte_Caption, 1, "TextBlockTitle");
+         context.WriteHtmlText( "<div id=\""+tblTabletoolbar_Internalname+"\">") ;
+         GxWebStd.gx_button_ctrl( context, imgBtn_first_Internalname, "|<", "EFIRST.", imgBtn_first_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_previous_Internalname, "<", "EPREVIOUS.", imgBtn_previous_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_next_Internalname, ">", "ENEXT.", imgBtn_next_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_last_Internalname, ">|", "ELAST.", imgBtn_last_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_select_Internalname, "Seleccionar", "ESELECT.", imgBtn_select_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_enter2_Internalname, "Confirmar", "EENTER.", imgBtn_enter2_Visible, imgBtn_enter2_Enabled, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_cancel2_Internalname, "Cancelar", "ECANCEL.", imgBtn_cancel2_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_delete2_Internalname, "Eliminar", "EDELETE.", imgBtn_delete2_Visible, imgBtn_delete2_Enabled, "ImageHandCenter");
+         context.WriteHtmlText( "</div>") ;
+         context.WriteHtmlText( "<table id=\""+tblTablemain_Internalname+"\" class=\"Table\"><tbody>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockclienteacreedor_Internalname, "Código", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtClienteAcreedor_Internalname, StringUtil.RTrim( A698ClienteAcreedor), edtClienteAcreedor_Enabled, 13, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockclientenombre_Internalname, "Nombre", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtClienteNombre_Internalname, StringUtil.RTrim( A701ClienteNombre), edtClienteNombre_Enabled, 100, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockrut_Internalname, "RUT", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtClienteRut_Internalname, StringUtil.RTrim( A814ClienteRut), edtClienteRut_Enabled, 20, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockclientedireccion_Internalname, "Dirección", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtClienteDireccion_Internalname, StringUtil.RTrim( A699ClienteDireccion), edtClienteDireccion_Enabled, 100, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockgiro_Internalname, "Giro", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtClienteGiro_Internalname, StringUtil.RTrim( A815ClienteGiro), edtClienteGiro_Enabled, 100, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockclientepais_Internalname, "País", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_combobox_ctrl1( context, dynClientePais, StringUtil.RTrim( A744ClientePais), "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockcomuna_Internalname, "Comuna", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtClienteCmna_Internalname, StringUtil.RTrim( A818ClienteCmna), edtClienteCmna_Enabled, 40, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockclienteestado_Internalname, "Estado", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_combobox_ctrl1( context, cmbClienteEstado, StringUtil.Trim( StringUtil.Str( (decimal)(A700ClienteEstado), 1, 0)), "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockciudad_Internalname, "Ciudad", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtClienteCiudad_Internalname, StringUtil.RTrim( A819ClienteCiudad), edtClienteCiudad_Enabled, 40, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblocktelefono_Internalname, "Teléfono", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtClienteTelefono_Internalname, StringUtil.RTrim( A820ClienteTelefono), edtClienteTelefono_Enabled, 20, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "</tbody></table>") ;
+         /* Accounting codes */
+         context.WriteHtmlText( "<table id=\""+tblTable3_Internalname+"\" class=\"Table\"><tbody><tr><td></td><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock1_Internalname, "Movimiento", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock2_Internalname, "Clase", 1, "TextBlock");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockclienteclasefac_Internalname, "Factura", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtClienteMovFac_Internalname, StringUtil.RTrim( A760ClienteMovFac), edtClienteMovFac_Enabled, 12, "Attribute");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtClienteClaseFAC_Internalname, StringUtil.RTrim( A763ClienteClaseFAC), edtClienteClaseFAC_Enabled, 12, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockclienteclasend_Internalname, "Nota de débito", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtClienteMovND_Internalname, StringUtil.RTrim( A761ClienteMovND), edtClienteMovND_Enabled, 12, "Attribute");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtClienteClaseND_Internalname, StringUtil.RTrim( A764ClienteClaseND), edtClienteClaseND_Enabled, 12, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockclienteclasenc_Internalname, "Nota de crédito", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtClienteMovNC_Internalname, StringUtil.RTrim( A762ClienteMovNC), edtClienteMovNC_Enabled, 12, "Attribute");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtClienteClaseNC_Internalname, StringUtil.RTrim( A765ClienteClaseNC), edtClienteClaseNC_Enabled, 12, "Attribute");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockclienteclasefac2_Internalname, "Compras", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtClienteMovCMP_Internalname, StringUtil.RTrim( A808ClienteMovCMP), edtClienteMovCMP_Enabled, 16, "Attribute");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtClienteClaseCMP_Internalname, StringUtil.RTrim( A809ClienteClaseCMP), edtClienteClaseCMP_Enabled, 12, "Attribute");
+         context.WriteHtmlText( "</td></tr></tbody></table>") ;
+         context.WriteHtmlText( "<div id=\""+tblTable5_Internalname+"\">") ;
+         GxWebStd.gx_button_ctrl( context, bttBtn_enter_Internalname, "Confirmar", "EENTER.", bttBtn_enter_Visible, 1, "BtnEnter");
+         GxWebStd.gx_button_ctrl( context, bttBtn_cancel_Internalname, "Cancelar", "ECANCEL.", bttBtn_cancel_Visible, 1, "BtnCancel");
+         GxWebStd.gx_button_ctrl( context, bttBtn_delete_Internalname, "Eliminar", "EDELETE.", bttBtn_delete_Visible, 1, "BtnDelete");
          context.WriteHtmlText( "</div>") ;
       }
 
-      public override void DispatchEvents( )
-      {
-         Process( ) ;
-      }
-
-      public override bool HasEnterEvent( )
-      {
-         return true ;
-      }
-
-      public override GXWebForm GetForm( )
-      {
-         return Form ;
-      }
-
-      public override String GetSelfLink( )
-      {
-         return formatLink("clientes.aspx", new object[] {UrlEncode(StringUtil.RTrim(AV7ClienteAcreedor)),UrlEncode(StringUtil.RTrim(Gx_mode))}, new string[] {"ClienteAcreedor","Gx_mode"}) ;
-      }
-
-      public override String GetPgmname( )
-      {
-         return "Clientes" ;
-      }
-
-      public override String GetPgmdesc( )
-      {
-         return "Clientes" ;
-      }
-
-      protected void define_styles( )
-      {
-         AddThemeStyleSheetFile("", context.GetTheme( )+".css", "?"+GetCacheInvalidationToken( ));
-         for ( idxLst = 1 ;  idxLst <= Form.Jscriptsrc.Count ;  idxLst++ )
-         {
-            context.AddJavascriptSource(StringUtil.RTrim( Form.Jscriptsrc.Item(idxLst)), "?"+GetCacheInvalidationToken( ), true, true);
-         }
-      }
-
-      protected void include_jscripts( )
-      {
-         context.AddJavascriptSource("messages.spa.js", "?" + GetCacheInvalidationToken( ), false, true);
-         context.AddJavascriptSource("clientes.js", "?" + GetCacheInvalidationToken( ), false, true);
-      }
-
-      public override void RenderHtmlOpenForm( )
-      {
-         context.WriteHtmlText( "<title>") ;
-         context.SendWebValue( Form.Caption) ;
-         context.WriteHtmlTextNl( "</title>") ;
-         if ( StringUtil.Len( sDynURL) > 0 )
-         {
-            context.WriteHtmlText( "<BASE href=\""+sDynURL+"\" />") ;
-         }
-         define_styles();
-         MasterPageObj.master_styles();
-         context.AddJavascriptSource("jquery.js", "?"+context.GetBuildNumber( 2048160), false, true);
-         context.AddJavascriptSource("gxgral.js", "?"+context.GetBuildNumber( 2048160), false, true);
-         context.AddJavascriptSource("gxcfg.js", "?"+GetCacheInvalidationToken( ), false, true);
-         context.WriteHtmlText( Form.Headerrawhtml);
-         context.CloseHtmlHeader();
-         FormProcess = " data-HasEnter=\"true\" data-Skiponenter=\"false\"";
-         context.WriteHtmlText( "<body ");
-         bodyStyle = "background-color:" + context.BuildHTMLColor( Form.Backcolor) + ";color:" + context.BuildHTMLColor( Form.Textcolor) + ";";
-         bodyStyle = bodyStyle + "-moz-opacity:0;opacity:0;";
-         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( Form.Background)) )
-         {
-            bodyStyle = bodyStyle + " background-image:url(" + context.convertURL( Form.Background) + ")";
-         }
-         context.WriteHtmlText( " class=\"Form\" style='"+bodyStyle+"'");
-         context.WriteHtmlText( FormProcess+">") ;
-         context.skipLines(1);
-         context.WriteHtmlTextNl( "<form id=\"MAINFORM\" autocomplete=\"off\" name=\"MAINFORM\" method=\"post\" tabindex=-1  class=\"Form\" data-gx-class=\"Form\" novalidate action=\"" + formatLink("clientes.aspx") +"\">") ;
-         GxWebStd.gx_hidden_field( context, "_EventName", "");
-         GxWebStd.gx_hidden_field( context, "_EventGridId", "");
-         GxWebStd.gx_hidden_field( context, "_EventRowId", "");
-         context.WriteHtmlText( "<input type=\"submit\" title=\"submit\" style=\"display:block;height:0;border:0;padding:0\" disabled>");
-         AssignProp("", false, "FORM", "Class", "Form", true);
-         toggleJsOutput = isJsOutputEnabled( );
-      }
-
-      public override void RenderHtmlHeaders( )
-      {
-         GxWebStd.gx_html_headers( context, 0, "", "", Form.Meta, Form.Metaequiv, false);
-      }
-
+      private short Z700ClienteEstado ;
+      private short GxWebError ;
+      private short gxcookieaux ;
+      private short IsConfirmed ;
+      private short IsModified ;
+      private short AnyError ;
+      private short nKeyPressed ;
+      private short initialized ;
+      private short A700ClienteEstado ;
+      private short RcdFound52 ;
+      private short GX_JID ;
+      private short nIsDirty_52 ;
+      private short Gx_BScreen ;
+      private short gxajaxcallmode ;
+      private int trnEnded ;
+      private int imgBtn_first_Visible ;
+      private int imgBtn_first_separator_Visible ;
+      private int imgBtn_previous_Visible ;
+      private int imgBtn_previous_separator_Visible ;
+      private int imgBtn_next_Visible ;
+      private int imgBtn_next_separator_Visible ;
+      private int imgBtn_last_Visible ;
+      private int imgBtn_last_separator_Visible ;
+      private int imgBtn_select_Visible ;
+      private int imgBtn_select_separator_Visible ;
+      private int imgBtn_enter2_Visible ;
+      private int imgBtn_enter2_Enabled ;
+      private int imgBtn_enter2_separator_Visible ;
+      private int imgBtn_cancel2_Visible ;
+      private int imgBtn_cancel2_separator_Visible ;
+      private int imgBtn_delete2_Visible ;
+      private int imgBtn_delete2_Enabled ;
+      private int imgBtn_delete2_separator_Visible ;
+      private int edtClienteAcreedor_Enabled ;
+      private int edtClienteNombre_Enabled ;
+      private int edtClienteRut_Enabled ;
+      private int edtClienteDireccion_Enabled ;
+      private int edtClienteGiro_Enabled ;
+      private int edtClienteCmna_Enabled ;
+      private int edtClienteCiudad_Enabled ;
+      private int edtClienteTelefono_Enabled ;
+      private int edtClienteMovFac_Enabled ;
+      private int edtClienteClaseFAC_Enabled ;
+      private int edtClienteMovND_Enabled ;
+      private int edtClienteClaseND_Enabled ;
+      private int edtClienteMovNC_Enabled ;
+      private int edtClienteClaseNC_Enabled ;
+      private int edtClienteMovCMP_Enabled ;
+      private int edtClienteClaseCMP_Enabled ;
+      private int bttBtn_enter_Visible ;
+      private int bttBtn_cancel_Visible ;
+      private int bttBtn_delete_Visible ;
+      private int idxLst ;
+      private int gxdynajaxindex ;
+      private string sPrefix ;
+      private string wcpOAV7ClienteAcreedor ;
+      private string wcpOGx_mode ;
+      private string Z698ClienteAcreedor ;
+      private string Z701ClienteNombre ;
+      private string Z699ClienteDireccion ;
+      private string Z744ClientePais ;
+      private string Z760ClienteMovFac ;
+      private string Z761ClienteMovND ;
+      private string Z762ClienteMovNC ;
+      private string Z763ClienteClaseFAC ;
+      private string Z764ClienteClaseND ;
+      private string Z765ClienteClaseNC ;
+      private string Z808ClienteMovCMP ;
+      private string Z809ClienteClaseCMP ;
+      private string Z814ClienteRut ;
+      private string Z815ClienteGiro ;
+      private string Z818ClienteCmna ;
+      private string Z819ClienteCiudad ;
+      private string Z820ClienteTelefono ;
+      private string scmdbuf ;
+      private string gxfirstwebparm ;
+      private string gxfirstwebparm_bkp ;
+      private string AV7ClienteAcreedor ;
+      private string Gx_mode ;
+      private string GXKey ;
+      private string PreviousTooltip ;
+      private string PreviousCaption ;
+      private string GX_FocusControl ;
+      private string edtClienteAcreedor_Internalname ;
+      private string A744ClientePais ;
+      private string sStyleString ;
+      private string tblTable1_Internalname ;
+      private string tblTable2_Internalname ;
+      private string lblTxtsoporte_Internalname ;
+      private string lblTxtsoporte_Caption ;
+      private string lblTxtsoporte_Jsonclick ;
+      private string tblTablemain_Internalname ;
+      private string tblTabletoolbar_Internalname ;
+      private string divSection1_Internalname ;
+      private string TempTags ;
+      private string ClassString ;
+      private string StyleString ;
+      private string sImgUrl ;
+      private string imgBtn_first_Internalname ;
+      private string imgBtn_first_Jsonclick ;
+      private string imgBtn_first_separator_Internalname ;
+      private string imgBtn_first_separator_Jsonclick ;
+      private string imgBtn_previous_Internalname ;
+      private string imgBtn_previous_Jsonclick ;
+      private string imgBtn_previous_separator_Internalname ;
+      private string imgBtn_previous_separator_Jsonclick ;
+      private string imgBtn_next_Internalname ;
+      private string imgBtn_next_Jsonclick ;
+      private string imgBtn_next_separator_Internalname ;
+      private string imgBtn_next_separator_Jsonclick ;
+      private string imgBtn_last_Internalname ;
+      private string imgBtn_last_Jsonclick ;
+      private string imgBtn_last_separator_Internalname ;
+      private string imgBtn_last_separator_Jsonclick ;
+      private string imgBtn_select_Internalname ;
+      private string imgBtn_select_Jsonclick ;
+      private string imgBtn_select_separator_Internalname ;
+      private string imgBtn_select_separator_Jsonclick ;
+      private string imgBtn_enter2_Internalname ;
+      private string imgBtn_enter2_Jsonclick ;
+      private string imgBtn_enter2_separator_Internalname ;
+      private string imgBtn_enter2_separator_Jsonclick ;
+      private string imgBtn_cancel2_Internalname ;
+      private string imgBtn_cancel2_Jsonclick ;
+      private string imgBtn_cancel2_separator_Internalname ;
+      private string imgBtn_cancel2_separator_Jsonclick ;
+      private string imgBtn_delete2_Internalname ;
+      private string imgBtn_delete2_Jsonclick ;
+      private string imgBtn_delete2_separator_Internalname ;
+      private string imgBtn_delete2_separator_Jsonclick ;
+      private string grpGroupdata_Internalname ;
+      private string tblTable5_Internalname ;
+      private string tblTable4_Internalname ;
+      private string lblTextblockclienteacreedor_Internalname ;
+      private string lblTextblockclienteacreedor_Jsonclick ;
+      private string A698ClienteAcreedor ;
+      private string edtClienteAcreedor_Jsonclick ;
+      private string lblTextblockclientenombre_Internalname ;
+      private string lblTextblockclientenombre_Jsonclick ;
+      private string edtClienteNombre_Internalname ;
+      private string A701ClienteNombre ;
+      private string edtClienteNombre_Jsonclick ;
+      private string lblTextblockrut_Internalname ;
+      private string lblTextblockrut_Jsonclick ;
+      private string edtClienteRut_Internalname ;
+      private string A814ClienteRut ;
+      private string edtClienteRut_Jsonclick ;
+      private string lblTextblockclientedireccion_Internalname ;
+      private string lblTextblockclientedireccion_Jsonclick ;
+      private string edtClienteDireccion_Internalname ;
+      private string A699ClienteDireccion ;
+      private string edtClienteDireccion_Jsonclick ;
+      private string lblTextblockgiro_Internalname ;
+      private string lblTextblockgiro_Jsonclick ;
+      private string edtClienteGiro_Internalname ;
+      private string A815ClienteGiro ;
+      private string edtClienteGiro_Jsonclick ;
+      private string lblTextblockclientepais_Internalname ;
+      private string lblTextblockclientepais_Jsonclick ;
+      private string dynClientePais_Internalname ;
+      private string dynClientePais_Jsonclick ;
+      private string lblTextblockcomuna_Internalname ;
+      private string lblTextblockcomuna_Jsonclick ;
+      private string edtClienteCmna_Internalname ;
+      private string A818ClienteCmna ;
+      private string edtClienteCmna_Jsonclick ;
+      private string lblTextblockclienteestado_Internalname ;
+      private string lblTextblockclienteestado_Jsonclick ;
+      private string cmbClienteEstado_Internalname ;
+      private string cmbClienteEstado_Jsonclick ;
+      private string lblTextblockciudad_Internalname ;
+      private string lblTextblockciudad_Jsonclick ;
+      private string edtClienteCiudad_Internalname ;
+      private string A819ClienteCiudad ;
+      private string edtClienteCiudad_Jsonclick ;
+      private string lblTextblocktelefono_Internalname ;
+      private string lblTextblocktelefono_Jsonclick ;
+      private string edtClienteTelefono_Internalname ;
+      private string A820ClienteTelefono ;
+      private string edtClienteTelefono_Jsonclick ;
+      private string tblTable3_Internalname ;
+      private string lblTextblock1_Internalname ;
+      private string lblTextblock1_Jsonclick ;
+      private string lblTextblock2_Internalname ;
+      private string lblTextblock2_Jsonclick ;
+      private string lblTextblockclienteclasefac_Internalname ;
+      private string lblTextblockclienteclasefac_Jsonclick ;
+      private string edtClienteMovFac_Internalname ;
+      private string A760ClienteMovFac ;
+      private string edtClienteMovFac_Jsonclick ;
+      private string edtClienteClaseFAC_Internalname ;
+      private string A763ClienteClaseFAC ;
+      private string edtClienteClaseFAC_Jsonclick ;
+      private string lblTextblockclienteclasend_Internalname ;
+      private string lblTextblockclienteclasend_Jsonclick ;
+      private string edtClienteMovND_Internalname ;
+      private string A761ClienteMovND ;
+      private string edtClienteMovND_Jsonclick ;
+      private string edtClienteClaseND_Internalname ;
+      private string A764ClienteClaseND ;
+      private string edtClienteClaseND_Jsonclick ;
+      private string lblTextblockclienteclasenc_Internalname ;
+      private string lblTextblockclienteclasenc_Jsonclick ;
+      private string edtClienteMovNC_Internalname ;
+      private string A762ClienteMovNC ;
+      private string edtClienteMovNC_Jsonclick ;
+      private string edtClienteClaseNC_Internalname ;
+      private string A765ClienteClaseNC ;
+      private string edtClienteClaseNC_Jsonclick ;
+      private string lblTextblockclienteclasefac2_Internalname ;
+      private string lblTextblockclienteclasefac2_Jsonclick ;
+      private string edtClienteMovCMP_Internalname ;
+      private string A808ClienteMovCMP ;
+      private string edtClienteMovCMP_Jsonclick ;
+      private string edtClienteClaseCMP_Internalname ;
+      private string A809ClienteClaseCMP ;
+      private string edtClienteClaseCMP_Jsonclick ;
+      private string bttBtn_enter_Internalname ;
+      private string bttBtn_enter_Jsonclick ;
+      private string bttBtn_cancel_Internalname ;
+      private string bttBtn_cancel_Jsonclick ;
+      private string bttBtn_delete_Internalname ;
+      private string bttBtn_delete_Jsonclick ;
+      private string hsh ;
+      private string hsh2 ;
+      private string sMode52 ;
+      private string sEvt ;
+      private string EvtGridId ;
+      private string EvtRowId ;
+      private string sEvtType ;
+      private string endTrnMsgTxt ;
+      private string endTrnMsgCod ;
+      private string Gx_msg ;
+      private string sDynURL ;
+      private string FormProcess ;
+      private string bodyStyle ;
+      private string gxwrpcisep ;
+      private bool entryPointCalled ;
+      private bool toggleJsOutput ;
+      private bool wbErr ;
+      private bool n744ClientePais ;
+      private bool n700ClienteEstado ;
+      private bool n701ClienteNombre ;
+      private bool n699ClienteDireccion ;
+      private bool n760ClienteMovFac ;
+      private bool n761ClienteMovND ;
+      private bool n762ClienteMovNC ;
+      private bool n763ClienteClaseFAC ;
+      private bool n764ClienteClaseND ;
+      private bool n765ClienteClaseNC ;
+      private bool n808ClienteMovCMP ;
+      private bool n809ClienteClaseCMP ;
+      private bool n814ClienteRut ;
+      private bool n815ClienteGiro ;
+      private bool n818ClienteCmna ;
+      private bool n819ClienteCiudad ;
+      private bool n820ClienteTelefono ;
+      private bool n698ClienteAcreedor ;
+      private bool returnInSub ;
+      private bool Gx_longc ;
+      private bool gxdyncontrolsrefreshing ;
+      private GeneXus.Http.IGxSession AV8WebSession ;
+      private GeneXus.Utils.GxStringCollection gxdynajaxctrlcodr ;
+      private GeneXus.Utils.GxStringCollection gxdynajaxctrldescr ;
+      private GeneXus.Utils.GXProperties forbiddenHiddens ;
+      private GeneXus.Utils.GXProperties forbiddenHiddens2 ;
+      private IGxDataStore dsAppBravarex ;
+      private IGxDataStore dsLanrabex ;
+      private IGxDataStore dsUserCore ;
+      private IGxDataStore dsDefault ;
+      private string aP0_ClienteAcreedor ;
+      private string aP1_Gx_mode ;
+      private GXCombobox dynClientePais ;
+      private GXCombobox cmbClienteEstado ;
+      private IDataStoreProvider pr_default ;
+      private string[] T00174_A698ClienteAcreedor ;
+      private bool[] T00174_n698ClienteAcreedor ;
+      private string[] T00174_A701ClienteNombre ;
+      private bool[] T00174_n701ClienteNombre ;
+      private string[] T00174_A699ClienteDireccion ;
+      private bool[] T00174_n699ClienteDireccion ;
+      private string[] T00174_A744ClientePais ;
+      private bool[] T00174_n744ClientePais ;
+      private short[] T00174_A700ClienteEstado ;
+      private bool[] T00174_n700ClienteEstado ;
+      private string[] T00174_A760ClienteMovFac ;
+      private bool[] T00174_n760ClienteMovFac ;
+      private string[] T00174_A761ClienteMovND ;
+      private bool[] T00174_n761ClienteMovND ;
+      private string[] T00174_A762ClienteMovNC ;
+      private bool[] T00174_n762ClienteMovNC ;
+      private string[] T00174_A763ClienteClaseFAC ;
+      private bool[] T00174_n763ClienteClaseFAC ;
+      private string[] T00174_A764ClienteClaseND ;
+      private bool[] T00174_n764ClienteClaseND ;
+      private string[] T00174_A765ClienteClaseNC ;
+      private bool[] T00174_n765ClienteClaseNC ;
+      private string[] T00174_A808ClienteMovCMP ;
+      private bool[] T00174_n808ClienteMovCMP ;
+      private string[] T00174_A809ClienteClaseCMP ;
+      private bool[] T00174_n809ClienteClaseCMP ;
+      private string[] T00174_A814ClienteRut ;
+      private bool[] T00174_n814ClienteRut ;
+      private string[] T00174_A815ClienteGiro ;
+      private bool[] T00174_n815ClienteGiro ;
+      private string[] T00174_A818ClienteCmna ;
+      private bool[] T00174_n818ClienteCmna ;
+      private string[] T00174_A819ClienteCiudad ;
+      private bool[] T00174_n819ClienteCiudad ;
+      private string[] T00174_A820ClienteTelefono ;
+      private bool[] T00174_n820ClienteTelefono ;
+      private string[] T00175_A698ClienteAcreedor ;
+      private bool[] T00175_n698ClienteAcreedor ;
+      private string[] T00173_A698ClienteAcreedor ;
+      private bool[] T00173_n698ClienteAcreedor ;
+      private string[] T00173_A701ClienteNombre ;
+      private bool[] T00173_n701ClienteNombre ;
+      private string[] T00173_A699ClienteDireccion ;
+      private bool[] T00173_n699ClienteDireccion ;
+      private string[] T00173_A744ClientePais ;
+      private bool[] T00173_n744ClientePais ;
+      private short[] T00173_A700ClienteEstado ;
+      private bool[] T00173_n700ClienteEstado ;
+      private string[] T00173_A760ClienteMovFac ;
+      private bool[] T00173_n760ClienteMovFac ;
+      private string[] T00173_A761ClienteMovND ;
+      private bool[] T00173_n761ClienteMovND ;
+      private string[] T00173_A762ClienteMovNC ;
+      private bool[] T00173_n762ClienteMovNC ;
+      private string[] T00173_A763ClienteClaseFAC ;
+      private bool[] T00173_n763ClienteClaseFAC ;
+      private string[] T00173_A764ClienteClaseND ;
+      private bool[] T00173_n764ClienteClaseND ;
+      private string[] T00173_A765ClienteClaseNC ;
+      private bool[] T00173_n765ClienteClaseNC ;
+      private string[] T00173_A808ClienteMovCMP ;
+      private bool[] T00173_n808ClienteMovCMP ;
+      private string[] T00173_A809ClienteClaseCMP ;
+      private bool[] T00173_n809ClienteClaseCMP ;
+      private string[] T00173_A814ClienteRut ;
+      private bool[] T00173_n814ClienteRut ;
+      private string[] T00173_A815ClienteGiro ;
+      private bool[] T00173_n815ClienteGiro ;
+      private string[] T00173_A818ClienteCmna ;
+      private bool[] T00173_n818ClienteCmna ;
+      private string[] T00173_A819ClienteCiudad ;
+      private bool[] T00173_n819ClienteCiudad ;
+      private string[] T00173_A820ClienteTelefono ;
+      private bool[] T00173_n820ClienteTelefono ;
+      private string[] T00176_A698ClienteAcreedor ;
+      private bool[] T00176_n698ClienteAcreedor ;
+      private string[] T00177_A698ClienteAcreedor ;
+      private bool[] T00177_n698ClienteAcreedor ;
+      private string[] T00172_A698ClienteAcreedor ;
+      private bool[] T00172_n698ClienteAcreedor ;
+      private string[] T00172_A701ClienteNombre ;
+      private bool[] T00172_n701ClienteNombre ;
+      private string[] T00172_A699ClienteDireccion ;
+      private bool[] T00172_n699ClienteDireccion ;
+      private string[] T00172_A744ClientePais ;
+      private bool[] T00172_n744ClientePais ;
+      private short[] T00172_A700ClienteEstado ;
+      private bool[] T00172_n700ClienteEstado ;
+      private string[] T00172_A760ClienteMovFac ;
+      private bool[] T00172_n760ClienteMovFac ;
+      private string[] T00172_A761ClienteMovND ;
+      private bool[] T00172_n761ClienteMovND ;
+      private string[] T00172_A762ClienteMovNC ;
+      private bool[] T00172_n762ClienteMovNC ;
+      private string[] T00172_A763ClienteClaseFAC ;
+      private bool[] T00172_n763ClienteClaseFAC ;
+      private string[] T00172_A764ClienteClaseND ;
+      private bool[] T00172_n764ClienteClaseND ;
+      private string[] T00172_A765ClienteClaseNC ;
+      private bool[] T00172_n765ClienteClaseNC ;
+      private string[] T00172_A808ClienteMovCMP ;
+      private bool[] T00172_n808ClienteMovCMP ;
+      private string[] T00172_A809ClienteClaseCMP ;
+      private bool[] T00172_n809ClienteClaseCMP ;
+      private string[] T00172_A814ClienteRut ;
+      private bool[] T00172_n814ClienteRut ;
+      private string[] T00172_A815ClienteGiro ;
+      private bool[] T00172_n815ClienteGiro ;
+      private string[] T00172_A818ClienteCmna ;
+      private bool[] T00172_n818ClienteCmna ;
+      private string[] T00172_A819ClienteCiudad ;
+      private bool[] T00172_n819ClienteCiudad ;
+      private string[] T00172_A820ClienteTelefono ;
+      private bool[] T00172_n820ClienteTelefono ;
+      private short[] T001711_A706ExpDTETipo ;
+      private long[] T001711_A705ExpDTEFolio ;
+      private string[] T001712_A1tbCountry ;
+      private short[] T001712_A14TipoDTE ;
+      private long[] T001712_A15Folio ;
+      private string[] T001713_A698ClienteAcreedor ;
+      private bool[] T001713_n698ClienteAcreedor ;
+      private string[] T001714_A1tbCountry ;
+      private string[] T001714_A140tbCountryName ;
+      private bool[] T001714_n140tbCountryName ;
+      private short[] T001714_A171tbCountryEstado ;
+      private bool[] T001714_n171tbCountryEstado ;
+      private IDataStoreProvider pr_appbravarex ;
+      private IDataStoreProvider pr_lanrabex ;
+      private IDataStoreProvider pr_usercore ;
+      private GXWebForm Form ;
    }
 
 }

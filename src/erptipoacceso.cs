@@ -2,663 +2,626 @@ using System;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
+using GeneXus.Encryption;
 using GeneXus.Http;
+using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Programs;
 using GeneXus.Utils;
-using System.Web;
+using GeneXus.WebControls;
+using GeneXus.XML;
+using System.Xml.Serialization;
 using System.Web.SessionState;
-
+using System.Web;
 namespace GeneXus.Programs
 {
-	public partial class erptipoacceso : GXDataArea, IRequiresSessionState
+	public partial class erptipoacceso : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
-		/// Takes the snapshot of field values that CheckOptimisticConcurrency0B31 later compares
-		/// with the stored row. Codes 6 and 0 copy from the row read by cursor T000B5 when not
-		/// inserting, and from the screen when inserting. Code -6, used after Load0B31, also copies
-		/// the two key fields.
+		/// This constructor is for a standalone page. It creates its own context, loads all data
+		/// stores, marks itself as main and sets the theme.
 		/// </summary>
-		protected void ZM0B31( short GX_JID )
+		public erptipoacceso( )
 		{
-			if ( ( GX_JID == 6 ) || ( GX_JID == 0 ) )
-			{
-				if ( ! IsIns( ) )
-				{
-					Z78TipoAccNom = T000B5_A78TipoAccNom[0];
-					Z200TipoAccEst = T000B5_A200TipoAccEst[0];
-					Z199TipoAccUni = T000B5_A199TipoAccUni[0];
-					Z74TipoAccTitle = T000B5_A74TipoAccTitle[0];
-					Z75TipoAccSubTitle = T000B5_A75TipoAccSubTitle[0];
-				}
-				else
-				{
-					Z78TipoAccNom = A78TipoAccNom;
-					Z200TipoAccEst = A200TipoAccEst;
-					Z199TipoAccUni = A199TipoAccUni;
-					Z74TipoAccTitle = A74TipoAccTitle;
-					Z75TipoAccSubTitle = A75TipoAccSubTitle;
-				}
-			}
-			if ( GX_JID == -6 )
-			{
-				Z76TipoAccCod = A76TipoAccCod;
-				Z78TipoAccNom = A78TipoAccNom;
-				Z200TipoAccEst = A200TipoAccEst;
-				Z199TipoAccUni = A199TipoAccUni;
-				Z74TipoAccTitle = A74TipoAccTitle;
-				Z75TipoAccSubTitle = A75TipoAccSubTitle;
-				Z1tbCountry = A1tbCountry;
-			}
-		}
-
-		protected void standaloneNotModal( )
-		{
-			// 0 marks the initial screen pass. CheckExtendedTable0B31 sets it to 1.
-			Gx_BScreen = 0;
-			AssignAttri("", false, "Gx_BScreen", StringUtil.Str( (decimal)(Gx_BScreen), 1, 0));
-			imgBtn_delete2_Enabled = 0;
-			AssignProp("", false, imgBtn_delete2_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(imgBtn_delete2_Enabled), 5, 0), true);
-			// The country must exist. Status 101 means cursor 4 found no row.
-			pr_default.execute(4, new Object[] {A1tbCountry});
-			if ( (pr_default.getStatus(4) == 101) )
-			{
-				GX_msglist.addItem("No existe 'Paises'.", "ForeignKeyNotFound", 1, "TBCOUNTRY");
-				AnyError = 1;
-			}
-			pr_default.close(4);
-		}
-
-		protected void standaloneModal( )
-		{
-			if ( ! IsIns( ) )
-			{
-				edtTipoAccCod_Enabled = 0;
-				AssignProp("", false, edtTipoAccCod_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtTipoAccCod_Enabled), 5, 0), true);
-			}
-			else
-			{
-				edtTipoAccCod_Enabled = 1;
-				AssignProp("", false, edtTipoAccCod_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtTipoAccCod_Enabled), 5, 0), true);
-			}
-			// Deletion is always refused here. Through OnDeleteControls0B31 this sets AnyError
-			// before cursor T000B13 can run in delete mode.
-			if ( IsDlt( ) )
-			{
-				GX_msglist.addItem("No se Permite Eliminar", 1, "");
-				AnyError = 1;
-			}
-			if ( ! IsIns( ) )
-			{
-				edtTipoAccCod_Enabled = 0;
-				AssignProp("", false, edtTipoAccCod_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtTipoAccCod_Enabled), 5, 0), true);
-			}
-			if ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 )
-			{
-				imgBtn_enter2_Enabled = 0;
-				AssignProp("", false, imgBtn_enter2_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(imgBtn_enter2_Enabled), 5, 0), true);
-			}
-			else
-			{
-				imgBtn_enter2_Enabled = 1;
-				AssignProp("", false, imgBtn_enter2_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(imgBtn_enter2_Enabled), 5, 0), true);
-			}
-			// Outside insert mode the code comes from AV9TipoAccCod and overrides whatever the
-			// screen holds.
-			if ( ! ( IsIns( ) ) )
-			{
-				A76TipoAccCod = AV9TipoAccCod;
-				AssignAttri("", false, "A76TipoAccCod", A76TipoAccCod);
-			}
-			// The default only applies on the first screen pass (Gx_BScreen 0). It also marks the
-			// field as not null so that 0 is stored rather than null.
-			if ( ( IsIns( ) && (0==A199TipoAccUni) ) && ( Gx_BScreen == 0 ) )
-			{
-				A199TipoAccUni = 0;
-				n199TipoAccUni = false;
-				AssignAttri("", false, "A199TipoAccUni", StringUtil.Str( (decimal)(A199TipoAccUni), 1, 0));
-			}
-		}
-
-		protected void Load0B31( )
-		{
-			/* Using cursor T000B7 */
-			pr_default.execute(5, new Object[] {A1tbCountry, A76TipoAccCod});
-			if ( (pr_default.getStatus(5) != 101) )
-			{
-				RcdFound31 = 1;
-				A78TipoAccNom = T000B7_A78TipoAccNom[0];
-				n78TipoAccNom = T000B7_n78TipoAccNom[0];
-				AssignAttri("", false, "A78TipoAccNom", A78TipoAccNom);
-				A200TipoAccEst = T000B7_A200TipoAccEst[0];
-				n200TipoAccEst = T000B7_n200TipoAccEst[0];
-				AssignAttri("", false, "A200TipoAccEst", StringUtil.Str( (decimal)(A200TipoAccEst), 1, 0));
-				A199TipoAccUni = T000B7_A199TipoAccUni[0];
-				n199TipoAccUni = T000B7_n199TipoAccUni[0];
-				AssignAttri("", false, "A199TipoAccUni", StringUtil.Str( (decimal)(A199TipoAccUni), 1, 0));
-				A74TipoAccTitle = T000B7_A74TipoAccTitle[0];
-				n74TipoAccTitle = T000B7_n74TipoAccTitle[0];
-				A75TipoAccSubTitle = T000B7_A75TipoAccSubTitle[0];
-				n75TipoAccSubTitle = T000B7_n75TipoAccSubTitle[0];
-				// The loaded values become the concurrency snapshot, keys included.
-				ZM0B31( -6) ;
-			}
-			pr_default.close(5);
-			OnLoadActions0B31( ) ;
-		}
-
-		protected void OnLoadActions0B31( )
-		{
-		}
-
-		protected void CheckExtendedTable0B31( )
-		{
-			nIsDirty_31 = 0;
-			// Marks a validation pass, so standaloneModal does not reapply the screen default for
-			// TipoAccUni.
-			Gx_BScreen = 1;
-			AssignAttri("", false, "Gx_BScreen", StringUtil.Str( (decimal)(Gx_BScreen), 1, 0));
-			standaloneModal( ) ;
-		}
-
-		protected void CloseExtendedTableCursors0B31( )
-		{
-		}
-
-		protected void enableDisable( )
-		{
-		}
-
-		protected void GetKey0B31( )
-		{
-			/* Using cursor T000B8 */
-			pr_default.execute(6, new Object[] {A1tbCountry, A76TipoAccCod});
-			if ( (pr_default.getStatus(6) != 101) )
-			{
-				RcdFound31 = 1;
-			}
-			else
-			{
-				RcdFound31 = 0;
-			}
-			pr_default.close(6);
-		}
-
-		protected void getByPrimaryKey( )
-		{
-			/* Using cursor T000B5 */
-			pr_default.execute(3, new Object[] {A1tbCountry, A76TipoAccCod});
-			// The row must also belong to the current country. A row found under another country
-			// is handled as not found.
-			if ( ( (pr_default.getStatus(3) != 101) ) && ( StringUtil.StrCmp(T000B5_A1tbCountry[0], A1tbCountry) == 0 ) )
-			{
-				ZM0B31( 6) ;
-				RcdFound31 = 1;
-				A76TipoAccCod = T000B5_A76TipoAccCod[0];
-				AssignAttri("", false, "A76TipoAccCod", A76TipoAccCod);
-				A78TipoAccNom = T000B5_A78TipoAccNom[0];
-				n78TipoAccNom = T000B5_n78TipoAccNom[0];
-				AssignAttri("", false, "A78TipoAccNom", A78TipoAccNom);
-				A200TipoAccEst = T000B5_A200TipoAccEst[0];
-				n200TipoAccEst = T000B5_n200TipoAccEst[0];
-				AssignAttri("", false, "A200TipoAccEst", StringUtil.Str( (decimal)(A200TipoAccEst), 1, 0));
-				A199TipoAccUni = T000B5_A199TipoAccUni[0];
-				n199TipoAccUni = T000B5_n199TipoAccUni[0];
-				AssignAttri("", false, "A199TipoAccUni", StringUtil.Str( (decimal)(A199TipoAccUni), 1, 0));
-				A74TipoAccTitle = T000B5_A74TipoAccTitle[0];
-				n74TipoAccTitle = T000B5_n74TipoAccTitle[0];
-				A75TipoAccSubTitle = T000B5_A75TipoAccSubTitle[0];
-				n75TipoAccSubTitle = T000B5_n75TipoAccSubTitle[0];
-				Z1tbCountry = A1tbCountry;
-				Z76TipoAccCod = A76TipoAccCod;
-				// Load0B31 runs in display mode, and the caller's mode is restored afterwards.
-				sMode31 = Gx_mode;
-				Gx_mode = "DSP";
-				AssignAttri("", false, "Gx_mode", Gx_mode);
-				Load0B31( ) ;
-				// A load error discards the row: it counts as not found and the non-key fields are
-				// cleared.
-				if ( AnyError == 1 )
-				{
-					RcdFound31 = 0;
-					InitializeNonKey0B31( ) ;
-				}
-				Gx_mode = sMode31;
-				AssignAttri("", false, "Gx_mode", Gx_mode);
-			}
-			else
-			{
-				RcdFound31 = 0;
-				InitializeNonKey0B31( ) ;
-				sMode31 = Gx_mode;
-				Gx_mode = "DSP";
-				AssignAttri("", false, "Gx_mode", Gx_mode);
-				// On a miss, standaloneModal runs in display mode, so its "DSP" branch applies to
-				// the enter button.
-				standaloneModal( ) ;
-				Gx_mode = sMode31;
-				AssignAttri("", false, "Gx_mode", Gx_mode);
-			}
-			pr_default.close(3);
-		}
-
-		protected void getEqualNoModal( )
-		{
-			GetKey0B31( ) ;
-			getByPrimaryKey( ) ;
-		}
-
-		protected void move_next( )
-		{
-			RcdFound31 = 0;
-			/* Using cursor T000B9 */
-			pr_default.execute(7, new Object[] {A76TipoAccCod, A1tbCountry});
-			if ( (pr_default.getStatus(7) != 101) )
-			{
-				// Skips codes below the current one within the same country. A row from another
-				// country ends the scan without a match, so RcdFound31 stays 0 at the last record.
-				while ( (pr_default.getStatus(7) != 101) && ( ( StringUtil.StrCmp(T000B9_A76TipoAccCod[0], A76TipoAccCod) < 0 ) ) && ( StringUtil.StrCmp(T000B9_A1tbCountry[0], A1tbCountry) == 0 ) )
-				{
-					pr_default.readNext(7);
-				}
-				if ( (pr_default.getStatus(7) != 101) && ( ( StringUtil.StrCmp(T000B9_A76TipoAccCod[0], A76TipoAccCod) > 0 ) ) && ( StringUtil.StrCmp(T000B9_A1tbCountry[0], A1tbCountry) == 0 ) )
-				{
-					A76TipoAccCod = T000B9_A76TipoAccCod[0];
-					AssignAttri("", false, "A76TipoAccCod", A76TipoAccCod);
-					RcdFound31 = 1;
-				}
-			}
-			pr_default.close(7);
-		}
-
-		protected void move_previous( )
-		{
-			RcdFound31 = 0;
-			/* Using cursor T000B10 */
-			pr_default.execute(8, new Object[] {A76TipoAccCod, A1tbCountry});
-			if ( (pr_default.getStatus(8) != 101) )
-			{
-				// Mirror of move_next: skips higher codes and stops at the first lower code in the
-				// same country.
-				while ( (pr_default.getStatus(8) != 101) && ( ( StringUtil.StrCmp(T000B10_A76TipoAccCod[0], A76TipoAccCod) > 0 ) ) && ( StringUtil.StrCmp(T000B10_A1tbCountry[0], A1tbCountry) == 0 ) )
-				{
-					pr_default.readNext(8);
-				}
-				if ( (pr_default.getStatus(8) != 101) && ( ( StringUtil.StrCmp(T000B10_A76TipoAccCod[0], A76TipoAccCod) < 0 ) ) && ( StringUtil.StrCmp(T000B10_A1tbCountry[0], A1tbCountry) == 0 ) )
-				{
-					A76TipoAccCod = T000B10_A76TipoAccCod[0];
-					AssignAttri("", false, "A76TipoAccCod", A76TipoAccCod);
-					RcdFound31 = 1;
-				}
-			}
-			pr_default.close(8);
-		}
-
-		protected void btn_enter( )
-		{
-			nKeyPressed = 1;
-			GetKey0B31( ) ;
-			if ( IsIns( ) )
-			{
-				/* Insert record */
-				GX_FocusControl = edtTipoAccCod_Internalname;
-				AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
-				Insert0B31( ) ;
-				if ( AnyError == 1 )
-				{
-					GX_FocusControl = "";
-					AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
-				}
-			}
-			else
-			{
-				if ( RcdFound31 == 1 )
-				{
-					// The key on screen differs from the key that was loaded. The loaded code is
-					// put back and the user must fetch the record again before updating.
-					if ( ( StringUtil.StrCmp(A1tbCountry, Z1tbCountry) != 0 ) || ( StringUtil.StrCmp(A76TipoAccCod, Z76TipoAccCod) != 0 ) )
-					{
-						A76TipoAccCod = Z76TipoAccCod;
-						AssignAttri("", false, "A76TipoAccCod", A76TipoAccCod);
-						/* Object data has been changed */
-						GX_msglist.addItem(context.GetMessage( "GXM_getbeforeupd", ""), "CandidateKeyNotFound", 1, "TIPOACCCOD");
-						AnyError = 1;
-						GX_FocusControl = edtTipoAccCod_Internalname;
-						AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
-					}
-					else if ( IsDlt( ) )
-					{
-						delete( ) ;
-						AfterTrn( ) ;
-						GX_FocusControl = edtTipoAccCod_Internalname;
-						AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
-					}
-					else
-					{
-						/* Update record */
-						Update0B31( ) ;
-						GX_FocusControl = edtTipoAccCod_Internalname;
-						AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
-					}
-				}
-				else
-				{
-					// No stored row matches, and the key was edited, so the entry is inserted as a
-					// new record. This can run outside insert mode, and then the concurrency check
-					// inside Insert0B31 does run.
-					if ( ( StringUtil.StrCmp(A1tbCountry, Z1tbCountry) != 0 ) || ( StringUtil.StrCmp(A76TipoAccCod, Z76TipoAccCod) != 0 ) )
-					{
-						/* Insert record */
-						GX_FocusControl = edtTipoAccCod_Internalname;
-						AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
-						Insert0B31( ) ;
-						if ( AnyError == 1 )
-						{
-							GX_FocusControl = "";
-							AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
-						}
-					}
-					else
-					{
-						// Same key as loaded but no row found in update mode means the record was
-						// deleted meanwhile.
-						if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
-						{
-							GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, "TIPOACCCOD");
-							AnyError = 1;
-							GX_FocusControl = edtTipoAccCod_Internalname;
-							AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
-						}
-						else
-						{
-							/* Insert record */
-							GX_FocusControl = edtTipoAccCod_Internalname;
-							AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
-							Insert0B31( ) ;
-							if ( AnyError == 1 )
-							{
-								GX_FocusControl = "";
-								AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
-							}
-						}
-					}
-				}
-			}
-			AfterTrn( ) ;
-			// The screen is closed only after a data operation finished without errors.
-			if ( ( IsIns( ) || IsUpd( ) ) || IsDlt( ) )
-			{
-				if ( AnyError == 0 )
-				{
-					context.nUserReturn = 1;
-				}
-			}
-		}
-
-		protected void btn_delete( )
-		{
-			// Same guard as in btn_enter: a changed key blocks deletion until the record is
-			// fetched again.
-			if ( ( StringUtil.StrCmp(A1tbCountry, Z1tbCountry) != 0 ) || ( StringUtil.StrCmp(A76TipoAccCod, Z76TipoAccCod) != 0 ) )
-			{
-				A76TipoAccCod = Z76TipoAccCod;
-				AssignAttri("", false, "A76TipoAccCod", A76TipoAccCod);
-				/* Object data has been changed */
-				GX_msglist.addItem(context.GetMessage( "GXM_getbeforedlt", ""), 1, "TIPOACCCOD");
-				AnyError = 1;
-				GX_FocusControl = edtTipoAccCod_Internalname;
-				AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
-			}
-			else
-			{
-				delete( ) ;
-				AfterTrn( ) ;
-				GX_FocusControl = edtTipoAccCod_Internalname;
-				AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
-			}
+			context = new GxContext( ) ;
+			DataStoreUtil.LoadDataStores( context);
+			dsAppBravarex = context.GetDataStore("AppBravarex");
+			dsLanrabex = context.GetDataStore("Lanrabex");
+			dsUserCore = context.GetDataStore("UserCore");
+			dsDefault = context.GetDataStore("Default");
+			IsMain = true;
+			context.SetDefaultTheme("Bravarex");
 		}
 
 		/// <summary>
-		/// Skipped on insert. Otherwise it re-reads the row by country and code. Status 103 means
-		/// the row is locked. Status 101 means it no longer exists. Any non-key field differing
-		/// from its Z snapshot means another user changed it. Each differing field is logged with
-		/// its old and current value before the single "was changed" error is raised.
+		/// This constructor is for use inside a caller's context. It reuses that context's stores,
+		/// is not main, and leaves data store loading and theme to the caller.
 		/// </summary>
-		protected void CheckOptimisticConcurrency0B31( )
+		public erptipoacceso( IGxContext context )
 		{
-			if ( ! IsIns( ) )
+			this.context = context;
+			IsMain = false;
+			dsAppBravarex = context.GetDataStore("AppBravarex");
+			dsLanrabex = context.GetDataStore("Lanrabex");
+			dsUserCore = context.GetDataStore("UserCore");
+			dsDefault = context.GetDataStore("Default");
+		}
+
+		/// <summary>
+		/// The three ref parameters are copied in, the page runs, and then they are copied back.
+		/// The caller therefore sees any country, code or mode changed during execution.
+		/// </summary>
+		public void execute( ref string aP0_tbCountry ,
+							 ref string aP1_TipoAccCod ,
+							 ref string aP2_Gx_mode )
+		{
+			this.A1tbCountry = aP0_tbCountry;
+			this.AV9TipoAccCod = aP1_TipoAccCod;
+			this.Gx_mode = aP2_Gx_mode;
+			executePrivate();
+			aP0_tbCountry=this.A1tbCountry;
+			aP1_TipoAccCod=this.AV9TipoAccCod;
+			aP2_Gx_mode=this.Gx_mode;
+		}
+
+		void executePrivate( )
+		{
+			isStatic = false;
+			webExecute();
+		}
+
+		protected override void createObjects( )
+		{
+			cmbTipoAccEst = new GXCombobox();
+			cmbTipoAccObjEst = new GXCombobox();
+		}
+
+		public override void webExecute( )
+		{
+			// Control objects and initial state are built only on the first execution of this
+			// instance.
+			if ( initialized == 0 )
 			{
-				/* Using cursor T000B4 */
-				pr_default.execute(2, new Object[] {A1tbCountry, A76TipoAccCod});
-				if ( (pr_default.getStatus(2) == 103) )
+				createObjects();
+				initialize();
+			}
+			// Environment and transaction setup run before the master page. INITTRN may set
+			// GxWebError, which then skips rendering entirely.
+			INITENV( ) ;
+			INITTRN( ) ;
+			if ( ( GxWebError == 0 ) && ! isAjaxCallMode( ) )
+			{
+				// The master page only wraps full, error-free requests. It gets a new context that
+				// shares this context's handle, data stores and HTTP context.
+				MasterPageObj = (GXMasterPage) ClassLoader.GetInstance("masterhomegd", "GeneXus.Programs.masterhomegd", new Object[] {new GxContext( context.handle, context.DataStores, context.HttpContext)});
+				MasterPageObj.setDataArea(this,false);
+				ValidateSpaRequest();
+				MasterPageObj.webExecute();
+				if ( ( GxWebError == 0 ) && context.isAjaxRequest( ) )
 				{
-					GX_msglist.addItem(context.GetMessage( "GXM_lock", new   Object[]  {"ERPTipoAcceso"}), "RecordIsLocked", 1, "");
-					AnyError = 1;
+					enableOutput();
+					if ( ! context.isAjaxRequest( ) )
+					{
+						context.GX_webresponse.AppendHeader("Cache-Control", "no-store");
+					}
+					if ( ! context.WillRedirect( ) )
+					{
+						// Ajax requests get the JSON response unless a redirect is pending. In
+						// that case headers are rendered and the redirect is issued instead.
+						AddString( context.getJSONResponse( )) ;
+					}
+					else
+					{
+						if ( context.isAjaxRequest( ) )
+						{
+							disableOutput();
+						}
+						RenderHtmlHeaders( ) ;
+						context.Redirect( context.wjLoc );
+						context.DispatchAjaxCommands();
+					}
 				}
-				else if ( (pr_default.getStatus(2) == 101) || ( StringUtil.StrCmp(Z78TipoAccNom, T000B4_A78TipoAccNom[0]) != 0 ) || ( Z200TipoAccEst != T000B4_A200TipoAccEst[0] ) || ( Z199TipoAccUni != T000B4_A199TipoAccUni[0] ) || ( StringUtil.StrCmp(Z74TipoAccTitle, T000B4_A74TipoAccTitle[0]) != 0 ) || ( StringUtil.StrCmp(Z75TipoAccSubTitle, T000B4_A75TipoAccSubTitle[0]) != 0 ) )
-				{
-					if ( StringUtil.StrCmp(Z78TipoAccNom, T000B4_A78TipoAccNom[0]) != 0 )
-					{
-						GXUtil.WriteLog("erptipoacceso:[seudo value changed for attri]"+"TipoAccNom");
-						GXUtil.WriteLogRaw("Old: ",Z78TipoAccNom);
-						GXUtil.WriteLogRaw("Current: ",T000B4_A78TipoAccNom[0]);
-					}
-					if ( Z200TipoAccEst != T000B4_A200TipoAccEst[0] )
-					{
-						GXUtil.WriteLog("erptipoacceso:[seudo value changed for attri]"+"TipoAccEst");
-						GXUtil.WriteLogRaw("Old: ",Z200TipoAccEst);
-						GXUtil.WriteLogRaw("Current: ",T000B4_A200TipoAccEst[0]);
-					}
-					if ( Z199TipoAccUni != T000B4_A199TipoAccUni[0] )
-					{
-						GXUtil.WriteLog("erptipoacceso:[seudo value changed for attri]"+"TipoAccUni");
-						GXUtil.WriteLogRaw("Old: ",Z199TipoAccUni);
-						GXUtil.WriteLogRaw("Current: ",T000B4_A199TipoAccUni[0]);
-					}
-					if ( StringUtil.StrCmp(Z74TipoAccTitle, T000B4_A74TipoAccTitle[0]) != 0 )
-					{
-						GXUtil.WriteLog("erptipoacceso:[seudo value changed for attri]"+"TipoAccTitle");
-						GXUtil.WriteLogRaw("Old: ",Z74TipoAccTitle);
-						GXUtil.WriteLogRaw("Current: ",T000B4_A74TipoAccTitle[0]);
-					}
-					if ( StringUtil.StrCmp(Z75TipoAccSubTitle, T000B4_A75TipoAccSubTitle[0]) != 0 )
-					{
-						GXUtil.WriteLog("erptipoacceso:[seudo value changed for attri]"+"TipoAccSubTitle");
-						GXUtil.WriteLogRaw("Old: ",Z75TipoAccSubTitle);
-						GXUtil.WriteLogRaw("Current: ",T000B4_A75TipoAccSubTitle[0]);
-					}
-					GX_msglist.addItem(context.GetMessage( "GXM_waschg", new   Object[]  {"ERPTipoAcceso"}), "RecordWasChanged", 1, "");
-					AnyError = 1;
-				}
+			}
+			// Cleanup runs on every path, including errors and ajax calls.
+			cleanup();
+		}
+
+		protected void fix_multi_value_controls( )
+		{
+			if ( cmbTipoAccEst.ItemCount > 0 )
+			{
+				// This normalises the status to a value the combo accepts. The value is formatted
+				// as one digit wide, so a status of 2 is looked up as "2". It only runs when the
+				// combo has items; with an empty list the status is left untouched.
+				A200TipoAccEst = (short)(NumberUtil.Val( cmbTipoAccEst.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A200TipoAccEst), 1, 0))), "."));
+				// After normalisation the status counts as a real value, not null.
+				n200TipoAccEst = false;
+				AssignAttri("", false, "A200TipoAccEst", StringUtil.Str( (decimal)(A200TipoAccEst), 1, 0));
 			}
 		}
 
-		protected void Insert0B31( )
+		protected void Draw( )
 		{
-			BeforeValidate0B31( ) ;
-			if ( AnyError == 0 )
+			// On ajax requests HTML output is suppressed so only the JSON payload is sent.
+			if ( context.isAjaxRequest( ) )
 			{
-				CheckExtendedTable0B31( ) ;
+				disableOutput();
 			}
-			if ( AnyError == 0 )
+			// Nothing is drawn when a redirect is pending.
+			if ( ! GxWebStd.gx_redirect( context) )
 			{
-				// In insert mode this snapshots the screen values. No stored row exists to compare
-				// with.
-				ZM0B31( 0) ;
-				CheckOptimisticConcurrency0B31( ) ;
-				if ( AnyError == 0 )
-				{
-					AfterConfirm0B31( ) ;
-					if ( AnyError == 0 )
-					{
-						BeforeInsert0B31( ) ;
-						if ( AnyError == 0 )
-						{
-							/* Using cursor T000B11 */
-							pr_default.execute(9, new Object[] {A76TipoAccCod, n78TipoAccNom, A78TipoAccNom, n200TipoAccEst, A200TipoAccEst, n199TipoAccUni, A199TipoAccUni, n74TipoAccTitle, A74TipoAccTitle, n75TipoAccSubTitle, A75TipoAccSubTitle, A1tbCountry});
-							pr_default.close(9);
-							// The cache for the table is marked updated before the status is
-							// checked, so this also happens when the insert fails.
-							dsDefault.SmartCacheProvider.SetUpdated("ERPTipoAcceso");
-							// Status 1 from the insert cursor means the country and code pair
-							// already exists.
-							if ( (pr_default.getStatus(9) == 1) )
-							{
-								GX_msglist.addItem(context.GetMessage( "GXM_noupdate", ""), "DuplicatePrimaryKey", 1, "");
-								AnyError = 1;
-							}
-							if ( AnyError == 0 )
-							{
-								if ( AnyError == 0 )
-								{
-									ProcessLevel0B31( ) ;
-									if ( ( IsIns( ) || IsUpd( ) ) || IsDlt( ) )
-									{
-										if ( AnyError == 0 )
-										{
-											context.nUserReturn = 1;
-										}
-									}
-								}
-							}
-						}
-						else
-						{
-							GX_msglist.addItem(context.GetMessage( "GXM_unexp", ""), 1, "");
-							AnyError = 1;
-						}
-					}
-				}
-				else
-				{
-					// When the concurrency check fails, the stored row is reloaded into the
-					// screen.
-					Load0B31( ) ;
-				}
-				EndLevel0B31( ) ;
+				disable_std_buttons( ) ;
+				enableDisable( ) ;
+				set_caption( ) ;
+				/* Form start */
+				DrawControls( ) ;
+				// Multi-value controls are fixed only after DrawControls, so the combo has its
+				// items when the status is checked against it.
+				fix_multi_value_controls();
 			}
-			CloseExtendedTableCursors0B31( ) ;
 		}
 
-		protected void Update0B31( )
-		{
-			BeforeValidate0B31( ) ;
-			if ( AnyError == 0 )
-			{
-				CheckExtendedTable0B31( ) ;
-			}
-			if ( AnyError == 0 )
-			{
-				// Unlike Insert0B31, no ZM0B31 call here. The snapshot taken at load time is what
-				// gets compared.
-				CheckOptimisticConcurrency0B31( ) ;
-				if ( AnyError == 0 )
-				{
-					AfterConfirm0B31( ) ;
-					if ( AnyError == 0 )
-					{
-						BeforeUpdate0B31( ) ;
-						if ( AnyError == 0 )
-						{
-							/* Using cursor T000B12 */
-							pr_default.execute(10, new Object[] {n78TipoAccNom, A78TipoAccNom, n200TipoAccEst, A200TipoAccEst, n199TipoAccUni, A199TipoAccUni, n74TipoAccTitle, A74TipoAccTitle, n75TipoAccSubTitle, A75TipoAccSubTitle, A1tbCountry, A76TipoAccCod});
-							pr_default.close(10);
-							dsDefault.SmartCacheProvider.SetUpdated("ERPTipoAcceso");
-							// Status 103 means the row was locked by another session during the
-							// update.
-							if ( (pr_default.getStatus(10) == 103) )
-							{
-								GX_msglist.addItem(context.GetMessage( "GXM_lock", new   Object[]  {"ERPTipoAcceso"}), "RecordIsLocked", 1, "");
-								AnyError = 1;
-							}
-							DeferredUpdate0B31( ) ;
-							if ( AnyError == 0 )
-							{
-								if ( AnyError == 0 )
-								{
-									ProcessLevel0B31( ) ;
-									if ( ( IsIns( ) || IsUpd( ) ) || IsDlt( ) )
-									{
-										if ( AnyError == 0 )
-										{
-											context.nUserReturn = 1;
-										}
-									}
-								}
-							}
-							else
-							{
-								GX_msglist.addItem(context.GetMessage( "GXM_unexp", ""), 1, "");
-								AnyError = 1;
-							}
-						}
-					}
-				}
-				EndLevel0B31( ) ;
-			}
-			CloseExtendedTableCursors0B31( ) ;
-		}
-
-		protected void DeferredUpdate0B31( )
+		protected void INITENV( )
 		{
 		}
 
-		protected void delete( )
+		protected void INITTRN( )
 		{
-			BeforeValidate0B31( ) ;
-			if ( AnyError == 0 )
+			initialize_properties( ) ;
+			entryPointCalled = false;
+			// The first parameter has two roles. It is either a request marker (dyncall,
+			// gxajaxEvt, gxfullajaxEvt, gxajaxNewRow_Grid1) or the country itself. The raw value
+			// is kept in gxfirstwebparm_bkp before DecryptAjaxCall so the country can still be
+			// taken from it later.
+			gxfirstwebparm = GetFirstPar( "tbCountry");
+			gxfirstwebparm_bkp = gxfirstwebparm;
+			gxfirstwebparm = DecryptAjaxCall( gxfirstwebparm);
+			toggleJsOutput = isJsOutputEnabled( );
+			if ( StringUtil.StrCmp(gxfirstwebparm, "dyncall") == 0 )
 			{
-				CheckOptimisticConcurrency0B31( ) ;
-			}
-			if ( AnyError == 0 )
-			{
-				// Runs standaloneModal, which raises the refusal when the mode is delete.
-				OnDeleteControls0B31( ) ;
-				AfterConfirm0B31( ) ;
-				if ( AnyError == 0 )
+				setAjaxCallMode();
+				if ( ! IsValidAjaxCall( true) )
 				{
-					BeforeDelete0B31( ) ;
-					if ( AnyError == 0 )
-					{
-						/* Using cursor T000B13 */
-						pr_default.execute(11, new Object[] {A1tbCountry, A76TipoAccCod});
-						pr_default.close(11);
-						dsDefault.SmartCacheProvider.SetUpdated("ERPTipoAcceso");
-						if ( AnyError == 0 )
-						{
-							if ( AnyError == 0 )
-							{
-								if ( ( IsIns( ) || IsUpd( ) ) || IsDlt( ) )
-								{
-									if ( AnyError == 0 )
-									{
-										context.nUserReturn = 1;
-									}
-								}
-							}
-						}
-						else
-						{
-							GX_msglist.addItem(context.GetMessage( "GXM_unexp", ""), 1, "");
-							AnyError = 1;
-						}
-					}
+					GxWebError = 1;
+					return  ;
+				}
+				// A dynamic call is dispatched and returns at once. The cookie, controls, focus
+				// and meta setup below are never run for it.
+				dyncall( GetNextPar( )) ;
+				return  ;
+			}
+			else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxEvt") == 0 )
+			{
+				setAjaxEventMode();
+				if ( ! IsValidAjaxCall( true) )
+				{
+					GxWebError = 1;
+					return  ;
+				}
+				// After a valid ajax event, the first parameter is read again from the request.
+				gxfirstwebparm = GetFirstPar( "tbCountry");
+			}
+			else if ( StringUtil.StrCmp(gxfirstwebparm, "gxfullajaxEvt") == 0 )
+			{
+				if ( ! IsValidAjaxCall( true) )
+				{
+					GxWebError = 1;
+					return  ;
+				}
+				gxfirstwebparm = GetFirstPar( "tbCountry");
+			}
+			else
+			{
+				// The new-row request is tested before the IsValidAjaxCall(false) check below.
+				// gxnrGrid1_newrow_invoke does its own IsValidAjaxCall(true) check instead.
+				if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxNewRow_Grid1") == 0 )
+				{
+					gxnrGrid1_newrow_invoke( ) ;
+					return  ;
+				}
+				if ( ! IsValidAjaxCall( false) )
+				{
+					GxWebError = 1;
+					return  ;
+				}
+				// A plain request goes back to the value as received, before DecryptAjaxCall, so
+				// the country is assigned from what the caller passed and not from the decrypted
+				// marker check.
+				gxfirstwebparm = gxfirstwebparm_bkp;
+			}
+			// URL parameters are only bound on full, non-ajax requests. Ajax and full-ajax events
+			// keep the state they already carry.
+			if ( ! entryPointCalled && ! ( isAjaxCallMode( ) || isFullAjaxMode( ) ) )
+			{
+				A1tbCountry = gxfirstwebparm;
+				AssignAttri("", false, "A1tbCountry", A1tbCountry);
+				// When the first parameter is "viewer", the type code and mode are not read. The
+				// country is still assigned the literal "viewer".
+				if ( StringUtil.StrCmp(gxfirstwebparm, "viewer") != 0 )
+				{
+					AV9TipoAccCod = GetPar( "TipoAccCod");
+					AssignAttri("", false, "AV9TipoAccCod", AV9TipoAccCod);
+					Gx_mode = GetPar( "Mode");
+					AssignAttri("", false, "Gx_mode", Gx_mode);
 				}
 			}
-			// EndLevel0B31 runs in delete mode, then the caller's mode is restored even if
-			// deletion did not happen.
-			sMode31 = Gx_mode;
-			Gx_mode = "DLT";
-			AssignAttri("", false, "Gx_mode", Gx_mode);
-			EndLevel0B31( ) ;
-			Gx_mode = sMode31;
-			AssignAttri("", false, "Gx_mode", Gx_mode);
+			// The session cookie is issued when it is missing or blank. GXKey below is decrypted
+			// from this same cookie, so this step must stay ahead of it.
+			if ( String.IsNullOrEmpty(StringUtil.RTrim( context.GetCookie( "GX_SESSION_ID"))) )
+			{
+				gxcookieaux = context.SetCookie( "GX_SESSION_ID", Encrypt64( Crypto.GetEncryptionKey( ), Crypto.GetServerKey( )), "", DateTime.MinValue, "", context.GetHttpSecure( ));
+			}
+			GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( ));
+			toggleJsOutput = isJsOutputEnabled( );
+			init_web_controls( ) ;
+			if ( ! context.isSpaRequest( ) )
+			{
+				if ( context.ExposeMetadata( ) )
+				{
+					Form.Meta.addItem("generator", "GeneXus .NET Framework 17_0_11-163677", 0) ;
+				}
+				Form.Meta.addItem("description", "Tipo Acceso Usuario", 0) ;
+			}
+			// Redirect target and return flags are reset on every request so nothing carries over
+			// from an earlier one.
+			context.wjLoc = "";
+			context.nUserReturn = 0;
+			context.wbHandled = 0;
+			// Only full page loads put focus on the type code field. Ajax requests leave focus
+			// where it is.
+			if ( ! context.isAjaxRequest( ) )
+			{
+				GX_FocusControl = edtTipoAccCod_Internalname;
+				AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+			}
+			wbErr = false;
+			context.SetDefaultTheme("Bravarex");
+			if ( ! context.IsLocalStorageSupported( ) )
+			{
+				// Without local storage, the current URL is pushed to the context instead.
+				context.PushCurrentUrl();
+			}
 		}
 
-		protected void OnDeleteControls0B31( )
+		private int nGXsfl_76_idx=1 ;
+		/// <summary>
+		/// This is the padded text form of nGXsfl_76_idx, so index 1 is "0001".
+		/// </summary>
+		private string sGXsfl_76_idx="0001" ;
+		private string sGXsfl_76_fel_idx="0001" ;
+		private bool bGXsfl_76_Refreshing=false ;
+
+		protected void gxnrGrid1_newrow_invoke( )
 		{
-			standaloneModal( ) ;
+			// The grid's row count and current row index come from the client. The index is sent
+			// both as a number and as its padded text form.
+			nRC_GXsfl_76 = (int)(NumberUtil.Val( GetPar( "nRC_GXsfl_76"), "."));
+			nGXsfl_76_idx = (int)(NumberUtil.Val( GetPar( "nGXsfl_76_idx"), "."));
+			sGXsfl_76_idx = GetPar( "sGXsfl_76_idx");
+			// Mode is taken from this request and replaces any mode already held.
+			Gx_mode = GetPar( "Mode");
+			setAjaxCallMode();
+			// Validity is checked only after the parameters are read, but before any row is built.
+			// An invalid call sets GxWebError and builds nothing.
+			if ( ! IsValidAjaxCall( true) )
+			{
+				GxWebError = 1;
+				return  ;
+			}
+			gxnrGrid1_newrow ();
+			/* End function gxnrGrid1_newrow_invoke */
 		}
+
+		private short Z200TipoAccEst ;
+		private short Z199TipoAccUni ;
+		private short Z203TipoAccObjEst ;
+		private short Z202TipoAccObjOrd ;
+		private short nRcdDeleted_32 ;
+		private short nRcdExists_32 ;
+		private short nIsMod_32 ;
+		private short GxWebError ;
+		private short gxcookieaux ;
+		private short IsConfirmed ;
+		private short IsModified ;
+		private short AnyError ;
+		private short nKeyPressed ;
+		private short initialized ;
+		private short A200TipoAccEst ;
+		private short A199TipoAccUni ;
+		private short nBlankRcdCount32 ;
+		private short RcdFound32 ;
+		private short nBlankRcdUsr32 ;
+		private short Gx_BScreen ;
+		private short RcdFound31 ;
+		private short A202TipoAccObjOrd ;
+		private short A203TipoAccObjEst ;
+		private short GX_JID ;
+		private short nIsDirty_31 ;
+		private short nIsDirty_32 ;
+		private short subGrid1_Backcolorstyle ;
+		private short subGrid1_Backstyle ;
+		private short gxajaxcallmode ;
+		private short i199TipoAccUni ;
+		private short subGrid1_Allowselection ;
+		private short subGrid1_Allowhovering ;
+		private short subGrid1_Allowcollapsing ;
+		private short subGrid1_Collapsed ;
+		private int nRC_GXsfl_76 ;
+		private int trnEnded ;
+		private int imgBtn_first_Visible ;
+		private int imgBtn_first_separator_Visible ;
+		private int imgBtn_previous_Visible ;
+		private int imgBtn_previous_separator_Visible ;
+		private int imgBtn_next_Visible ;
+		private int imgBtn_next_separator_Visible ;
+		private int imgBtn_last_Visible ;
+		private int imgBtn_last_separator_Visible ;
+		private int imgBtn_select_Visible ;
+		private int imgBtn_select_separator_Visible ;
+		private int imgBtn_enter2_Visible ;
+		private int imgBtn_enter2_Enabled ;
+		private int imgBtn_enter2_separator_Visible ;
+		private int imgBtn_cancel2_Visible ;
+		private int imgBtn_cancel2_separator_Visible ;
+		private int imgBtn_delete2_Visible ;
+		private int imgBtn_delete2_Enabled ;
+		private int imgBtn_delete2_separator_Visible ;
+		private int edtTipoAccCod_Enabled ;
+		private int edtTipoAccNom_Enabled ;
+		private int edtTipoAccUni_Enabled ;
+		private int edtTipoAccObjCod_Enabled ;
+		private int edtTipoAccObjNom_Enabled ;
+		private int edtTipoAccObjOrd_Enabled ;
+		private int fRowAdded ;
+		private int bttBtn_enter_Visible ;
+		private int bttBtn_cancel_Visible ;
+		private int subGrid1_Backcolor ;
+		private int subGrid1_Allbackcolor ;
+		private int defedtTipoAccObjCod_Enabled ;
+		private int idxLst ;
+		private int subGrid1_Selectedindex ;
+		private int subGrid1_Selectioncolor ;
+		private int subGrid1_Hoveringcolor ;
+		private long GRID1_nFirstRecordOnPage ;
+		private string sPrefix ;
+		private string wcpOA1tbCountry ;
+		private string wcpOAV9TipoAccCod ;
+		private string wcpOGx_mode ;
+		private string Z1tbCountry ;
+		private string Z76TipoAccCod ;
+		private string Z78TipoAccNom ;
+		private string Z74TipoAccTitle ;
+		private string Z75TipoAccSubTitle ;
+		private string Z197TipoAccObjCod ;
+		private string Z201TipoAccObjNom ;
+		private string scmdbuf ;
+		private string gxfirstwebparm ;
+		private string gxfirstwebparm_bkp ;
+		private string A1tbCountry ;
+		private string AV9TipoAccCod ;
+		private string Gx_mode ;
+		private string GXKey ;
+		private string PreviousTooltip ;
+		private string PreviousCaption ;
+		private string GX_FocusControl ;
+		private string edtTipoAccCod_Internalname ;
+		private string sStyleString ;
+		private string tblTable1_Internalname ;
+		private string tblTable2_Internalname ;
+		private string lblTxtsoporte_Internalname ;
+		private string lblTxtsoporte_Caption ;
+		private string lblTxtsoporte_Jsonclick ;
+		private string tblTablemain_Internalname ;
+		private string tblTabletoolbar_Internalname ;
+		private string divSection1_Internalname ;
+		private string TempTags ;
+		private string ClassString ;
+		private string StyleString ;
+		private string sImgUrl ;
+		private string imgBtn_first_Internalname ;
+		private string imgBtn_first_Jsonclick ;
+		private string imgBtn_first_separator_Internalname ;
+		private string imgBtn_first_separator_Jsonclick ;
+		private string imgBtn_previous_Internalname ;
+		private string imgBtn_previous_Jsonclick ;
+		private string imgBtn_previous_separator_Internalname ;
+		private string imgBtn_previous_separator_Jsonclick ;
+		private string imgBtn_next_Internalname ;
+		private string imgBtn_next_Jsonclick ;
+		private string imgBtn_next_separator_Internalname ;
+		private string imgBtn_next_separator_Jsonclick ;
+		private string imgBtn_last_Internalname ;
+		private string imgBtn_last_Jsonclick ;
+		private string imgBtn_last_separator_Internalname ;
+		private string imgBtn_last_separator_Jsonclick ;
+		private string imgBtn_select_Internalname ;
+		private string imgBtn_select_Jsonclick ;
+		private string imgBtn_select_separator_Internalname ;
+		private string imgBtn_select_separator_Jsonclick ;
+		private string imgBtn_enter2_Internalname ;
+		private string imgBtn_enter2_Jsonclick ;
+		private string imgBtn_enter2_separator_Internalname ;
+		private string imgBtn_enter2_separator_Jsonclick ;
+		private string imgBtn_cancel2_Internalname ;
+		private string imgBtn_cancel2_Jsonclick ;
+		private string imgBtn_cancel2_separator_Internalname ;
+		private string imgBtn_cancel2_separator_Jsonclick ;
+		private string imgBtn_delete2_Internalname ;
+		private string imgBtn_delete2_Jsonclick ;
+		private string imgBtn_delete2_separator_Internalname ;
+		private string imgBtn_delete2_separator_Jsonclick ;
+		private string grpGroupdata_Internalname ;
+		private string tblTable3_Internalname ;
+		private string tblTable4_Internalname ;
+		private string lblTextblockwfusrcod_Internalname ;
+		private string lblTextblockwfusrcod_Jsonclick ;
+		private string A76TipoAccCod ;
+		private string edtTipoAccCod_Jsonclick ;
+		private string lblTextblockwfusrname_Internalname ;
+		private string lblTextblockwfusrname_Jsonclick ;
+		private string edtTipoAccNom_Internalname ;
+		private string A78TipoAccNom ;
+		private string edtTipoAccNom_Jsonclick ;
+		private string lblTextblockwfusremail_Internalname ;
+		private string lblTextblockwfusremail_Jsonclick ;
+		private string cmbTipoAccEst_Internalname ;
+		private string cmbTipoAccEst_Jsonclick ;
+		private string lblTextblock1_Internalname ;
+		private string lblTextblock1_Jsonclick ;
+		private string edtTipoAccUni_Internalname ;
+		private string edtTipoAccUni_Jsonclick ;
+		private string lblTextblock2_Internalname ;
+		private string lblTextblock2_Jsonclick ;
+		private string sMode32 ;
+		private string edtTipoAccObjCod_Internalname ;
+		private string subGrid1_Internalname ;
+		private string bttBtn_enter_Internalname ;
+		private string bttBtn_enter_Jsonclick ;
+		private string bttBtn_cancel_Internalname ;
+		private string bttBtn_cancel_Jsonclick ;
+		private string A74TipoAccTitle ;
+		private string A75TipoAccSubTitle ;
+		private string hsh ;
+		private string hsh2 ;
+		private string sMode31 ;
+		private string sEvt ;
+		private string EvtGridId ;
+		private string EvtRowId ;
+		private string sEvtType ;
+		private string endTrnMsgTxt ;
+		private string endTrnMsgCod ;
+		private string GXCCtl ;
+		private string A197TipoAccObjCod ;
+		private string edtTipoAccObjNom_Internalname ;
+		private string A201TipoAccObjNom ;
+		private string edtTipoAccObjOrd_Internalname ;
+		private string cmbTipoAccObjEst_Internalname ;
+		private string Gx_msg ;
+		private string subGrid1_Class ;
+		private string subGrid1_Linesclass ;
+		private string ROClassString ;
+		private string edtTipoAccObjCod_Jsonclick ;
+		private string edtTipoAccObjNom_Jsonclick ;
+		private string edtTipoAccObjOrd_Jsonclick ;
+		private string cmbTipoAccObjEst_Jsonclick ;
+		private string sDynURL ;
+		private string FormProcess ;
+		private string bodyStyle ;
+		private string subGrid1_Header ;
+		private bool entryPointCalled ;
+		private bool toggleJsOutput ;
+		private bool wbErr ;
+		private bool n200TipoAccEst ;
+		private bool n78TipoAccNom ;
+		private bool n199TipoAccUni ;
+		private bool n74TipoAccTitle ;
+		private bool n75TipoAccSubTitle ;
+		private bool returnInSub ;
+		private bool n201TipoAccObjNom ;
+		private bool n203TipoAccObjEst ;
+		private bool n202TipoAccObjOrd ;
+		private IGxSession AV8WebSession ;
+		private GXProperties forbiddenHiddens ;
+		private GXProperties forbiddenHiddens2 ;
+		private GXWebGrid Grid1Container ;
+		private GXWebRow Grid1Row ;
+		private GXWebColumn Grid1Column ;
+		private IGxDataStore dsAppBravarex ;
+		private IGxDataStore dsLanrabex ;
+		private IGxDataStore dsUserCore ;
+		private IGxDataStore dsDefault ;
+		private string aP0_tbCountry ;
+		private string aP1_TipoAccCod ;
+		private string aP2_Gx_mode ;
+		private GXCombobox cmbTipoAccEst ;
+		private GXCombobox cmbTipoAccObjEst ;
+		private IDataStoreProvider pr_default ;
+		private string[] T000B6_A1tbCountry ;
+		private string[] T000B7_A76TipoAccCod ;
+		private string[] T000B7_A78TipoAccNom ;
+		private bool[] T000B7_n78TipoAccNom ;
+		private short[] T000B7_A200TipoAccEst ;
+		private bool[] T000B7_n200TipoAccEst ;
+		private short[] T000B7_A199TipoAccUni ;
+		private bool[] T000B7_n199TipoAccUni ;
+		private string[] T000B7_A74TipoAccTitle ;
+		private bool[] T000B7_n74TipoAccTitle ;
+		private string[] T000B7_A75TipoAccSubTitle ;
+		private bool[] T000B7_n75TipoAccSubTitle ;
+		private string[] T000B7_A1tbCountry ;
+		private string[] T000B8_A1tbCountry ;
+		private string[] T000B8_A76TipoAccCod ;
+		private string[] T000B5_A76TipoAccCod ;
+		private string[] T000B5_A78TipoAccNom ;
+		private bool[] T000B5_n78TipoAccNom ;
+		private short[] T000B5_A200TipoAccEst ;
+		private bool[] T000B5_n200TipoAccEst ;
+		private short[] T000B5_A199TipoAccUni ;
+		private bool[] T000B5_n199TipoAccUni ;
+		private string[] T000B5_A74TipoAccTitle ;
+		private bool[] T000B5_n74TipoAccTitle ;
+		private string[] T000B5_A75TipoAccSubTitle ;
+		private bool[] T000B5_n75TipoAccSubTitle ;
+		private string[] T000B5_A1tbCountry ;
+		private string[] T000B9_A1tbCountry ;
+		private string[] T000B9_A76TipoAccCod ;
+		private string[] T000B10_A1tbCountry ;
+		private string[] T000B10_A76TipoAccCod ;
+		private string[] T000B4_A76TipoAccCod ;
+		private string[] T000B4_A78TipoAccNom ;
+		private bool[] T000B4_n78TipoAccNom ;
+		private short[] T000B4_A200TipoAccEst ;
+		private bool[] T000B4_n200TipoAccEst ;
+		private short[] T000B4_A199TipoAccUni ;
+		private bool[] T000B4_n199TipoAccUni ;
+		private string[] T000B4_A74TipoAccTitle ;
+		private bool[] T000B4_n74TipoAccTitle ;
+		private string[] T000B4_A75TipoAccSubTitle ;
+		private bool[] T000B4_n75TipoAccSubTitle ;
+		private string[] T000B4_A1tbCountry ;
+		private string[] T000B14_A1tbCountry ;
+		private string[] T000B14_A76TipoAccCod ;
+		private string[] T000B15_A1tbCountry ;
+		private string[] T000B15_A76TipoAccCod ;
+		private string[] T000B15_A197TipoAccObjCod ;
+		private string[] T000B15_A201TipoAccObjNom ;
+		private bool[] T000B15_n201TipoAccObjNom ;
+		private short[] T000B15_A203TipoAccObjEst ;
+		private bool[] T000B15_n203TipoAccObjEst ;
+		private short[] T000B15_A202TipoAccObjOrd ;
+		private bool[] T000B15_n202TipoAccObjOrd ;
+		private string[] T000B16_A1tbCountry ;
+		private string[] T000B16_A76TipoAccCod ;
+		private string[] T000B16_A197TipoAccObjCod ;
+		private string[] T000B3_A1tbCountry ;
+		private string[] T000B3_A76TipoAccCod ;
+		private string[] T000B3_A197TipoAccObjCod ;
+		private string[] T000B3_A201TipoAccObjNom ;
+		private bool[] T000B3_n201TipoAccObjNom ;
+		private short[] T000B3_A203TipoAccObjEst ;
+		private bool[] T000B3_n203TipoAccObjEst ;
+		private short[] T000B3_A202TipoAccObjOrd ;
+		private bool[] T000B3_n202TipoAccObjOrd ;
+		private string[] T000B2_A1tbCountry ;
+		private string[] T000B2_A76TipoAccCod ;
+		private string[] T000B2_A197TipoAccObjCod ;
+		private string[] T000B2_A201TipoAccObjNom ;
+		private bool[] T000B2_n201TipoAccObjNom ;
+		private short[] T000B2_A203TipoAccObjEst ;
+		private bool[] T000B2_n203TipoAccObjEst ;
+		private short[] T000B2_A202TipoAccObjOrd ;
+		private bool[] T000B2_n202TipoAccObjOrd ;
+		private string[] T000B20_A1tbCountry ;
+		private string[] T000B20_A71UsrCod ;
+		private string[] T000B20_A76TipoAccCod ;
+		private string[] T000B20_A197TipoAccObjCod ;
+		private string[] T000B21_A1tbCountry ;
+		private string[] T000B21_A76TipoAccCod ;
+		private string[] T000B21_A197TipoAccObjCod ;
+		private IDataStoreProvider pr_appbravarex ;
+		private IDataStoreProvider pr_lanrabex ;
+		private IDataStoreProvider pr_usercore ;
+		private GXWebForm Form ;
+		private SdtSdtAcceso AV7sdtacceso ;
 	}
+
 }

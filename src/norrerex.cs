@@ -1,871 +1,748 @@
 using System;
-using System.Web;
-using System.Web.SessionState;
-using System.Web.UI;
-using GeneXus.Configuration;
+using GeneXus.Application;
 using GeneXus.Http;
+using GeneXus.Http.Server;
+using GeneXus.Encryption;
+using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Utils;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Metadata;
 using GeneXus.WebControls;
-namespace GeneXus.Programs {
-   public partial class norrerex : GXDataArea, IRequiresSessionState
-   {
-      #region Class Data Definitions
-      private GeneXus.Http.IGxSession AV7WebSession;
-      /// <summary>
-      /// The four aP fields match the wcpO fields type for type: country string, TipoDTE short,
-      /// GrupoFolio long, mode string. A value can move between the two sets with no conversion.
-      /// Retyping one of them means retyping its partner as well.
-      /// </summary>
-      private string aP0_Pais ;
-      private short aP1_TipoDTE ;
-      private long aP2_GrupoFolio ;
-      private string aP3_Gx_mode ;
-      private GeneXus.Utils.GXProperties forbiddenHiddens;
-      /// <summary>
-      /// wcpOA14TipoDTE, wcpOA1tbCountry, wcpOA499GrupoFolio and wcpOGx_mode form one set: the
-      /// three parts every group buffer carries, plus the mode. Keep the four together when a key
-      /// part is added or its type changes.
-      /// </summary>
-      private short wcpOA14TipoDTE;
-      private string sPrefix;
-      private string wcpOA1tbCountry;
-      private string wcpOGx_mode;
-      private long wcpOA499GrupoFolio;
-      /// <summary>
-      /// Every Z field has an A field with the same number, name and type, for example Z1tbCountry
-      /// and A1tbCountry, or Z504GrupoCantidad and A504GrupoCantidad. A new stored column needs
-      /// both, or the two sets no longer line up field for field.
-      /// </summary>
-      private string Z1tbCountry;
-      private short Z14TipoDTE;
-      /// <summary>
-      /// Dates are System.DateTime, while the matching hours (GrupoHora, GrupoHraSalida,
-      /// GrupoEventoHora and their Z and A copies) are plain strings. Any ordering or comparison of
-      /// hours is therefore by text, not by clock value. For example, "9:05" sorts after "10:00"
-      /// unless every hour is written with the same width, as in "09:05".
-      /// </summary>
-      private System.DateTime Z500GrupoFecha;
-      private string Z501GrupoHora;
-      private string Z487GrupoEstado;
-      private string Z494GrupoLinea1;
-      private string Z495GrupoLinea2;
-      private string Z496GrupoLinea3;
-      private string Z497GrupoLinea4;
-      private string Z498GrupoLinea5;
-      private short Z828GrupoTipoDespacho;
-      private short Z829GrupoIndTraslado;
-      private short Z830GrupoIndServicio;
-      private string Z831GrupoPatente;
-      private string Z832GrupoRutTrans;
-      private string Z833GrupoRutChofer;
-      private string Z834GrupoNombreChofer;
-      private System.DateTime Z835GrupoFchSalida;
-      private string Z836GrupoHraSalida;
-      private System.DateTime Z837GrupoFchLlegada;
-      private string Z838GrupoPatenteCarro;
-      private string Z486RZAGENTE;
-      private string Z472AgenteDirDest;
-      private string Z71UsrCod;
-      private string Z72UsrName;
-      private int Z478CODIGOAGENTE;
-      private string Z475AgenteLocalId;
-      private long Z499GrupoFolio;
-      private long Z503NorreRexFolio;
-      /// <summary>
-      /// GrupoCantidad is a short, so it can hold at most 32767. In C#'s default unchecked context,
-      /// adding one to 32767 gives -32768 rather than an error.
-      /// </summary>
-      private short Z504GrupoCantidad;
-      /// <summary>
-      /// GrupoCantidad is the column with the most copies: A, Z, O, B and s fields plus the T000X14
-      /// and T000X16 buffers. A change to its type has to reach every one of them, or assignments
-      /// between them stop compiling or start narrowing.
-      /// </summary>
-      private short O504GrupoCantidad;
-      private short Z502GrupoChasisOk;
-      /// <summary>
-      /// GrupoChasisOk, like GrupoCantidad, has an O copy next to its Z copy, plus
-      /// T502GrupoChasisOk and a null flag. It is a short, so the same 32767 ceiling applies.
-      /// </summary>
-      private short O502GrupoChasisOk;
-      private string Z354TagCHASIS;
-      private System.DateTime Z489GrupoEventoFecha;
-      private string Z493GrupoEventoUsuario;
-      private string Z490GrupoEventoHora;
-      private string Z488GrupoEventoEstado;
-      private string Z492GrupoEventoMotivo;
-      /// <summary>
-      /// The suffix 40 and suffix 41 fields are two separate sets with the same shape: deleted,
-      /// exists and modified flags, a blank-record count, a found flag, a mode string and a dirty
-      /// flag. Each grid level keeps its own set, so code for one level must not read or reset the
-      /// other's.
-      /// </summary>
-      private short nRcdDeleted_40;
-      private short nRcdExists_40;
-      private short nIsMod_40;
-      /// <summary>
-      /// GrupoEventoId is a short, both here and in every event buffer. One group's event ids
-      /// therefore fit in 1 to 32767, and a value past that wraps negative in an unchecked context.
-      /// </summary>
-      private short Z491GrupoEventoId;
-      private short nRcdDeleted_41;
-      private short nRcdExists_41;
-      private short nIsMod_41;
-      private short GxWebError ;
-      private short A14TipoDTE ;
-      private short gxcookieaux ;
-      private short IsConfirmed ;
-      private short IsModified ;
-      private short AnyError ;
-      private short nKeyPressed ;
-      private short gxajaxcallmode ;
-      private short initialized ;
-      private int nRC_GXsfl_218 ;
-      private int nRC_GXsfl_227 ;
-      private string sStyleString ;
-      private string tblTable1_Internalname ;
-      private string tblTable2_Internalname ;
-      private string lblTxtsoporte_Internalname ;
-      private string lblTxtsoporte_Caption ;
-      private string lblTxtsoporte_Jsonclick ;
-      private string tblTablemain_Internalname ;
-      private string tblTabletoolbar_Internalname ;
-      private string divSection1_Internalname ;
-      private string TempTags ;
-      private string ClassString ;
-      private string StyleString ;
-      private string sImgUrl ;
-      private string imgBtn_first_Internalname ;
-      private string imgBtn_first_Jsonclick ;
-      private string imgBtn_first_separator_Internalname ;
-      private string imgBtn_first_separator_Jsonclick ;
-      private string imgBtn_previous_Internalname ;
-      private string imgBtn_previous_Jsonclick ;
-      private string imgBtn_previous_separator_Internalname ;
-      private string imgBtn_previous_separator_Jsonclick ;
-      private string imgBtn_next_Internalname ;
-      private string imgBtn_next_Jsonclick ;
-      private string imgBtn_next_separator_Internalname ;
-      private string imgBtn_next_separator_Jsonclick ;
-      private string imgBtn_last_Internalname ;
-      private string imgBtn_last_Jsonclick ;
-      private string imgBtn_last_separator_Internalname ;
-      private string imgBtn_last_separator_Jsonclick ;
-      private string imgBtn_select_Internalname ;
-      private string imgBtn_select_Jsonclick ;
-      private string imgBtn_select_separator_Internalname ;
-      private string imgBtn_select_separator_Jsonclick ;
-      private string imgBtn_enter2_Internalname ;
-      private string imgBtn_enter2_Jsonclick ;
-      private string imgBtn_enter2_separator_Internalname ;
-      private string imgBtn_enter2_separator_Jsonclick ;
-      private string imgBtn_cancel2_Internalname ;
-      private string imgBtn_cancel2_Jsonclick ;
-      private string imgBtn_cancel2_separator_Internalname ;
-      private string imgBtn_cancel2_separator_Jsonclick ;
-      private string imgBtn_delete2_Internalname ;
-      private string imgBtn_delete2_Jsonclick ;
-      private string imgBtn_delete2_separator_Internalname ;
-      private string imgBtn_delete2_separator_Jsonclick ;
-      private string grpGroupdata_Internalname ;
-      private string tblTable14_Internalname ;
-      private string tblTable13_Internalname ;
-      private string lblTextblocktbcountry_Internalname ;
-      private string lblTextblocktbcountry_Jsonclick ;
-      private string edttbCountry_Internalname ;
-      /// <summary>
-      /// A1tbCountry, A14TipoDTE and A499GrupoFolio are the three columns that every header,
-      /// chassis and event buffer carries. T000X20, T000X21, T000X22 and T000X29 hold these three
-      /// and nothing else.
-      /// </summary>
-      private string A1tbCountry ;
-      private string A71UsrCod ;
-      private string edttbCountry_Jsonclick ;
-      private string lblTextblocktipodte_Internalname ;
-      private string lblTextblocktipodte_Jsonclick ;
-      private string tblTable11_Internalname ;
-      private string cmbTipoDTE_Internalname ;
-      private string cmbTipoDTE_Jsonclick ;
-      private string lblTextblockgrupofolio_Internalname ;
-      private string lblTextblockgrupofolio_Jsonclick ;
-      private string edtGrupoFolio_Internalname ;
-      private string edtGrupoFolio_Jsonclick ;
-      private string lblTextblockcodigoagente_Internalname ;
-      private string lblTextblockcodigoagente_Jsonclick ;
-      private string tblTable4_Internalname ;
-      private string edtCODIGOAGENTE_Internalname ;
-      private string edtCODIGOAGENTE_Jsonclick ;
-      private string edtRZAGENTE_Internalname ;
-      private string A486RZAGENTE ;
-      private string edtRZAGENTE_Jsonclick ;
-      private string lblTextblockagentelocalid_Internalname ;
-      private string lblTextblockagentelocalid_Jsonclick ;
-      private string tblTable5_Internalname ;
-      private string edtAgenteLocalId_Internalname ;
-      private string A475AgenteLocalId ;
-      private string edtAgenteLocalId_Jsonclick ;
-      private string edtAgenteDirDest_Internalname ;
-      private string A472AgenteDirDest ;
-      private string edtAgenteDirDest_Jsonclick ;
-      private string tblTable15_Internalname ;
-      private string lblTextblock6_Internalname ;
-      private string lblTextblock6_Jsonclick ;
-      private string cmbGrupoTipoDespacho_Internalname ;
-      private string cmbGrupoTipoDespacho_Jsonclick ;
-      private string lblTextblock7_Internalname ;
-      private string lblTextblock7_Jsonclick ;
-      private string cmbGrupoIndTraslado_Internalname ;
-      private string cmbGrupoIndTraslado_Jsonclick ;
-      private string lblTextblock9_Internalname ;
-      private string lblTextblock9_Jsonclick ;
-      private string edtGrupoPatente_Internalname ;
-      private string A831GrupoPatente ;
-      private string edtGrupoPatente_Jsonclick ;
-      private string lblTextblock16_Internalname ;
-      private string lblTextblock16_Jsonclick ;
-      private string edtGrupoPatenteCarro_Internalname ;
-      private string A838GrupoPatenteCarro ;
-      private string edtGrupoPatenteCarro_Jsonclick ;
-      private string lblTextblock11_Internalname ;
-      private string lblTextblock11_Jsonclick ;
-      private string edtGrupoRutChofer_Internalname ;
-      private string A833GrupoRutChofer ;
-      private string edtGrupoRutChofer_Jsonclick ;
-      private string lblTextblock12_Internalname ;
-      private string lblTextblock12_Jsonclick ;
-      private string edtGrupoNombreChofer_Internalname ;
-      private string A834GrupoNombreChofer ;
-      private string edtGrupoNombreChofer_Jsonclick ;
-      private string lblTextblock13_Internalname ;
-      private string lblTextblock13_Jsonclick ;
-      private string edtGrupoFchSalida_Internalname ;
-      /// <summary>
-      /// Departure has a date and an hour field, while arrival has a date field only, both here and
-      /// in the Z copies and buffers.
-      /// </summary>
-      private System.DateTime A835GrupoFchSalida ;
-      private string edtGrupoFchSalida_Jsonclick ;
-      private string lblTextblock14_Internalname ;
-      private string lblTextblock14_Jsonclick ;
-      private string edtGrupoHraSalida_Internalname ;
-      private string A836GrupoHraSalida ;
-      private string edtGrupoHraSalida_Jsonclick ;
-      private string lblTextblock15_Internalname ;
-      private string lblTextblock15_Jsonclick ;
-      private string edtGrupoFchLlegada_Internalname ;
-      private System.DateTime A837GrupoFchLlegada ;
-      private string edtGrupoFchLlegada_Jsonclick ;
-      private string lblTextblock8_Internalname ;
-      private string lblTextblock8_Jsonclick ;
-      private string cmbGrupoIndServicio_Internalname ;
-      private string cmbGrupoIndServicio_Jsonclick ;
-      private string lblTextblock18_Internalname ;
-      private string lblTextblock18_Jsonclick ;
-      private string edtGrupoRutTrans_Internalname ;
-      private string A832GrupoRutTrans ;
-      private string edtGrupoRutTrans_Jsonclick ;
-      private string lblTextblockgrupofecha_Internalname ;
-      private string lblTextblockgrupofecha_Jsonclick ;
-      private string tblTable7_Internalname ;
-      private string edtGrupoFecha_Internalname ;
-      private System.DateTime A500GrupoFecha ;
-      private string edtGrupoFecha_Jsonclick ;
-      private string lblTextblockgrupohora_Internalname ;
-      private string lblTextblockgrupohora_Jsonclick ;
-      private string edtGrupoHora_Internalname ;
-      private string A501GrupoHora ;
-      private string edtGrupoHora_Jsonclick ;
-      private string lblTextblockusrcod_Internalname ;
-      private string lblTextblockusrcod_Jsonclick ;
-      private string tblTable6_Internalname ;
-      private string edtUsrCod_Internalname ;
-      private string edtUsrCod_Jsonclick ;
-      private string edtUsrName_Internalname ;
-      private string A72UsrName ;
-      private string edtUsrName_Jsonclick ;
-      private string lblTextblockgrupoestado_Internalname ;
-      private string lblTextblockgrupoestado_Jsonclick ;
-      private string cmbGrupoEstado_Internalname ;
-      private string A487GrupoEstado ;
-      private string cmbGrupoEstado_Jsonclick ;
-      private string lblTextblock1_Internalname ;
-      private string lblTextblock1_Jsonclick ;
-      private string tblTable8_Internalname ;
-      private string edtGrupoLinea1_Internalname ;
-      private string A494GrupoLinea1 ;
-      private string edtGrupoLinea1_Jsonclick ;
-      private string lblTextblock2_Internalname ;
-      private string lblTextblock2_Jsonclick ;
-      private string edtGrupoLinea2_Internalname ;
-      private string A495GrupoLinea2 ;
-      private string edtGrupoLinea2_Jsonclick ;
-      private string lblTextblock3_Internalname ;
-      private string lblTextblock3_Jsonclick ;
-      private string tblTable12_Internalname ;
-      private string edtGrupoLinea3_Internalname ;
-      private string A496GrupoLinea3 ;
-      private string edtGrupoLinea3_Jsonclick ;
-      private string lblTextblock4_Internalname ;
-      private string lblTextblock4_Jsonclick ;
-      private string edtGrupoLinea4_Internalname ;
-      private string A497GrupoLinea4 ;
-      private string edtGrupoLinea4_Jsonclick ;
-      private string lblTextblock5_Internalname ;
-      private string lblTextblock5_Jsonclick ;
-      private string edtGrupoLinea5_Internalname ;
-      private string A498GrupoLinea5 ;
-      private string edtGrupoLinea5_Jsonclick ;
-      private string tblTable9_Internalname ;
-      private string tblTable3_Internalname ;
-      private string lblTitlechasis2_Internalname ;
-      private string lblTitlechasis2_Jsonclick ;
-      private string sMode40 ;
-      private string edtTagCHASIS_Internalname ;
-      private string A354TagCHASIS ;
-      private string subGridnorrerex_chasis_Internalname ;
-      private string tblTable10_Internalname ;
-      private string lblTitleeventos2_Internalname ;
-      private string lblTitleeventos2_Jsonclick ;
-      private string sMode41 ;
-      private string edtGrupoEventoId_Internalname ;
-      private string subGridnorrerexdummy_eventos_Internalname ;
-      private string bttBtn_enter_Internalname ;
-      private string bttBtn_enter_Jsonclick ;
-      private string bttBtn_cancel_Internalname ;
-      private string bttBtn_cancel_Jsonclick ;
-      private string bttBtn_delete_Internalname ;
-      private string bttBtn_delete_Jsonclick ;
-      private string hsh ;
-      private string sMode39 ;
-      private bool entryPointCalled ;
-      private bool toggleJsOutput ;
-      private string sEvt;
-      private string EvtGridId;
-      private string EvtRowId;
-      private string sEvtType;
-      private string endTrnMsgTxt;
-      private string endTrnMsgCod;
-      /// <summary>
-      /// Each n-prefixed bool sits beside the A field with the same number and marks that column as
-      /// nullable. No such flag exists for A1tbCountry, A14TipoDTE, A499GrupoFolio,
-      /// A491GrupoEventoId or A354TagCHASIS, which matches the buffers, where these never have a
-      /// bool array.
-      /// </summary>
-      private bool n71UsrCod ;
-      private bool n478CODIGOAGENTE ;
-      private bool n475AgenteLocalId ;
-      private bool wbErr ;
-      private bool n828GrupoTipoDespacho ;
-      private bool n829GrupoIndTraslado ;
-      private bool n830GrupoIndServicio ;
-      private bool n487GrupoEstado ;
-      private bool n504GrupoCantidad ;
-      private bool n500GrupoFecha ;
-      private bool n501GrupoHora ;
-      private bool n494GrupoLinea1 ;
-      private bool n495GrupoLinea2 ;
-      private bool n496GrupoLinea3 ;
-      private bool n497GrupoLinea4 ;
-      private bool n498GrupoLinea5 ;
-      private bool n831GrupoPatente ;
-      private bool n832GrupoRutTrans ;
-      private bool n833GrupoRutChofer ;
-      private bool n834GrupoNombreChofer ;
-      private bool n835GrupoFchSalida ;
-      private bool n836GrupoHraSalida ;
-      private bool n837GrupoFchLlegada ;
-      private bool n838GrupoPatenteCarro ;
-      private bool n486RZAGENTE ;
-      private bool n472AgenteDirDest ;
-      private bool n72UsrName ;
-      private string GXCCtl;
-      private string edtGrupoEventoUsuario_Internalname ;
-      private System.DateTime A489GrupoEventoFecha ;
-      private string A493GrupoEventoUsuario ;
-      private string edtGrupoEventoFecha_Internalname ;
-      private string edtGrupoEventoHora_Internalname ;
-      private string A490GrupoEventoHora ;
-      private string cmbGrupoEventoEstado_Internalname ;
-      private string A488GrupoEventoEstado ;
-      private string edtGrupoEventoMotivo_Internalname ;
-      private string A492GrupoEventoMotivo ;
-      private string edtNorreRexFolio_Internalname ;
-      private string edtGrupoChasisOk_Internalname ;
-      private string Gx_mode ;
-      private string Gx_msg ;
-      private string GXKey ;
-      private string PreviousTooltip ;
-      private string PreviousCaption ;
-      private string GX_FocusControl ;
-      private string subGridnorrerex_chasis_Class ;
-      private string subGridnorrerex_chasis_Linesclass ;
-      private string ROClassString ;
-      private string edtTagCHASIS_Jsonclick ;
-      private string edtNorreRexFolio_Jsonclick ;
-      private string edtGrupoChasisOk_Jsonclick ;
-      private string subGridnorrerexdummy_eventos_Class ;
-      private string subGridnorrerexdummy_eventos_Linesclass ;
-      private string edtGrupoEventoId_Jsonclick ;
-      private string edtGrupoEventoUsuario_Jsonclick ;
-      private string edtGrupoEventoFecha_Jsonclick ;
-      private string edtGrupoEventoHora_Jsonclick ;
-      private string cmbGrupoEventoEstado_Jsonclick ;
-      private string edtGrupoEventoMotivo_Jsonclick ;
-      private string sDynURL ;
-      private string FormProcess ;
-      private string bodyStyle ;
-      private bool n502GrupoChasisOk ;
-      private bool n503NorreRexFolio ;
-      private bool n493GrupoEventoUsuario ;
-      private bool n489GrupoEventoFecha ;
-      private bool n490GrupoEventoHora ;
-      private bool n488GrupoEventoEstado ;
-      private bool n492GrupoEventoMotivo ;
-      private short subGridnorrerex_chasis_Backcolorstyle ;
-      private short subGridnorrerex_chasis_Backstyle ;
-      private short subGridnorrerexdummy_eventos_Backcolorstyle ;
-      private short subGridnorrerexdummy_eventos_Backstyle ;
-      private short subGridnorrerex_chasis_Allowselection ;
-      private short subGridnorrerex_chasis_Allowhovering ;
-      private short subGridnorrerex_chasis_Allowcollapsing ;
-      private short subGridnorrerex_chasis_Collapsed ;
-      private string subGridnorrerex_chasis_Header ;
-      private short subGridnorrerexdummy_eventos_Allowselection ;
-      private short subGridnorrerexdummy_eventos_Allowhovering ;
-      private short subGridnorrerexdummy_eventos_Allowcollapsing ;
-      private short subGridnorrerexdummy_eventos_Collapsed ;
-      private string subGridnorrerexdummy_eventos_Header ;
-      private int trnEnded ;
-      private int fRowAdded ;
-      private int edtTagCHASIS_Enabled ;
-      private int edtGrupoChasisOk_Enabled ;
-      private int edtNorreRexFolio_Enabled ;
-      private int edtGrupoEventoId_Enabled ;
-      private int edtGrupoEventoUsuario_Enabled ;
-      private int edtGrupoEventoFecha_Enabled ;
-      private int edtGrupoEventoHora_Enabled ;
-      private int edtGrupoEventoMotivo_Enabled ;
-      private int imgBtn_first_Visible ;
-      private int imgBtn_first_separator_Visible ;
-      private int imgBtn_previous_Visible ;
-      private int imgBtn_previous_separator_Visible ;
-      private int imgBtn_next_Visible ;
-      private int imgBtn_next_separator_Visible ;
-      private int imgBtn_last_Visible ;
-      private int imgBtn_last_separator_Visible ;
-      private int imgBtn_select_Visible ;
-      private int imgBtn_select_separator_Visible ;
-      private int imgBtn_enter2_Visible ;
-      private int imgBtn_enter2_Enabled ;
-      private int imgBtn_enter2_separator_Visible ;
-      private int imgBtn_cancel2_Visible ;
-      private int imgBtn_cancel2_separator_Visible ;
-      private int imgBtn_delete2_Visible ;
-      private int imgBtn_delete2_Enabled ;
-      private int imgBtn_delete2_separator_Visible ;
-      private int edttbCountry_Enabled ;
-      private int edtGrupoFolio_Enabled ;
-      private int edtCODIGOAGENTE_Enabled ;
-      private int edtRZAGENTE_Enabled ;
-      private int edtAgenteLocalId_Enabled ;
-      private int edtAgenteDirDest_Enabled ;
-      private int edtGrupoPatente_Enabled ;
-      private int edtGrupoPatenteCarro_Enabled ;
-      private int edtGrupoRutChofer_Enabled ;
-      private int edtGrupoNombreChofer_Enabled ;
-      private int edtGrupoFchSalida_Enabled ;
-      private int edtGrupoHraSalida_Enabled ;
-      private int edtGrupoFchLlegada_Enabled ;
-      private int edtGrupoRutTrans_Enabled ;
-      private int edtGrupoFecha_Enabled ;
-      private int edtGrupoHora_Enabled ;
-      private int edtUsrCod_Enabled ;
-      private int edtUsrName_Enabled ;
-      private int edtGrupoLinea1_Enabled ;
-      private int edtGrupoLinea2_Enabled ;
-      private int edtGrupoLinea3_Enabled ;
-      private int edtGrupoLinea4_Enabled ;
-      private int edtGrupoLinea5_Enabled ;
-      private int bttBtn_enter_Visible ;
-      private int bttBtn_cancel_Visible ;
-      private int bttBtn_delete_Visible ;
-      private int subGridnorrerex_chasis_Backcolor ;
-      private int subGridnorrerex_chasis_Allbackcolor ;
-      private int subGridnorrerexdummy_eventos_Backcolor ;
-      private int subGridnorrerexdummy_eventos_Allbackcolor ;
-      private int defedtTagCHASIS_Enabled ;
-      private int defedtGrupoEventoMotivo_Enabled ;
-      private int defedtGrupoEventoId_Enabled ;
-      private int idxLst ;
-      private int subGridnorrerex_chasis_Selectedindex ;
-      private int subGridnorrerex_chasis_Selectioncolor ;
-      private int subGridnorrerex_chasis_Hoveringcolor ;
-      private int subGridnorrerexdummy_eventos_Selectedindex ;
-      private int subGridnorrerexdummy_eventos_Selectioncolor ;
-      private int subGridnorrerexdummy_eventos_Hoveringcolor ;
-      /// <summary>
-      /// GrupoFolio and NorreRexFolio are long, but CODIGOAGENTE is int and TipoDTE is short. A
-      /// folio above 2147483647 cannot be moved into an int field without loss. Keep these types
-      /// apart when copying between key parts and other fields.
-      /// </summary>
-      private long A499GrupoFolio ;
-      private long A503NorreRexFolio ;
-      private long GRIDNORREREX_CHASIS_nFirstRecordOnPage ;
-      private long GRIDNORREREXDUMMY_EVENTOS_nFirstRecordOnPage ;
-      private bool returnInSub ;
-      private string gxfirstwebparm ;
-      private string gxfirstwebparm_bkp ;
-      private string scmdbuf ;
-      /// <summary>
-      /// GrupoTipoDespacho, GrupoIndTraslado and GrupoIndServicio are stored as short codes, while
-      /// GrupoEstado and GrupoEventoEstado are strings. Their combo boxes therefore carry numeric
-      /// values for the first three and text values for the last two.
-      /// </summary>
-      private short A504GrupoCantidad ;
-      private short A828GrupoTipoDespacho ;
-      private short A829GrupoIndTraslado ;
-      private short A830GrupoIndServicio ;
-      private bool Gx_longc ;
-      private short nBlankRcdCount40 ;
-      private short RcdFound40 ;
-      private short GX_JID ;
-      private short B504GrupoCantidad ;
-      private int A478CODIGOAGENTE ;
-      private short nIsDirty_39 ;
-      private short nIsDirty_40 ;
-      private short nIsDirty_41 ;
-      private short Gx_BScreen ;
-      private short A502GrupoChasisOk ;
-      private short T502GrupoChasisOk ;
-      private short nBlankRcdUsr40 ;
-      private short nBlankRcdCount41 ;
-      private short RcdFound41 ;
-      private short A491GrupoEventoId ;
-      private short nBlankRcdUsr41 ;
-      private short s504GrupoCantidad ;
-      private short RcdFound39 ;
-      /// <summary>
-      /// Four data stores are declared, each with one matching IDataStoreProvider further down:
-      /// pr_default, pr_lanrabex, pr_appbravarex and pr_usercore.
-      /// </summary>
-      private IGxDataStore dsAppBravarex ;
-      private IGxDataStore dsLanrabex ;
-      private IGxDataStore dsUserCore ;
-      private IGxDataStore dsDefault ;
-      private GXWebForm Form ;
-      private GXWebGrid Gridnorrerex_chasisContainer ;
-      private GXWebGrid Gridnorrerexdummy_eventosContainer ;
-      private GXWebRow Gridnorrerex_chasisRow ;
-      private GXWebRow Gridnorrerexdummy_eventosRow ;
-      private GXWebColumn Gridnorrerex_chasisColumn ;
-      private GXWebColumn Gridnorrerexdummy_eventosColumn ;
-      private GXCombobox cmbTipoDTE ;
-      private GXCombobox cmbGrupoTipoDespacho ;
-      private GXCombobox cmbGrupoIndTraslado ;
-      private GXCombobox cmbGrupoIndServicio ;
-      private GXCombobox cmbGrupoEstado ;
-      private GXCombobox cmbGrupoEventoEstado ;
-      private IDataStoreProvider pr_default ;
-      private IDataStoreProvider pr_lanrabex ;
-      private IDataStoreProvider pr_appbravarex ;
-      private IDataStoreProvider pr_usercore ;
-      /// <summary>
-      /// The T000X arrays are per-column buffers. Each nullable column has a value array followed
-      /// by a bool array with the same number, and the two must always be read and written at the
-      /// same index. The key columns (tbCountry, TipoDTE, GrupoFolio, GrupoEventoId, TagCHASIS)
-      /// never come with a bool array in any buffer here.
-      /// </summary>
-      private short[] T000X2_A14TipoDTE ;
-      private long[] T000X2_A499GrupoFolio ;
-      /// <summary>
-      /// The event buffers T000X2, T000X3 and T000X37 add GrupoEventoId and the event columns to
-      /// the three group columns. T000X38 and T000X42 hold only the three group columns plus
-      /// GrupoEventoId.
-      /// </summary>
-      private short[] T000X2_A491GrupoEventoId ;
-      private string[] T000X2_A493GrupoEventoUsuario ;
-      private bool[] T000X2_n493GrupoEventoUsuario ;
-      private System.DateTime[] T000X2_A489GrupoEventoFecha ;
-      private bool[] T000X2_n489GrupoEventoFecha ;
-      private string[] T000X2_A490GrupoEventoHora ;
-      private bool[] T000X2_n490GrupoEventoHora ;
-      private string[] T000X2_A488GrupoEventoEstado ;
-      private bool[] T000X2_n488GrupoEventoEstado ;
-      private string[] T000X2_A492GrupoEventoMotivo ;
-      private bool[] T000X2_n492GrupoEventoMotivo ;
-      private string[] T000X2_A1tbCountry ;
-      private short[] T000X3_A14TipoDTE ;
-      private long[] T000X3_A499GrupoFolio ;
-      private short[] T000X3_A491GrupoEventoId ;
-      private string[] T000X3_A493GrupoEventoUsuario ;
-      private bool[] T000X3_n493GrupoEventoUsuario ;
-      private System.DateTime[] T000X3_A489GrupoEventoFecha ;
-      private bool[] T000X3_n489GrupoEventoFecha ;
-      private string[] T000X3_A490GrupoEventoHora ;
-      private bool[] T000X3_n490GrupoEventoHora ;
-      private string[] T000X3_A488GrupoEventoEstado ;
-      private bool[] T000X3_n488GrupoEventoEstado ;
-      private string[] T000X3_A492GrupoEventoMotivo ;
-      private bool[] T000X3_n492GrupoEventoMotivo ;
-      private string[] T000X3_A1tbCountry ;
-      /// <summary>
-      /// T000X6, T000X9, T000X31 and T000X43 carry only the country column, with no other group
-      /// part and no null flag.
-      /// </summary>
-      private string[] T000X4_A1tbCountry ;
-      private short[] T000X4_A14TipoDTE ;
-      private long[] T000X4_A499GrupoFolio ;
-      private short[] T000X4_A502GrupoChasisOk ;
-      private bool[] T000X4_n502GrupoChasisOk ;
-      private long[] T000X4_A503NorreRexFolio ;
-      private bool[] T000X4_n503NorreRexFolio ;
-      /// <summary>
-      /// The chassis buffers T000X4, T000X5 and T000X30 add TagCHASIS, GrupoChasisOk and
-      /// NorreRexFolio to the three group columns. T000X32 and T000X36 hold just the three group
-      /// columns and TagCHASIS.
-      /// </summary>
-      private string[] T000X4_A354TagCHASIS ;
-      private string[] T000X5_A1tbCountry ;
-      private short[] T000X5_A14TipoDTE ;
-      private long[] T000X5_A499GrupoFolio ;
-      private short[] T000X5_A502GrupoChasisOk ;
-      private bool[] T000X5_n502GrupoChasisOk ;
-      private long[] T000X5_A503NorreRexFolio ;
-      private bool[] T000X5_n503NorreRexFolio ;
-      private string[] T000X5_A354TagCHASIS ;
-      private string[] T000X6_A1tbCountry ;
-      private short[] T000X7_A14TipoDTE ;
-      private long[] T000X7_A499GrupoFolio ;
-      private System.DateTime[] T000X7_A500GrupoFecha ;
-      private bool[] T000X7_n500GrupoFecha ;
-      private string[] T000X7_A501GrupoHora ;
-      private bool[] T000X7_n501GrupoHora ;
-      private string[] T000X7_A487GrupoEstado ;
-      private bool[] T000X7_n487GrupoEstado ;
-      private string[] T000X7_A494GrupoLinea1 ;
-      private bool[] T000X7_n494GrupoLinea1 ;
-      private string[] T000X7_A495GrupoLinea2 ;
-      private bool[] T000X7_n495GrupoLinea2 ;
-      private string[] T000X7_A496GrupoLinea3 ;
-      private bool[] T000X7_n496GrupoLinea3 ;
-      private string[] T000X7_A497GrupoLinea4 ;
-      private bool[] T000X7_n497GrupoLinea4 ;
-      private string[] T000X7_A498GrupoLinea5 ;
-      private bool[] T000X7_n498GrupoLinea5 ;
-      private short[] T000X7_A828GrupoTipoDespacho ;
-      private bool[] T000X7_n828GrupoTipoDespacho ;
-      private short[] T000X7_A829GrupoIndTraslado ;
-      private bool[] T000X7_n829GrupoIndTraslado ;
-      private short[] T000X7_A830GrupoIndServicio ;
-      private bool[] T000X7_n830GrupoIndServicio ;
-      private string[] T000X7_A831GrupoPatente ;
-      private bool[] T000X7_n831GrupoPatente ;
-      private string[] T000X7_A832GrupoRutTrans ;
-      private bool[] T000X7_n832GrupoRutTrans ;
-      private string[] T000X7_A833GrupoRutChofer ;
-      private bool[] T000X7_n833GrupoRutChofer ;
-      private string[] T000X7_A834GrupoNombreChofer ;
-      private bool[] T000X7_n834GrupoNombreChofer ;
-      private System.DateTime[] T000X7_A835GrupoFchSalida ;
-      private bool[] T000X7_n835GrupoFchSalida ;
-      private string[] T000X7_A836GrupoHraSalida ;
-      private bool[] T000X7_n836GrupoHraSalida ;
-      private System.DateTime[] T000X7_A837GrupoFchLlegada ;
-      private bool[] T000X7_n837GrupoFchLlegada ;
-      private string[] T000X7_A838GrupoPatenteCarro ;
-      private bool[] T000X7_n838GrupoPatenteCarro ;
-      private string[] T000X7_A1tbCountry ;
-      private string[] T000X7_A71UsrCod ;
-      private bool[] T000X7_n71UsrCod ;
-      private int[] T000X7_A478CODIGOAGENTE ;
-      private bool[] T000X7_n478CODIGOAGENTE ;
-      private string[] T000X7_A475AgenteLocalId ;
-      private bool[] T000X7_n475AgenteLocalId ;
-      private short[] T000X8_A14TipoDTE ;
-      private long[] T000X8_A499GrupoFolio ;
-      private System.DateTime[] T000X8_A500GrupoFecha ;
-      private bool[] T000X8_n500GrupoFecha ;
-      private string[] T000X8_A501GrupoHora ;
-      private bool[] T000X8_n501GrupoHora ;
-      private string[] T000X8_A487GrupoEstado ;
-      private bool[] T000X8_n487GrupoEstado ;
-      private string[] T000X8_A494GrupoLinea1 ;
-      private bool[] T000X8_n494GrupoLinea1 ;
-      private string[] T000X8_A495GrupoLinea2 ;
-      private bool[] T000X8_n495GrupoLinea2 ;
-      private string[] T000X8_A496GrupoLinea3 ;
-      private bool[] T000X8_n496GrupoLinea3 ;
-      private string[] T000X8_A497GrupoLinea4 ;
-      private bool[] T000X8_n497GrupoLinea4 ;
-      private string[] T000X8_A498GrupoLinea5 ;
-      private bool[] T000X8_n498GrupoLinea5 ;
-      private short[] T000X8_A828GrupoTipoDespacho ;
-      private bool[] T000X8_n828GrupoTipoDespacho ;
-      private short[] T000X8_A829GrupoIndTraslado ;
-      private bool[] T000X8_n829GrupoIndTraslado ;
-      private short[] T000X8_A830GrupoIndServicio ;
-      private bool[] T000X8_n830GrupoIndServicio ;
-      private string[] T000X8_A831GrupoPatente ;
-      private bool[] T000X8_n831GrupoPatente ;
-      private string[] T000X8_A832GrupoRutTrans ;
-      private bool[] T000X8_n832GrupoRutTrans ;
-      private string[] T000X8_A833GrupoRutChofer ;
-      private bool[] T000X8_n833GrupoRutChofer ;
-      private string[] T000X8_A834GrupoNombreChofer ;
-      private bool[] T000X8_n834GrupoNombreChofer ;
-      private System.DateTime[] T000X8_A835GrupoFchSalida ;
-      private bool[] T000X8_n835GrupoFchSalida ;
-      private string[] T000X8_A836GrupoHraSalida ;
-      private bool[] T000X8_n836GrupoHraSalida ;
-      private System.DateTime[] T000X8_A837GrupoFchLlegada ;
-      private bool[] T000X8_n837GrupoFchLlegada ;
-      private string[] T000X8_A838GrupoPatenteCarro ;
-      private bool[] T000X8_n838GrupoPatenteCarro ;
-      private string[] T000X8_A1tbCountry ;
-      private string[] T000X8_A71UsrCod ;
-      private bool[] T000X8_n71UsrCod ;
-      private int[] T000X8_A478CODIGOAGENTE ;
-      private bool[] T000X8_n478CODIGOAGENTE ;
-      private string[] T000X8_A475AgenteLocalId ;
-      private bool[] T000X8_n475AgenteLocalId ;
-      private string[] T000X9_A1tbCountry ;
-      /// <summary>
-      /// T000X10, T000X17 and T000X28 each hold only UsrName and its flag. T000X11, T000X18 and
-      /// T000X26 hold only RZAGENTE, and T000X12, T000X19 and T000X27 hold only AgenteDirDest. A
-      /// type change to one of these columns must be repeated in each of its buffers and in
-      /// T000X16.
-      /// </summary>
-      private string[] T000X10_A72UsrName ;
-      private bool[] T000X10_n72UsrName ;
-      private string[] T000X11_A486RZAGENTE ;
-      private bool[] T000X11_n486RZAGENTE ;
-      private string[] T000X12_A472AgenteDirDest ;
-      private bool[] T000X12_n472AgenteDirDest ;
-      private short[] T000X14_A504GrupoCantidad ;
-      private bool[] T000X14_n504GrupoCantidad ;
-      private short[] T000X16_A14TipoDTE ;
-      private long[] T000X16_A499GrupoFolio ;
-      private System.DateTime[] T000X16_A500GrupoFecha ;
-      private bool[] T000X16_n500GrupoFecha ;
-      private string[] T000X16_A501GrupoHora ;
-      private bool[] T000X16_n501GrupoHora ;
-      private string[] T000X16_A72UsrName ;
-      private bool[] T000X16_n72UsrName ;
-      private string[] T000X16_A487GrupoEstado ;
-      private bool[] T000X16_n487GrupoEstado ;
-      private string[] T000X16_A494GrupoLinea1 ;
-      private bool[] T000X16_n494GrupoLinea1 ;
-      private string[] T000X16_A495GrupoLinea2 ;
-      private bool[] T000X16_n495GrupoLinea2 ;
-      private string[] T000X16_A496GrupoLinea3 ;
-      private bool[] T000X16_n496GrupoLinea3 ;
-      private string[] T000X16_A497GrupoLinea4 ;
-      private bool[] T000X16_n497GrupoLinea4 ;
-      private string[] T000X16_A498GrupoLinea5 ;
-      private bool[] T000X16_n498GrupoLinea5 ;
-      private short[] T000X16_A828GrupoTipoDespacho ;
-      private bool[] T000X16_n828GrupoTipoDespacho ;
-      private short[] T000X16_A829GrupoIndTraslado ;
-      private bool[] T000X16_n829GrupoIndTraslado ;
-      private short[] T000X16_A830GrupoIndServicio ;
-      private bool[] T000X16_n830GrupoIndServicio ;
-      private string[] T000X16_A831GrupoPatente ;
-      private bool[] T000X16_n831GrupoPatente ;
-      private string[] T000X16_A832GrupoRutTrans ;
-      private bool[] T000X16_n832GrupoRutTrans ;
-      private string[] T000X16_A833GrupoRutChofer ;
-      private bool[] T000X16_n833GrupoRutChofer ;
-      private string[] T000X16_A834GrupoNombreChofer ;
-      private bool[] T000X16_n834GrupoNombreChofer ;
-      private System.DateTime[] T000X16_A835GrupoFchSalida ;
-      private bool[] T000X16_n835GrupoFchSalida ;
-      private string[] T000X16_A836GrupoHraSalida ;
-      private bool[] T000X16_n836GrupoHraSalida ;
-      private System.DateTime[] T000X16_A837GrupoFchLlegada ;
-      private bool[] T000X16_n837GrupoFchLlegada ;
-      private string[] T000X16_A838GrupoPatenteCarro ;
-      private bool[] T000X16_n838GrupoPatenteCarro ;
-      private string[] T000X16_A1tbCountry ;
-      private string[] T000X16_A71UsrCod ;
-      private bool[] T000X16_n71UsrCod ;
-      private int[] T000X16_A478CODIGOAGENTE ;
-      private bool[] T000X16_n478CODIGOAGENTE ;
-      private string[] T000X16_A475AgenteLocalId ;
-      private bool[] T000X16_n475AgenteLocalId ;
-      /// <summary>
-      /// T000X16 is the only header buffer that also carries UsrName and GrupoCantidad. T000X7 and
-      /// T000X8 hold the same stored header columns but neither of these two, so code reading from
-      /// those buffers cannot take the user name or the count from them.
-      /// </summary>
-      private short[] T000X16_A504GrupoCantidad ;
-      private bool[] T000X16_n504GrupoCantidad ;
-      private string[] T000X17_A72UsrName ;
-      private bool[] T000X17_n72UsrName ;
-      private string[] T000X18_A486RZAGENTE ;
-      private bool[] T000X18_n486RZAGENTE ;
-      private string[] T000X19_A472AgenteDirDest ;
-      private bool[] T000X19_n472AgenteDirDest ;
-      private string[] T000X20_A1tbCountry ;
-      private short[] T000X20_A14TipoDTE ;
-      private long[] T000X20_A499GrupoFolio ;
-      private string[] T000X21_A1tbCountry ;
-      private short[] T000X21_A14TipoDTE ;
-      private long[] T000X21_A499GrupoFolio ;
-      private string[] T000X22_A1tbCountry ;
-      private short[] T000X22_A14TipoDTE ;
-      private long[] T000X22_A499GrupoFolio ;
-      private string[] T000X26_A486RZAGENTE ;
-      private bool[] T000X26_n486RZAGENTE ;
-      private string[] T000X27_A472AgenteDirDest ;
-      private bool[] T000X27_n472AgenteDirDest ;
-      private string[] T000X28_A72UsrName ;
-      private bool[] T000X28_n72UsrName ;
-      private string[] T000X29_A1tbCountry ;
-      private short[] T000X29_A14TipoDTE ;
-      private long[] T000X29_A499GrupoFolio ;
-      private long[] T000X30_A499GrupoFolio ;
-      private string[] T000X30_A1tbCountry ;
-      private short[] T000X30_A14TipoDTE ;
-      private short[] T000X30_A502GrupoChasisOk ;
-      private bool[] T000X30_n502GrupoChasisOk ;
-      private long[] T000X30_A503NorreRexFolio ;
-      private bool[] T000X30_n503NorreRexFolio ;
-      private string[] T000X30_A354TagCHASIS ;
-      private string[] T000X31_A1tbCountry ;
-      private string[] T000X32_A1tbCountry ;
-      private short[] T000X32_A14TipoDTE ;
-      private long[] T000X32_A499GrupoFolio ;
-      private string[] T000X32_A354TagCHASIS ;
-      private string[] T000X36_A1tbCountry ;
-      private short[] T000X36_A14TipoDTE ;
-      private long[] T000X36_A499GrupoFolio ;
-      private string[] T000X36_A354TagCHASIS ;
-      private short[] T000X37_A14TipoDTE ;
-      private long[] T000X37_A499GrupoFolio ;
-      private short[] T000X37_A491GrupoEventoId ;
-      private string[] T000X37_A493GrupoEventoUsuario ;
-      private bool[] T000X37_n493GrupoEventoUsuario ;
-      private System.DateTime[] T000X37_A489GrupoEventoFecha ;
-      private bool[] T000X37_n489GrupoEventoFecha ;
-      private string[] T000X37_A490GrupoEventoHora ;
-      private bool[] T000X37_n490GrupoEventoHora ;
-      private string[] T000X37_A488GrupoEventoEstado ;
-      private bool[] T000X37_n488GrupoEventoEstado ;
-      private string[] T000X37_A492GrupoEventoMotivo ;
-      private bool[] T000X37_n492GrupoEventoMotivo ;
-      private string[] T000X37_A1tbCountry ;
-      private string[] T000X38_A1tbCountry ;
-      private short[] T000X38_A14TipoDTE ;
-      private long[] T000X38_A499GrupoFolio ;
-      private short[] T000X38_A491GrupoEventoId ;
-      private string[] T000X42_A1tbCountry ;
-      private short[] T000X42_A14TipoDTE ;
-      private long[] T000X42_A499GrupoFolio ;
-      private short[] T000X42_A491GrupoEventoId ;
-      private string[] T000X43_A1tbCountry ;
+using GeneXus.Programs;
 
-      #endregion
+namespace GeneXus.Programs
+{
+   public partial class norrerex : GXDataArea, System.Web.SessionState.IRequiresSessionState
+   {
+      /// <summary>
+      /// Row index of the chassis grid; the new-row request takes it from the request, so a value
+      /// set here only matters for a full render.
+      /// </summary>
+      private int nGXsfl_218_idx=1 ;
+      private int nGXsfl_227_idx=1 ;
+      /// <summary>
+      /// Four-digit text form of the row index, e.g. row 1 is "0001", kept next to the numeric
+      /// index for the row's control names.
+      /// </summary>
+      private string sGXsfl_218_idx="0001" ;
+      private string sGXsfl_227_idx="0001" ;
+      private string sGXsfl_218_fel_idx="0001" ;
+      private string sGXsfl_227_fel_idx="0001" ;
+      private bool bGXsfl_218_Refreshing=false ;
+      private bool bGXsfl_227_Refreshing=false ;
+      protected void INITENV( )
+      {
+         if ( GxWebError != 0 )
+         {
+            return  ;
+         }
+      }
+
+      /// <summary>
+      /// Sends the request down one path, picked from the first URL parameter once it has been
+      /// decrypted: a dynamic call, one of the lookup loads, an event, a new grid row, or a normal
+      /// page open.
+      /// </summary>
+      protected void INITTRN( )
+      {
+         initialize_properties( ) ;
+         entryPointCalled = false;
+         gxfirstwebparm = GetFirstPar( "tbCountry");
+         // Keeps the raw first parameter, because on a normal page open it is the country and must
+         // be used as it was sent, not in decrypted form.
+         gxfirstwebparm_bkp = gxfirstwebparm;
+         gxfirstwebparm = DecryptAjaxCall( gxfirstwebparm);
+         toggleJsOutput = isJsOutputEnabled( );
+         if ( StringUtil.StrCmp(gxfirstwebparm, "dyncall") == 0 )
+         {
+            setAjaxCallMode();
+            // Each background branch checks the call before it does any work; if the check fails
+            // it sets GxWebError and returns, and webExecute then skips rendering.
+            if ( ! IsValidAjaxCall( true) )
+            {
+               GxWebError = 1;
+               return  ;
+            }
+            dyncall( GetNextPar( )) ;
+            return  ;
+         }
+         else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxExecAct_gxLoad_10") == 0 )
+         {
+            // The lookup loads read their keys as named parameters, unlike a page open, where the
+            // country comes from the first parameter.
+            A1tbCountry = GetPar( "tbCountry");
+            AssignAttri("", false, "A1tbCountry", A1tbCountry);
+            A71UsrCod = GetPar( "UsrCod");
+            n71UsrCod = false;
+            AssignAttri("", false, "A71UsrCod", A71UsrCod);
+            setAjaxCallMode();
+            if ( ! IsValidAjaxCall( true) )
+            {
+               GxWebError = 1;
+               return  ;
+            }
+            gxLoad_10 ( A1tbCountry, A71UsrCod) ;
+            return  ;
+         }
+         else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxExecAct_gxLoad_11") == 0 )
+         {
+            A1tbCountry = GetPar( "tbCountry");
+            AssignAttri("", false, "A1tbCountry", A1tbCountry);
+            // NumberUtil.Val turns text that is not numeric into zero, so a missing agent code
+            // reaches gxLoad_11 as zero, not as an error.
+            A478CODIGOAGENTE = (int)(NumberUtil.Val( GetPar( "CODIGOAGENTE"), "."));
+            // Clearing the null flag marks the agent code as given, even when its value came out
+            // as zero.
+            n478CODIGOAGENTE = false;
+            AssignAttri("", false, "A478CODIGOAGENTE", StringUtil.LTrimStr( (decimal)(A478CODIGOAGENTE), 9, 0));
+            setAjaxCallMode();
+            if ( ! IsValidAjaxCall( true) )
+            {
+               GxWebError = 1;
+               return  ;
+            }
+            gxLoad_11 ( A1tbCountry, A478CODIGOAGENTE) ;
+            return  ;
+         }
+         else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxExecAct_gxLoad_12") == 0 )
+         {
+            A1tbCountry = GetPar( "tbCountry");
+            AssignAttri("", false, "A1tbCountry", A1tbCountry);
+            A478CODIGOAGENTE = (int)(NumberUtil.Val( GetPar( "CODIGOAGENTE"), "."));
+            n478CODIGOAGENTE = false;
+            AssignAttri("", false, "A478CODIGOAGENTE", StringUtil.LTrimStr( (decimal)(A478CODIGOAGENTE), 9, 0));
+            A475AgenteLocalId = GetPar( "AgenteLocalId");
+            n475AgenteLocalId = false;
+            AssignAttri("", false, "A475AgenteLocalId", A475AgenteLocalId);
+            setAjaxCallMode();
+            if ( ! IsValidAjaxCall( true) )
+            {
+               GxWebError = 1;
+               return  ;
+            }
+            gxLoad_12 ( A1tbCountry, A478CODIGOAGENTE, A475AgenteLocalId) ;
+            return  ;
+         }
+         else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxExecAct_gxLoad_15") == 0 )
+         {
+            A1tbCountry = GetPar( "tbCountry");
+            AssignAttri("", false, "A1tbCountry", A1tbCountry);
+            A354TagCHASIS = GetPar( "TagCHASIS");
+            setAjaxCallMode();
+            if ( ! IsValidAjaxCall( true) )
+            {
+               GxWebError = 1;
+               return  ;
+            }
+            gxLoad_15 ( A1tbCountry, A354TagCHASIS) ;
+            return  ;
+         }
+         else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxEvt") == 0 )
+         {
+            setAjaxEventMode( ) ;
+            if ( ! IsValidAjaxCall( true) )
+            {
+               GxWebError = 1;
+               return  ;
+            }
+            // Event requests carry the country as the first parameter again, so it is read a
+            // second time here for the page-open code below.
+            gxfirstwebparm = GetFirstPar( "tbCountry");
+         }
+         else if ( StringUtil.StrCmp(gxfirstwebparm, "gxfullajaxEvt") == 0 )
+         {
+            if ( ! IsValidAjaxCall( true) )
+            {
+               GxWebError = 1;
+               return  ;
+            }
+            gxfirstwebparm = GetFirstPar( "tbCountry");
+         }
+         else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxNewRow_Gridnorrerex_chasis") == 0 )
+         {
+            gxnrGridnorrerex_chasis_newrow_invoke();
+            return  ;
+         }
+         else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxNewRow_Gridnorrerexdummy_eventos") == 0 )
+         {
+            gxnrGridnorrerexdummy_eventos_newrow_invoke();
+            return  ;
+         }
+         else
+         {
+            // A plain page open is checked with a different flag than the background calls.
+            if ( ! IsValidAjaxCall( false) )
+            {
+               GxWebError = 1;
+               return  ;
+            }
+            // Puts back the raw parameter that was decrypted above, so the country is taken as it
+            // was sent.
+            gxfirstwebparm = gxfirstwebparm_bkp;
+         }
+         // Reads the route keys only on a direct page open; background calls have already set what
+         // they need.
+         if ( ! ( entryPointCalled || isAjaxCallMode() || isFullAjaxMode() ) )
+         {
+            A1tbCountry = gxfirstwebparm;
+            AssignAttri("", false, "A1tbCountry", A1tbCountry);
+            // With the "viewer" value only the country is set, and document type, group number and
+            // mode are not read.
+            if ( ! ( ( StringUtil.StrCmp(gxfirstwebparm, "viewer") == 0 ) ) )
+            {
+               A14TipoDTE = (short)(NumberUtil.Val( GetPar( "TipoDTE"), "."));
+               AssignAttri("", false, "A14TipoDTE", StringUtil.LTrimStr( (decimal)(A14TipoDTE), 3, 0));
+               // The group number is a long parsed from text; text that is not numeric gives zero.
+               A499GrupoFolio = (long)(NumberUtil.Val( GetPar( "GrupoFolio"), "."));
+               AssignAttri("", false, "A499GrupoFolio", StringUtil.LTrimStr( (decimal)(A499GrupoFolio), 10, 0));
+               Gx_mode = GetPar( "Mode");
+               AssignAttri("", false, "Gx_mode", Gx_mode);
+            }
+         }
+         // Creates the session cookie when it is missing or blank, because the key on the next
+         // line is decrypted from it.
+         if ( String.IsNullOrEmpty(StringUtil.RTrim( context.GetCookie( "GX_SESSION_ID"))) )
+         {
+            gxcookieaux = context.SetCookie( "GX_SESSION_ID", Encrypt64( Crypto.GetEncryptionKey( ), Crypto.GetServerKey( )), "", (DateTime)(DateTime.MinValue), "", (int)(context.GetHttpSecure( )));
+         }
+         GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( ));
+         // Reads the JS output setting again, since the earlier read came before any branch could
+         // change the call mode.
+         toggleJsOutput = isJsOutputEnabled( );
+         init_web_controls( ) ;
+         if ( ! context.isSpaRequest( ) )
+         {
+            if ( context.ExposeMetadata( ) )
+            {
+               Form.Meta.addItem("generator", "GeneXus .NET Framework 17_0_11-163677", 0) ;
+            }
+            Form.Meta.addItem("description", "Grupo GD", 0) ;
+         }
+         context.wjLoc = "";
+         context.nUserReturn = (short)(0);
+         context.wbHandled = (short)(0);
+         if ( ! context.isAjaxRequest( ) )
+         {
+            GX_FocusControl = edtCODIGOAGENTE_Internalname;
+            AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+         }
+         wbErr = false;
+         context.SetDefaultTheme("Bravarex");
+         if ( ! context.IsLocalStorageSupported( ) )
+         {
+            context.PushCurrentUrl();
+         }
+      }
+
+      /// <summary>
+      /// The order counts: the three GetNextPar reads take positional parameters in the order tag,
+      /// chassis OK, folio, and that order must match what the page sends.
+      /// </summary>
+      protected void gxnrGridnorrerex_chasis_newrow_invoke( )
+      {
+         nRC_GXsfl_218 = (int)(NumberUtil.Val( GetPar( "nRC_GXsfl_218"), "."));
+         nGXsfl_218_idx = (int)(NumberUtil.Val( GetPar( "nGXsfl_218_idx"), "."));
+         sGXsfl_218_idx = GetPar( "sGXsfl_218_idx");
+         // Enabled flags travel as numbers, so the new row is built with the same editable state
+         // as the rows already on the page.
+         edtTagCHASIS_Enabled = (int)(NumberUtil.Val( GetNextPar( ), "."));
+         edtGrupoChasisOk_Enabled = (int)(NumberUtil.Val( GetNextPar( ), "."));
+         edtNorreRexFolio_Enabled = (int)(NumberUtil.Val( GetNextPar( ), "."));
+         Gx_mode = GetPar( "Mode");
+         setAjaxCallMode();
+         if ( ! IsValidAjaxCall( true) )
+         {
+            GxWebError = 1;
+            return  ;
+         }
+         gxnrGridnorrerex_chasis_newrow ( ) ;
+         return  ;
+      }
+
+      /// <summary>
+      /// The six GetNextPar reads must stay in this order: event id, user, date, time, state,
+      /// reason.
+      /// </summary>
+      protected void gxnrGridnorrerexdummy_eventos_newrow_invoke( )
+      {
+         nRC_GXsfl_227 = (int)(NumberUtil.Val( GetPar( "nRC_GXsfl_227"), "."));
+         nGXsfl_227_idx = (int)(NumberUtil.Val( GetPar( "nGXsfl_227_idx"), "."));
+         sGXsfl_227_idx = GetPar( "sGXsfl_227_idx");
+         edtGrupoEventoId_Enabled = (int)(NumberUtil.Val( GetNextPar( ), "."));
+         edtGrupoEventoUsuario_Enabled = (int)(NumberUtil.Val( GetNextPar( ), "."));
+         edtGrupoEventoFecha_Enabled = (int)(NumberUtil.Val( GetNextPar( ), "."));
+         edtGrupoEventoHora_Enabled = (int)(NumberUtil.Val( GetNextPar( ), "."));
+         cmbGrupoEventoEstado.Enabled = (int)(NumberUtil.Val( GetNextPar( ), "."));
+         edtGrupoEventoMotivo_Enabled = (int)(NumberUtil.Val( GetNextPar( ), "."));
+         Gx_mode = GetPar( "Mode");
+         setAjaxCallMode();
+         if ( ! IsValidAjaxCall( true) )
+         {
+            GxWebError = 1;
+            return  ;
+         }
+         gxnrGridnorrerexdummy_eventos_newrow ( ) ;
+         return  ;
+      }
+
+      /// <summary>
+      /// Constructor for a top-level request: it builds its own context and loads the data stores
+      /// before getting the four named ones.
+      /// </summary>
+      public norrerex( )
+      {
+         context = new GxContext( ) ;
+         DataStoreUtil.LoadDataStores( context);
+         dsAppBravarex = context.GetDataStore("AppBravarex");
+         dsLanrabex = context.GetDataStore("Lanrabex");
+         dsUserCore = context.GetDataStore("UserCore");
+         dsDefault = context.GetDataStore("Default");
+         IsMain = true;
+         context.SetDefaultTheme("Bravarex");
+      }
+
+      /// <summary>
+      /// Constructor for calls made inside an existing context: the caller's data stores are reused
+      /// and the page is not marked as main.
+      /// </summary>
+      public norrerex( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+         dsAppBravarex = context.GetDataStore("AppBravarex");
+         dsLanrabex = context.GetDataStore("Lanrabex");
+         dsUserCore = context.GetDataStore("UserCore");
+         dsDefault = context.GetDataStore("Default");
+      }
+
+      /// <summary>
+      /// All four parameters are passed by ref, so after the page runs the caller sees any change
+      /// it made to country, type, group or mode.
+      /// </summary>
+      public void execute( ref string aP0_Pais ,
+                           ref short aP1_TipoDTE ,
+                           ref long aP2_GrupoFolio ,
+                           ref string aP3_Gx_mode )
+      {
+         this.A1tbCountry = aP0_Pais;
+         this.A14TipoDTE = aP1_TipoDTE;
+         this.A499GrupoFolio = aP2_GrupoFolio;
+         this.Gx_mode = aP3_Gx_mode;
+         executePrivate();
+         aP0_Pais=this.A1tbCountry;
+         aP1_TipoDTE=this.A14TipoDTE;
+         aP2_GrupoFolio=this.A499GrupoFolio;
+         aP3_Gx_mode=this.Gx_mode;
+      }
+
+      private void executePrivate( )
+      {
+         isStatic = false;
+         webExecute();
+      }
+
+      protected override void createObjects( )
+      {
+         cmbTipoDTE = new GXCombobox();
+         cmbGrupoTipoDespacho = new GXCombobox();
+         cmbGrupoIndTraslado = new GXCombobox();
+         cmbGrupoIndServicio = new GXCombobox();
+         cmbGrupoEstado = new GXCombobox();
+         cmbGrupoEventoEstado = new GXCombobox();
+      }
+
+      /// <summary>
+      /// Controls are created and initialized only once per instance; the environment and request
+      /// setup run on every call.
+      /// </summary>
+      public override void webExecute( )
+      {
+         if (initialized == 0)
+         {
+            createObjects();
+            initialize();
+         }
+         INITENV( ) ;
+         INITTRN( ) ;
+         // The master page is built only for a non-background request that had no error;
+         // background calls have already written their answer.
+         if ( ( GxWebError == 0 ) && ! isAjaxCallMode( ) )
+         {
+            MasterPageObj = (GXMasterPage) ClassLoader.GetInstance("masterhomegd", "GeneXus.Programs.masterhomegd", new Object[] {new GxContext( context.handle, context.DataStores, context.HttpContext)});
+            MasterPageObj.setDataArea(this,false);
+            ValidateSpaRequest();
+            MasterPageObj.webExecute();
+            if ( ( GxWebError == 0 ) && context.isAjaxRequest( ) )
+            {
+               enableOutput();
+               // Inside a branch that already needs an ajax request, so this header line is not
+               // reached here.
+               if ( ! context.isAjaxRequest( ) )
+               {
+                  context.GX_webresponse.AppendHeader("Cache-Control", "no-store");
+               }
+               // Sends the JSON answer unless a redirect is pending; in that case it writes the
+               // headers and the redirect instead.
+               if ( ! context.WillRedirect( ) )
+               {
+                  AddString( context.getJSONResponse( )) ;
+               }
+               else
+               {
+                  if ( context.isAjaxRequest( ) )
+                  {
+                     disableOutput();
+                  }
+                  RenderHtmlHeaders( ) ;
+                  context.Redirect( context.wjLoc );
+                  context.DispatchAjaxCommands();
+               }
+            }
+         }
+         cleanup( ) ;
+      }
+
+
+      /// <summary>
+      /// Runs after the controls are drawn. It makes each bound value one of its list's valid
+      /// values, and skips lists that have no items.
+      /// </summary>
+      protected void fix_multi_value_controls( )
+      {
+         if ( cmbTipoDTE.ItemCount > 0 )
+         {
+            // A number is turned into text for the check and then back into a number, e.g. type 33
+            // becomes "33", which is checked and parsed back to 33.
+            A14TipoDTE = (short)(NumberUtil.Val( cmbTipoDTE.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A14TipoDTE), 3, 0))), "."));
+            AssignAttri("", false, "A14TipoDTE", StringUtil.LTrimStr( (decimal)(A14TipoDTE), 3, 0));
+         }
+         if ( cmbGrupoTipoDespacho.ItemCount > 0 )
+         {
+            // These lists use one-digit codes (Str width 1), so they hold only single-digit
+            // values.
+            A828GrupoTipoDespacho = (short)(NumberUtil.Val( cmbGrupoTipoDespacho.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A828GrupoTipoDespacho), 1, 0))), "."));
+            // Once a list has fixed the value it is no longer null.
+            n828GrupoTipoDespacho = false;
+            AssignAttri("", false, "A828GrupoTipoDespacho", StringUtil.Str( (decimal)(A828GrupoTipoDespacho), 1, 0));
+         }
+         if ( cmbGrupoIndTraslado.ItemCount > 0 )
+         {
+            A829GrupoIndTraslado = (short)(NumberUtil.Val( cmbGrupoIndTraslado.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A829GrupoIndTraslado), 1, 0))), "."));
+            n829GrupoIndTraslado = false;
+            AssignAttri("", false, "A829GrupoIndTraslado", StringUtil.Str( (decimal)(A829GrupoIndTraslado), 1, 0));
+         }
+         if ( cmbGrupoIndServicio.ItemCount > 0 )
+         {
+            A830GrupoIndServicio = (short)(NumberUtil.Val( cmbGrupoIndServicio.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A830GrupoIndServicio), 1, 0))), "."));
+            n830GrupoIndServicio = false;
+            AssignAttri("", false, "A830GrupoIndServicio", StringUtil.Str( (decimal)(A830GrupoIndServicio), 1, 0));
+         }
+         if ( cmbGrupoEstado.ItemCount > 0 )
+         {
+            A487GrupoEstado = cmbGrupoEstado.getValidValue(A487GrupoEstado);
+            n487GrupoEstado = false;
+            AssignAttri("", false, "A487GrupoEstado", A487GrupoEstado);
+         }
+      }
+
+      protected void Draw( )
+      {
+         if ( context.isAjaxRequest( ) )
+         {
+            disableOutput();
+         }
+         // Nothing is drawn when a redirect is pending.
+         if ( ! GxWebStd.gx_redirect( context) )
+         {
+            disable_std_buttons( ) ;
+            enableDisable( ) ;
+            set_caption( ) ;
+            /* Draw controls */
+            DrawControls( ) ;
+            // Runs after DrawControls so the lists have their items before values are checked
+            // against them.
+            fix_multi_value_controls( ) ;
+         }
+      }
+   
+
+      /// <summary>
+      /// The view: the caption, the standard buttons, the group's key, agent and branch, transport,
+      /// date, user, state and text lines with their labels, the grid of chassis and the grid of
+      /// events (the rows read back on an error, else the stored ones, then blank rows to add more
+      /// outside display and delete modes) and the confirm, cancel and delete buttons.
+      /// </summary>
+      protected void DrawControls( )
+      {
+         GxWebStd.gx_label_ctrl( context, lblTxtsoporte_Internalname, lblTxtsoporte_Caption, 1, "TextBlockTitle");
+         context.WriteHtmlText( "<div id=\""+tblTabletoolbar_Internalname+"\">") ;
+         GxWebStd.gx_button_ctrl( context, imgBtn_first_Internalname, "|<", "EFIRST.", imgBtn_first_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_previous_Internalname, "<", "EPREVIOUS.", imgBtn_previous_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_next_Internalname, ">", "ENEXT.", imgBtn_next_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_last_Internalname, ">|", "ELAST.", imgBtn_last_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_select_Internalname, "Seleccionar", "ESELECT.", imgBtn_select_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_enter2_Internalname, "Confirmar", "EENTER.", imgBtn_enter2_Visible, imgBtn_enter2_Enabled, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_cancel2_Internalname, "Cancelar", "ECANCEL.", imgBtn_cancel2_Visible, 1, "ImageHandCenter");
+         GxWebStd.gx_button_ctrl( context, imgBtn_delete2_Internalname, "Eliminar", "EDELETE.", imgBtn_delete2_Visible, imgBtn_delete2_Enabled, "ImageHandCenter");
+         context.WriteHtmlText( "</div>") ;
+         context.WriteHtmlText( "<table id=\""+tblTablemain_Internalname+"\" class=\"Table\"><tbody>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblocktbcountry_Internalname, "País", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edttbCountry_Internalname, StringUtil.RTrim( A1tbCountry), edttbCountry_Enabled, 3, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblocktipodte_Internalname, "Tipo", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_combobox_ctrl1( context, cmbTipoDTE, StringUtil.Trim( StringUtil.Str( (decimal)(A14TipoDTE), 3, 0)), "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockgrupofolio_Internalname, "Grupo", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtGrupoFolio_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A499GrupoFolio), 10, 0, ",", "")), edtGrupoFolio_Enabled, 10, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockcodigoagente_Internalname, "Agente", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtCODIGOAGENTE_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A478CODIGOAGENTE), 9, 0, ",", "")), edtCODIGOAGENTE_Enabled, 9, "Attribute");
+         GxWebStd.gx_single_line_edit( context, edtRZAGENTE_Internalname, StringUtil.RTrim( A486RZAGENTE), edtRZAGENTE_Enabled, 80, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockagentelocalid_Internalname, "Local", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtAgenteLocalId_Internalname, StringUtil.RTrim( A475AgenteLocalId), edtAgenteLocalId_Enabled, 10, "Attribute");
+         GxWebStd.gx_single_line_edit( context, edtAgenteDirDest_Internalname, StringUtil.RTrim( A472AgenteDirDest), edtAgenteDirDest_Enabled, 70, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "</tbody></table>") ;
+         /* Transport */
+         context.WriteHtmlText( "<table id=\""+tblTable5_Internalname+"\" class=\"Table\"><tbody>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock6_Internalname, "Tipo Despacho", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_combobox_ctrl1( context, cmbGrupoTipoDespacho, StringUtil.Trim( StringUtil.Str( (decimal)(A828GrupoTipoDespacho), 1, 0)), "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock7_Internalname, "Traslado", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_combobox_ctrl1( context, cmbGrupoIndTraslado, StringUtil.Trim( StringUtil.Str( (decimal)(A829GrupoIndTraslado), 1, 0)), "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock8_Internalname, "Servicio", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_combobox_ctrl1( context, cmbGrupoIndServicio, StringUtil.Trim( StringUtil.Str( (decimal)(A830GrupoIndServicio), 1, 0)), "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock9_Internalname, "Patente", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtGrupoPatente_Internalname, StringUtil.RTrim( A831GrupoPatente), edtGrupoPatente_Enabled, 15, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock16_Internalname, "Patente Carro", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtGrupoPatenteCarro_Internalname, StringUtil.RTrim( A838GrupoPatenteCarro), edtGrupoPatenteCarro_Enabled, 15, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock18_Internalname, "RUT Transportista", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtGrupoRutTrans_Internalname, StringUtil.RTrim( A832GrupoRutTrans), edtGrupoRutTrans_Enabled, 10, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock11_Internalname, "RUT Chofer", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtGrupoRutChofer_Internalname, StringUtil.RTrim( A833GrupoRutChofer), edtGrupoRutChofer_Enabled, 10, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock12_Internalname, "Nombre Chofer", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtGrupoNombreChofer_Internalname, StringUtil.RTrim( A834GrupoNombreChofer), edtGrupoNombreChofer_Enabled, 100, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock13_Internalname, "Fecha Salida", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtGrupoFchSalida_Internalname, context.localUtil.Format(A835GrupoFchSalida, "99/99/9999"), edtGrupoFchSalida_Enabled, 10, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock14_Internalname, "Hora Salida", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtGrupoHraSalida_Internalname, StringUtil.RTrim( A836GrupoHraSalida), edtGrupoHraSalida_Enabled, 5, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock15_Internalname, "Fecha Llegada", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtGrupoFchLlegada_Internalname, context.localUtil.Format(A837GrupoFchLlegada, "99/99/9999"), edtGrupoFchLlegada_Enabled, 10, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "</tbody></table>") ;
+         context.WriteHtmlText( "<table id=\""+tblTable15_Internalname+"\" class=\"Table\"><tbody>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockgrupofecha_Internalname, "Fecha", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtGrupoFecha_Internalname, context.localUtil.Format(A500GrupoFecha, "99/99/9999"), edtGrupoFecha_Enabled, 10, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockgrupohora_Internalname, "Hora", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtGrupoHora_Internalname, StringUtil.RTrim( A501GrupoHora), edtGrupoHora_Enabled, 8, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockusrcod_Internalname, "Usuario", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtUsrCod_Internalname, StringUtil.RTrim( A71UsrCod), edtUsrCod_Enabled, 30, "Attribute");
+         GxWebStd.gx_single_line_edit( context, edtUsrName_Internalname, StringUtil.RTrim( A72UsrName), edtUsrName_Enabled, 80, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblockgrupoestado_Internalname, "Estado", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_combobox_ctrl1( context, cmbGrupoEstado, StringUtil.RTrim( A487GrupoEstado), "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock1_Internalname, "Línea 1", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtGrupoLinea1_Internalname, StringUtil.RTrim( A494GrupoLinea1), edtGrupoLinea1_Enabled, 60, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock2_Internalname, "Línea 2", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtGrupoLinea2_Internalname, StringUtil.RTrim( A495GrupoLinea2), edtGrupoLinea2_Enabled, 60, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock3_Internalname, "Línea 3", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtGrupoLinea3_Internalname, StringUtil.RTrim( A496GrupoLinea3), edtGrupoLinea3_Enabled, 60, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock4_Internalname, "Línea 4", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtGrupoLinea4_Internalname, StringUtil.RTrim( A497GrupoLinea4), edtGrupoLinea4_Enabled, 60, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock5_Internalname, "Línea 5", 1, "TextBlock");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, edtGrupoLinea5_Internalname, StringUtil.RTrim( A498GrupoLinea5), edtGrupoLinea5_Enabled, 60, "Attribute");
+         context.WriteHtmlText( "</td></tr>") ;
+         context.WriteHtmlText( "</tbody></table>") ;
+         /* Grid of chassis */
+         GxWebStd.gx_label_ctrl( context, lblTitlechasis2_Internalname, "Chasis", 1, "TextBlockTitle");
+         StartGridControl218( ) ;
+         nGXsfl_218_idx = 0;
+         if ( ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 ) && ( AnyError != 0 ) )
+         {
+            /* The posted rows, as the user left them. */
+            sMode40 = Gx_mode;
+            while ( nGXsfl_218_idx < nRC_GXsfl_218 )
+            {
+               ReadRow0X40( ) ;
+               Gx_mode = ( ( nRcdExists_40 == 0 ) ? "INS" : sMode40);
+               standaloneModal0X40( ) ;
+               SendRow0X40( ) ;
+            }
+            Gx_mode = sMode40;
+         }
+         else
+         {
+            /* The stored rows of the group. */
+            ScanStart0X40( ) ;
+            while ( RcdFound40 != 0 )
+            {
+               init_level_properties40( ) ;
+               standaloneModal0X40( ) ;
+               getByPrimaryKey0X40( ) ;
+               nRcdExists_40 = 1;
+               nIsMod_40 = 0;
+               nRcdDeleted_40 = 0;
+               AddRow0X40( ) ;
+               ScanNext0X40( ) ;
+            }
+            ScanEnd0X40( ) ;
+            nBlankRcdCount40 = 5;
+         }
+         if ( ! IsDsp( ) && ! IsDlt( ) )
+         {
+            /* Blank rows to add more. */
+            sMode40 = Gx_mode;
+            Gx_mode = "INS";
+            InitAll0X40( ) ;
+            init_level_properties40( ) ;
+            nRcdExists_40 = 0;
+            nIsMod_40 = 0;
+            nRcdDeleted_40 = 0;
+            nBlankRcdCount40 = (short)(nBlankRcdUsr40+nBlankRcdCount40);
+            while ( nBlankRcdCount40 > 0 )
+            {
+               standaloneNotModal0X40( ) ;
+               standaloneModal0X40( ) ;
+               AddRow0X40( ) ;
+               nBlankRcdCount40 = (short)(nBlankRcdCount40-1);
+            }
+            Gx_mode = sMode40;
+         }
+         context.WriteHtmlText( "<table id=\""+subGridnorrerex_chasis_Internalname+"\" class=\""+subGridnorrerex_chasis_Class+"\"><thead><tr><th>Chasis</th><th>Folio GD</th><th>OK</th></tr></thead><tbody>") ;
+         context.WriteHtmlText( Gridnorrerex_chasisContainer.ToHtmlRows()) ;
+         context.WriteHtmlText( "</tbody></table>") ;
+         /* Grid of events */
+         GxWebStd.gx_label_ctrl( context, lblTitleeventos2_Internalname, "Eventos", 1, "TextBlockTitle");
+         StartGridControl227( ) ;
+         nGXsfl_227_idx = 0;
+         if ( ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 ) && ( AnyError != 0 ) )
+         {
+            /* The posted rows, as the user left them. */
+            sMode41 = Gx_mode;
+            while ( nGXsfl_227_idx < nRC_GXsfl_227 )
+            {
+               ReadRow0X41( ) ;
+               Gx_mode = ( ( nRcdExists_41 == 0 ) ? "INS" : sMode41);
+               standaloneModal0X41( ) ;
+               SendRow0X41( ) ;
+            }
+            Gx_mode = sMode41;
+         }
+         else
+         {
+            /* The stored rows of the group. */
+            ScanStart0X41( ) ;
+            while ( RcdFound41 != 0 )
+            {
+               init_level_properties41( ) ;
+               standaloneModal0X41( ) ;
+               getByPrimaryKey0X41( ) ;
+               nRcdExists_41 = 1;
+               nIsMod_41 = 0;
+               nRcdDeleted_41 = 0;
+               AddRow0X41( ) ;
+               ScanNext0X41( ) ;
+            }
+            ScanEnd0X41( ) ;
+            nBlankRcdCount41 = 5;
+         }
+         if ( ! IsDsp( ) && ! IsDlt( ) )
+         {
+            /* Blank rows to add more. */
+            sMode41 = Gx_mode;
+            Gx_mode = "INS";
+            InitAll0X41( ) ;
+            init_level_properties41( ) ;
+            nRcdExists_41 = 0;
+            nIsMod_41 = 0;
+            nRcdDeleted_41 = 0;
+            nBlankRcdCount41 = (short)(nBlankRcdUsr41+nBlankRcdCount41);
+            while ( nBlankRcdCount41 > 0 )
+            {
+               standaloneNotModal0X41( ) ;
+               standaloneModal0X41( ) ;
+               AddRow0X41( ) ;
+               nBlankRcdCount41 = (short)(nBlankRcdCount41-1);
+            }
+            Gx_mode = sMode41;
+         }
+         context.WriteHtmlText( "<table id=\""+subGridnorrerexdummy_eventos_Internalname+"\" class=\""+subGridnorrerexdummy_eventos_Class+"\"><thead><tr><th>Evento</th><th>Usuario</th><th>Fecha</th><th>Hora</th><th>Estado</th><th style=\"display:none\">Motivo</th></tr></thead><tbody>") ;
+         context.WriteHtmlText( Gridnorrerexdummy_eventosContainer.ToHtmlRows()) ;
+         context.WriteHtmlText( "</tbody></table>") ;
+         context.WriteHtmlText( "<div id=\""+tblTable14_Internalname+"\">") ;
+         GxWebStd.gx_button_ctrl( context, bttBtn_enter_Internalname, "Confirmar", "EENTER.", bttBtn_enter_Visible, 1, "BtnEnter");
+         GxWebStd.gx_button_ctrl( context, bttBtn_cancel_Internalname, "Cancelar", "ECANCEL.", bttBtn_cancel_Visible, 1, "BtnCancel");
+         GxWebStd.gx_button_ctrl( context, bttBtn_delete_Internalname, "Eliminar", "EDELETE.", bttBtn_delete_Visible, 1, "BtnDelete");
+         context.WriteHtmlText( "</div>") ;
+      }
    }
+
 }
