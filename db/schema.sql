@@ -10,8 +10,8 @@
 -- The four data stores (Default, AppBravarex, Lanrabex, UserCore) all point at one database;
 -- the groups below only record which store's SQL names each table.
 
--- SQL Server joins strings with '+' (004 acsvarchivocompras: tbCountry + convert(char(5), Cuenta);
--- 005 aexceldoctos: '%' + RTRIM(...) + '%'): the same operator for text.
+-- SQL Server joins strings with '+' (acsvarchivocompras: tbCountry + convert(char(5), Cuenta);
+-- aexceldoctos: '%' + RTRIM(...) + '%'): the same operator for text.
 CREATE FUNCTION gx_textcat(text, text) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT $1 || $2';
 CREATE OPERATOR + (LEFTARG = text, RIGHTARG = text, FUNCTION = gx_textcat);
 
@@ -19,13 +19,14 @@ CREATE OPERATOR + (LEFTARG = text, RIGHTARG = text, FUNCTION = gx_textcat);
 -- Store Default
 -- ===========================================================================================
 
--- The parameter sets: 024 erpparametros writes them (header, its login images and its output
--- files), 025 erpparametrossmsg its SMSG subset (ParLineasInvoice, ParLocation*, ParGiro,
--- ParReferencia). Read under this name by 015 (documentosexportacion, copiapdf, pexpcopiapdf,
--- pexpcreadtesii, pexpcreacabecera, pexpenviaxml: ParCodigo 1 the PDFs' FTP, 6 the exports' PDF
--- paths, process folder and SistemaID), 035 enviaxmlgd (3, the XML send's FTP), 040 and 047
--- (code 1's ParSistemaID); 026 erpsistemasvcom lists a country's sets. ParImagenMenu and
--- ParImgLogin are images (bytea); ParHTMLLogin, the login page's HTML.
+-- The parameter sets: erpparametros writes them (header, its login images and its output
+-- files), erpparametrossmsg its SMSG subset (ParLineasInvoice, ParLocation*, ParGiro,
+-- ParReferencia). Read under this name by documentosexportacion, copiapdf, pexpcopiapdf,
+-- pexpcreadtesii, pexpcreacabecera, pexpenviaxml (ParCodigo 1 the PDFs' FTP, 6 the exports' PDF
+-- paths, process folder and SistemaID), enviaxmlgd (3, the XML send's FTP), masivogd,
+-- pcreacabeceradtemasivo and creacabeceradte (code 1's ParSistemaID); erpsistemasvcom lists a
+-- country's sets. ParImagenMenu and ParImgLogin are images (bytea); ParHTMLLogin, the login
+-- page's HTML.
 CREATE TABLE ERPParametros (
     tbCountry            varchar(3)   NOT NULL,
     ParCodigo            smallint     NOT NULL,
@@ -82,7 +83,7 @@ CREATE TABLE ERPParametros (
     PRIMARY KEY (tbCountry, ParCodigo)
 );
 
--- A parameter set's login images (024's first grid).
+-- A parameter set's login images (erpparametros's first grid).
 CREATE TABLE ERPParametrosImagen (
     tbCountry            varchar(3)   NOT NULL,
     ParCodigo            smallint     NOT NULL,
@@ -94,7 +95,7 @@ CREATE TABLE ERPParametrosImagen (
 );
 
 -- A parameter set's output files, each a name pattern, an extension and a method (XML, SMSG or
--- PDF): 024's and 025's grid.
+-- PDF): erpparametros's and erpparametrossmsg's grid.
 CREATE TABLE ERPParametrosArchivos (
     tbCountry            varchar(3)   NOT NULL,
     ParCodigo            smallint     NOT NULL,
@@ -106,16 +107,16 @@ CREATE TABLE ERPParametrosArchivos (
 );
 
 -- The batch jobs read the parameter sets under the name Parametros, a set's columns with its
--- output files (ParLinea, ParNombreArchivo, ...): 001 acargapdfsistemas (ParCodigo 2: PDF folder,
--- FTP, one row per file pattern), 002 acargasmsgsistemas, 009 SmsgXmlImporter (ParCodigo 4), 010
--- anotificafolios (ParCodigo 1, ParVigFolios), 015 documentosexportacion.5. A set without output
--- files is still one row.
+-- output files (ParLinea, ParNombreArchivo, ...): acargapdfsistemas (ParCodigo 2: PDF folder,
+-- FTP, one row per file pattern), acargasmsgsistemas, SmsgXmlImporter (ParCodigo 4),
+-- anotificafolios (ParCodigo 1, ParVigFolios), documentosexportacion__default.missing-tables.cs.
+-- A set without output files is still one row.
 CREATE VIEW Parametros AS
     SELECT P.*, A.ParLinea, A.ParNombreArchivo, A.ParExtensionArchivo, A.ParMetodo
     FROM ERPParametros P
     LEFT JOIN ERPParametrosArchivos A ON A.tbCountry = P.tbCountry AND A.ParCodigo = P.ParCodigo;
 
--- Document types by country: 015 documentosexportacion and 016 documentoslocales (type filter,
+-- Document types by country: documentosexportacion and documentoslocales (type filter,
 -- joined with SIICodigosDocumentos; InvoiceStatus 0 is active).
 CREATE TABLE TiposDocumentos (
     tbCountry            varchar(3)   NOT NULL,
@@ -125,7 +126,7 @@ CREATE TABLE TiposDocumentos (
     PRIMARY KEY (tbCountry, InvoiceType)
 );
 
--- Equivalences, a code with its letter and its form without letter: 016 documentoslocales lists
+-- Equivalences, a code with its letter and its form without letter: documentoslocales lists
 -- them.
 CREATE TABLE Equivalencias (
     EquiValor            smallint     NOT NULL,
@@ -134,16 +135,16 @@ CREATE TABLE Equivalencias (
     PRIMARY KEY (EquiValor)
 );
 
--- 035 creadtesiigd (and 016 creadtesii) reads the process folder and printer under these names.
+-- creadtesiigd (and creadtesii) reads the process folder and printer under these names.
 CREATE VIEW SdtPar AS
     SELECT tbCountry, ParCodigo AS Codigo, ParRutaProceso AS RutaProceso, ParImpresora AS Impresora
     FROM ERPParametros;
 
--- 048 pcreagrupo reads a country's system (ParSistemaID, whose FoliosDocumentos range gives a bulk
+-- pcreagrupo reads a country's system (ParSistemaID, whose FoliosDocumentos range gives a bulk
 -- group its folio) under this name.
 CREATE VIEW Scparams AS SELECT * FROM ERPParametros;
 
--- Files seen by the batch jobs: 009 cargaarchivossinprocesar (insert, then update by
+-- Files seen by the batch jobs: cargaarchivossinprocesar (insert, then update by
 -- ArchivosLinea, which the database assigns), pmarcaestadoarchivo, SmsgXmlImporter.
 CREATE TABLE ERPArchivosProcesados (
     ArchivosLinea        integer      GENERATED BY DEFAULT AS IDENTITY,
@@ -158,7 +159,7 @@ CREATE TABLE ERPArchivosProcesados (
     PRIMARY KEY (ArchivosLinea)
 );
 
--- 001 acargapdfsistemas reads the pending rows under the name Archivos, right after
+-- acargapdfsistemas reads the pending rows under the name Archivos, right after
 -- cargaarchivossinprocesar has registered them in ERPArchivosProcesados: the same rows, so
 -- Archivos is a view of that table, not a second table.
 CREATE VIEW Archivos AS
@@ -166,10 +167,11 @@ CREATE VIEW Archivos AS
            ArchivoFechaProceso, ArchivoSistema, ArchivoType, ArchivoNumber
     FROM ERPArchivosProcesados;
 
--- Source systems: 001, 002, 005 dpfoliosall, 006, 009, 010, 011; 045 trnfolios checks the key.
--- 026 erpsistemasvcom maintains them with their notification addresses: the XML and PDF folders,
+-- Source systems: acargapdfsistemas, acargasmsgsistemas, dpfoliosall, aexcelfolios, SmsgXmlImporter
+-- (through dpfoliosall), anotificafolios, anotificasmsg; trnfolios checks the key.
+-- erpsistemasvcom maintains them with their notification addresses: the XML and PDF folders,
 -- SistemaEstado (0 Activo, 1 Bloqueado), SistemaParametro (a parameter set's ParCodigo) and
--- SistemaEmitidos (0 or 1); 013 consultadte offers those with 1 as its system filter.
+-- SistemaEmitidos (0 or 1); consultadte offers those with 1 as its system filter.
 CREATE TABLE Sistemas (
     tbCountry            varchar(3)   NOT NULL,
     SistemaID            varchar(40)  NOT NULL,
@@ -186,13 +188,13 @@ CREATE TABLE Sistemas (
     PRIMARY KEY (tbCountry, SistemaID)
 );
 
--- The same systems under the name of their maintenance (026 erpsistemasvcom): 035 enviaxmlgd and
--- 015 pexpenviaxml take the parameter row (SistemaParametro) of the system they send for (code 3
+-- The same systems under the name of their maintenance (erpsistemasvcom): enviaxmlgd and
+-- pexpenviaxml take the parameter row (SistemaParametro) of the system they send for (code 3
 -- when the system has no row).
 CREATE VIEW ERPSistemasLanrabex AS SELECT * FROM Sistemas;
 
--- Mail recipients of a system: 001, 002, 010, 011; 026 erpsistemasvcom's grid. SistemaTipo holds
--- TO, CC or BCC.
+-- Mail recipients of a system: acargapdfsistemas, acargasmsgsistemas, anotificafolios,
+-- anotificasmsg; erpsistemasvcom's grid. SistemaTipo holds TO, CC or BCC.
 CREATE TABLE SistemasCorreos (
     tbCountry            varchar(3)   NOT NULL,
     SistemaID            varchar(40)  NOT NULL,
@@ -202,9 +204,10 @@ CREATE TABLE SistemasCorreos (
     PRIMARY KEY (tbCountry, SistemaID, SistemaLinea)
 );
 
--- Authorised folio ranges: 001, 002, 005 dpfoliosall, 006, 010 (FolioAviso); also 015/047
--- pfolio, 045 trnfolios, 048 pcreagrupo (tbUserLog). FolioCantidad (count of unused folios)
--- and FolioFaltante (FolioFinal - FolioUsado) are computed by the code, not stored.
+-- Authorised folio ranges: acargapdfsistemas, acargasmsgsistemas, dpfoliosall, aexcelfolios,
+-- anotificafolios (FolioAviso); also pfolio, trnfolios, pcreagrupo (tbUserLog). FolioCantidad
+-- (count of unused folios) and FolioFaltante (FolioFinal - FolioUsado) are computed by the code,
+-- not stored.
 CREATE TABLE FoliosDocumentos (
     tbCountry            varchar(3)   NOT NULL,
     SistemaID            varchar(40)  NOT NULL,
@@ -226,8 +229,8 @@ CREATE TABLE FoliosDocumentos (
     PRIMARY KEY (tbCountry, SistemaID, InvoiceSiglaSII, FolioInicial, FolioFinal)
 );
 
--- Unused folios of a range: 006 aexcelfolios (P001Q4); also 045 trnfolios level 2 and
--- 038 pcerrarfolios, which name the table.
+-- Unused folios of a range: aexcelfolios (P001Q4); also trnfolios level 2 and
+-- pcerrarfolios, which name the table.
 CREATE TABLE FoliosDocumentosFolioNo (
     tbCountry            varchar(3)   NOT NULL,
     SistemaID            varchar(40)  NOT NULL,
@@ -242,7 +245,7 @@ CREATE TABLE FoliosDocumentosFolioNo (
     PRIMARY KEY (tbCountry, SistemaID, InvoiceSiglaSII, FolioInicial, FolioFinal, FolioNoUsado)
 );
 
--- SII document types: 006 aexcelfolios (join); also 015, 045, 046 wdteguiadespacho.
+-- SII document types: aexcelfolios (join); also documentosexportacion, trnfolios, wdteguiadespacho.
 CREATE TABLE SIICodigosDocumentos (
     tbCountry               varchar(3)   NOT NULL,
     InvoiceSiglaSII         smallint     NOT NULL,
@@ -253,9 +256,11 @@ CREATE TABLE SIICodigosDocumentos (
     PRIMARY KEY (tbCountry, InvoiceSiglaSII)
 );
 
--- Tax documents (DTE headers): 002 pcambiaestadosii (AppBravarex store), 005, 007, 009, 011,
--- 048 cambiaestadodte; the column list is the one that 047 creacabeceradte__default and
--- 040 pcreacabeceradtemasivo insert (all 68 columns); also 012, 015, 046, 047 read or update it.
+-- Tax documents (DTE headers): pcambiaestadosii (AppBravarex store), aexceldoctos, aexcelguias,
+-- SmsgXmlImporter, anotificasmsg, cambiaestadodte; the column list is the one that
+-- creacabeceradte__default and pcreacabeceradtemasivo insert (all 68 columns); also clientes,
+-- pfolio, ptraepdf, dpdte, grabacabeceradte, creacabeceradte, pactuaizagd, sumaestadousuario
+-- read or update it.
 CREATE TABLE DTESii (
     tbCountry            varchar(3)   NOT NULL,
     TipoDTE              smallint     NOT NULL,
@@ -328,8 +333,8 @@ CREATE TABLE DTESii (
     PRIMARY KEY (tbCountry, TipoDTE, Folio)
 );
 
--- Detail lines of a DTE: 005, 007, 009 (insert), 048 cambiaestadodte (delete);
--- also 046/047 creacabeceradtedetalle, 046 peliminaitem.
+-- Detail lines of a DTE: aexceldoctos, aexcelguias, SmsgXmlImporter (insert), cambiaestadodte
+-- (delete); also creacabeceradtedetalle, peliminaitem.
 CREATE TABLE DTESiiDetalle (
     tbCountry            varchar(3)   NOT NULL,
     TipoDTE              smallint     NOT NULL,
@@ -348,8 +353,8 @@ CREATE TABLE DTESiiDetalle (
     PRIMARY KEY (tbCountry, TipoDTE, Folio, NmbOrden, NmbItem)
 );
 
--- References of a DTE: 005, 009 (insert, update by the full key), 048 cambiaestadodte (delete);
--- also 040/047 insert.
+-- References of a DTE: aexceldoctos, SmsgXmlImporter (insert, update by the full key),
+-- cambiaestadodte (delete); also pcreacabeceradtemasivo/creacabeceradte insert.
 CREATE TABLE DTESiiReferencia (
     tbCountry            varchar(3)   NOT NULL,
     TipoDTE              smallint     NOT NULL,
@@ -363,8 +368,8 @@ CREATE TABLE DTESiiReferencia (
     PRIMARY KEY (tbCountry, TipoDTE, Folio, TpoDocRef, FolioRef)
 );
 
--- Event log of a DTE: 048 pcreaevento (next DTEEventoID = highest + 1), called by
--- cambiaestadodte and 002 pcambiaestadosii.
+-- Event log of a DTE: pcreaevento (next DTEEventoID = highest + 1), called by
+-- cambiaestadodte and pcambiaestadosii.
 CREATE TABLE DTESIIEventos (
     tbCountry            varchar(3)   NOT NULL,
     TipoDTE              smallint     NOT NULL,
@@ -378,9 +383,9 @@ CREATE TABLE DTESIIEventos (
     PRIMARY KEY (tbCountry, TipoDTE, Folio, DTEEventoID)
 );
 
--- Errors found in a DTE's fields, one row a field (DTEName): 018 dteemitidos and 020
--- dtenotacredito refuse to delete a document while it has any; 015 pexpcreadtesii inserts, 035
--- creadtesiigd inserts (state 0, each empty required field); 021 does not delete a field rule that a row names.
+-- Errors found in a DTE's fields, one row a field (DTEName): dteemitidos and
+-- dtenotacredito refuse to delete a document while it has any; pexpcreadtesii inserts,
+-- creadtesiigd inserts (state 0, each empty required field); dtesignatureestructura does not delete a field rule that a row names.
 CREATE TABLE DTESIIError (
     tbCountry            varchar(3)   NOT NULL,
     TipoDTE              smallint     NOT NULL,
@@ -390,7 +395,7 @@ CREATE TABLE DTESIIError (
     PRIMARY KEY (tbCountry, TipoDTE, Folio, DTEName)
 );
 
--- Receivers by RUT: 020 ptraereceptor (048 ptraereceptor__default) reads a receiver's data and
+-- Receivers by RUT: ptraereceptor (ptraereceptor__default) reads a receiver's data and
 -- keeps what was typed.
 CREATE TABLE Receptor (
     tbCountry            varchar(3)   NOT NULL,
@@ -405,7 +410,7 @@ CREATE TABLE Receptor (
     PRIMARY KEY (tbCountry, rRutRecep)
 );
 
--- Pending alerts about DTEs: 009 SmsgXmlImporter (insert), 011 anotificasmsg (join with DTESii,
+-- Pending alerts about DTEs: SmsgXmlImporter (insert), anotificasmsg (join with DTESii,
 -- delete, update DTEAvisoCantidad). DTEAvisoRazon holds several lines of text.
 CREATE TABLE DTEAvisos (
     tbCountry            varchar(3)   NOT NULL,
@@ -419,7 +424,7 @@ CREATE TABLE DTEAvisos (
     PRIMARY KEY (tbCountry, TipoDTE, Folio, DTEAvisoID)
 );
 
--- The rules of the DTE XML's fields, kept by 021 dtesignatureestructura (a two-level page): a field
+-- The rules of the DTE XML's fields, kept by dtesignatureestructura (a two-level page): a field
 -- (DTEName) of a country with its general rule, and the field's rule for each document type
 -- (InvoiceSiglaSII, the page's grid).
 CREATE TABLE DTESignatureEstructura (
@@ -446,17 +451,17 @@ CREATE TABLE DTESignatureEstructuraInvoice (
 );
 
 -- The rules as the XML builders read them, one row a field and document type with the field's
--- general rule: 035 creadtesiigd ([AppBravarex].[SdtTipoDTEDefinicion]) and 015 pexpcreadtesii.
+-- general rule: creadtesiigd ([AppBravarex].[SdtTipoDTEDefinicion]) and pexpcreadtesii.
 CREATE VIEW SdtTipoDTEDefinicion AS
     SELECT i.DTEName, i.DTESiglaEstado, i.InvoiceSiglaSII, i.tbCountry, e.DTEMandatorio,
            e.DTEAceptaVacio, i.DTEObligatorio
     FROM DTESignatureEstructuraInvoice i
     JOIN DTESignatureEstructura e ON e.tbCountry = i.tbCountry AND e.DTEName = i.DTEName;
 
--- Application users: the pages (028 erpusuario) and 007 aexcelguias (P000A4, UsrName);
--- also 015 documentosexportacion.6, 040, 047 creacabeceradte__default. 028's UserCore check
--- reads the same table as ErpUsuario. 018 dteemitidos's and 020 dtenotacredito's 'Usr DTE'
--- (SiiUsrCross, SiiUsrALias) is this table's UsrCod and UsrName.
+-- Application users: the pages (erpusuario) and aexcelguias (P000A4, UsrName);
+-- also documentosexportacion__default, masivogd, pcreacabeceradtemasivo, creacabeceradte__default.
+-- erpusuario's UserCore check reads the same table as ErpUsuario. dteemitidos's and
+-- dtenotacredito's 'Usr DTE' (SiiUsrCross, SiiUsrALias) is this table's UsrCod and UsrName.
 CREATE TABLE ERPUsuario (
     tbCountry            varchar(3)   NOT NULL,
     UsrCod               varchar(30)  NOT NULL,
@@ -475,8 +480,8 @@ CREATE TABLE ERPUsuario (
     PRIMARY KEY (tbCountry, UsrCod)
 );
 
--- Access types (027 erptipoacceso) and the objects each permits, with name, status and display
--- order; 038's dpusuarioacceso reads a user's permitted objects from them.
+-- Access types (erptipoacceso) and the objects each permits, with name, status and display
+-- order; dpusuarioacceso reads a user's permitted objects from them.
 CREATE TABLE ERPTipoAcceso (
     tbCountry            varchar(3)   NOT NULL,
     TipoAccCod           varchar(20)  NOT NULL,
@@ -498,8 +503,8 @@ CREATE TABLE ERPTipoAccesoObjetos (
     PRIMARY KEY (tbCountry, TipoAccCod, TipoAccObjCod)
 );
 
--- A user's access to an object of an access type: 027 erptipoacceso keeps an object named here
--- from being removed (T000B20), 028 erpusuario a user (T000C16). The name is not in the given code.
+-- A user's access to an object of an access type: erptipoacceso keeps an object named here
+-- from being removed (T000B20), erpusuario a user (T000C16). The name is not in the given code.
 CREATE TABLE ERPUsuarioAccesoObjetos (
     tbCountry            varchar(3)   NOT NULL,
     UsrCod               varchar(30)  NOT NULL,
@@ -508,8 +513,8 @@ CREATE TABLE ERPUsuarioAccesoObjetos (
     PRIMARY KEY (tbCountry, UsrCod, TipoAccCod, TipoAccObjCod)
 );
 
--- Countries: 008 agente checks tbCountry here (message 'Paises'); the name is the one that
--- 022 empresa's SQL uses for the same check. tbCountryName/tbCountryEstado: 012 clientes.
+-- Countries: agente checks tbCountry here (message 'Paises'); the name is the one that
+-- empresa's SQL uses for the same check. tbCountryName/tbCountryEstado: clientes.
 CREATE TABLE countrys (
     tbCountry            varchar(3)   NOT NULL,
     tbCountryName        varchar(40),
@@ -517,8 +522,8 @@ CREATE TABLE countrys (
     PRIMARY KEY (tbCountry)
 );
 
--- Bulk dispatch groups ("Grupo GD"): 008 agente's delete checks (by agent and by branch);
--- 048 pcreagrupo inserts all 25 columns, pcambiaestadodtemasivo updates GrupoEstado; 040 masivogd
+-- Bulk dispatch groups ("Grupo GD"): agente's delete checks (by agent and by branch);
+-- pcreagrupo inserts all 25 columns, pcambiaestadodtemasivo updates GrupoEstado; masivogd
 -- lists them by state (IN, CC chassis' guides made, EN sent, EM issued, AN annulled).
 CREATE TABLE NorreRex (
     tbCountry            varchar(3)   NOT NULL,
@@ -549,9 +554,9 @@ CREATE TABLE NorreRex (
     PRIMARY KEY (tbCountry, TipoDTE, GrupoFolio)
 );
 
--- A group's chassis (034 norrerex's grid; GrupoCantidad is the sum of GrupoChasisOk) and its events;
--- 048 pcreagrupo inserts the chassis, pcambiaestadodtemasivo reads their guides' folios
--- (NorreRexFolio, 0 until 040 pcreachasisgd makes the guide), pcreaeventomasivo adds an event.
+-- A group's chassis (norrerex's grid; GrupoCantidad is the sum of GrupoChasisOk) and its events;
+-- pcreagrupo inserts the chassis, pcambiaestadodtemasivo reads their guides' folios
+-- (NorreRexFolio, 0 until pcreachasisgd makes the guide), pcreaeventomasivo adds an event.
 CREATE TABLE NorreRexChasis (
     tbCountry            varchar(3)   NOT NULL,
     TipoDTE              smallint     NOT NULL,
@@ -575,8 +580,9 @@ CREATE TABLE NorreRexEventos (
     PRIMARY KEY (tbCountry, TipoDTE, GrupoFolio, GrupoEventoId)
 );
 
--- Export DTEs: 003 acsvarchivo (joined with Monedas); under the name Exportacion (the view below)
--- 015 documentosexportacion, pexpcreadtesii, pexpcreacabecera, pexpcambiaestadodte, 029-031.
+-- Export DTEs: acsvarchivo (joined with Monedas); under the name Exportacion (the view below)
+-- documentosexportacion, pexpcreadtesii, pexpcreacabecera, pexpcambiaestadodte, exportacioncredito,
+-- exportacionmarca, exportacionservicio.
 CREATE TABLE ExportacionesDTE (
     ExpDTETipo           smallint     NOT NULL,
     ExpDTEFolio          bigint       NOT NULL,
@@ -623,8 +629,8 @@ CREATE TABLE ExportacionesDTE (
 
 CREATE VIEW Exportacion AS SELECT * FROM ExportacionesDTE;
 
--- Lines of an export DTE (its total is their quantity times price): 015 documentosexportacion,
--- pexpcreadtesii; 029-031 write them.
+-- Lines of an export DTE (its total is their quantity times price): documentosexportacion,
+-- pexpcreadtesii; exportacioncredito, exportacionmarca, exportacionservicio write them.
 CREATE TABLE ExportacionDetalle (
     ExpDTETipo           smallint     NOT NULL,
     ExpDTEFolio          bigint       NOT NULL,
@@ -636,7 +642,7 @@ CREATE TABLE ExportacionDetalle (
     PRIMARY KEY (ExpDTETipo, ExpDTEFolio, ExpLinNro)
 );
 
--- Fields found empty when an export DTE's XML was made: 015 pexpcreadtesii (insert).
+-- Fields found empty when an export DTE's XML was made: pexpcreadtesii (insert).
 CREATE TABLE ExportacionError (
     ExpDTETipo           smallint     NOT NULL,
     ExpDTEFolio          bigint       NOT NULL,
@@ -645,7 +651,7 @@ CREATE TABLE ExportacionError (
     PRIMARY KEY (ExpDTETipo, ExpDTEFolio, ExpDTEName)
 );
 
--- Event log of an export DTE: 015 pexpcreaevento (next ExpEventoID = highest + 1).
+-- Event log of an export DTE: pexpcreaevento (next ExpEventoID = highest + 1).
 CREATE TABLE ExportacionEvento (
     ExpDTETipo           smallint     NOT NULL,
     ExpDTEFolio          bigint       NOT NULL,
@@ -658,7 +664,8 @@ CREATE TABLE ExportacionEvento (
     PRIMARY KEY (ExpDTETipo, ExpDTEFolio, ExpEventoID)
 );
 
--- Payment methods ('Forma Pago') and their SII code: 015 pexpcreadtesii; 029, 031 list those of FPEstado 0.
+-- Payment methods ('Forma Pago') and their SII code: pexpcreadtesii; exportacioncredito,
+-- exportacionservicio list those of FPEstado 0.
 CREATE TABLE FormaPago (
     FPCodigo             varchar(10)  NOT NULL,
     FPDescripcion        varchar(60),
@@ -667,8 +674,9 @@ CREATE TABLE FormaPago (
     PRIMARY KEY (FPCodigo)
 );
 
--- Ports and their customs country code: 015 pexpcreadtesii; 029, 031 list those of PuertoEstado 0, the
--- origin ports of CL and the destination ports of the customer's country.
+-- Ports and their customs country code: pexpcreadtesii; exportacioncredito, exportacionservicio
+-- list those of PuertoEstado 0, the origin ports of CL and the destination ports of the
+-- customer's country.
 CREATE TABLE Puertos (
     PuertoCodigo         smallint     NOT NULL,
     tbCountry            varchar(3),
@@ -678,8 +686,9 @@ CREATE TABLE Puertos (
     PRIMARY KEY (PuertoCodigo)
 );
 
--- Export brands ('Marca Expo'): 039 marcaexpo maintains them with their accounting rows
--- (MarcaExpoTipo); 015 pexpcreadtesii reads the name by code; 029, 031 list those of state 0.
+-- Export brands ('Marca Expo'): marcaexpo maintains them with their accounting rows
+-- (MarcaExpoTipo); pexpcreadtesii reads the name by code; exportacioncredito, exportacionservicio
+-- list those of state 0.
 CREATE TABLE MarcaExpo (
     tbFabrikat           varchar(6)   NOT NULL,
     tbFabrikatName       varchar(40),
@@ -690,7 +699,7 @@ CREATE TABLE MarcaExpo (
 );
 
 -- A brand's accounting rows (type I/C, order 1-4, account, cost centre, movement and class codes
--- by document kind), kept by 039 marcaexpo.
+-- by document kind), kept by marcaexpo.
 CREATE TABLE MarcaExpoTipo (
     tbFabrikat           varchar(6)   NOT NULL,
     tbFabCuenta          varchar(8)   NOT NULL,
@@ -708,7 +717,8 @@ CREATE TABLE MarcaExpoTipo (
     PRIMARY KEY (tbFabrikat, tbFabCuenta)
 );
 
--- Currencies: 003 acsvarchivo; as Moneda, 015 documentosexportacion, pexpcreadtesii, 029, 031 (MonedaEstado 0 listed).
+-- Currencies: acsvarchivo; as Moneda, documentosexportacion, pexpcreadtesii, exportacioncredito,
+-- exportacionservicio (MonedaEstado 0 listed).
 CREATE TABLE Monedas (
     MonedaCodigo         varchar(5)   NOT NULL,
     MonedaAbreviatura    varchar(3),
@@ -719,8 +729,8 @@ CREATE TABLE Monedas (
 
 CREATE VIEW Moneda AS SELECT * FROM Monedas;
 
--- Exchange rates of a currency by country and day: 031 ptraemoneda (the latest non-zero rate of CL up
--- to today), 041 moneda.
+-- Exchange rates of a currency by country and day: ptraemoneda (the latest non-zero rate of CL up
+-- to today), moneda.
 CREATE TABLE TablaTCValor (
     tbCountry            varchar(3)   NOT NULL,
     MonedaCodigo         varchar(5)   NOT NULL,
@@ -729,7 +739,8 @@ CREATE TABLE TablaTCValor (
     PRIMARY KEY (tbCountry, MonedaCodigo, TCFecha)
 );
 
--- Transport modes ('Medio Transporte') of an export DTE: 029, 031 (MTEstado 0 listed).
+-- Transport modes ('Medio Transporte') of an export DTE: exportacioncredito, exportacionservicio
+-- (MTEstado 0 listed).
 CREATE TABLE MedioTransporte (
     MTCodigo             smallint     NOT NULL,
     MTNombre             varchar(40),
@@ -737,8 +748,8 @@ CREATE TABLE MedioTransporte (
     PRIMARY KEY (MTCodigo)
 );
 
--- References of an export DTE: 003 acsvarchivo (notes 111/112 point at their invoice); as
--- ExportacionReferencia, 015 pexpcreadtesii.
+-- References of an export DTE: acsvarchivo (notes 111/112 point at their invoice); as
+-- ExportacionReferencia, pexpcreadtesii.
 CREATE TABLE ExportacionesDTERef (
     ExpDTETipo           smallint     NOT NULL,
     ExpDTEFolio          bigint       NOT NULL,
@@ -751,9 +762,9 @@ CREATE TABLE ExportacionesDTERef (
 
 CREATE VIEW ExportacionReferencia AS SELECT * FROM ExportacionesDTERef;
 
--- The brands with their accounting rows as one list: 003 acsvarchivo (TOP 1 by tbFabMarca, the
+-- The brands with their accounting rows as one list: acsvarchivo (TOP 1 by tbFabMarca, the
 -- brand code an export document keeps in ExpMarca, TbFabTipo, highest tbFabClaseOrden,
--- tbFabEstado = 1); 014 cuentas lists the brands (tbFabrikat with its short name) and checks an
+-- tbFabEstado = 1); cuentas lists the brands (tbFabrikat with its short name) and checks an
 -- account's brand here.
 CREATE VIEW TbFab AS
     SELECT M.tbFabrikat AS tbFabMarca, M.tbFabrikat, M.tbFabrikatNameShort,
@@ -761,7 +772,7 @@ CREATE VIEW TbFab AS
            T.tbFabMovNC, T.tbFabClaseND, T.tbFabMovND, T.tbFabCuenta, T.tbFabCecos
     FROM MarcaExpo M LEFT JOIN MarcaExpoTipo T ON T.tbFabrikat = M.tbFabrikat;
 
--- Purchase DTE headers: 004 acsvarchivocompras. Cuenta joins Cw_CC (tb_Id = tbCountry +
+-- Purchase DTE headers: acsvarchivocompras. Cuenta joins Cw_CC (tb_Id = tbCountry +
 -- convert(char(5), Cuenta)) and Cw_BNC (BncCuenta).
 CREATE TABLE Cw_DTCab (
     tbCountry            varchar(10)  NOT NULL,
@@ -775,7 +786,7 @@ CREATE TABLE Cw_DTCab (
     PRIMARY KEY (tbCountry, TipoDTE, Folio)
 );
 
--- Cost centres: 004 acsvarchivocompras.
+-- Cost centres: acsvarchivocompras.
 CREATE TABLE Cw_CC (
     tb_Id                varchar(15)  NOT NULL,
     CuentaCecos          varchar(10),
@@ -783,7 +794,7 @@ CREATE TABLE Cw_CC (
     PRIMARY KEY (tb_Id)
 );
 
--- Bank accounts and their accounting codes: 004 acsvarchivocompras
+-- Bank accounts and their accounting codes: acsvarchivocompras
 -- (NmbForeignKey = 'ADM_BancoCuenta').
 CREATE TABLE Cw_BNC (
     tbCountry            varchar(10)  NOT NULL,
@@ -800,7 +811,7 @@ CREATE TABLE Cw_BNC (
     PRIMARY KEY (tbCountry, NmbForeignKey, BncCuenta)
 );
 
--- Purchase DTE lines: 004 acsvarchivocompras (TOP 1 line of a document).
+-- Purchase DTE lines: acsvarchivocompras (TOP 1 line of a document).
 CREATE TABLE Cw_DTItems1 (
     tbCountry            varchar(10)  NOT NULL,
     TipoDTE              smallint     NOT NULL,
@@ -812,9 +823,10 @@ CREATE TABLE Cw_DTItems1 (
     PRIMARY KEY (tbCountry, TipoDTE, Folio, NmbOrden, NmbItem)
 );
 
--- Documents' stored files: 035 copiapdfgd (the signed PDF of a guide, SAPSIGPDF, kept as its
--- bytes; inserted with SAPEstado 2 when the document has no row yet); 015 copiapdf, pexpcopiapdf
--- (insert or update SAPSIGPDF), documentosexportacion (PDF shown through infpdf); also 036, 037.
+-- Documents' stored files: copiapdfgd (the signed PDF of a guide, SAPSIGPDF, kept as its
+-- bytes; inserted with SAPEstado 2 when the document has no row yet); copiapdf, pexpcopiapdf
+-- (insert or update SAPSIGPDF), documentosexportacion (PDF shown through infpdf); also
+-- precuperapdfgd, infpdfsigna__default, pgrabapdflocal.
 CREATE TABLE SAPDocumentos (
     tbCountry            varchar(3)   NOT NULL,
     InvoiceType          varchar(20)  NOT NULL,
@@ -830,8 +842,8 @@ CREATE TABLE SAPDocumentos (
     PRIMARY KEY (tbCountry, InvoiceType, InvoiceNumber, SAPNumber)
 );
 
--- Documents that name a chassis: 047 creacabeceradte references each open one (VinEstado 0)
--- from the new guide and stores the guide's folio in VinGuiaDespacho; 043 psubirarchivo inserts.
+-- Documents that name a chassis: creacabeceradte references each open one (VinEstado 0)
+-- from the new guide and stores the guide's folio in VinGuiaDespacho; psubirarchivo inserts.
 CREATE TABLE VinReferencia (
     tbCountry            varchar(3)   NOT NULL,
     VinChasis            varchar(17)  NOT NULL,
@@ -846,7 +858,8 @@ CREATE TABLE VinReferencia (
 );
 
 -- Customers and creditors with their accounting codes (movement and class by document kind):
--- 012 clientes; also read by 015, 017, 029, 031 and, as acreedores, by 004.
+-- clientes; also read by documentosexportacion, pexpcreadtesii, dtecompras, exportacioncredito,
+-- exportacionservicio and, as acreedores, by acsvarchivocompras.
 CREATE TABLE Clientes (
     ClienteAcreedor      varchar(13)  NOT NULL,
     ClienteNombre        varchar(100),
@@ -870,7 +883,7 @@ CREATE TABLE Clientes (
 );
 
 -- Accounts with their cost centre, accounting codes by document kind and make (tbFabrikat):
--- 014 cuentas; 017 dtecompras reads CuentaNombre and tbFabrikat by (CuentaCodigo, CuentaCecos).
+-- cuentas; dtecompras reads CuentaNombre and tbFabrikat by (CuentaCodigo, CuentaCecos).
 CREATE TABLE Cuentas (
     CuentaCodigo         varchar(30)  NOT NULL,
     CuentaCecos          varchar(10)  NOT NULL,
@@ -890,9 +903,9 @@ CREATE TABLE Cuentas (
 );
 
 -- The issuing company (name, RUT, line of business, address, branches, logo, mail footer):
--- 022 empresa maintains it under that name (the view below); 040 pcreacabeceradtemasivo, 047
+-- empresa maintains it under that name (the view below); pcreacabeceradtemasivo,
 -- creacabeceradte (joined with ERPParametros code 1, whose ParSistemaID names the folio ranges),
--- 015 pexpcreadtesii and pexpcreacabecera read the DTE's issuer from it as ERPEmpresa.
+-- pexpcreadtesii and pexpcreacabecera read the DTE's issuer from it as ERPEmpresa.
 CREATE TABLE ERPEmpresa (
     tbCountry            varchar(3)   NOT NULL,
     EmpCod               smallint     NOT NULL,
@@ -918,7 +931,7 @@ CREATE TABLE ERPEmpresa (
     PRIMARY KEY (tbCountry, EmpCod)
 );
 
--- 022 empresa's name for ERPEmpresa; the page inserts, updates and deletes through it.
+-- empresa's name for ERPEmpresa; the page inserts, updates and deletes through it.
 CREATE VIEW empresa AS
     SELECT tbCountry, EmpCod, EmpNombre, EmpRut, EmpDig, EmpMemo, EmpSuc1, EmpSur2, EmpSur3, EmpSuc4,
            EmpSuc5, EmpSuc6, EmpSuc7, EmpLogoGral, EmpPieMail, EmpEstado, EmpGiro, EmpDirOrigen,
@@ -929,8 +942,8 @@ CREATE VIEW empresa AS
 -- Store AppBravarex
 -- ===========================================================================================
 
--- Mail templates and SMTP settings: 002 erpenviocorreos, 010 anotificafolios and
--- enviocorreoxml, 011 anotificasmsg; the rest of the columns are 023 erpcorreos' page fields.
+-- Mail templates and SMTP settings: erpenviocorreos, anotificafolios and
+-- enviocorreoxml, anotificasmsg; the rest of the columns are erpcorreos' page fields.
 CREATE TABLE tbscorreos (
     tbCountry              varchar(3)   NOT NULL,
     CorreosCodigo          smallint     NOT NULL,
@@ -951,7 +964,7 @@ CREATE TABLE tbscorreos (
     PRIMARY KEY (tbCountry, CorreosCodigo)
 );
 
--- Vehicle delivery records: 009 SmsgXmlImporter updates the invoice data of a chassis
+-- Vehicle delivery records: SmsgXmlImporter updates the invoice data of a chassis
 -- (UPDATE ... SET Acta_CEDT_FchFactura, Acta_CEDT_NroFactura, Acta_CEDT_HDL WHERE <chassis>).
 CREATE TABLE ACTAENTREGA (
     FGNR                 varchar(30)  NOT NULL,
@@ -962,7 +975,7 @@ CREATE TABLE ACTAENTREGA (
     PRIMARY KEY (FGNR)
 );
 
--- 035 creadtesiigd reads a document with its lines and references under these names.
+-- creadtesiigd reads a document with its lines and references under these names.
 CREATE VIEW SdtDTESii AS
     SELECT tbCountry, TipoDTE AS TpoDte, Folio, FchEmis, TipoDespacho, IndTraslado, FchSalida,
            HraSalida, FchLlegada, IndServicio AS IndSvc, FmaPago, RutEmisor, RznSocEmis AS RznSoc,
@@ -986,7 +999,7 @@ CREATE VIEW SdtDTESiiRefer AS
 -- Store Lanrabex
 -- ===========================================================================================
 
--- Vehicle tags: 003 acsvarchivo (model and group by chassis); 034 norrerex as Vista_GD (below).
+-- Vehicle tags: acsvarchivo (model and group by chassis); norrerex as Vista_GD (below).
 CREATE TABLE Tags (
     tbCountry            varchar(3)   NOT NULL,
     TagCHASIS            varchar(30)  NOT NULL,
@@ -995,20 +1008,20 @@ CREATE TABLE Tags (
     PRIMARY KEY (tbCountry, TagCHASIS)
 );
 
--- The vehicles a bulk guide may carry: 034 norrerex checks a group's chassis here (its message names
--- the tags table, 'Tages Tab'), 048's wingresomasivo__lanrabex too; the tags under the names that SQL uses.
+-- The vehicles a bulk guide may carry: norrerex checks a group's chassis here (its message names
+-- the tags table, 'Tages Tab'), wingresomasivo__lanrabex too; the tags under the names that SQL uses.
 CREATE VIEW Vista_GD AS
     SELECT tbCountry AS Pais, TagCHASIS AS vin FROM Tags;
 
--- Creditors' accounting codes: 004 acsvarchivocompras reads the customers (Clientes) as
+-- Creditors' accounting codes: acsvarchivocompras reads the customers (Clientes) as
 -- Lanrabex1.dbo.acreedores.
 CREATE VIEW acreedores AS
     SELECT ClienteAcreedor, ClienteClaseCMP, ClienteClaseFAC, ClienteClaseNC, ClienteClaseND,
            ClienteMovCMP, ClienteMovFac, ClienteMovNC, ClienteMovND
     FROM Clientes;
 
--- Dealer agents: 008 agente, 009 SmsgXmlImporter (by RutAgenteRecep, by key);
--- also 034 norrerex, 048 ptraedestino.
+-- Dealer agents: agente, SmsgXmlImporter (by RutAgenteRecep, by key);
+-- also norrerex, ptraedestino.
 CREATE TABLE AGENTE (
     tbCountry            varchar(3)   NOT NULL,
     CODIGOAGENTE         integer      NOT NULL,
@@ -1026,7 +1039,7 @@ CREATE TABLE AGENTE (
     PRIMARY KEY (tbCountry, CODIGOAGENTE)
 );
 
--- Branches of an agent: 008 agente (grid); also 034 norrerex, 048 ptraedestino (AGENTELocales).
+-- Branches of an agent: agente (grid); also norrerex, ptraedestino (AGENTELocales).
 CREATE TABLE AGENTELOCALES (
     tbCountry            varchar(3)   NOT NULL,
     CODIGOAGENTE         integer      NOT NULL,
@@ -1038,7 +1051,7 @@ CREATE TABLE AGENTELOCALES (
     PRIMARY KEY (tbCountry, CODIGOAGENTE, AgenteLocalId)
 );
 
--- Lines of business: 008 agente (foreign-key check and combo).
+-- Lines of business: agente (foreign-key check and combo).
 CREATE TABLE Giros (
     GiroCodigo           smallint     NOT NULL,
     GiroDescripcion      varchar(80),
@@ -1049,5 +1062,5 @@ CREATE TABLE Giros (
 -- Store UserCore
 -- ===========================================================================================
 
--- No table of its own here: the UserCore SQL of these parts (028 erpusuario__usercore) reads
+-- No table of its own here: the UserCore SQL (erpusuario__usercore) reads
 -- ErpUsuario, which is ERPUsuario above.

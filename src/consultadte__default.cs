@@ -18,8 +18,8 @@ namespace GeneXus.Programs {
       /// The country, the folio from and the date from always filter; the type (0: all), the folio
       /// up to (0: none), the receiver's RUT (its start, padded with '%'), the state (empty: all),
       /// the SII code and the signature code (9: all) and the date up to (empty: none) only when
-      /// given. The dealers that the spreadsheet export of the same search leaves out (005
-      /// aexceldoctos) are left out here too.
+      /// given. The dealers that the spreadsheet export of the same search leaves out
+      /// (aexceldoctos) are left out here too.
       /// </summary>
       protected Object[] conditional_H001M3( IGxContext context ,
                                              short A14TipoDTE ,

@@ -7,7 +7,7 @@ namespace GeneXus.Programs {
    /// <summary>
    /// Data store helper of the login page: cursor 0 reads the users with the given code (one for
    /// each country), with the password and the settings that the access record carries; cursor 1
-   /// the user's access type, from the user's objects (ERPUsuarioAccesoObjetos, as 028 erpusuario
+   /// the user's access type, from the user's objects (ERPUsuarioAccesoObjetos, as erpusuario
    /// reads it).
    /// </summary>
    public class login__default : DataStoreHelperBase, IDataStoreHelper

@@ -47,7 +47,7 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The controls' names and the lists of the fixed values: the folio states (as 032
+      /// The controls' names and the lists of the fixed values: the folio states (as
       /// foliosdocumentos has them) of the state filter and of the rows.
       /// </summary>
       protected void init_web_controls( )

@@ -18,7 +18,7 @@ namespace GeneXus.Programs {
    public class mantenedorfolios__default : DataStoreHelperBase, IDataStoreHelper
    {
       /// <summary>
-      /// The country, the state and a type valid before the SII (as 006 aexcelfolios lists the
+      /// The country, the state and a type valid before the SII (as aexcelfolios lists the
       /// ranges) always filter; the system (empty: all) and the type (0: all) only when given.
       /// </summary>
       protected Object[] conditional_H000G4( IGxContext context ,

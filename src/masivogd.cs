@@ -670,7 +670,7 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// The controls' names and the lists of the fixed values: the filter's group states (an empty
-		/// one for all, as the list's query takes it) and the rows' states, as the group page (034)
+		/// one for all, as the list's query takes it) and the rows' states, as the group page (norrerex)
 		/// lists them.
 		/// </summary>
 		protected void init_web_controls( )

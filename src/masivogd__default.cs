@@ -18,7 +18,7 @@ namespace GeneXus.Programs {
       /// The groups of the country and type made from FchEmis on; up to FchEmisHasta, of the folio
       /// and the state when those are set. A dealer profile (3 to 6, as in the guide list) sees only
       /// its user's groups. The user's name is ERPUsuario's; GrupoCantidad, the group's valid
-      /// chassis (the sum of GrupoChasisOk, as the group page 034 has it). The agent's name filter
+      /// chassis (the sum of GrupoChasisOk, as the group page norrerex has it). The agent's name filter
       /// is applied by the page as it reads the rows.
       /// </summary>
       protected Object[] conditional_H001D4( IGxContext context ,

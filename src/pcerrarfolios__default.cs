@@ -7,7 +7,7 @@ using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
    /// <summary>
    /// Holds the SQL of pcerrarfolios. The ranges of a country whose document type is valid before the
-   /// SII (as 006 aexcelfolios takes them), in the folio states that pfolio and the folio pages keep
+   /// SII (as aexcelfolios takes them), in the folio states that pfolio and the folio pages keep
    /// (0 active, 1 blocked: pfolio's when the range runs out, 2 unused, 3 closed):
    /// P001R2 (0) the blocked ones, which pass one dates, records the unused folios of and closes
    /// (P001R3 the unused folio, P001R4 the state and dates); P001R5 (3) the active ones with no start

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace GeneXus.Programs.Tests
 {
-	// The local documents' work panel (016 documentoslocales) as its user works it, and the XML it
+	// The local documents' work panel (documentoslocales) as its user works it, and the XML it
 	// builds (creadtesii).
 	public class DocumentosLocalesTests
 	{

@@ -4,7 +4,8 @@ using Xunit;
 
 namespace GeneXus.Programs.Tests
 {
-	// The downloads of parts 004-007, each through the class web.config maps.
+	// The downloads of acsvarchivocompras, aexceldoctos, aexcelfolios and aexcelguias, each through
+	// the class web.config maps.
 	public class DownloadsTests
 	{
 		[Fact]

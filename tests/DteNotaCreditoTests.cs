@@ -8,7 +8,7 @@ namespace GeneXus.Programs.Tests
 	{
 		const string Page = "dtenotacredito.aspx?CL,61,5001,UPD,nc,nc";
 
-		// A signed-in user and a local credit note as 047 creacabeceradte leaves it: issuer only.
+		// A signed-in user and a local credit note as creacabeceradte leaves it: issuer only.
 		static TestWeb SignedIn()
 		{
 			TestDb.Clear("DTESiiDetalle", "DTESiiReferencia", "DTESii", "Receptor", "ERPUsuario");

@@ -6,7 +6,8 @@ using Xunit;
 
 namespace GeneXus.Programs.Tests
 {
-	// Part 037: the issued-document web service at its address, and the local PDF attach.
+	// wsemitidoslocal and pgrabapdflocal: the issued-document web service at its address, and the local
+	// PDF attach.
 	public class EmitidosLocalTests
 	{
 		static XElement Salida(TestWeb.Response r) => XElement.Parse(r.Body);

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace GeneXus.Programs.Tests
 {
-	// The dispatch guides' list (035 guiasdedespacho) as its user works it.
+	// The dispatch guides' list (guiasdedespacho) as its user works it.
 	public class GuiasDeDespachoTests
 	{
 		const string Page = "guiasdedespacho.aspx?CL,0";

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace GeneXus.Programs.Tests
 {
-	// The dispatch guides' procedures, called as the guide list (035 guiasdedespacho) calls them.
+	// The dispatch guides' procedures, called as the guide list (guiasdedespacho) calls them.
 	public class GuiasProcsTests
 	{
 		string country = "CL", user = "jperez", proceso, pdf, ftp;
@@ -162,7 +162,7 @@ namespace GeneXus.Programs.Tests
 			}
 		}
 
-		// 047 pactuaizagd (nothing in the repo calls it): a guide's transport data into its DTESii row.
+		// pactuaizagd (nothing in the repo calls it): a guide's transport data into its DTESii row.
 		[Fact]
 		public void ThePlatesDriverCarrierDatesAndIndicatorsAreWrittenIntoTheGuide()
 		{
@@ -178,7 +178,7 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal("OLD|", TestDb.Scalar("SELECT concat_ws('|', Patente, coalesce(NombreChofer, '')) FROM DTESii WHERE Folio = 701"));
 		}
 
-		// 047 pfolio, as creacabeceradte calls it: once the active range is used up, the unused range (state 2)
+		// pfolio, as creacabeceradte calls it: once the active range is used up, the unused range (state 2)
 		// is reopened and each folio it gives is recorded there, so the next call gets the next one.
 		[Fact]
 		public void TheReopenedUnusedRangeRecordsEachFolioItGives()

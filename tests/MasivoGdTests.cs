@@ -11,7 +11,7 @@ using Xunit;
 
 namespace GeneXus.Programs.Tests
 {
-	// The bulk guide groups' panel (040 masivogd) as its user works it.
+	// The bulk guide groups' panel (masivogd) as its user works it.
 	public class MasivoGdTests
 	{
 		const string Page = "masivogd.aspx?CL,0";
@@ -115,7 +115,7 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal("AN|31:AN,32:AN|AN Anula Grupo y GD", Estado(8) + "|" + Guias(8) + "|" + Eventos(8));
 		}
 
-		// 048 pcreagrupo as the new group's page (wingresomasivo, left out) would call it: the chassis
+		// pcreagrupo as the new group's page (wingresomasivo, left out) would call it: the chassis
 		// given, found (1) or not (0).
 		static void CreaGrupo(GxContext context, params string[] chasis)
 		{

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace GeneXus.Programs.Tests
 {
-	// 036 precuperapdfgd, called as the bulk groups' panel calls its group procedures (country, type 666,
+	// precuperapdfgd, called as the bulk groups' panel calls its group procedures (country, type 666,
 	// group, user): nothing in the repo calls it.
 	public class RecuperaPdfGdTests
 	{

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace GeneXus.Programs.Tests
 {
-	// 043 psubirarchivo, called as a caller would call it (nothing in the repo does): a chassis list
+	// psubirarchivo, called as a caller would call it (nothing in the repo does): a chassis list
 	// from a workbook's first sheet into VinReferencia.
 	public class SubirArchivoTests
 	{

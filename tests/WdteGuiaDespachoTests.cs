@@ -124,7 +124,7 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal("Radio", TestDb.Scalar("SELECT string_agg(NmbItem, ',') FROM DTESiiDetalle"));
 		}
 
-		// 047 creacabeceradtedetalle, as the page's add-line button calls it: a guide with lines 99 and 100 ("99" sorts
+		// creacabeceradtedetalle, as the page's add-line button calls it: a guide with lines 99 and 100 ("99" sorts
 		// after "100" as text) gets its next line as 101, and line 100 stays as it was.
 		[Fact]
 		public void TheLineAfterTheHundredthIsNumbered101()
