@@ -244,7 +244,7 @@ namespace GeneXus.Programs {
          AssignAttri("", false, "A146ParRutaPDFURL", StringUtil.RTrim( A146ParRutaPDFURL));
          AssignAttri("", false, "A147ParSignatureSuscriber", StringUtil.RTrim( A147ParSignatureSuscriber));
          AssignAttri("", false, "A148ParSignatureUserName", StringUtil.RTrim( A148ParSignatureUserName));
-         AssignAttri("", false, "A149ParSignaturePassword", StringUtil.RTrim( A149ParSignaturePassword));
+         AssignAttri("", false, "A149ParSignaturePassword", Encrypt64( StringUtil.RTrim( A149ParSignaturePassword), Crypto.GetServerKey( )));
          AssignAttri("", false, "A151ParLocationHost", StringUtil.RTrim( A151ParLocationHost));
          AssignAttri("", false, "A152ParLocationPort", StringUtil.LTrim( StringUtil.NToC( (decimal)(A152ParLocationPort), 6, 0, ".", "")));
          AssignAttri("", false, "A153ParLocationBaseURL", StringUtil.RTrim( A153ParLocationBaseURL));
@@ -282,7 +282,7 @@ namespace GeneXus.Programs {
          GxWebStd.gx_hidden_field( context, "Z146ParRutaPDFURL", StringUtil.RTrim( Z146ParRutaPDFURL));
          GxWebStd.gx_hidden_field( context, "Z147ParSignatureSuscriber", StringUtil.RTrim( Z147ParSignatureSuscriber));
          GxWebStd.gx_hidden_field( context, "Z148ParSignatureUserName", StringUtil.RTrim( Z148ParSignatureUserName));
-         GxWebStd.gx_hidden_field( context, "Z149ParSignaturePassword", StringUtil.RTrim( Z149ParSignaturePassword));
+         GxWebStd.gx_hidden_field( context, "Z149ParSignaturePassword", Encrypt64( StringUtil.RTrim( Z149ParSignaturePassword), Crypto.GetServerKey( )));
          GxWebStd.gx_hidden_field( context, "Z151ParLocationHost", StringUtil.RTrim( Z151ParLocationHost));
          GxWebStd.gx_hidden_field( context, "Z152ParLocationPort", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z152ParLocationPort), 6, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z153ParLocationBaseURL", StringUtil.RTrim( Z153ParLocationBaseURL));

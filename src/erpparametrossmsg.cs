@@ -76,7 +76,7 @@ namespace GeneXus.Programs {
 					n147ParSignatureSuscriber = (String.IsNullOrEmpty(StringUtil.RTrim( A147ParSignatureSuscriber)) ? true : false);
 					Z148ParSignatureUserName = cgiGet( "Z148ParSignatureUserName");
 					n148ParSignatureUserName = (String.IsNullOrEmpty(StringUtil.RTrim( A148ParSignatureUserName)) ? true : false);
-					Z149ParSignaturePassword = cgiGet( "Z149ParSignaturePassword");
+					Z149ParSignaturePassword = Decrypt64( cgiGet( "Z149ParSignaturePassword"), Crypto.GetServerKey( ));
 					n149ParSignaturePassword = (String.IsNullOrEmpty(StringUtil.RTrim( A149ParSignaturePassword)) ? true : false);
 					Z151ParLocationHost = cgiGet( "Z151ParLocationHost");
 					n151ParLocationHost = (String.IsNullOrEmpty(StringUtil.RTrim( A151ParLocationHost)) ? true : false);
@@ -119,7 +119,7 @@ namespace GeneXus.Programs {
 					A148ParSignatureUserName = cgiGet( "Z148ParSignatureUserName");
 					n148ParSignatureUserName = false;
 					n148ParSignatureUserName = (String.IsNullOrEmpty(StringUtil.RTrim( A148ParSignatureUserName)) ? true : false);
-					A149ParSignaturePassword = cgiGet( "Z149ParSignaturePassword");
+					A149ParSignaturePassword = Decrypt64( cgiGet( "Z149ParSignaturePassword"), Crypto.GetServerKey( ));
 					n149ParSignaturePassword = false;
 					n149ParSignaturePassword = (String.IsNullOrEmpty(StringUtil.RTrim( A149ParSignaturePassword)) ? true : false);
 					A151ParLocationHost = cgiGet( "Z151ParLocationHost");
@@ -179,7 +179,7 @@ namespace GeneXus.Programs {
 					n617ParVigFolios = ((0==A617ParVigFolios) ? true : false);
 					A595ParWsSigna = (short)(context.localUtil.CToN( cgiGet( "PARWSSIGNA"), ",", "."));
 					A186ParMantencion = cgiGet( "PARMANTENCION");
-					A149ParSignaturePassword = cgiGet( "PARSIGNATUREPASSWORD");
+					A149ParSignaturePassword = Decrypt64( cgiGet( "PARSIGNATUREPASSWORD"), Crypto.GetServerKey( ));
 					n149ParSignaturePassword = (String.IsNullOrEmpty(StringUtil.RTrim( A149ParSignaturePassword)) ? true : false);
 					A148ParSignatureUserName = cgiGet( "PARSIGNATUREUSERNAME");
 					n148ParSignatureUserName = (String.IsNullOrEmpty(StringUtil.RTrim( A148ParSignatureUserName)) ? true : false);

@@ -147,7 +147,9 @@ namespace GeneXus.Programs {
          GxWebStd.gx_hidden_field( context, "Z146ParRutaPDFURL", StringUtil.RTrim( Z146ParRutaPDFURL));
          GxWebStd.gx_hidden_field( context, "Z147ParSignatureSuscriber", StringUtil.RTrim( Z147ParSignatureSuscriber));
          GxWebStd.gx_hidden_field( context, "Z148ParSignatureUserName", StringUtil.RTrim( Z148ParSignatureUserName));
-         GxWebStd.gx_hidden_field( context, "Z149ParSignaturePassword", StringUtil.RTrim( Z149ParSignaturePassword));
+         // The signature password, which the form does not show, is sent encrypted with the server key
+         // here, in PARSIGNATUREPASSWORD and in Valid_Parcodigo; the post decrypts it.
+         GxWebStd.gx_hidden_field( context, "Z149ParSignaturePassword", Encrypt64( StringUtil.RTrim( Z149ParSignaturePassword), Crypto.GetServerKey( )));
          GxWebStd.gx_hidden_field( context, "Z151ParLocationHost", StringUtil.RTrim( Z151ParLocationHost));
          GxWebStd.gx_hidden_field( context, "Z152ParLocationPort", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z152ParLocationPort), 6, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "Z153ParLocationBaseURL", StringUtil.RTrim( Z153ParLocationBaseURL));
@@ -173,7 +175,7 @@ namespace GeneXus.Programs {
          GxWebStd.gx_hidden_field( context, "PARVIGFOLIOS", StringUtil.LTrim( StringUtil.NToC( (decimal)(A617ParVigFolios), 4, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "PARWSSIGNA", StringUtil.LTrim( StringUtil.NToC( (decimal)(A595ParWsSigna), 1, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "PARMANTENCION", StringUtil.RTrim( A186ParMantencion));
-         GxWebStd.gx_hidden_field( context, "PARSIGNATUREPASSWORD", StringUtil.RTrim( A149ParSignaturePassword));
+         GxWebStd.gx_hidden_field( context, "PARSIGNATUREPASSWORD", Encrypt64( StringUtil.RTrim( A149ParSignaturePassword), Crypto.GetServerKey( )));
          GxWebStd.gx_hidden_field( context, "PARSIGNATUREUSERNAME", StringUtil.RTrim( A148ParSignatureUserName));
          GxWebStd.gx_hidden_field( context, "PARSIGNATURESUSCRIBER", StringUtil.RTrim( A147ParSignatureSuscriber));
          GxWebStd.gx_hidden_field( context, "PARRUTBOLETAS", StringUtil.LTrim( StringUtil.NToC( (decimal)(A9ParRUTBoletas), 10, 0, ",", "")));

@@ -12,7 +12,7 @@ namespace GeneXus.Programs.Tests
 			TestDb.Clear("ERPParametrosArchivos", "ERPParametros", "Sistemas", "countrys");
 			TestDb.Exec("INSERT INTO countrys VALUES ('CL', 'Chile', 1)");
 			TestDb.Exec("INSERT INTO Sistemas (tbCountry, SistemaID, SistemaDescripcion) VALUES ('CL', 'IBS', 'Sistema IBS')");
-			TestDb.Exec("INSERT INTO ERPParametros (tbCountry, ParCodigo, ParDescripcion, ParSistemaID, ParRutaSMSG, ParFTPServer, ParFTPUser, ParLineasInvoice, ParLocationHost, ParLocationPort, ParVigFolios) VALUES ('CL', 4, 'SMSG', 'IBS', '/smsg/in', 'ftp.local', 'dte', 30, 'sii.local', 8443, 171)");
+			TestDb.Exec("INSERT INTO ERPParametros (tbCountry, ParCodigo, ParDescripcion, ParSistemaID, ParRutaSMSG, ParFTPServer, ParFTPUser, ParLineasInvoice, ParLocationHost, ParLocationPort, ParVigFolios, ParSignaturePassword) VALUES ('CL', 4, 'SMSG', 'IBS', '/smsg/in', 'ftp.local', 'dte', 30, 'sii.local', 8443, 171, 'firma-clave')");
 		}
 
 		// Opens the page on the set, fills its form as a user (and the client script, which flags a
@@ -43,6 +43,9 @@ namespace GeneXus.Programs.Tests
 			r = web.Get("erpparametrossmsg.aspx?CL,4");
 			Assert.Contains("name=\"PARNOMBREARCHIVO_0001\" id=\"PARNOMBREARCHIVO_0001\" value=\"_\" maxlength=\"100\" class", r.Body);
 			Assert.Contains("<select id=\"PARMETODO_0002\" name=\"PARMETODO_0002\"", r.Body);
+			// The signature password is kept, and not drawn in the page.
+			Assert.Equal("firma-clave", TestDb.Scalar("SELECT ParSignaturePassword FROM ERPParametros"));
+			Assert.DoesNotContain("firma-clave", r.Body);
 		}
 
 		[Fact]
