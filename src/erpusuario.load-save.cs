@@ -849,8 +849,8 @@ namespace GeneXus.Programs {
             Z72UsrName = cgiGet( "Z72UsrName");
             Z73UsrEMail = cgiGet( "Z73UsrEMail");
             Z77UsrEst = (short)(context.localUtil.CToN( cgiGet( "Z77UsrEst"), ",", "."));
-            Z192UsrXPss = cgiGet( "Z192UsrXPss");
-            Z193UsrxClave = cgiGet( "Z193UsrxClave");
+            Z192UsrXPss = Decrypt64( cgiGet( "Z192UsrXPss"), GeneXus.Encryption.Crypto.GetServerKey( ));
+            Z193UsrxClave = Decrypt64( cgiGet( "Z193UsrxClave"), GeneXus.Encryption.Crypto.GetServerKey( ));
             Z79UsrPerfil = (short)(context.localUtil.CToN( cgiGet( "Z79UsrPerfil"), ",", "."));
             Z204UsrFono = cgiGet( "Z204UsrFono");
             Z364UsrGDAbiertas = (short)(context.localUtil.CToN( cgiGet( "Z364UsrGDAbiertas"), ",", "."));
@@ -864,9 +864,9 @@ namespace GeneXus.Programs {
             AV10tbCountry = cgiGet( "vTBCOUNTRY");
             Gx_BScreen = (short)(context.localUtil.CToN( cgiGet( "vGXBSCREEN"), ",", "."));
             AV8usrcod = cgiGet( "vUSRCOD");
-            A192UsrXPss = cgiGet( "USRXPSS");
+            A192UsrXPss = Decrypt64( cgiGet( "USRXPSS"), GeneXus.Encryption.Crypto.GetServerKey( ));
             n192UsrXPss = (String.IsNullOrEmpty(StringUtil.RTrim( A192UsrXPss)) ? true : false);
-            A193UsrxClave = cgiGet( "USRXCLAVE");
+            A193UsrxClave = Decrypt64( cgiGet( "USRXCLAVE"), GeneXus.Encryption.Crypto.GetServerKey( ));
             n193UsrxClave = (String.IsNullOrEmpty(StringUtil.RTrim( A193UsrxClave)) ? true : false);
             A376UsrFechaUltAcceso = context.localUtil.CToD( cgiGet( "USRFECHAULTACCESO"), 0);
             n376UsrFechaUltAcceso = ((DateTime.MinValue==A376UsrFechaUltAcceso) ? true : false);

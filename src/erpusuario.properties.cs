@@ -27,8 +27,10 @@ namespace GeneXus.Programs {
          GxWebStd.gx_hidden_field( context, "Z72UsrName", StringUtil.RTrim( Z72UsrName));
          GxWebStd.gx_hidden_field( context, "Z73UsrEMail", StringUtil.RTrim( Z73UsrEMail));
          GxWebStd.gx_hidden_field( context, "Z77UsrEst", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z77UsrEst), 1, 0, ",", "")));
-         GxWebStd.gx_hidden_field( context, "Z192UsrXPss", StringUtil.RTrim( Z192UsrXPss));
-         GxWebStd.gx_hidden_field( context, "Z193UsrxClave", StringUtil.RTrim( Z193UsrxClave));
+         // The password and key, which the form does not show, are sent encrypted with the server key;
+         // the post decrypts them (standaloneStartupServer).
+         GxWebStd.gx_hidden_field( context, "Z192UsrXPss", Encrypt64( StringUtil.RTrim( Z192UsrXPss), GeneXus.Encryption.Crypto.GetServerKey( )));
+         GxWebStd.gx_hidden_field( context, "Z193UsrxClave", Encrypt64( StringUtil.RTrim( Z193UsrxClave), GeneXus.Encryption.Crypto.GetServerKey( )));
          GxWebStd.gx_hidden_field( context, "Z79UsrPerfil", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z79UsrPerfil), 1, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "Z204UsrFono", StringUtil.RTrim( Z204UsrFono));
          GxWebStd.gx_hidden_field( context, "Z364UsrGDAbiertas", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z364UsrGDAbiertas), 2, 0, ",", "")));
@@ -43,8 +45,8 @@ namespace GeneXus.Programs {
          GxWebStd.gx_hidden_field( context, "vTBCOUNTRY", StringUtil.RTrim( AV10tbCountry));
          GxWebStd.gx_hidden_field( context, "vGXBSCREEN", StringUtil.LTrim( StringUtil.NToC( (decimal)(Gx_BScreen), 1, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "vUSRCOD", StringUtil.RTrim( AV8usrcod));
-         GxWebStd.gx_hidden_field( context, "USRXPSS", StringUtil.RTrim( A192UsrXPss));
-         GxWebStd.gx_hidden_field( context, "USRXCLAVE", StringUtil.RTrim( A193UsrxClave));
+         GxWebStd.gx_hidden_field( context, "USRXPSS", Encrypt64( StringUtil.RTrim( A192UsrXPss), GeneXus.Encryption.Crypto.GetServerKey( )));
+         GxWebStd.gx_hidden_field( context, "USRXCLAVE", Encrypt64( StringUtil.RTrim( A193UsrxClave), GeneXus.Encryption.Crypto.GetServerKey( )));
          GxWebStd.gx_hidden_field( context, "USRFECHAULTACCESO", context.localUtil.DToC( A376UsrFechaUltAcceso, 0, "/"));
          GxWebStd.gx_hidden_field( context, "USRFECHAACTACCESO", context.localUtil.DToC( A375UsrFechaActAcceso, 0, "/"));
       }

@@ -51,6 +51,10 @@ namespace GeneXus.Programs.Tests
 			// The stored password travels in a hidden field that the page's hash keeps from being changed.
 			Assert.Equal(403, web.Confirm("erpusuario.aspx?CL,admin,UPD", new Dictionary<string, string> { {"USRXPSS", "otra"} }).Status);
 			Assert.Equal("1|clave", TestDb.Scalar("SELECT count(*) || '|' || max(UsrXPss) FROM ERPUsuario"));
+			// It is not drawn in the page, and an update keeps it.
+			Assert.DoesNotContain("value=\"clave\"", web.Get("erpusuario.aspx?CL,admin,UPD").Body);
+			web.Confirm("erpusuario.aspx?CL,admin,UPD", new Dictionary<string, string> { {"USRNAME", "Admin Dos"} });
+			Assert.Equal("Admin Dos|clave", TestDb.Scalar("SELECT UsrName || '|' || UsrXPss FROM ERPUsuario"));
 
 			// A DTE, an access type or a dispatch group that names the user keeps it.
 			foreach (string use in new[] {
