@@ -98,9 +98,12 @@ namespace GeneXus.Programs {
 				// Time is cleared because the cursor compares TCFecha for equality as a date; the
 				// search starts at today in the context's clock.
 				AV8TCFecha = DateTimeUtil.ResetTime( DateTimeUtil.Now( context ) );
-				// Loops until a day with a stored non-zero rate is found; if the currency never
-				// has one, this never ends, since nothing bounds how far back it goes.
-				while ( AV9existe == 0 )
+				// Loops until a day with a stored non-zero rate is found, back to a year ago at
+				// most; a currency with none in that year gets a rate of 0, which callers store
+				// as missing.
+				AV13TCFechaDesde = DateTimeUtil.DAdd( AV8TCFecha, -365);
+				AV12tcValor = 0;
+				while ( ( AV9existe == 0 ) && ( AV8TCFecha >= AV13TCFechaDesde ) )
 				{
 					/* Using cursor P00292 */
 					pr_usercore.execute(0, new Object[] {AV10tbCountry, AV11MonedaCodigo, AV8TCFecha});
@@ -147,6 +150,7 @@ namespace GeneXus.Programs {
 		{
 			AV10tbCountry = "CL";
 			AV8TCFecha = DateTime.MinValue;
+			AV13TCFechaDesde = DateTime.MinValue;
 			scmdbuf = "";
 			P00292_A405TCValor = new decimal[1] ;
 			P00292_n405TCValor = new bool[] {false} ;
@@ -175,6 +179,7 @@ namespace GeneXus.Programs {
       private string A403MonedaCodigo ;
       private string A1tbCountry ;
       private DateTime AV8TCFecha ;
+      private DateTime AV13TCFechaDesde ;
       private DateTime A404TCFecha ;
       private bool n405TCValor ;
       private IGxDataStore dsAppBravarex ;

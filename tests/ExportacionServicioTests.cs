@@ -16,7 +16,7 @@ namespace GeneXus.Programs.Tests
 				"MedioTransporte", "Puertos", "FormaPago", "MarcaExpo", "Cuentas");
 			TestDb.Exec("INSERT INTO ExportacionesDTE (ExpDTETipo, ExpDTEFolio, ExpDTEFecha, ExpDTEEstado, ExpDTEForma, ExpUsuario, ExpRutEmisor, ExpRznSocEmis) VALUES (110, 601, '2026-03-10', 'IN', 'S', 'ana', '76123456-K', 'EXPORTADORA')");
 			TestDb.Exec("INSERT INTO Clientes (ClienteAcreedor, ClienteNombre, ClientePais) VALUES ('C1', 'Andina', 'PE')");
-			TestDb.Exec("INSERT INTO Monedas (MonedaCodigo, MonedaAbreviatura, MonedaEstado) VALUES ('USD', 'US$', 0), ('CLP', '$', 0)");
+			TestDb.Exec("INSERT INTO Monedas (MonedaCodigo, MonedaAbreviatura, MonedaEstado) VALUES ('USD', 'US$', 0), ('CLP', '$', 0), ('EUR', 'EUR', 0)");
 			// The latest rate up to today that is not zero.
 			TestDb.Exec("INSERT INTO TablaTCValor VALUES ('CL', 'USD', current_date - 3, 905.5), ('CL', 'USD', current_date - 1, 0), ('CL', 'USD', current_date + 1, 990)");
 			TestDb.Exec("INSERT INTO MedioTransporte VALUES (1, 'Maritimo', 0)");
@@ -52,6 +52,12 @@ namespace GeneXus.Programs.Tests
 			// Choosing the currency fills its exchange rate: the local one is worth 1.
 			TestWeb.Response r = Post(web, web.Get(Page).Body, "EMONEDACODIGO.ISVALID.", new Dictionary<string, string> { {"MONEDACODIGO", "CLP"} });
 			Assert.Contains("name=\"EXPTIPOCAMBIO\" id=\"EXPTIPOCAMBIO\" value=\"1,00\"", r.Body);
+			// One with no rate in the last year gets none, and the page answers.
+			string body = r.Body;
+			System.Threading.Thread post = new System.Threading.Thread(() => r = Post(web, body, "EMONEDACODIGO.ISVALID.", new Dictionary<string, string> { {"MONEDACODIGO", "EUR"} })) { IsBackground = true };
+			post.Start();
+			Assert.True(post.Join(TimeSpan.FromSeconds(60)));
+			Assert.Contains("name=\"EXPTIPOCAMBIO\" id=\"EXPTIPOCAMBIO\" value=\"0,00\"", r.Body);
 			r = Post(web, r.Body, "EMONEDACODIGO.ISVALID.", new Dictionary<string, string> { {"MONEDACODIGO", "USD"} });
 			Assert.Contains("name=\"EXPTIPOCAMBIO\" id=\"EXPTIPOCAMBIO\" value=\"905,50\"", r.Body);
 
