@@ -68,11 +68,10 @@ namespace GeneXus.Programs
                               ref string aP1_ArchivoNombre ,
                               ref short aP2_tipo ,
                               ref string aP3_ArchivoSistema ,
-                              ref short aP4_ArchivoType )
+                              ref short aP4_ArchivoType ,
+                              long aP5_ArchivoNumber )
       {
-         // aP5_ArchivoNumber is a field that nothing in this class assigns, so the number used
-         // here is whatever that field holds rather than a value from the caller; that same number
-         // is returned.
+         // The caller's number is written to the matched rows and returned.
          execute(ref aP0_tbcountry, ref aP1_ArchivoNombre, ref aP2_tipo, ref aP3_ArchivoSistema, ref aP4_ArchivoType, ref aP5_ArchivoNumber);
          return AV14ArchivoNumber ;
       }
@@ -336,7 +335,6 @@ namespace GeneXus.Programs
       private short aP2_tipo ;
       private string aP3_ArchivoSistema ;
       private short aP4_ArchivoType ;
-      private long aP5_ArchivoNumber ;
       private IDataStoreProvider pr_default ;
       private string[] P000M2_A324ArchivoNombre ;
       private bool[] P000M2_n324ArchivoNombre ;

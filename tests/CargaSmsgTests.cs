@@ -65,5 +65,17 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal((short)0, TestDb.Scalar("SELECT SiiCodeSignature FROM DTESii"));
 			Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM DTESIIEventos"));
 		}
+
+		[Fact]
+		public void TheFunctionFormMarksAFileProcessedWithTheNumberItIsGiven()
+		{
+			TestDb.Clear("ERPArchivosProcesados");
+			string country = "CL", name = "R_55.smsg", system = "IBS";
+			short register = 0, mark = 1, type = 33;
+			long none = 0;
+			new cargaarchivossinprocesar().execute(ref country, ref name, ref register, ref system, ref type, ref none);
+			Assert.Equal(55L, new cargaarchivossinprocesar().executeUdp(ref country, ref name, ref mark, ref system, ref type, 55));
+			Assert.Equal("2|55", TestDb.Scalar("SELECT ArchivoProcesado || '|' || ArchivoNumber FROM ERPArchivosProcesados"));
+		}
 	}
 }
