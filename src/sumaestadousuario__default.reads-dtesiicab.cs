@@ -28,19 +28,17 @@ namespace GeneXus.Programs
        if ( def == null )
        {
           Object[] prmP000J2;
-          // The user is sent as a 64-bit integer though the procedure holds it as a string, so it
-          // must hold digits.
           prmP000J2 = new Object[] {
           new ParDef("@AV11tbcountry",GXType.NChar,3,0) ,
           new ParDef("@AV12TipoDTE",GXType.Int16,3,0) ,
           new ParDef("@AV8SiiEstado",GXType.NChar,20,0) ,
-          new ParDef("@AV9SiiUsrCross",GXType.Int64,10,0)
+          new ParDef("@AV9SiiUsrCross",GXType.NChar,30,0)
           };
           Object[] prmP000J3;
           prmP000J3 = new Object[] {
           new ParDef("@AV12TipoDTE",GXType.Int16,3,0) ,
           new ParDef("@AV8SiiEstado",GXType.NChar,20,0) ,
-          new ParDef("@AV9SiiUsrCross",GXType.Int64,10,0)
+          new ParDef("@AV9SiiUsrCross",GXType.NChar,30,0)
           };
           // Both counts read without locks, so rows written by open transactions may be counted.
           def= new CursorDef[] {
