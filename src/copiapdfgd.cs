@@ -326,9 +326,8 @@ namespace GeneXus.Programs
          AV19I = this.context.FileIOInstance.dfwnext();
          AV19I = this.context.FileIOInstance.dfwclose();
          // Runs the batch file, which drives the command-line ftp client with the script written
-         // above. The one-second sleep that follows is the only wait before the downloaded files
-         // are checked, so a slower transfer leaves them missing and the procedure ends without
-         // touching the record.
+         // above, and waits for it to end (modal 1), so the downloads are done before the files
+         // are checked; the one-second sleep follows.
          AV19I = (short)(GXUtil.Shell( AV18ftpArch, 1, 0));
          AV19I = (short)(GXUtil.Sleep( 1 ));
          AV16File.Source = StringUtil.Trim( AV35ParRutaProceso) + StringUtil.Trim( AV26nombre) + ".cfg";
